@@ -1,0 +1,30 @@
+namespace Model
+{
+    /// <summary>
+    /// 主板状态
+    /// </summary>
+    public enum MASTER_STATE
+    {
+        /// <summary>
+        /// These are bit positions in the word read through MASTER_ID.State.
+        /// </summary>
+        TempHigh = 1,
+        LaserEnable = 2,
+        ADMode = 4,
+        LinearCorrection = 5,
+        MoreException = 7,
+        GuideLaser = 8,
+        MainPowerOn = 9,
+        EmergencyStop = 11,
+        ModulationMode = 12,
+        GateMode = 16,
+        ExternalControlEmission = 18,
+        Ready = 19,
+        EmissionOn = 21,
+        WaveMode = 22,
+        TempLow = 24,
+        ECOMode = 26,
+        ExternalControlGuideLaser = 27,
+        SeriousAlarm = 29
+    }
+}

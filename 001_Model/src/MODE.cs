@@ -1,0 +1,29 @@
+namespace Model
+{
+    /// <summary>
+    /// 通信工作模式枚举
+    /// </summary>
+    public enum MODE
+    {
+        /// <summary>
+        /// 实时监视数据
+        /// </summary>
+        Monitor_Mode = 0,
+        /// <summary>
+        /// 控制数据
+        /// </summary>
+        Control_Mode,
+        /// <summary>
+        /// 读写ACDC DCDC等模块的详细状态数据 建议30ms轮询一次
+        /// </summary>
+        Diagnostics_Mode,
+        /// <summary>
+        /// 从控制板读取、设置、确认数据（一般是厂家使用）
+        /// </summary>
+        Debug_Mode,
+        /// <summary>
+        /// 用来演示的，随机采集数据，串口不会发送数据出来，纯前台操作
+        /// </summary>
+        Demo_Mode = 99
+    }
+}

@@ -1,0 +1,6 @@
+namespace DLL
+{
+    class PortHelper
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace LCM510.Define
+{
+}

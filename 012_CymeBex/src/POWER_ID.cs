@@ -1,0 +1,157 @@
+namespace CymeBex
+{
+    /// <summary>
+    /// Identifiers of power-module values. Each module of a kind is offset by 256 from the previous
+    /// one. For example, OutputVoltageSet1 = 434433 and Set2 = 434689, a difference of 256.
+    /// </summary>
+    public enum POWER_ID
+    {
+        OutputVoltageSet1 = 434433,
+        OutputVoltageSet2 = 434689,
+        OutputVoltageSet3 = 434945,
+        OutputVoltageSet4 = 435201,
+        /// <summary>
+        /// The ACDC state IDs are 500097, 500353, 500609 and 500865, a stride of 256 for modules 1
+        /// to 4.
+        /// </summary>
+        ACDC_State1 = 500097,
+        ACDC_Version1 = 303495,
+        /// <summary>
+        /// Within one ACDC module, ABvoltage through Temp are consecutive, as in 434592 to 434597.
+        /// </summary>
+        ACDC_ABvoltage1 = 434592,
+        ACDC_BCvoltage1 = 434593,
+        ACDC_ACvoltage1 = 434594,
+        ACDC_OutputVoltage1 = 434595,
+        ACDC_OutputCurrent1 = 434596,
+        ACDC_Temp1 = 434597,
+        /// <summary>
+        /// AlarmCount and Supplier sit 6 apart, 303526 and 303532, and both also step 256 per
+        /// module.
+        /// </summary>
+        ACDC_AlarmCount1 = 303526,
+        ACDC_Supplier1 = 303532,
+        ACDC_State2 = 500353,
+        ACDC_Version2 = 303751,
+        ACDC_ABvoltage2 = 434848,
+        ACDC_BCvoltage2 = 434849,
+        ACDC_ACvoltage2 = 434850,
+        ACDC_OutputVoltage2 = 434851,
+        ACDC_OutputCurrent2 = 434852,
+        ACDC_Temp2 = 434853,
+        ACDC_AlarmCount2 = 303782,
+        ACDC_Supplier2 = 303788,
+        ACDC_State3 = 500609,
+        ACDC_Version3 = 304007,
+        ACDC_ABvoltage3 = 435104,
+        ACDC_BCvoltage3 = 435105,
+        ACDC_ACvoltage3 = 435106,
+        ACDC_OutputVoltage3 = 435107,
+        ACDC_OutputCurrent3 = 435108,
+        ACDC_Temp3 = 435109,
+        ACDC_AlarmCount3 = 304038,
+        ACDC_Supplier3 = 304044,
+        ACDC_State4 = 500865,
+        ACDC_Version4 = 304263,
+        ACDC_ABvoltage4 = 435360,
+        ACDC_BCvoltage4 = 435361,
+        ACDC_ACvoltage4 = 435362,
+        ACDC_OutputVoltage4 = 435363,
+        ACDC_OutputCurrent4 = 435364,
+        ACDC_Temp4 = 435365,
+        ACDC_AlarmCount4 = 304294,
+        ACDC_Supplier4 = 304300,
+        /// <summary>
+        /// DCDC modules 1 to 12 also use a stride of 256. State1 = 491939 and State12 = 491939 + 11
+        /// × 256 = 494755.
+        /// </summary>
+        DCDC_State1 = 491939,
+        /// <summary>
+        /// InputVoltage through Temperature are five consecutive IDs per module, such as 426404 to
+        /// 426408.
+        /// </summary>
+        DCDC_InputVoltage1 = 426404,
+        DCDC_OutputVlotage1 = 426405,
+        DCDC_OutputCurrent1 = 426406,
+        DCDC_GivenVlotage1 = 426407,
+        DCDC_Temperature1 = 426408,
+        DCDC_Supplier1 = 295340,
+        DCDC_State2 = 492195,
+        DCDC_InputVoltage2 = 426660,
+        DCDC_OutputVlotage2 = 426661,
+        DCDC_OutputCurrent2 = 426662,
+        DCDC_GivenVlotage2 = 426663,
+        DCDC_Temperature2 = 426664,
+        DCDC_Supplier2 = 295596,
+        DCDC_State3 = 492451,
+        DCDC_InputVoltage3 = 426916,
+        DCDC_OutputVlotage3 = 426917,
+        DCDC_OutputCurrent3 = 426918,
+        DCDC_GivenVlotage3 = 426919,
+        DCDC_Temperature3 = 426920,
+        DCDC_Supplier3 = 295852,
+        DCDC_State4 = 492707,
+        DCDC_InputVoltage4 = 427172,
+        DCDC_OutputVlotage4 = 427173,
+        DCDC_OutputCurrent4 = 427174,
+        DCDC_GivenVlotage4 = 427175,
+        DCDC_Temperature4 = 427176,
+        DCDC_Supplier4 = 296108,
+        DCDC_State5 = 492963,
+        DCDC_InputVoltage5 = 427428,
+        DCDC_OutputVlotage5 = 427429,
+        DCDC_OutputCurrent5 = 427430,
+        DCDC_GivenVlotage5 = 427431,
+        DCDC_Temperature5 = 427432,
+        DCDC_Supplier5 = 296364,
+        DCDC_State6 = 493219,
+        DCDC_InputVoltage6 = 427684,
+        DCDC_OutputVlotage6 = 427685,
+        DCDC_OutputCurrent6 = 427686,
+        DCDC_GivenVlotage6 = 427687,
+        DCDC_Temperature6 = 427688,
+        DCDC_Supplier6 = 296620,
+        DCDC_State7 = 493475,
+        DCDC_InputVoltage7 = 427940,
+        DCDC_OutputVlotage7 = 427941,
+        DCDC_OutputCurrent7 = 427942,
+        DCDC_GivenVlotage7 = 427943,
+        DCDC_Temperature7 = 427944,
+        DCDC_Supplier7 = 296876,
+        DCDC_State8 = 493731,
+        DCDC_InputVoltage8 = 428196,
+        DCDC_OutputVlotage8 = 428197,
+        DCDC_OutputCurrent8 = 428198,
+        DCDC_GivenVlotage8 = 428199,
+        DCDC_Temperature8 = 428200,
+        DCDC_Supplier8 = 297132,
+        DCDC_State9 = 493987,
+        DCDC_InputVoltage9 = 428452,
+        DCDC_OutputVlotage9 = 428453,
+        DCDC_OutputCurrent9 = 428454,
+        DCDC_GivenVlotage9 = 428455,
+        DCDC_Temperature9 = 428456,
+        DCDC_Supplier9 = 297388,
+        DCDC_State10 = 494243,
+        DCDC_InputVoltage10 = 428708,
+        DCDC_OutputVlotage10 = 428709,
+        DCDC_OutputCurrent10 = 428710,
+        DCDC_GivenVlotage10 = 428711,
+        DCDC_Temperature10 = 428712,
+        DCDC_Supplier10 = 297644,
+        DCDC_State11 = 494499,
+        DCDC_InputVoltage11 = 428964,
+        DCDC_OutputVlotage11 = 428965,
+        DCDC_OutputCurrent11 = 428966,
+        DCDC_GivenVlotage11 = 428967,
+        DCDC_Temperature11 = 428968,
+        DCDC_Supplier11 = 297900,
+        DCDC_State12 = 494755,
+        DCDC_InputVoltage12 = 429220,
+        DCDC_OutputVlotage12 = 429221,
+        DCDC_OutputCurrent12 = 429222,
+        DCDC_GivenVlotage12 = 429223,
+        DCDC_Temperature12 = 429224,
+        DCDC_Supplier12 = 298156
+    }
+}
