@@ -24,7 +24,11 @@ namespace Common
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw
                 | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
-            Size = new Size(50, 25);
+        }
+
+        protected override Size DefaultSize
+        {
+            get { return new Size(88, 36); }
         }
 
         [DefaultValue(false)]

@@ -184,7 +184,7 @@ namespace DevComponents.DotNetBar
 
         public int SelectedTabIndex
         {
-            get { return selectedTab != null ? Tabs.IndexOf(selectedTab) : wantedIndex; }
+            get { return selectedTab != null ? Tabs.IndexOf(selectedTab) : -1; }
             set
             {
                 wantedIndex = value;
@@ -296,7 +296,6 @@ namespace DevComponents.DotNetBar
             {
                 page.Dock = DockStyle.Fill;
                 page.Visible = true;
-                page.BringToFront();
             }
         }
 
@@ -341,6 +340,12 @@ namespace DevComponents.DotNetBar
             Control page = selectedTab != null ? selectedTab.AttachedControl : null;
             if (e.Control != page && IsPage(e.Control))
                 e.Control.Visible = false;
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
         }
 
         protected override void OnFontChanged(EventArgs e)
