@@ -55,6 +55,8 @@ namespace Model
         ECOE,
         ECOD,
         ZGS,
-        FDY
+        FDY,
+        DiagnosePalyFileName,
+        DiagnoseCloseFileName
     }
 }

@@ -9,6 +9,11 @@ namespace DLL
 {
     public class DataHelper
     {
+        public static string GetSendComm(int id, byte Cmd, byte[] sendbuf, int SendLen)
+        {
+            return GetSendComm((ushort)id, Cmd, sendbuf, SendLen);
+        }
+
         public static string GetSendComm(ushort id, byte Cmd, byte[] sendbuf,int SendLen)
         {
             byte[] buf = new byte[2000];

@@ -1,0 +1,52 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+
+namespace Tests.Shared
+{
+    /// <summary>
+    /// Starts the device stand-in (stubs/LaserSim) on 127.0.0.1 for a test class and stops it afterwards.
+    /// </summary>
+    public class LaserSimFixture : IDisposable
+    {
+        private readonly Process process;
+
+        public LaserSimFixture() : this("") { }
+
+        protected LaserSimFixture(string arguments)
+        {
+            string exe = Directory.GetFiles(Path.Combine(RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
+                .OrderByDescending(File.GetLastWriteTimeUtc).First();
+            string seed = Path.Combine(Path.GetDirectoryName(exe), "seed.json");
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\" {arguments}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
+            if (line == null)
+                throw new InvalidOperationException("the device stand-in did not start");
+            process.OutputDataReceived += (s, e) => { };
+            process.BeginOutputReadLine();
+        }
+
+        public static string RepoRoot
+        {
+            get
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(dir, "LCM.sln")))
+                    dir = Path.GetDirectoryName(dir);
+                return dir;
+            }
+        }
+
+        public void Dispose()
+        {
+            try { process.Kill(); } catch (InvalidOperationException) { }
+            process.Dispose();
+        }
+    }
+}
