@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 namespace LCM510
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using log4net;//引入log4net命名空间
-using LCM510.BLL;
 
 namespace LCM510
 {

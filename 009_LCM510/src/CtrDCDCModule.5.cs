@@ -7,12 +7,7 @@ using System.Management;
 using log4net.Layout;
 using log4net.Appender;
 using log4net;
-using LCM510.CommonClass;
-using LCM510.DDManager;
-using LCM510.SQLManager;
-using LCM510.Sercomm;
 using BinarySerialize;
-using Spire.Xls;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 

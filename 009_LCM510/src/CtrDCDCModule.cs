@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using LogDLL;
 using System.Threading;
-using DecisionTest_DLL;
 
 
 namespace LCM510

@@ -7,12 +7,6 @@ using System.Threading;
 using System.Management;
 using DevComponents.DotNetBar;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using BSF.SerialPortHelper;
-using BSF.TCPHelper;
-using BSF;
-using BSF.ModBusHelper;
 using log4net;
 namespace LCM510
 {

@@ -7,9 +7,6 @@ using log4net.Util;
 using System.Drawing.Imaging;
 using Microsoft.Win32;
 using ThoughtWorks.QRCode.Codec;
-using myCtlButton;
-using ClsFunAll;
-using ClsSql;
 using System.Threading;
 
 namespace LCM510

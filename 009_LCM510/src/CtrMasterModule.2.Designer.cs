@@ -2,7 +2,6 @@ using System.Drawing;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Param;
 namespace LCM510
 {
     partial class CtrMasterModule

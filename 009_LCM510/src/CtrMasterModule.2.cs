@@ -1,7 +1,5 @@
 using BinarySerialize;
 using DevComponents.DotNetBar;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System;
 using System.ComponentModel;
 using System.Drawing;

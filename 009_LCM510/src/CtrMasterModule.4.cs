@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using log4net;
-using MyControl;
 
 /*
  * 定义：这个类，是用，自动初始化组件，用的。

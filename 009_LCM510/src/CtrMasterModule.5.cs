@@ -1,8 +1,4 @@
 using DevComponents.DotNetBar;
-using LCM510.CustomControl;
-using LCM510.Frame.Helper;
-using LSCmm;
-using Spire.Xls;
 using System.ComponentModel;
 using System.Drawing;
 using System.Management;

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
-using Spire.Xls;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Charts;
 using DevComponents.DotNetBar.Controls;
 using System.Management;
 using log4net;

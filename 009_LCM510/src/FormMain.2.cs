@@ -15,10 +15,7 @@ using Microsoft.Win32;   //U盘监控
 using System.Management;   //反应d硬件信息
 using System.Net;      //net通信
 using System.Net.Sockets;  //socket通讯
-using Spire.Xls;
 using ThoughtWorks.QRCode.Codec;  //添加生成二维码
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Drawing.Imaging;
 using Microsoft.Win32.SafeHandles;
 using log4net.Repository.Hierarchy;

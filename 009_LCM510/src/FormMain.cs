@@ -6,20 +6,15 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Diagnostics;
 using System.IO;
-using Microsoft.Win32;
 using System.Media;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Management;
-using Newtonsoft.Json;
 using DevComponents.DotNetBar;
-using Spire.Xls;
 using BinarySerialization;
 using System.Security.Cryptography;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
 namespace LCM510
 {
