@@ -71,13 +71,14 @@ namespace LCM510
         public static int iMasterSelectedProgramID;
         public static bool bMasterRecReadProgramList;
         public static bool bMasterRecSetProgram;
+        public static bool bMasterRecReadProgram;
         #endregion
 
         #region 故障记录
         public static List<FAULT_INFO> faultList = new List<FAULT_INFO>();
         public static int iFaultCount;
-        public static bool bRecReadFaultCount;
-        public static bool bRecReadFault;
+        public static bool bReadFaultCount;
+        public static bool bReadFault;
         public static bool bRecClearFault;
         #endregion
 
@@ -398,6 +399,14 @@ namespace LCM510
                     }
                     bMasterRecReadProgramList = true;
                     break;
+                //读取程序: [total][start][n] + n x 12 bytes
+                case 0xF6:
+                    ReadProgramFrame(frameByts);
+                    break;
+                //读取激光器型号
+                case 0xBF:
+                    sLaserModel = Encoding.Default.GetString(frameByts, 10, frameByts.Count() - 13);
+                    break;
                 //设置程序
                 case 0xF7:
                     bMasterRecSetProgram = true;
@@ -414,7 +423,7 @@ namespace LCM510
             int total = (frameByts[10] << 24) | (frameByts[11] << 16) | (frameByts[12] << 8) | frameByts[13];
             int n = (frameByts[18] << 24) | (frameByts[19] << 16) | (frameByts[20] << 8) | frameByts[21];
             iFaultCount = total;
-            bRecReadFaultCount = true;
+            bReadFaultCount = true;
             for (int j = 0; j < n && 22 + (j + 1) * 64 <= frameByts.Count() - 3; j++)
             {
                 int b = 22 + j * 64;
@@ -430,7 +439,52 @@ namespace LCM510
                     faultList.Add(info);
                 }
             }
-            bRecReadFault = true;
+            bReadFault = true;
+        }
+
+        static void ReadProgramFrame(byte[] frameByts)
+        {
+            if (frameByts.Count() < 25 || iMasterSelectedProgramID == 0)
+                return;
+            int total = (frameByts[10] << 24) | (frameByts[11] << 16) | (frameByts[12] << 8) | frameByts[13];
+            int start = (frameByts[14] << 24) | (frameByts[15] << 16) | (frameByts[16] << 8) | frameByts[17];
+            int n = (frameByts[18] << 24) | (frameByts[19] << 16) | (frameByts[20] << 8) | frameByts[21];
+            if (total < 0 || start < 0 || n < 0 || start + n > total || 25 + 12 * n > frameByts.Count())
+                return;
+            for (int k = 0; k < programList.Count(); k++)
+            {
+                if (programList[k].iProgramID == iMasterSelectedProgramID)
+                {
+                    PROGRAM_INFO thisInfo = programList[k];
+                    if (thisInfo.orderList == null || thisInfo.orderList.Count() != total)
+                    {
+                        thisInfo.orderList = new List<ORDER_INFO>();
+                        for (int j = 0; j < total; j++)
+                            thisInfo.orderList.Add(new ORDER_INFO());
+                    }
+                    for (int j = 0; j < n; j++)
+                    {
+                        byte[] orderBuff = new byte[12];
+                        Array.Copy(frameByts, 22 + j * 12, orderBuff, 0, 12);
+                        thisInfo.orderList[start + j] = GetOrderInfo12(orderBuff, start + j + 1);
+                    }
+                    thisInfo.iOrderCount = total;
+                    programList[k] = thisInfo;
+                    if (start + n >= total)
+                        bMasterRecReadProgram = true;
+                }
+            }
+        }
+
+        private static ORDER_INFO GetOrderInfo12(byte[] Byts, int orderID)
+        {
+            ORDER_INFO orderInfo = new ORDER_INFO();
+            orderInfo.orderType = (ORDER_TYPE)Byts[0];
+            orderInfo.iOrderID = orderID;
+            orderInfo.iPara1 = (Byts[2] << 8) | Byts[3];
+            orderInfo.iPara2 = (Byts[4] << 24) | (Byts[5] << 16) | (Byts[6] << 8) | Byts[7];
+            orderInfo.iPara3 = (Byts[8] << 24) | (Byts[9] << 16) | (Byts[10] << 8) | Byts[11];
+            return orderInfo;
         }
 
         static int GetRecID(byte[] frameByts, int index)
@@ -735,6 +789,20 @@ namespace LCM510
             {
                 Array.Copy(controlMsg[i], 0, Byts, i * 8, 8);
             }
+            return Byts;
+        }
+
+        public static byte[] GetReadFaultByts(int iStartIndex, int iEndIndex)
+        {
+            byte[] Byts = new byte[8];
+            Byts[0] = (byte)(iStartIndex >> 24);
+            Byts[1] = (byte)(iStartIndex >> 16);
+            Byts[2] = (byte)(iStartIndex >> 8);
+            Byts[3] = (byte)iStartIndex;
+            Byts[4] = (byte)(iEndIndex >> 24);
+            Byts[5] = (byte)(iEndIndex >> 16);
+            Byts[6] = (byte)(iEndIndex >> 8);
+            Byts[7] = (byte)iEndIndex;
             return Byts;
         }
 
