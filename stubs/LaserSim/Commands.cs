@@ -23,6 +23,10 @@ namespace LaserSim
         /// <summary>Programs by id: their orders as the program wrote them (8 or 12 bytes each).</summary>
         public readonly Dictionary<int, List<byte[]>> Programs = new Dictionary<int, List<byte[]>>();
         public int ProgramCount = 100;
+        /// <summary>Seed "writes = refused": parameter/time/model writes answer 0x55 (no permission).</summary>
+        public bool WritesRefused;
+        /// <summary>Seed "password_tries = N" (0 = no limit): after N wrong checks in a row every check answers 0xCC (locked).</summary>
+        public int PasswordTries, PasswordFails;
 
         static byte[] A(byte b) { return new[] { b }; }
         static byte[] Text(string s) { return Encoding.ASCII.GetBytes(s ?? ""); }
@@ -74,17 +78,19 @@ namespace LaserSim
             PowerOnSeconds = uint.Parse(wt[0]);
             EmissionSeconds = uint.Parse(wt[1]);
             ProgramCount = int.Parse(SeedStr("programs", "100"));
+            WritesRefused = SeedStr("writes", "") == "refused";
+            PasswordTries = int.Parse(SeedStr("password_tries", "0"));
         }
 
         /// <summary>Base handlers. Helpers' [Handlers] methods run after this and may replace entries.</summary>
         void RegisterBase()
         {
             Frames[0x31] = ReadRegisters;
-            Frames[0x32] = WriteRegisters;
-            Frames[0x33] = WriteRegisters;
+            Frames[0x32] = f => WritesRefused ? Refuse(f) : WriteRegisters(f);
+            Frames[0x33] = f => WritesRefused ? Refuse(f) : WriteRegisters(f);
             Frames[0x34] = f => Text(SystemInfo);
             Frames[0x35] = f => SerialNumber.Concat(A(SnKey)).ToArray();
-            Frames[0x36] = f => A(f.Data.SequenceEqual(Password) ? OK : REFUSED);
+            Frames[0x36] = CheckPassword;
             Frames[0x37] = f => { if (f.Data.Length != 8) return A(REFUSED); Password = f.Data; return A(OK); };
             Frames[0x38] = f =>
             {
@@ -93,6 +99,7 @@ namespace LaserSim
             };
             Frames[0x39] = f =>
             {
+                if (WritesRefused) return A(REFUSED);
                 try
                 {
                     var d = f.Data;
@@ -110,7 +117,7 @@ namespace LaserSim
             // Reset with the (super) password typed as 16 hex digits: the device password only.
             Frames[0x3E] = f => A(f.Data.SequenceEqual(Password) ? OK : REFUSED);
             Frames[0x3F] = f => Text(Model);
-            Frames[0x40] = f => { if (f.Data.Length == 0) return A(REFUSED); Model = Text(f.Data); return A(OK); };
+            Frames[0x40] = f => { if (WritesRefused || f.Data.Length == 0) return A(REFUSED); Model = Text(f.Data); return A(OK); };
             Frames[0x41] = f => LaserCode;
             Frames[0x42] = f =>
             {
@@ -141,7 +148,20 @@ namespace LaserSim
             Frames[0x7B] = f => Text(Server);
             Frames[0x7C] = f => Text(Wifi);
             Frames[0x7D] = f => { Wifi = Text(f.Data); return A(OK); };
+            Frames[0x7E] = f => A(OK);   // clear energy counters (002_UI CtrMasterModule.5.cs:634)
             RegisterShorts();
+        }
+
+        /// <summary>Frame status byte 0x55: the write is refused (the programs clear bSetParaPermission).</summary>
+        static byte[] Refuse(Frame f) { f.ReplyStatus = REFUSED; return new byte[0]; }
+
+        /// <summary>0x36: 0xAA right password, 0x55 wrong, 0xCC locked after too many wrong ones in a row.</summary>
+        byte[] CheckPassword(Frame f)
+        {
+            if (PasswordTries > 0 && PasswordFails >= PasswordTries) return A(0xCC);
+            if (f.Data.SequenceEqual(Password)) { PasswordFails = 0; return A(OK); }
+            PasswordFails++;
+            return A(PasswordTries > 0 && PasswordFails >= PasswordTries ? (byte)0xCC : REFUSED);
         }
 
         /// <summary>0x71 [start BE32][count BE32] -> [total][start][n] (BE32 each) + n x 64-byte records; count 0 asks the total.</summary>

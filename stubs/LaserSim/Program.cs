@@ -340,7 +340,7 @@ namespace LaserSim
         {
             "ABN", "ABF", "EEABC", "DEABC", "EEC", "DEC", "EGM", "DGM", "EMOD", "DMOD", "ELE", "DLE", "EPM", "DPM",
             "EMON", "EMOFF", "EMRON", "EMROFF", "ECM", "DCM", "MPWRON", "MPWROFF", "EFS", "DFS", "PSRT", "PSTP",
-            "RERR", "ESAD", "DSAD", "PERR", "EWPM", "DWPM", "ECOE", "ECOD",
+            "RERR", "ESAD", "DSAD", "PERR", "EWPM", "DWPM", "ECOE", "ECOD", "ZGS", "FDY",
         };
 
         string HandleShort(string line)
