@@ -23,6 +23,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using Newtonsoft.Json.Linq;
 
 namespace LaserSim
 {
@@ -73,7 +74,7 @@ namespace LaserSim
 
         public static int Main(string[] args)
         {
-            string seedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt");
+            string seedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json");
             int udp = 8098, stateUdp = 8097, tcp = 8099;
             var sim = new Sim();
             string type = null;
@@ -410,40 +411,54 @@ namespace LaserSim
         // ---------------------------------------------------------------- seed
 
         /// <summary>
-        /// Reads the seed file: "key = value" lines, '#' starts a comment. Special keys:
-        ///   reg TTMMHHLL = value        register (id hex [type][module][hi][lo]; value 0x.. bits, float for type 6, or integer)
-        ///   short VERB = value          value a read verb answers, e.g. "short RCS = 50"
-        ///   verb VERB = TTMMHHLL BIT V  a verb sets BIT (or * = whole word) of the register to V (1, 0, or "arg" = argument not 0)
-        ///   link VERB = TTMMHHLL        a short-message value is also written to this register
-        ///   fault = yy-MM-dd HH:mm:ss TYPE TEXT   one fault record (repeatable)
-        /// Other keys (model, sn, password, lockdate, ...) are read by the command handlers.
+        /// Reads the seed file (JSON; // comments allowed). Plain string/number keys (model, sn, password,
+        /// lockdate, ...) go to Seed and are read by the command handlers. Lists and tables:
+        ///   "registers": { "TTMMHHLL": value }   id in hex as sent [type][module][hi][lo]; value "0x.." (bits),
+        ///                                        a number (float for type 6, else integer)
+        ///   "short":     { "RCS": "50" }         what a read verb answers; set verbs (SDC, SQCW, ...) change it
+        ///   "links":     { "RCS": "003E0086" }   a read verb's value is also written to this register when set
+        ///   "verbs":     { "EMON": [ "073E0081 15 1" ] }  the verb sets BIT (* = whole word) of the register to
+        ///                                        1, 0, or arg (= its argument is not 0)
+        ///   "faults":    [ "yy-MM-dd HH:mm:ss TYPE TEXT" ]  fault-log records (0x71)
         /// </summary>
         void LoadSeed(string file)
         {
-            foreach (string raw in File.ReadAllLines(file))
+            JObject seed = JObject.Parse(File.ReadAllText(file));
+            foreach (JProperty p in seed.Properties())
             {
-                string line = raw.Trim();
-                if (line == "" || line.StartsWith("#")) continue;
-                int eq = line.IndexOf('=');
-                if (eq < 0) continue;
-                string key = line.Substring(0, eq).Trim();
-                string val = line.Substring(eq + 1).Trim();
-                string[] k = key.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                if (k.Length == 2 && k[0] == "reg")
+                switch (p.Name)
                 {
-                    uint id = Convert.ToUInt32(k[1], 16);
-                    Registers[id] = ParseRegValue(id, val);
+                    case "registers":
+                        foreach (JProperty r in ((JObject)p.Value).Properties())
+                        {
+                            uint id = Convert.ToUInt32(r.Name, 16);
+                            Registers[id] = ParseRegValue(id, Convert.ToString(((JValue)r.Value).Value, Inv));
+                        }
+                        break;
+                    case "short":
+                        foreach (JProperty r in ((JObject)p.Value).Properties()) Values[r.Name] = Convert.ToString(((JValue)r.Value).Value, Inv);
+                        break;
+                    case "links":
+                        foreach (JProperty r in ((JObject)p.Value).Properties()) Links[r.Name] = Convert.ToUInt32((string)r.Value, 16);
+                        break;
+                    case "verbs":
+                        foreach (JProperty r in ((JObject)p.Value).Properties())
+                        {
+                            VerbBits[r.Name] = new List<Tuple<uint, int, int>>();
+                            foreach (string e in (JArray)r.Value)
+                            {
+                                string[] t = e.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                                VerbBits[r.Name].Add(Tuple.Create(Convert.ToUInt32(t[0], 16), t[1] == "*" ? -1 : int.Parse(t[1]), t[2] == "arg" ? 2 : int.Parse(t[2])));
+                            }
+                        }
+                        break;
+                    case "faults":
+                        foreach (string e in (JArray)p.Value) Faults.Add(ParseFault(e));
+                        break;
+                    default:
+                        if (p.Value is JValue) Seed[p.Name] = Convert.ToString(((JValue)p.Value).Value, Inv);
+                        break;
                 }
-                else if (k.Length == 2 && k[0] == "short") Values[k[1]] = val;
-                else if (k.Length == 2 && k[0] == "link") Links[k[1]] = Convert.ToUInt32(val, 16);
-                else if (k.Length == 2 && k[0] == "verb")
-                {
-                    string[] p = val.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (!VerbBits.ContainsKey(k[1])) VerbBits[k[1]] = new List<Tuple<uint, int, int>>();
-                    VerbBits[k[1]].Add(Tuple.Create(Convert.ToUInt32(p[0], 16), p[1] == "*" ? -1 : int.Parse(p[1]), p[2] == "arg" ? 2 : int.Parse(p[2])));
-                }
-                else if (key == "fault") Faults.Add(ParseFault(val));
-                else Seed[key] = val;
             }
             string s;
             if (Seed.TryGetValue("type", out s)) LaserType = s;
