@@ -143,13 +143,18 @@ namespace LaserSim
             Frames[0x74] = f => A(OK);
             Frames[0x75] = f => f.Data.Length > 0 ? A(OK) : ProgramList();
             Frames[0x76] = f => f.Data.Length >= 12 ? ReadProgram(f) : A(OK);
-            Frames[0x77] = f => { f.ReplyDelayMs = 50; return WriteProgram(f); };   // some callers clear their flag just after sending
+            Frames[0x77] = WriteProgram;
             Frames[0x7A] = f => { Server = Text(f.Data); return A(OK); };
             Frames[0x7B] = f => Text(Server);
             Frames[0x7C] = f => Text(Wifi);
             Frames[0x7D] = f => { Wifi = Text(f.Data); return A(OK); };
             Frames[0x7E] = f => A(OK);   // clear energy counters (002_UI CtrMasterModule.5.cs:634)
             RegisterShorts();
+            // These callers clear their flag just after sending (e.g. 010_LCM800/src/CtrProgram.3.cs:437-438,
+            // 011_LCM910/src/CtrMasterControl.5.cs:75-77, 009_LCM510/src/FormMode.cs:231-233): answer a little later.
+            ReplyDelays[0x3F] = 50;
+            ReplyDelays[0x41] = 50;
+            ReplyDelays[0x77] = 50;
         }
 
         /// <summary>Frame status byte 0x55: the write is refused (the programs clear bSetParaPermission).</summary>

@@ -51,6 +51,8 @@ namespace LaserSim
 
         public readonly Dictionary<byte, FrameHandler> Frames = new Dictionary<byte, FrameHandler>();
         public readonly Dictionary<string, ShortHandler> Shorts = new Dictionary<string, ShortHandler>();
+        /// <summary>Reply delay per command (ms), for callers that clear their "received" flag just after sending.</summary>
+        public readonly Dictionary<byte, int> ReplyDelays = new Dictionary<byte, int>();
         public readonly object Lock = new object();
 
         // ---- state ----
@@ -234,6 +236,7 @@ namespace LaserSim
             Array.Copy(b, 10, f.Data, 0, len);
             FrameHandler h;
             if (!Frames.TryGetValue(f.Cmd, out h)) return null;
+            ReplyDelays.TryGetValue(f.Cmd, out f.ReplyDelayMs);
             byte[] data = h(f);
             if (data == null) return null;
             delay = f.ReplyDelayMs;
