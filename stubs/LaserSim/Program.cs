@@ -12,7 +12,16 @@
 //   namespace LaserSim { public partial class Sim {
 //       [Handlers] void RegisterLcm800() { Frames[0x7E] = f => ...; Shorts["XYZ"] = (verb, args) => ...; }
 //   } }
-// Every [Handlers] method runs once at start, after the base handlers, and may replace them.
+// Every [Handlers] method runs once at start, after the base handlers. All such files build into one
+// LaserSim.exe, so a handler that differs from the base should apply only to its own program: pass a seed
+// of your own with "program": "<Program>" and test Program == "<Program>" (else hand on to the base one):
+//   var baseRead = Frames[0x75]; Frames[0x75] = f => Program == "GalmeBex" ? MyRead(f) : baseRead(f);
+// State for handlers: Registers, GetReg/SetBit, Values (short-message values), Seed/SeedStr, LaserType.
+//
+// Start (inside /work/shared/offline):
+//   mono stubs/LaserSim/bin/Debug/net48/LaserSim.exe [--seed seed.json] [--udp 8098] [--state-udp 8097]
+//        [--tcp 8099] [--type CS801] [--ip 127.0.0.1] [--log]      (port 0 = off)
+// It prints one line "LaserSim listening ..." when ready.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -468,6 +477,9 @@ namespace LaserSim
             UnknownAsZero = SeedStr("unknown_registers", "nopara") == "zero";
             InitCommandState();
         }
+
+        /// <summary>The seed's "program" key: which program's own handlers apply ("" = base only).</summary>
+        public string Program { get { return SeedStr("program", ""); } }
 
         public string SeedStr(string key, string def) { string s; return Seed.TryGetValue(key, out s) ? s : def; }
     }
