@@ -423,7 +423,7 @@ namespace LaserSim
         // ---------------------------------------------------------------- seed
 
         /// <summary>
-        /// Reads the seed file (JSON; // comments allowed). Plain string/number keys (model, sn, password,
+        /// Reads the seed file: JSON (// comments allowed), or the same as plain lines when it starts with '#'. Plain string/number keys (model, sn, password,
         /// lockdate, ...) go to Seed and are read by the command handlers. Lists and tables:
         ///   "registers": { "TTMMHHLL": value }   id in hex as sent [type][module][hi][lo]; value "0x.." (bits),
         ///                                        a number (float for type 6, else integer)
@@ -435,7 +435,18 @@ namespace LaserSim
         /// </summary>
         void LoadSeed(string file)
         {
-            JObject seed = JObject.Parse(File.ReadAllText(file));
+            string text = File.ReadAllText(file);
+            if (text.TrimStart().StartsWith("#")) LoadSeedLines(text);
+            else LoadSeedJson(text);
+            string s;
+            if (Seed.TryGetValue("type", out s)) LaserType = s;
+            UnknownAsZero = SeedStr("unknown_registers", "nopara") == "zero";
+            InitCommandState();
+        }
+
+        void LoadSeedJson(string text)
+        {
+            JObject seed = JObject.Parse(text);
             foreach (JProperty p in seed.Properties())
             {
                 switch (p.Name)
@@ -455,14 +466,7 @@ namespace LaserSim
                         break;
                     case "verbs":
                         foreach (JProperty r in ((JObject)p.Value).Properties())
-                        {
-                            VerbBits[r.Name] = new List<Tuple<uint, int, int>>();
-                            foreach (string e in (JArray)r.Value)
-                            {
-                                string[] t = e.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                                VerbBits[r.Name].Add(Tuple.Create(Convert.ToUInt32(t[0], 16), t[1] == "*" ? -1 : int.Parse(t[1]), t[2] == "arg" ? 2 : int.Parse(t[2])));
-                            }
-                        }
+                            foreach (string e in (JArray)r.Value) AddVerbBit(r.Name, e);
                         break;
                     case "faults":
                         foreach (string e in (JArray)p.Value) Faults.Add(ParseFault(e));
@@ -472,10 +476,37 @@ namespace LaserSim
                         break;
                 }
             }
-            string s;
-            if (Seed.TryGetValue("type", out s)) LaserType = s;
-            UnknownAsZero = SeedStr("unknown_registers", "nopara") == "zero";
-            InitCommandState();
+        }
+
+        /// <summary>
+        /// The same seed as plain lines (a file starting with '#'): "key = value", and
+        /// "reg TTMMHHLL = value", "short VERB = value", "link VERB = TTMMHHLL", "verb VERB = TTMMHHLL BIT V"
+        /// (repeatable), "fault = yy-MM-dd HH:mm:ss TYPE TEXT" (repeatable).
+        /// </summary>
+        void LoadSeedLines(string text)
+        {
+            foreach (string raw in text.Split('\n'))
+            {
+                string line = raw.Trim();
+                int eq = line.IndexOf('=');
+                if (line.StartsWith("#") || eq < 0) continue;
+                string key = line.Substring(0, eq).Trim(), val = line.Substring(eq + 1).Trim();
+                string[] k = key.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (k.Length == 2 && k[0] == "reg") { uint id = Convert.ToUInt32(k[1], 16); Registers[id] = ParseRegValue(id, val); }
+                else if (k.Length == 2 && k[0] == "short") Values[k[1]] = val;
+                else if (k.Length == 2 && k[0] == "link") Links[k[1]] = Convert.ToUInt32(val, 16);
+                else if (k.Length == 2 && k[0] == "verb") AddVerbBit(k[1], val);
+                else if (key == "fault") Faults.Add(ParseFault(val));
+                else Seed[key] = val;
+            }
+        }
+
+        /// <summary>"TTMMHHLL BIT V": the verb sets BIT (* = whole word) of the register to V (1, 0, or arg).</summary>
+        void AddVerbBit(string verb, string spec)
+        {
+            string[] t = spec.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (!VerbBits.ContainsKey(verb)) VerbBits[verb] = new List<Tuple<uint, int, int>>();
+            VerbBits[verb].Add(Tuple.Create(Convert.ToUInt32(t[0], 16), t[1] == "*" ? -1 : int.Parse(t[1]), t[2] == "arg" ? 2 : int.Parse(t[2])));
         }
 
         /// <summary>The seed's "program" key: which program's own handlers apply ("" = base only).</summary>
