@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Tests.Shared;
+
+namespace LCM510.Tests
+{
+    /// <summary>Calls a handler of the program the way its control's event does, and answers the message boxes it opens.</summary>
+    static class Act
+    {
+        public static void Handler(UiHost host, object target, string method, object sender = null)
+        {
+            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            host.Post(() => m.Invoke(target, new object[] { sender, EventArgs.Empty }));
+        }
+
+        static bool IsMessageBox(Form f) => f.GetType().Name.Contains("MessageBox");
+
+        /// <summary>Waits for a message box, returns its text and closes it.</summary>
+        public static string MessageBox(UiHost host, int seconds = 15)
+        {
+            Form box = null;
+            if (!host.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(IsMessageBox)) != null, seconds))
+                return null;
+            string text = host.Invoke(() =>
+            {
+                FieldInfo f = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                string t = f != null ? (string)f.GetValue(box) : box.Text;
+                box.Close();
+                return t;
+            });
+            host.WaitUntil(() => !Application.OpenForms.Cast<Form>().Contains(box), 5);
+            return text;
+        }
+
+        /// <summary>Waits until no handler is busy on the UI thread (a queued call has run).</summary>
+        public static void Idle(UiHost host) => host.Invoke(() => 0);
+    }
+}
