@@ -484,7 +484,7 @@ namespace LCM510
                         orderCmd = "SPT";
                         orderPara1 = selectedProgramInfo.orderList[i].iPara1.ToString();
                         orderPara2 = selectedProgramInfo.orderList[i].iPara2.ToString();
-                        orderPara3 = "Time:" + orderPara1 + "ms Power:" + orderPara2 + "W";
+                        orderPara3 = "Time:" + orderPara1 + "ms Power:" + orderPara2 + "W PowerRing:" + selectedProgramInfo.orderList[i].iPara3.ToString() + "W";
                         break;
                     case ORDER_TYPE.ORDER_SPR:
                         orderCmd = "SPR";
@@ -625,11 +625,19 @@ namespace LCM510
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_PowerRange));
                 return;
             }
+            //检查环形光功率大小是否正确
+            int iTempOrderPowerRing = 0;
+            if (!Int32.TryParse(tbSPT_PowerRing.Text, out iTempOrderPowerRing) || iTempOrderPowerRing < 0 || iTempOrderPowerRing > 65000)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_PowerRange));
+                return;
+            }
             ORDER_INFO tempOrderInfo = new ORDER_INFO();
             tempOrderInfo.iOrderID = selectedProgramInfo.orderList.Count + 1;
             tempOrderInfo.orderType = ORDER_TYPE.ORDER_SPT;
             tempOrderInfo.iPara1 = iTempOrderTime;
             tempOrderInfo.iPara2 = iTempOrderPower;
+            tempOrderInfo.iPara3 = iTempOrderPowerRing;
             selectedProgramInfo.orderList.Add(tempOrderInfo);
             ClearOrderPara();
             UpdateOrderList();
@@ -665,11 +673,19 @@ namespace LCM510
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SelectInsertPos));
                 return;
             }
+            //检查环形光功率大小是否正确
+            int iTempOrderPowerRing = 0;
+            if (!Int32.TryParse(tbSPT_PowerRing.Text, out iTempOrderPowerRing) || iTempOrderPowerRing < 0 || iTempOrderPowerRing > 65000)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_PowerRange));
+                return;
+            }
             ORDER_INFO tempOrderInfo = new ORDER_INFO();
             tempOrderInfo.iOrderID = selectedProgramInfo.orderList.Count + 1;
             tempOrderInfo.orderType = ORDER_TYPE.ORDER_SPT;
             tempOrderInfo.iPara1 = iTempOrderTime;
             tempOrderInfo.iPara2 = iTempOrderPower;
+            tempOrderInfo.iPara3 = iTempOrderPowerRing;
             selectedProgramInfo.orderList.Insert(iSelectedOrderIndex, tempOrderInfo);
             ClearOrderPara();
             UpdateOrderList();
@@ -705,11 +721,19 @@ namespace LCM510
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SelectUpdatePos));
                 return;
             }
+            //检查环形光功率大小是否正确
+            int iTempOrderPowerRing = 0;
+            if (!Int32.TryParse(tbSPT_PowerRing.Text, out iTempOrderPowerRing) || iTempOrderPowerRing < 0 || iTempOrderPowerRing > 65000)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_PowerRange));
+                return;
+            }
             ORDER_INFO tempOrderInfo = new ORDER_INFO();
             tempOrderInfo.iOrderID = selectedProgramInfo.orderList.Count + 1;
             tempOrderInfo.orderType = ORDER_TYPE.ORDER_SPT;
             tempOrderInfo.iPara1 = iTempOrderTime;
             tempOrderInfo.iPara2 = iTempOrderPower;
+            tempOrderInfo.iPara3 = iTempOrderPowerRing;
             // iSelectedOrderIndex must be below the step count, or the indexer throws.
             selectedProgramInfo.orderList[iSelectedOrderIndex] = tempOrderInfo;
             ClearOrderPara();

@@ -568,7 +568,7 @@ namespace LCM510
         private void btnSaveFaultRecord_Click(object sender, EventArgs e)
         {
             //创建目录
-            Util.LogHelper.UpdateAlarmFolder(Application.StartupPath + "\\Log_LCM510\\Alarm\\" + DateTime.Now.ToString("yyyyMMdd HHmmss") + ".txt");
+            Util.LogHelper.UpdateAlarmFolder(Path.Combine(Application.StartupPath, "Log_LCM510", "Alarm", DateTime.Now.ToString("yyyyMMdd HHmmss") + ".txt"));
 
             for (int i = 0; i < lvFault.Items.Count; i++)
             {
@@ -578,7 +578,7 @@ namespace LCM510
                     "  Type：" + lvFault.Items[i].SubItems[2].Text.ToString() + "  Alarm：" + lvFault.Items[i].SubItems[3].Text.ToString().Trim();
                 Util.LogHelper.WriteAlarmLog(result);
             }
-            string path = Application.StartupPath + "\\Log_LCM510\\Alarm\\";
+            string path = Path.Combine(Application.StartupPath, "Log_LCM510", "Alarm");
             Process.Start(path);
         }
 
