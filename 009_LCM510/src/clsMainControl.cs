@@ -33,7 +33,7 @@ namespace LCM510
         public static int iMaxPowerRing = 0;
         public static LANGUAGE language = LANGUAGE.CH;
         public static MODE mode = MODE.Monitor_Mode;
-        public static string password = "";
+        public static string password = "PASSWORD_PLACEHOLDER"; //激光器密码 (as 006_LCM4000 has it; LCM510.exe.config sets it)
         public static bool bShowProgram;
         public static bool bShowSelectModePassword;
         public static bool bShowModMode;
