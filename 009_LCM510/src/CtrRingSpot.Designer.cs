@@ -541,6 +541,7 @@ namespace LCM510
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.Name = "CtrRingSpot";
             this.Size = new System.Drawing.Size(1012, 520);
+            this.Load += new System.EventHandler(this.CtrRingSpot_Load);
             this.groupBox9.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pb2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb1)).EndInit();

@@ -53,6 +53,14 @@ namespace LCM510.Tests
             return (T)root.Controls.Find(name, true).First();
         }
 
+        /// <summary>Brings one of FormMain's tabs to the front, as a click on it does.</summary>
+        public static void SelectTab(FormMain form, string tabItem)
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var tabControl = (DevComponents.DotNetBar.TabControl)typeof(FormMain).GetField("tabControl", flags).GetValue(form);
+            tabControl.SelectedTab = (DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField(tabItem, flags).GetValue(form);
+        }
+
         /// <summary>Starts the program's main window the way Main does for "127.0.0.1 MODEL".</summary>
         public static UiHost Start(LASER_TYPE model)
         {
