@@ -18,8 +18,9 @@ namespace Tests.Shared
         {
             string exe = Directory.GetFiles(Path.Combine(RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(Path.GetDirectoryName(exe), "seed.json");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\" {arguments}")
+            if (!arguments.Contains("--seed"))
+                arguments = $"--seed \"{Path.Combine(Path.GetDirectoryName(exe), "seed.json")}\" {arguments}";
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {arguments}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -28,8 +29,7 @@ namespace Tests.Shared
             while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
             if (line == null)
                 throw new InvalidOperationException("the device stand-in did not start");
-            process.OutputDataReceived += (s, e) => { };
-            process.BeginOutputReadLine();
+            new System.Threading.Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
         }
 
         public static string RepoRoot
