@@ -8,6 +8,15 @@ namespace CymeBex
         TYPE_MAIN = 0,
         TYPE_ACDC = 1,
         TYPE_DCDC = 2,
-        TYPE_MainControl = 3
+        TYPE_MainControl = 3,
+        // Names used by GalmeBex for the same values.
+        TYPE1 = 0,
+        READ_NO = 0,
+        TYPE2 = 1,
+        READ_ACDC = 1,
+        TYPE3 = 2,
+        READ_DCDC = 2,
+        TYPE4 = 3,
+        READ_MASTER = 3
     }
 }

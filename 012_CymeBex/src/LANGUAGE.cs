@@ -6,6 +6,10 @@ namespace CymeBex
     public enum LANGUAGE
     {
         CH = 0,
-        EN = 1
+        EN = 1,
+        // Names used by GalmeBex for the same values.
+        CHINESE = 0,
+        Language_Chinese = 0,
+        Language_English = 1
     }
 }

@@ -28,6 +28,21 @@ namespace CymeBex
         /// <summary>
         /// 演示模式
         /// </summary>
-        Demo_Mode=99
+        Demo_Mode=99,
+        // Names used by GalmeBex for the same values.
+        OBSERVE=0,
+        观察模式=0,
+        演示=0,
+        控制模式=1,
+        用户=1,
+        Laser=1,
+        诊断模式=2,
+        工程师=2,
+        调试模式=3,
+        生产=3,
+        engineering=3,
+        开发=99,
+        未定义=99,
+        furry=99
     }
 }

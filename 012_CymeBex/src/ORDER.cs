@@ -41,6 +41,9 @@ namespace CymeBex
         /// <summary>
         /// The highest code, 126.
         /// </summary>
-        ReadElectricity=126
+        ReadElectricity=126,
+        // Names used by GalmeBex for the same values.
+        MEMORY_WRITE_MUL_BYTES = 49,
+        获取激光器命令 = 49
     }
 }

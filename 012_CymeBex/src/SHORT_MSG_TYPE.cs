@@ -44,8 +44,9 @@ namespace CymeBex
         SMASK=46,
         SMT=47,
         RMT=48,
-        PERR=51,
+        RERR=51,
         EWPM=53,
-        DWPM=54
+        DWPM=54,
+        NONE=-1
     }
 }

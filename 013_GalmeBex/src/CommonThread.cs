@@ -1,4 +1,4 @@
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 using System;
 using System.Collections;
@@ -611,51 +611,29 @@ namespace GalmeBex
                 {
                     switch (clsMainControl.ShortMsgType)
                     {
-                        case SHORT_MSG_TYPE.模组表查询:
+                        case SHORT_MSG_TYPE.RMT:
                             clsMainControl.RecShortMsgPara.iModuleTable = Convert.ToInt32(recMsg.Substring(4));
                             break;
-                        case SHORT_MSG_TYPE.通道查询:
+                        case SHORT_MSG_TYPE.RBSC:
                             clsMainControl.RecShortMsgPara.iChannel = Convert.ToInt32(recMsg.Substring(5));
                             break;
-                        case SHORT_MSG_TYPE.节目表查询:
+                        case SHORT_MSG_TYPE.RPN:
                             clsMainControl.RecShortMsgPara.iProgramID = Convert.ToInt32(recMsg.Substring(4));
                             break;
-                        case SHORT_MSG_TYPE.当前查询:
+                        case SHORT_MSG_TYPE.RCS:
                             clsMainControl.RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4));
                             break;
-                        case SHORT_MSG_TYPE.频率查询:
+                        case SHORT_MSG_TYPE.RPRR:
                             clsMainControl.RecShortMsgPara.iRate = Convert.ToInt32(recMsg.Substring(5));
                             break;
-                        case SHORT_MSG_TYPE.脉宽查询:
+                        case SHORT_MSG_TYPE.RPW:
                             clsMainControl.RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4));
                             break;
-                        case SHORT_MSG_TYPE.IP查询:
+                        case SHORT_MSG_TYPE.RIP:
                             clsMainControl.RecShortMsgPara.sIP = recMsg.Substring(4);
                             break;
-                        case SHORT_MSG_TYPE.掩码查询:
+                        case SHORT_MSG_TYPE.RMASK:
                             clsMainControl.RecShortMsgPara.sMask = recMsg.Substring(6);
-                            break;
-                        case SHORT_MSG_TYPE.通道光功率查:
-                        case SHORT_MSG_TYPE.通道光功率设:
-                        case SHORT_MSG_TYPE.通道光功率高速设置:
-                        case SHORT_MSG_TYPE.写模组表:
-                        case SHORT_MSG_TYPE.节目表下载:
-                            break;
-                        case SHORT_MSG_TYPE.模组表为空:
-                            break;
-                        case SHORT_MSG_TYPE.通道光功率查询全错误:
-                            break;
-                        case SHORT_MSG_TYPE.通道光功率查询部分错误:
-                            break;
-                        case SHORT_MSG_TYPE.模组表不合法:
-                            break;
-                        case SHORT_MSG_TYPE.模组表读写失败:
-                            break;
-                        case SHORT_MSG_TYPE.通道功率查询全错误:
-                            break;
-                        case SHORT_MSG_TYPE.通道功率查询部分错误:
-                            break;
-                        case SHORT_MSG_TYPE.节目表读写失败:
                             break;
                     }
                     clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.正确返回;

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
-using Obvevia_DLL;
+using DLL;
 using System.IO;
 using CymeBex;
 
@@ -452,7 +452,7 @@ namespace GalmeBex
             // The result is preset to fail before sending, so an earlier success is not taken for
             // this reply. If the check fails, no message is shown here.
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RedIPAddr;
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RIP;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0))
             {
@@ -464,7 +464,7 @@ namespace GalmeBex
         private void btnReadMask_Click(object sender, EventArgs e)
         {
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ReadGateyMask;
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RMASK;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0))
             {
@@ -495,8 +495,8 @@ namespace GalmeBex
             }
 
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SetIPAddr;
-            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SetIPAddr));
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SIP;
+            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SIP));
             UIHelper.CheckShortMsgResult(1);
         }
 
@@ -523,8 +523,8 @@ namespace GalmeBex
             }
 
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.WriteGateyMask;
-            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.WriteGateyMask));
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SMASK;
+            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SMASK));
             UIHelper.CheckShortMsgResult(1);
         }
 

@@ -1,6 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 using System;
 using System.Collections.Generic;

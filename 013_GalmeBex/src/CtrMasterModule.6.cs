@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Drawing;
-using ModelBox;
 using System.Timers;
 using System.ComponentModel;
 using System.Net.Sockets;
@@ -496,7 +495,7 @@ namespace GalmeBex
             //散射光使能--------------------------------------------------
             this.myBtnScatteredEnable4.BackColor = System.Drawing.Color.Transparent;
             this.myBtnScatteredEnable4.Checked = false;
-            this.myBtnScatteredEnable4.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnScatteredEnable4.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnScatteredEnable4.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnScatteredEnable4.Location = new System.Drawing.Point(-4, 0);
             this.myBtnScatteredEnable4.Name = "myBtnScatteredEnable4";
@@ -518,7 +517,7 @@ namespace GalmeBex
             // 
             this.myBtnScatteredEnable2.BackColor = System.Drawing.Color.Transparent;
             this.myBtnScatteredEnable2.Checked = false;
-            this.myBtnScatteredEnable2.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnScatteredEnable2.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnScatteredEnable2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnScatteredEnable2.Location = new System.Drawing.Point(-4, 0);
             this.myBtnScatteredEnable2.Name = "myBtnScatteredEnable2";
@@ -540,7 +539,7 @@ namespace GalmeBex
             // 
             this.myBtnScatteredEnable3.BackColor = System.Drawing.Color.Transparent;
             this.myBtnScatteredEnable3.Checked = false;
-            this.myBtnScatteredEnable3.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnScatteredEnable3.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnScatteredEnable3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnScatteredEnable3.Location = new System.Drawing.Point(-4, 0);
             this.myBtnScatteredEnable3.Name = "myBtnScatteredEnable3";
@@ -562,7 +561,7 @@ namespace GalmeBex
             // 
             this.myBtnScatteredEnable1.BackColor = System.Drawing.Color.Transparent;
             this.myBtnScatteredEnable1.Checked = false;
-            this.myBtnScatteredEnable1.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnScatteredEnable1.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnScatteredEnable1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnScatteredEnable1.Location = new System.Drawing.Point(-4, 0);
             this.myBtnScatteredEnable1.Name = "myBtnScatteredEnable1";
@@ -999,7 +998,7 @@ namespace GalmeBex
             // 
             this.myBtnTemp3.BackColor = System.Drawing.Color.Transparent;
             this.myBtnTemp3.Checked = false;
-            this.myBtnTemp3.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnTemp3.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnTemp3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnTemp3.Location = new System.Drawing.Point(4, 3);
             this.myBtnTemp3.Name = "myBtnTemp3";
@@ -1083,7 +1082,7 @@ namespace GalmeBex
             // 
             this.myBtnInterlock.BackColor = System.Drawing.Color.Transparent;
             this.myBtnInterlock.Checked = false;
-            this.myBtnInterlock.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnInterlock.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnInterlock.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnInterlock.Location = new System.Drawing.Point(4, 3);
             this.myBtnInterlock.Name = "myBtnInterlock";
@@ -1105,7 +1104,7 @@ namespace GalmeBex
             // 
             this.myBtnTemp5.BackColor = System.Drawing.Color.Transparent;
             this.myBtnTemp5.Checked = false;
-            this.myBtnTemp5.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnTemp5.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnTemp5.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnTemp5.Location = new System.Drawing.Point(4, 3);
             this.myBtnTemp5.Name = "myBtnTemp5";
@@ -1178,7 +1177,7 @@ namespace GalmeBex
             // 
             this.myBtnTemp1.BackColor = System.Drawing.Color.Transparent;
             this.myBtnTemp1.Checked = false;
-            this.myBtnTemp1.CheckStyleX = UI.myButton.CheckStyle.style7;
+            this.myBtnTemp1.CheckStyleX = myButton.CheckStyle.style7;
             this.myBtnTemp1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnTemp1.Location = new System.Drawing.Point(4, 3);
             this.myBtnTemp1.Name = "myBtnTemp1";

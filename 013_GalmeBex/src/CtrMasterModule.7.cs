@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Obvevia_DLL.DLL;
 
 namespace GalmeBex
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using CymeBex;
-using Obvevia_DLL;
+using DLL;
 using System.IO.Ports;
 using System.IO;
 using System.Threading; 

@@ -1,4 +1,4 @@
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 using System;
 using System.ComponentModel;

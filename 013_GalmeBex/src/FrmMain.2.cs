@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 
 namespace GalmeBex
@@ -459,7 +459,7 @@ namespace GalmeBex
             CommonThread.sendMsgList.Clear();
             //读取功率的当前值
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.读取功率设置值_当前值;
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RCS;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             // The three reads run in order and stop at the first failure. Later boxes then stay
             // unchanged and no success message is shown.
@@ -481,7 +481,7 @@ namespace GalmeBex
 
             //读取频率
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.读取当前频率;
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RPRR;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0) == true)
             {
@@ -494,7 +494,7 @@ namespace GalmeBex
 
             //读取脉宽
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.读取当前脉宽;
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RPW;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0) == true)
             {
@@ -549,8 +549,8 @@ namespace GalmeBex
             //下发参数
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             // All SendShortMsgPara fields above are filled before the message is built and sent.
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.设置功率;
-            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.设置功率));
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SQCW;
+            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SQCW));
             UIHelper.CheckShortMsgResult(1);
         }
 
@@ -560,7 +560,7 @@ namespace GalmeBex
             {
                 //关闭指示光	
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.关闭指示光;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ABF;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -568,7 +568,7 @@ namespace GalmeBex
             {
                 //打开指示光
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.打开指示光;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ABN;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -580,7 +580,7 @@ namespace GalmeBex
             {
                 //外部控制指示光_关闭
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.外部控制指示光_关闭;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DEABC;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -588,7 +588,7 @@ namespace GalmeBex
             {
                 //外部控制指示光_打开
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.外部控制指示光_打开;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EEABC;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -599,7 +599,7 @@ namespace GalmeBex
             {
                 //外部控制出光_关闭
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.外部控制出光_关闭;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DEC;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -607,7 +607,7 @@ namespace GalmeBex
             {
                 //外部控制出光_打开
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.外部控制出光_打开;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EEC;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -621,14 +621,14 @@ namespace GalmeBex
             if (btnLinearCorrection.Checked == false)
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.开启线性校正;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ELE;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
             else
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.关闭线性校正;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DLE;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -644,14 +644,14 @@ namespace GalmeBex
                 if (btnLinearCorrection.Checked == true)
                 {
                     clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                    clsMainControl.ShortMsgType = SHORT_MSG_TYPE.开启线性校正;
+                    clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ELE;
                     UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                     UIHelper.CheckShortMsgResult(0);
                 }
                 else
                 {
                     clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                    clsMainControl.ShortMsgType = SHORT_MSG_TYPE.关闭线性校正;
+                    clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DLE;
                     UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                     UIHelper.CheckShortMsgResult(0);
                 }
@@ -663,7 +663,7 @@ namespace GalmeBex
             else if (btnADModule.Checked == true)//AD模块
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.设置PowerCtrl方式_AD;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ECM;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -676,7 +676,7 @@ namespace GalmeBex
             {
                 //关闭门控输出
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.关闭门控输出;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DGM;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -685,7 +685,7 @@ namespace GalmeBex
 
                 //打开门控输出
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.打开门控输出;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EGM;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -697,7 +697,7 @@ namespace GalmeBex
             {
                 //关闭外部调制脉冲串
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.关闭外部调制脉冲串;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DMOD;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -705,7 +705,7 @@ namespace GalmeBex
             {
                 //开启外部调制脉冲串
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.开启外部调制脉冲串;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOD;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -717,7 +717,7 @@ namespace GalmeBex
             {
                 //关闭双脉冲
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.关闭双脉冲;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DWPM;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -725,7 +725,7 @@ namespace GalmeBex
             {
                 //开启双脉冲
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.开启双脉冲;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EWPM;
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
@@ -742,8 +742,8 @@ namespace GalmeBex
             {
                 //发送出光使能
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.发送出光使能;
-                UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.发送出光使能));
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMON;
+                UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.EMON));
                 UIHelper.CheckShortMsgResult(0);
             }
         }
@@ -754,8 +754,8 @@ namespace GalmeBex
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             // This is sent with no confirmation. Whether the button can be pressed is decided in
             // DisplyInform.
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.发送关闭激光器;
-            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.发送关闭激光器));
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
+            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
             UIHelper.CheckShortMsgResult(0);
         }
 
@@ -908,7 +908,7 @@ namespace GalmeBex
         {
             //清除报警
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.清除报警;
+            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RERR;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             // This passes 1 to CheckShortMsgResult, as btnSetPowerPara_Click does. The other
             // commands pass 0.

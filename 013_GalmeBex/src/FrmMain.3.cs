@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 using System.Drawing.Drawing2D;
 using System.Threading;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
 using ZedGraph;
 using CymeBex;
-using Obvevia_DLL;
+using DLL;
 using Timer = System.Timers.Timer;
 
 namespace GalmeBex
@@ -328,7 +328,7 @@ namespace GalmeBex
         /// <summary>
         /// Ends with a backslash so file names such as "Param.xml" can be appended directly.
         /// </summary>
-        private string FilePath = Application.StartupPath + "\\ConfigFile\\";
+        private string FilePath = System.IO.Path.Combine(Application.StartupPath, "ConfigFile") + System.IO.Path.DirectorySeparatorChar;
 
         #endregion 参数从xml文件加载
 
@@ -525,9 +525,9 @@ namespace GalmeBex
             // logo.png beside the executable is optional. With it, the title and type labels start
             // at X 153 to clear the logo. Without it, the picture box is hidden and the labels
             // move to X 15.
-            if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\logo.png"))
+            if (System.IO.File.Exists(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.png")))
             {
-                pbLogo.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\logo.png");
+                pbLogo.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.png"));
                 lblTitle.Location = new System.Drawing.Point(153, 5);
                 lblSoftType.Location = new System.Drawing.Point(153, 30);
             }

@@ -1,6 +1,6 @@
 namespace GalmeBex
 {
-    using Obvevia_DLL;
+    using DLL;
     using CymeBex;
     using System;
     using System.Collections.Generic;

@@ -10,7 +10,7 @@ using System.Threading;
 using System.IO;
 using ThoughtWorks.QRCode.Codec;
 using DevComponents.DotNetBar.Controls;
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 
 namespace GalmeBex

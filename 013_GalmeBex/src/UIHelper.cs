@@ -1,4 +1,4 @@
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 using System;
 using System.Drawing;
@@ -803,19 +803,19 @@ namespace GalmeBex
                 // hold at least four bytes.
                 switch ((DATATYPE)(paraID >> 24 & 0xff))
                 {
-                    case DATATYPE.algUInt8:
+                    case DATATYPE.Type_Byte:
                         value = (BitConverter.ToInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algInt8:
+                    case DATATYPE.Type_Sbyte:
                         value = (BitConverter.ToInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algUInt16:
+                    case DATATYPE.Type_Uint16:
                         value = (BitConverter.ToUInt16(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algInt16:
+                    case DATATYPE.Type_Int16:
                         value = (BitConverter.ToInt16(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algUInt32:
+                    case DATATYPE.Type_Uint32:
                         if (paraID == 0x04300006 ||
                             paraID == 0x04300080 ||
                             paraID == 0x04300081)
@@ -823,14 +823,14 @@ namespace GalmeBex
                         else
                             value = (BitConverter.ToUInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algInt32:
+                    case DATATYPE.Type_Int32:
                         value = (BitConverter.ToInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algFloat:
+                    case DATATYPE.Type_Float:
                         float f = BitConverter.ToSingle(temp, 0);
                         value = f.ToString("f" + 2.ToString());
                         break;
-                    case DATATYPE.algEnum:
+                    case DATATYPE.Type_Bit32:
                         value = "0x" + BitConverter.ToInt32(temp, 0).ToString("X2").PadLeft(8, '0');
                         break;
                     default:
@@ -918,19 +918,19 @@ namespace GalmeBex
             string strShortMsg = "";
             switch (msgType)
             {
-                case SHORT_MSG_TYPE.SMT_SetDefExcelStru:
+                case SHORT_MSG_TYPE.SPN:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iProgramID + "\r"; ;
                     break;
-                case SHORT_MSG_TYPE.SMT_DownloadModuleParaTable:
+                case SHORT_MSG_TYPE.SMT:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iModuleTable + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_SetDefStru:
+                case SHORT_MSG_TYPE.SBSC:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iChannel + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_LoadExcelStru:
+                case SHORT_MSG_TYPE.PSRT:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iProgramID + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteEmissionPara:
+                case SHORT_MSG_TYPE.SQCW:
                     // The trailing ",S" is added only when bSaveEmissionPara is set.
                     if (clsMainControl.SendShortMsgPara.bSaveEmissionPara)
                     {
@@ -941,19 +941,19 @@ namespace GalmeBex
                         strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fCurrent + "," + clsMainControl.SendShortMsgPara.iRate + "," + clsMainControl.SendShortMsgPara.fDutyCycle + "\r";
                     }
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteCurrentValue:
+                case SHORT_MSG_TYPE.SDC:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fCurrent + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteRateValue:
+                case SHORT_MSG_TYPE.SPRR:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iRate + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_WritePulseWidth:
+                case SHORT_MSG_TYPE.SPW:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fPulseWidth + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteLocalIP:
+                case SHORT_MSG_TYPE.SIP:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.sIP + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteLocalSubnetMask:
+                case SHORT_MSG_TYPE.SMASK:
                     strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.sMask + "\r";
                     break;
                 default:
@@ -1030,27 +1030,27 @@ namespace GalmeBex
                     switch (msg.recReadDataType & 0xf0)
                     {
                         case 0x00:
-                            result.result = RESULT_TYPE.RESULT_SUCCESS.ToString();
+                            result.result = RESULT_TYPE.Success.ToString();
                             result.value = UIHelper.GetParaValue(result.controlID);
                             break;
                         case 0x10:
-                            result.result = RESULT_TYPE.CAN_DATA_ALARM.ToString();
+                            result.result = RESULT_TYPE.NoPara.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x20:
-                            result.result = RESULT_TYPE.CAN_DATA_NOT_FIND.ToString();
+                            result.result = RESULT_TYPE.OutRange.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x30:
-                            result.result = RESULT_TYPE.CAN_DATA_TYPE_ERROR.ToString();
+                            result.result = RESULT_TYPE.ReadError.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x40:
-                            result.result = RESULT_TYPE.CAN_DATA_LEN_ERROR.ToString();
+                            result.result = RESULT_TYPE.SetError.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x50:
-                            result.result = RESULT_TYPE.CAN_MES_NOT_REG.ToString();
+                            result.result = RESULT_TYPE.TypeError.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         default:

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using CymeBex;
-using Obvevia_DLL;
+using DLL;
 using System.Xml;
 using System.IO;
 using System.Windows.Forms;
@@ -2685,33 +2685,33 @@ namespace GalmeBex
                         case 0x00:
                             // The result text is the enum member name, for example "SUCCESS". The
                             // timeout branch below uses the literal "TimeOut" instead.
-                            setParaResult.result = RESULT_TYPE.SUCCESS.ToString();
+                            setParaResult.result = RESULT_TYPE.Success.ToString();
                             break;
                         case 0x10:
-                            setParaResult.result = RESULT_TYPE.ID_ERROR.ToString();
+                            setParaResult.result = RESULT_TYPE.NoPara.ToString();
                             // This method only ever clears bSetParaResultSuccess and never sets
                             // it. The caller sets it to true before a batch, so any single failing
                             // row leaves it false for the whole batch.
                             bSetParaResultSuccess = false;
                             break;
                         case 0x20:
-                            setParaResult.result = RESULT_TYPE.DATA_ERROR.ToString();
+                            setParaResult.result = RESULT_TYPE.OutRange.ToString();
                             bSetParaResultSuccess = false;
                             break;
                         case 0x30:
-                            setParaResult.result = RESULT_TYPE.ADDRESS_ERROR.ToString();
+                            setParaResult.result = RESULT_TYPE.ReadError.ToString();
                             bSetParaResultSuccess = false;
                             break;
                         case 0x40:
-                            setParaResult.result = RESULT_TYPE.OTHER_ERROR.ToString();
+                            setParaResult.result = RESULT_TYPE.SetError.ToString();
                             bSetParaResultSuccess = false;
                             break;
                         case 0x50:
-                            setParaResult.result = RESULT_TYPE.PERMISSION_ERROR.ToString();
+                            setParaResult.result = RESULT_TYPE.TypeError.ToString();
                             bSetParaResultSuccess = false;
                             break;
                         default:
-                            setParaResult.result = RESULT_TYPE.OTHER_ERROR.ToString();
+                            setParaResult.result = RESULT_TYPE.SetError.ToString();
                             bSetParaResultSuccess = false;
                             break;
                     }

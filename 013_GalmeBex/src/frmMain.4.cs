@@ -11,8 +11,7 @@ using ZedGraph;
 
 
 using CymeBex;
-using Obvevia_DLL;
-using GalmeBex.oem;
+using DLL;
 
 namespace GalmeBex
 {
