@@ -451,7 +451,7 @@ namespace GalmeBex
         {
             // The result is preset to fail before sending, so an earlier success is not taken for
             // this reply. If the check fails, no message is shown here.
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RIP;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0))
@@ -463,7 +463,7 @@ namespace GalmeBex
 
         private void btnReadMask_Click(object sender, EventArgs e)
         {
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RMASK;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0))
@@ -494,7 +494,7 @@ namespace GalmeBex
                 return;
             }
 
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SIP;
             UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SIP));
             UIHelper.CheckShortMsgResult(1);
@@ -522,7 +522,7 @@ namespace GalmeBex
                 return;
             }
 
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.fail;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SMASK;
             UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SMASK));
             UIHelper.CheckShortMsgResult(1);

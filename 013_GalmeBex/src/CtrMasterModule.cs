@@ -499,17 +499,17 @@ namespace GalmeBex
                     // GetParaValue takes the ReadStatus id first and the address second. This is
                     // the reverse of the order used by SetMyBtnState, SetTextBoxPara and
                     // GetSingleReadBuffer.
-                    txtRedAdjust.Text = UIHelper.GetParaValue((uint)ReadStatus.RedAdjust, (byte)ADDRESS.D1);
-                    txtGivenVoltage.Text = UIHelper.GetParaValue((uint)ReadStatus.GivenVoltage, (byte)ADDRESS.D1);
-                    txtPowerProtectGain.Text = UIHelper.GetParaValue((uint)ReadStatus.PowerProtectGain, (byte)ADDRESS.D1);
-                    txtPowerProtectVrefGain.Text = UIHelper.GetParaValue((uint)ReadStatus.PowerProtectVrefGain, (byte)ADDRESS.D1);
-                    txtBIASLaserAlarm.Text = UIHelper.GetParaValue((uint)ReadStatus.BIASLaserAlarm, (byte)ADDRESS.D1);
-                    txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue((uint)ReadStatus.BIASLaserPowerAlarm, (byte)ADDRESS.D1);
-                    txtThresholdCurrent.Text = UIHelper.GetParaValue((uint)ReadStatus.ThresholdCurrent, (byte)ADDRESS.D1);
-                    tbLaserPower.Text = UIHelper.GetParaValue((uint)ReadStatus.LaserPower, (byte)ADDRESS.D1);
-                    txtTempStyle.Text = UIHelper.GetParaValue((uint)ReadStatus.TempStyle, (byte)ADDRESS.D1);
+                    txtRedAdjust.Text = UIHelper.GetParaValue((int)ReadStatus.RedAdjust, (byte)ADDRESS.D1);
+                    txtGivenVoltage.Text = UIHelper.GetParaValue((int)ReadStatus.GivenVoltage, (byte)ADDRESS.D1);
+                    txtPowerProtectGain.Text = UIHelper.GetParaValue((int)ReadStatus.PowerProtectGain, (byte)ADDRESS.D1);
+                    txtPowerProtectVrefGain.Text = UIHelper.GetParaValue((int)ReadStatus.PowerProtectVrefGain, (byte)ADDRESS.D1);
+                    txtBIASLaserAlarm.Text = UIHelper.GetParaValue((int)ReadStatus.BIASLaserAlarm, (byte)ADDRESS.D1);
+                    txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue((int)ReadStatus.BIASLaserPowerAlarm, (byte)ADDRESS.D1);
+                    txtThresholdCurrent.Text = UIHelper.GetParaValue((int)ReadStatus.ThresholdCurrent, (byte)ADDRESS.D1);
+                    tbLaserPower.Text = UIHelper.GetParaValue((int)ReadStatus.LaserPower, (byte)ADDRESS.D1);
+                    txtTempStyle.Text = UIHelper.GetParaValue((int)ReadStatus.TempStyle, (byte)ADDRESS.D1);
                     int tempPowerType;
-                    if (int.TryParse(UIHelper.GetParaValue((uint)ReadStatus.PowerType, (byte)ADDRESS.D1), out tempPowerType))
+                    if (int.TryParse(UIHelper.GetParaValue((int)ReadStatus.PowerType, (byte)ADDRESS.D1), out tempPowerType))
                     {
                         // The parsed number becomes the list index directly, so it must lie
                         // between -1 and cmbPowerType.Items.Count - 1. A value outside that range
@@ -524,11 +524,11 @@ namespace GalmeBex
 
                     // When LaserStatus reads as "-" there are no bits to show, and the three
                     // toggles keep their previous state.
-                    if (UIHelper.GetParaValue((uint)ReadStatus.LaserStatus, (byte)ADDRESS.D1) != "-")//有无bit位可读
+                    if (UIHelper.GetParaValue((int)ReadStatus.LaserStatus, (byte)ADDRESS.D1) != "-")//有无bit位可读
                     {
-                        UIHelper.SetMyBtnState(myBtnParaMemory, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.ParaMemory);
-                        UIHelper.SetMyBtnState(myBtnEmissionEnable, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.EmissionEnable);
-                        UIHelper.SetMyBtnState(myBtnPowerEnable, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.PowerEnable);
+                        UIHelper.SetMyBtnState(myBtnParaMemory, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.ParaMemory);
+                        UIHelper.SetMyBtnState(myBtnEmissionEnable, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.EmissionEnable);
+                        UIHelper.SetMyBtnState(myBtnPowerEnable, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.PowerEnable);
                     }
                 }
             }
@@ -543,21 +543,21 @@ namespace GalmeBex
             // Cleared first so entries from an earlier press are not carried into this one.
             clsMainControl.ManualSetParaList.Clear();
 
-            UIHelper.SetTextBoxPara(txtRedAdjust, (byte)ADDRESS.D1, (uint)ReadStatus.RedAdjust);
-            UIHelper.SetTextBoxPara(txtGivenVoltage, (byte)ADDRESS.D1, (uint)ReadStatus.GivenVoltage);
-            UIHelper.SetTextBoxPara(txtPowerProtectGain, (byte)ADDRESS.D1, (uint)ReadStatus.PowerProtectGain);
-            UIHelper.SetTextBoxPara(txtPowerProtectVrefGain, (byte)ADDRESS.D1, (uint)ReadStatus.PowerProtectVrefGain);
-            UIHelper.SetTextBoxPara(txtBIASLaserAlarm, (byte)ADDRESS.D1, (uint)ReadStatus.BIASLaserAlarm);
-            UIHelper.SetTextBoxPara(txtBIASLaserPowerAlarm, (byte)ADDRESS.D1, (uint)ReadStatus.BIASLaserPowerAlarm);
-            UIHelper.SetTextBoxPara(txtThresholdCurrent, (byte)ADDRESS.D1, (uint)ReadStatus.ThresholdCurrent);
-            UIHelper.SetTextBoxPara(tbLaserPower, (byte)ADDRESS.D1, (uint)ReadStatus.LaserPower);
-            UIHelper.SetTextBoxPara(txtTempStyle, (byte)ADDRESS.D1, (uint)ReadStatus.TempStyle);
-            UIHelper.SetComBoxPara(cmbPowerType, (byte)ADDRESS.D1, (uint)ReadStatus.PowerType);
+            UIHelper.SetTextBoxPara(txtRedAdjust, (byte)ADDRESS.D1, (int)ReadStatus.RedAdjust);
+            UIHelper.SetTextBoxPara(txtGivenVoltage, (byte)ADDRESS.D1, (int)ReadStatus.GivenVoltage);
+            UIHelper.SetTextBoxPara(txtPowerProtectGain, (byte)ADDRESS.D1, (int)ReadStatus.PowerProtectGain);
+            UIHelper.SetTextBoxPara(txtPowerProtectVrefGain, (byte)ADDRESS.D1, (int)ReadStatus.PowerProtectVrefGain);
+            UIHelper.SetTextBoxPara(txtBIASLaserAlarm, (byte)ADDRESS.D1, (int)ReadStatus.BIASLaserAlarm);
+            UIHelper.SetTextBoxPara(txtBIASLaserPowerAlarm, (byte)ADDRESS.D1, (int)ReadStatus.BIASLaserPowerAlarm);
+            UIHelper.SetTextBoxPara(txtThresholdCurrent, (byte)ADDRESS.D1, (int)ReadStatus.ThresholdCurrent);
+            UIHelper.SetTextBoxPara(tbLaserPower, (byte)ADDRESS.D1, (int)ReadStatus.LaserPower);
+            UIHelper.SetTextBoxPara(txtTempStyle, (byte)ADDRESS.D1, (int)ReadStatus.TempStyle);
+            UIHelper.SetComBoxPara(cmbPowerType, (byte)ADDRESS.D1, (int)ReadStatus.PowerType);
             // The three toggles are written as separate bits of the same LaserStatus register on
             // D1.
-            UIHelper.SetBitPara(myBtnParaMemory.Checked, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.ParaMemory);
-            UIHelper.SetBitPara(myBtnEmissionEnable.Checked, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.EmissionEnable);
-            UIHelper.SetBitPara(myBtnPowerEnable.Checked, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.PowerEnable);
+            UIHelper.SetBitPara(myBtnParaMemory.Checked, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.ParaMemory);
+            UIHelper.SetBitPara(myBtnEmissionEnable.Checked, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.EmissionEnable);
+            UIHelper.SetBitPara(myBtnPowerEnable.Checked, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.PowerEnable);
 
             if (clsMainControl.bSetParaCondition)
             {
@@ -591,33 +591,33 @@ namespace GalmeBex
                 // Eleven D1 registers are requested. The show methods fetch each value by its
                 // ReadStatus id, not by its position in this list. Adding a field therefore needs
                 // an entry here, lines in both show methods, and a line in btnSetParam_Click.
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.RedAdjust));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.ThresholdCurrent));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.GivenVoltage));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.PowerProtectGain));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.PowerProtectVrefGain));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.BIASLaserAlarm));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.BIASLaserPowerAlarm));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.LaserPower));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.TempStyle));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.PowerType));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.RedAdjust));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.LaserStatus));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.ThresholdCurrent));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.GivenVoltage));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.PowerProtectGain));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.PowerProtectVrefGain));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.BIASLaserAlarm));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.BIASLaserPowerAlarm));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.LaserPower));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.TempStyle));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.PowerType));
             }
         }
 
         private void ShowReadBasicResult()
         {
-            txtRedAdjust.Text = UIHelper.GetParaValue((uint)ReadStatus.RedAdjust, (byte)ADDRESS.D1);
-            txtGivenVoltage.Text = UIHelper.GetParaValue((uint)ReadStatus.GivenVoltage, (byte)ADDRESS.D1);
-            txtPowerProtectGain.Text = UIHelper.GetParaValue((uint)ReadStatus.PowerProtectGain, (byte)ADDRESS.D1);
-            txtPowerProtectVrefGain.Text = UIHelper.GetParaValue((uint)ReadStatus.PowerProtectVrefGain, (byte)ADDRESS.D1);
-            txtBIASLaserAlarm.Text = UIHelper.GetParaValue((uint)ReadStatus.BIASLaserAlarm, (byte)ADDRESS.D1);
-            txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue((uint)ReadStatus.BIASLaserPowerAlarm, (byte)ADDRESS.D1);
-            txtThresholdCurrent.Text = UIHelper.GetParaValue((uint)ReadStatus.ThresholdCurrent, (byte)ADDRESS.D1);
-            tbLaserPower.Text = UIHelper.GetParaValue((uint)ReadStatus.LaserPower, (byte)ADDRESS.D1);
-            txtTempStyle.Text = UIHelper.GetParaValue((uint)ReadStatus.TempStyle, (byte)ADDRESS.D1);
+            txtRedAdjust.Text = UIHelper.GetParaValue((int)ReadStatus.RedAdjust, (byte)ADDRESS.D1);
+            txtGivenVoltage.Text = UIHelper.GetParaValue((int)ReadStatus.GivenVoltage, (byte)ADDRESS.D1);
+            txtPowerProtectGain.Text = UIHelper.GetParaValue((int)ReadStatus.PowerProtectGain, (byte)ADDRESS.D1);
+            txtPowerProtectVrefGain.Text = UIHelper.GetParaValue((int)ReadStatus.PowerProtectVrefGain, (byte)ADDRESS.D1);
+            txtBIASLaserAlarm.Text = UIHelper.GetParaValue((int)ReadStatus.BIASLaserAlarm, (byte)ADDRESS.D1);
+            txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue((int)ReadStatus.BIASLaserPowerAlarm, (byte)ADDRESS.D1);
+            txtThresholdCurrent.Text = UIHelper.GetParaValue((int)ReadStatus.ThresholdCurrent, (byte)ADDRESS.D1);
+            tbLaserPower.Text = UIHelper.GetParaValue((int)ReadStatus.LaserPower, (byte)ADDRESS.D1);
+            txtTempStyle.Text = UIHelper.GetParaValue((int)ReadStatus.TempStyle, (byte)ADDRESS.D1);
             int tempPowerType;
-            if (int.TryParse(UIHelper.GetParaValue((uint)ReadStatus.PowerType, (byte)ADDRESS.D1), out tempPowerType))
+            if (int.TryParse(UIHelper.GetParaValue((int)ReadStatus.PowerType, (byte)ADDRESS.D1), out tempPowerType))
             {
                 cmbPowerType.SelectedIndex = tempPowerType;
             }
@@ -628,9 +628,9 @@ namespace GalmeBex
 
             // Unlike ShowReadSuccessResult, the toggles are set without checking LaserStatus for
             // "-". This path is reached only while bReadParaResultSuccess is still true.
-            UIHelper.SetMyBtnState(myBtnParaMemory, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.ParaMemory);
-            UIHelper.SetMyBtnState(myBtnEmissionEnable, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.EmissionEnable);
-            UIHelper.SetMyBtnState(myBtnPowerEnable, (byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus, WhichBit.PowerEnable);
+            UIHelper.SetMyBtnState(myBtnParaMemory, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.ParaMemory);
+            UIHelper.SetMyBtnState(myBtnEmissionEnable, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.EmissionEnable);
+            UIHelper.SetMyBtnState(myBtnPowerEnable, (byte)ADDRESS.D1, (int)ReadStatus.LaserStatus, (int)WhichBit.PowerEnable);
         }
         #endregion
 
@@ -679,10 +679,10 @@ namespace GalmeBex
                 clsMainControl.ManualReadParaList = new List<byte[]>();
                 // Four D1 registers are requested. As in InitManualReadStateList, the previous
                 // list stays in place when ParamList is empty.
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.SwitchStatus));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.LaserStatus));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.OutputPower));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (uint)ReadStatus.ReflexivePower));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.SwitchStatus));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.LaserStatus));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.OutputPower));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer((byte)ADDRESS.D1, (int)ReadStatus.ReflexivePower));
             }
         }
         #endregion

@@ -9,7 +9,6 @@ using DLL;
 using CymeBex;
 using System.Drawing.Drawing2D;
 using System.Threading;
-using ThoughtWorks.QRCode.Codec.Data;
 using ThoughtWorks.QRCode.Codec;
 
 namespace GalmeBex

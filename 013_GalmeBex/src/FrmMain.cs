@@ -401,7 +401,7 @@ namespace GalmeBex
                             // Each queue entry carries the parameter subset, the built command and
                             // the time it was queued. sendMsgList is static and is filled from the
                             // timer thread.
-                            CommonThread.sendMsgList.Enqueue(DataHelper.GetSatatList(templist, sendCommand, ORDER.MEMORY_WRITE_MUL_BYTES, DateTime.Now));
+                            CommonThread.sendMsgList.Enqueue(new SendMsg { ID = templist, Data = sendCommand, Order = ORDER.MEMORY_WRITE_MUL_BYTES, Time = DateTime.Now });
                         }
                     }
                 }
@@ -566,7 +566,7 @@ namespace GalmeBex
             zedGraphControl1.GraphPane.YAxis.MajorGrid.IsVisible = true;
             zedGraphControl1.GraphPane.XAxis.MajorGrid.IsVisible = true;
             zedGraphControl1.GraphPane.Legend.FontSpec.Size = 10;
-            zedGraphControl1.GraphPane.Legend.Position = LegendPos.BottomFlushRight;
+            zedGraphControl1.GraphPane.Legend.Position = LegendPos.Bottom;
             zedGraphControl1.GraphPane.Chart.Fill = new Fill(Color.White, Color.LightGray, 45F);
             // AxisChange recalculates the scales and layout after these settings, and Refresh then
             // repaints the control.
@@ -723,7 +723,7 @@ namespace GalmeBex
             }
 
             float result = 0;
-            string ss = UIHelper.GetVersionParaValue((byte)ORDER.MEMORY_READ, (uint)PARAM_ADDRESS.RAM_MODEL_TYPE);
+            string ss = UIHelper.GetVersionParaValue((byte)ADDRESS.D1, (int)PARAM_ADDRESS.RAM_MODEL_TYPE);
             if (float.TryParse(ss,out result))
             {
                 // Only a value whose text is exactly "3.15" is kept as 3.15. Every other number
@@ -741,7 +741,7 @@ namespace GalmeBex
 
         private void DisplyEmission()
         {
-            UIHelper.SetPanelState(pEmission, (uint)PARAM_ADDRESS.RAM_BIT_STATE1, 48, 21, Color.LimeGreen, Color.Red);
+            UIHelper.SetPanelState(pEmission, (int)PARAM_ADDRESS.RAM_BIT_STATE1, 48, 21, Color.LimeGreen, Color.Red);
             lblTitleEmission.Text = clsMainControl.GetTitleName(TITLE_NAME.Emission);
         }
     }
