@@ -556,7 +556,7 @@ namespace GalmeBex
 
         private void btnAimingBeam_Click(object sender, EventArgs e)
         {
-            if (btnAimingBeam.Checked == false)
+            if (btnAimingBeam.Checked == true)
             {
                 //关闭指示光	
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -564,7 +564,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnAimingBeam.Checked == true)
+            else if (btnAimingBeam.Checked == false)
             {
                 //打开指示光
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -576,7 +576,7 @@ namespace GalmeBex
 
         private void btnExternalControlGuideLaser_Click(object sender, EventArgs e)
         {
-            if (btnExternalControlGuideLaser.Checked == false)
+            if (btnExternalControlGuideLaser.Checked == true)
             {
                 //外部控制指示光_关闭
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -584,7 +584,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnExternalControlGuideLaser.Checked == true)
+            else if (btnExternalControlGuideLaser.Checked == false)
             {
                 //外部控制指示光_打开
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -595,7 +595,7 @@ namespace GalmeBex
         }
         private void btnExternalControlEmission_Click(object sender, EventArgs e)
         {
-            if (btnExternalControlEmission.Checked == false)
+            if (btnExternalControlEmission.Checked == true)
             {
                 //外部控制出光_关闭
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -603,7 +603,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnExternalControlEmission.Checked == true)
+            else if (btnExternalControlEmission.Checked == false)
             {
                 //外部控制出光_打开
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -638,7 +638,7 @@ namespace GalmeBex
         {
             // Leaving AD mode sends no mode message of its own. It resends a linear-correction
             // command: 开启线性校正 when btnLinearCorrection is checked, 关闭线性校正 otherwise.
-            if (btnADModule.Checked == false)
+            if (btnADModule.Checked == true)
             {
                 //设置为主机模式
                 if (btnLinearCorrection.Checked == true)
@@ -660,7 +660,7 @@ namespace GalmeBex
 
 
             }
-            else if (btnADModule.Checked == true)//AD模块
+            else if (btnADModule.Checked == false)//AD模块
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
                 clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ECM;
@@ -672,7 +672,7 @@ namespace GalmeBex
         private void btnInternalModulation_Click(object sender, EventArgs e)
         {
             // This reads btnGate and switches the gate output on or off.
-            if (btnGate.Checked == false)
+            if (btnGate.Checked == true)
             {
                 //关闭门控输出
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -680,7 +680,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnGate.Checked == true)
+            else if (btnGate.Checked == false)
             {
 
                 //打开门控输出
@@ -693,7 +693,7 @@ namespace GalmeBex
 
         private void btnExternalModulation_Click(object sender, EventArgs e)
         {
-            if (btnExternalModulation.Checked == false)
+            if (btnExternalModulation.Checked == true)
             {
                 //关闭外部调制脉冲串
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -701,7 +701,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnExternalModulation.Checked == true)
+            else if (btnExternalModulation.Checked == false)
             {
                 //开启外部调制脉冲串
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -713,7 +713,7 @@ namespace GalmeBex
 
         private void myBtnWave_Click(object sender, EventArgs e)
         {
-            if (myBtnWave.Checked == false)
+            if (myBtnWave.Checked == true)
             {
                 //关闭双脉冲
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;

@@ -958,7 +958,7 @@ namespace GalmeBex
             else
             {
                 ipartVal = BitConverter.GetBytes(index);
-                bufferIndex[0] = ipartVal[3];
+                bufferIndex[0] = ipartVal[0];
 
                 string str = (DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x75, bufferIndex, bufferIndex.Length));
                 clsMainControl.bMasterRecReadProgramList = false;

@@ -2627,6 +2627,7 @@ namespace GalmeBex
             this.pbSelectMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbSelectMode.TabIndex = 36;
             this.pbSelectMode.TabStop = false;
+            this.pbSelectMode.Click += new System.EventHandler(this.lblSelectMode_Click);
             // 
             // pbSelectLanguage
             // 
@@ -2650,6 +2651,7 @@ namespace GalmeBex
             this.pbLicense.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbLicense.TabIndex = 33;
             this.pbLicense.TabStop = false;
+            this.pbLicense.Click += new System.EventHandler(this.lblLicense_Click);
             // 
             // pbAbout
             // 
@@ -2673,6 +2675,7 @@ namespace GalmeBex
             this.pbSelectLaser.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbSelectLaser.TabIndex = 35;
             this.pbSelectLaser.TabStop = false;
+            this.pbSelectLaser.Click += new System.EventHandler(this.lblSelectLaser_Click);
             // 
             // pbLogo
             // 

@@ -244,6 +244,7 @@ namespace GalmeBex
 
         private void btnProcessWriteIn_Click(object sender, EventArgs e)
         {
+            btnSet_Click(sender, e);
         }
 
         private void lvProcessDetail_SelectedIndexChanged(object sender, EventArgs e)
