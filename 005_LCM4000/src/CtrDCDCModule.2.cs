@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using ModbusOverTCP;
-using LCM4000_Constants;
 
 namespace LCM4000
 {

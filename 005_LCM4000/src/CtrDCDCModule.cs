@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Threading;
 
-using BinarySerialize;
 
 namespace LCM4000
 {

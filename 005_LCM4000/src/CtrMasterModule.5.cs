@@ -1,16 +1,11 @@
 using DevComponents.DotNetBar.Controls;
-using LmtMessageParser_Util;
-using Spire.Xls;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using log4net;
-using Message;
 using System.Management;
-using WebClient.Client;
-using BELBEFEN_HttpMessageClient;
 
 namespace LCM4000
 {

@@ -4,11 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MyDataBase;
-using ZXComponent;
-using ZXComponents.ZXChildForms;
-using ZXComponents.Control;
-using ZXTable;
 
 #endregion
 
@@ -704,7 +699,7 @@ namespace LCM4000
             // 
             this.myBtnSaveCommData.BackColor = System.Drawing.Color.Transparent;
             this.myBtnSaveCommData.Checked = false;
-            this.myBtnSaveCommData.CheckStyleX = ZXComponent.CheckStyle.style7;
+            this.myBtnSaveCommData.CheckStyleX = CheckStyle.style7;
             this.myBtnSaveCommData.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnSaveCommData.Location = new System.Drawing.Point(183, 18);
             this.myBtnSaveCommData.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);

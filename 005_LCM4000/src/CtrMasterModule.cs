@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Resources;
 using DevComponents.DotNetBar;
-using LCM4000.Into.Tcp;
-using LCM4000.Into.R232;
 namespace LCM4000
 {
     public partial class CtrMasterModule : UserControl
@@ -460,7 +458,6 @@ namespace LCM4000
         private Label label157;
         private Label lblPowerW;
         private Label lblTitlePowerMeterValue;
-        private myButtonCheck myBtnAutoReadPower;
         private GroupBox groupBox1;
         private Button btnReadMqttCommPass;
         private Button btnSetMqttCommPass;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using log4net;
 using System.Linq.Expressions;
-using BinarySerialize;
 
 
 

@@ -1,14 +1,11 @@
 namespace LCM4000
 {
-    using BinarySerialize;
     using DevComponents.DotNetBar;
-    using Spire.Xls;
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Management;
     using System.Windows.Forms;
-    using ThoughtWorks.QRCode.Codec;
 
     public partial class FormMain : Form
     {

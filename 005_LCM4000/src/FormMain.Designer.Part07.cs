@@ -65,7 +65,7 @@
             // 
             this.btnExternalControlGuideLaser.BackColor = System.Drawing.Color.Transparent;
             this.btnExternalControlGuideLaser.Checked = false;
-            this.btnExternalControlGuideLaser.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnExternalControlGuideLaser.CheckStyleX = CheckStyle.style7;
             this.btnExternalControlGuideLaser.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnExternalControlGuideLaser.Location = new System.Drawing.Point(1, 0);
             this.btnExternalControlGuideLaser.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -78,7 +78,7 @@
             // 
             this.btnAimingBeam.BackColor = System.Drawing.Color.Transparent;
             this.btnAimingBeam.Checked = false;
-            this.btnAimingBeam.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnAimingBeam.CheckStyleX = CheckStyle.style7;
             this.btnAimingBeam.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnAimingBeam.Location = new System.Drawing.Point(1, 0);
             this.btnAimingBeam.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -91,7 +91,7 @@
             // 
             this.btnGateMode.BackColor = System.Drawing.Color.Transparent;
             this.btnGateMode.Checked = false;
-            this.btnGateMode.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnGateMode.CheckStyleX = CheckStyle.style7;
             this.btnGateMode.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnGateMode.Location = new System.Drawing.Point(-3, 0);
             this.btnGateMode.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -104,7 +104,7 @@
             // 
             this.btnModulationMode.BackColor = System.Drawing.Color.Transparent;
             this.btnModulationMode.Checked = false;
-            this.btnModulationMode.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnModulationMode.CheckStyleX = CheckStyle.style7;
             this.btnModulationMode.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnModulationMode.Location = new System.Drawing.Point(-3, 0);
             this.btnModulationMode.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -117,7 +117,7 @@
             // 
             this.btnADModule.BackColor = System.Drawing.Color.Transparent;
             this.btnADModule.Checked = false;
-            this.btnADModule.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnADModule.CheckStyleX = CheckStyle.style7;
             this.btnADModule.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnADModule.Location = new System.Drawing.Point(-3, 0);
             this.btnADModule.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -130,7 +130,7 @@
             // 
             this.btnExternalControlEmission.BackColor = System.Drawing.Color.Transparent;
             this.btnExternalControlEmission.Checked = false;
-            this.btnExternalControlEmission.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnExternalControlEmission.CheckStyleX = CheckStyle.style7;
             this.btnExternalControlEmission.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnExternalControlEmission.Location = new System.Drawing.Point(-3, 0);
             this.btnExternalControlEmission.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -143,7 +143,7 @@
             // 
             this.btnMainPower.BackColor = System.Drawing.Color.Transparent;
             this.btnMainPower.Checked = false;
-            this.btnMainPower.CheckStyleX = DevComponents.DotNetBar.CheckStyle.style7;
+            this.btnMainPower.CheckStyleX = CheckStyle.style7;
             this.btnMainPower.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnMainPower.Location = new System.Drawing.Point(1, 0);
             this.btnMainPower.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);

@@ -4,7 +4,6 @@ using System.Media;
 using System.Windows.Forms;
 using System.Management;
 using DevComponents.DotNetBar;
-using Spire.Xls;
 using DevComponents.DotNetBar.Controls;
 using log4net;
 using DevComponents.DotNetBar.Rendering;

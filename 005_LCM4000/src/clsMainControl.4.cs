@@ -7,7 +7,6 @@ using System.Threading;
 using System.Management;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Spire.Xls;
 
 namespace LCM4000
 {

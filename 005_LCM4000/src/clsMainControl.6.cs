@@ -1,4 +1,3 @@
-using BinarySerialize;
 using DevComponents.DotNetBar.Controls;
 using LCM4000.Properties;
 using System;
@@ -560,7 +559,7 @@ namespace LCM4000
                     tempList.Add(setParaList[j + iMaxDataSize * i]);
                 }
                 byte[] header = GetMultiWriteBuff(tempList);
-                string buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.DataWrite, header, header.Length);
+                string buffer = GetSendComm((ushort)iCommAddress, 50, header, header.Length);
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
             }
         }
@@ -584,7 +583,7 @@ namespace LCM4000
                 string buffer = "";
 
                 //激光器生产日期
-                buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.ProduceDateLaser, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, 56, null, 0);
                 // Each received flag is cleared before its request goes out. Clearing it after the
                 // send could wipe a reply that had already arrived.
                 bRecReadLaserDate = false;
@@ -593,7 +592,7 @@ namespace LCM4000
                 Thread.Sleep(50);
 
                 //激光器型号
-                buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.ModelLaser, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, 63, null, 0);
                 bRecReadLaserModel = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
@@ -605,13 +604,13 @@ namespace LCM4000
                 Thread.Sleep(100);
 
                 //读取驱动板序列号
-                buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.ReadMasterSN, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, 53, null, 0);
                 bRecReadMasterSN = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
 
                 //系统信息
-                buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.SN, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, 52, null, 0);
                 bRecReadSystemInfo = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
@@ -630,13 +629,13 @@ namespace LCM4000
             {
                 string buffer = "";
                 //系统锁止日期
-                buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.ReadSystemLockDate, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, 61, null, 0);
                 bRecReadLockDate = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
 
                 //激光器锁止日期
-                buffer = GetSendComm((ushort)iCommAddress, Communication.COMMAND_CODE.ReadLaserLockDate, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, 67, null, 0);
                 bRecReadLaserLockDate = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
@@ -688,7 +687,7 @@ namespace LCM4000
                 Thread.Sleep(1000);
             }
         }
-        public void ReleaseComm()
+        public static void ReleaseComm()
         {
             // Any exception is swallowed, and the steps after it are skipped.
             try

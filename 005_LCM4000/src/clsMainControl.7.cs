@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using LCM4000.Language;
 
 namespace LCM4000
 {

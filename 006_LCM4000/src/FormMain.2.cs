@@ -263,7 +263,7 @@ namespace LCM4000
             bool bSuccess = false;
             for (int i = 0; i < 100; i++)  //等待无响应超时
             {
-                if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Sucess)
+                if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Success)
                 {
                     if (msgType == 1)//do
                         System.Windows.Forms.MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SetSuccess));

@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using BinarySerialize;
 using System.Xml.Serialization;
 using System.Data;
 using log4net.Appender;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
 
 namespace LCM4000
 {

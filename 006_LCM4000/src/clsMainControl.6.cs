@@ -40,12 +40,6 @@ namespace LCM4000
         public static List<String> listEvent = new List<String>();
         public static int iCommAddress = 65535;
 
-        public static FormMain formMain;
-        public static CtrMasterModule ctrMasterModule;
-        public static CtrSlaveModule ctrSlaveModule;
-        public static CtrDehumidity ctrDehumidity;
-        public static CtrACDCModule ctrACDCModule;
-        public static CtrDCDCModule ctrDCDCModule;
 
         public static string sTempRecData = "";
         
@@ -273,7 +267,7 @@ namespace LCM4000
         /// <param name="color1"></param>
         public static void SetPicBoxState(PictureBox pb, int controlID, int moduleID, int index, Color color0, Color color1)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
                 // Color equality also compares the named-colour identity. A colour built with
@@ -326,7 +320,7 @@ namespace LCM4000
         /// <param name="index"></param>
         public static void SetPanelState(Panel panel, int controlID, int moduleID, int index, Color color0, Color color1)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
                 panel.BackColor = color1;
@@ -348,7 +342,7 @@ namespace LCM4000
         {
             // Both branches overwrite this, so the initial value never reaches the caller.
             bool bTemp = b1;
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
                 bTemp = b1;
@@ -370,7 +364,7 @@ namespace LCM4000
         /// <param name="index"></param>
         public static void SetBtnState(Button btn, int controlID, int moduleID, int index)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
                 
@@ -395,7 +389,7 @@ namespace LCM4000
         /// <param name="index"></param>
         public static void SetMyBtnState(myButtonCheck btn, int controlID, int moduleID, int index)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
 
@@ -409,7 +403,7 @@ namespace LCM4000
 
         public static void SetBtnEnable(Button btn, int controlID, int moduleID, int index)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
                 btn.Enabled = true;           
@@ -429,7 +423,7 @@ namespace LCM4000
         /// <returns></returns>
         public static int GetBitParaValue(int controlID, int moduleID, int index)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             // This expression is returned as int, so the shifted value is no wider than 32 bits.
             // C# uses only the low 5 bits of the shift count, so index 32 reads bit 0. Keep index
             // in 0..31 here and in the other bit helpers.
@@ -438,7 +432,7 @@ namespace LCM4000
 
         public static void SetCheckBoxState(CheckBox cbx, int controlID, int moduleID, int index)
         {
-            long longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
             if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
             {
                 cbx.Checked = true;

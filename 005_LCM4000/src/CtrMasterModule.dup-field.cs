@@ -1,0 +1,7 @@
+namespace LCM4000
+{
+    public partial class CtrMasterModule
+    {
+        private myButtonCheck myBtnAutoReadPower;
+    }
+}
