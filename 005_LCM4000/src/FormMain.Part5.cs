@@ -6,7 +6,6 @@ using System.Management;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using log4net;
-using DevComponents.DotNetBar.Rendering;
 
 namespace LCM4000
 {

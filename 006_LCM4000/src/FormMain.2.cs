@@ -32,7 +32,10 @@ namespace LCM4000
             for (int temp = 0; temp < processes.Count(); temp++)
             {
 
-                if (processes[temp].ProcessName.StartsWith("Obvevia LCM"))
+                // Under Mono the name is read after the snapshot; a process that has exited since has none.
+                string sProcessName = "";
+                try { sProcessName = processes[temp].ProcessName; } catch (InvalidOperationException) { }
+                if (sProcessName.StartsWith("Obvevia LCM"))
                 {
 
                     iCount = iCount + 1;
