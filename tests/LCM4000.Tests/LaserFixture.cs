@@ -27,7 +27,7 @@ namespace LCM4000.Tests
             // as tests/Shared/LaserSimFixture.cs, whose BeginOutputReadLine after ReadLine throws under Mono
             string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(Path.GetDirectoryName(exe), "seed.json");
+            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm4000.json");
             sim = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
             {
                 UseShellExecute = false,
@@ -51,6 +51,19 @@ namespace LCM4000.Tests
             sim.Dispose();
         }
 
+        /// <summary>Closes dialogs a failed test may have left open (a modal one disables the main window).</summary>
+        public static void CloseDialogs(UiHost ui)
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Form open = ui.Invoke(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f != ui.Form && f.Visible));
+                if (open == null)
+                    return;
+                open.BeginInvoke((Action)(() => open.Close()));
+                ui.WaitUntil(() => !open.Visible, 5);
+            }
+        }
+
         /// <summary>A designer field of the form or control (they are private).</summary>
         public static T Field<T>(object owner, string name)
         {
@@ -63,6 +76,38 @@ namespace LCM4000.Tests
         {
             MethodInfo m = owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             m.Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+    }
+
+    /// <summary>Modal dialogs the program opens, driven from the test thread.</summary>
+    public static class Dialogs
+    {
+        /// <summary>Waits for the program's open message box, returns its text and closes it.</summary>
+        public static string MessageBoxText(UiHost ui, int seconds = 20)
+        {
+            Form box = null;
+            ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
+            if (box == null)
+                return null;
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            box.Invoke((Action)(() => box.Close()));
+            ui.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
+        /// <summary>Clicks (runs the handler of) a control of a dialog without waiting for it.</summary>
+        public static void Post(UiHost ui, object owner, string handler)
+        {
+            ui.Post(() => LaserFixture.Click(owner, handler));
+        }
+
+        /// <summary>Runs a click of the main window that opens dialog T and returns the dialog.</summary>
+        public static T Open<T>(UiHost ui, object owner, string handler) where T : Form
+        {
+            Post(ui, owner, handler);
+            T form = ui.WaitForForm<T>();
+            Assert.NotNull(form);
+            return form;
         }
     }
 
