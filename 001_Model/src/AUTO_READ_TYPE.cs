@@ -32,6 +32,13 @@ namespace Model
         /// <summary>
         /// 工作模式-交流板
         /// </summary>
-        TYPE_AC
+        TYPE_AC,
+        // Poll groups of the LCM399 UI (002_UI), one per page.
+        SWITCH_PAGE_MASTER_READ = 10,
+        SWITCH_PAGE_ACDC_READ,
+        SWITCH_PAGE_DCDC_READ,
+        SWITCH_PAGE_WATER_READ,
+        SWITCH_PAGE_AC_READ,
+        NO_AUTO_READ
     }
 }

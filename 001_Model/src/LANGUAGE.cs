@@ -9,6 +9,11 @@ namespace Model
         /// The numeric values may be stored or indexed, so keep CH as 0.
         /// </summary>
         CH = 0,
-        EN = 1
+        EN = 1,
+        // Names of the LCM399 UI (002_UI).
+        CHINESE = CH,
+        ENGLIST = EN,
+        Auto_CHINESE = CH,
+        Auto_ENGLISH = EN
     }
 }

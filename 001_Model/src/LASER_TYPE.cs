@@ -12,6 +12,18 @@ namespace Model
         /// <summary>
         /// Unknow must remain the value above every real model.
         /// </summary>
-        Unknow = 4
+        Unknow = 4,
+        // Names of the LCM399 UI (002_UI): the command line's CS399x select the LCM399x layouts.
+        LCM399 = CS399,
+        LCM399B = CS399B,
+        LCM399C = CS399C,
+        LCM399SL = CS399SL,
+        CS399BN = 5,
+        MONITOR = 6,
+        WAVE_4403 = 7,
+        HP_C = 8,
+        HP_N = 9,
+        HP_K = 10,
+        PULSE = 11
     }
 }

@@ -24,6 +24,25 @@ namespace Model
         /// <summary>
         /// 用来演示的，随机采集数据，串口不会发送数据出来，纯前台操作
         /// </summary>
-        Demo_Mode = 99
+        Demo_Mode = 99,
+        // Names of the LCM399 UI (002_UI). FrmMode sets OBSERVE..DEBUG as its combo index 0..3;
+        // the layout switch of FrmMain reads the backup/normal names, which pair with them.
+        OBSERVE = 0,
+        CONTROL = 1,
+        DIAGNOSTIC = 2,
+        DEBUG = 3,
+        OUTERFUSE = OBSERVE,
+        INNERFUSE = CONTROL,
+        OUTERFUSE_ADMIN = DIAGNOSTIC,
+        INNERFUSE_ADMIN = DEBUG,
+        ADMIN = DEBUG,
+        Admin = DEBUG,
+        NONE = OBSERVE,
+        CHINESE_FACTORY = 4,
+        FACTORY = CHINESE_FACTORY,
+        Hand = CHINESE_FACTORY,
+        MARKING = 5,
+        Tweaking = 6,
+        NULL = -1
     }
 }

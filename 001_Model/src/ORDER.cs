@@ -44,6 +44,8 @@ namespace Model
         DownloadProgramModeOrder = 119,
         ReadWifiPara = 124,
         SetWifiPara = 125,
-        ClearElectricity = 126
+        ClearElectricity = 126,
+        // The LCM399 UI's periodic poll (a ReadPara).
+        AutoReadOrder = 200
     }
 }

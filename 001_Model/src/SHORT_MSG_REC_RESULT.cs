@@ -14,6 +14,11 @@ namespace Model
         /// Timeout and Wait are separate from Failure, so callers can retry.
         /// </summary>
         Timeout,
-        Wait
+        Wait,
+        // Names the LCM399 UI (002_UI) sets before it sends: each means "awaiting the reply".
+        FAIL = Wait,
+        nothing = Wait,
+        BLUE_OFF = Wait,
+        DOING = Wait
     }
 }
