@@ -46,6 +46,6 @@ namespace Model
         SetWifiPara = 125,
         ClearElectricity = 126,
         // The LCM399 UI's periodic poll (a ReadPara).
-        AutoReadOrder = 200
+        AutoReadOrder = ReadPara
     }
 }

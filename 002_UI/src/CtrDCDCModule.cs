@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.IO.Ports;
 using Model;
-using BLL;
 
 namespace UI
 {

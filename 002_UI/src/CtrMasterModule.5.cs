@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DLL;
-using DotNetBar.Controls;
 using Model;
 using System;
 using System.Collections.Generic;

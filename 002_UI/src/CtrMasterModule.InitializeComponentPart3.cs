@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
-using Device;
 
 
-using TELMENIALaser;
 using DevComponents.DotNetBar.Controls;
 
 using DevComponents.DotNetBar;

@@ -6,7 +6,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Model;
-using UI.User;
 using Newtonsoft.Json;
 
 namespace UI

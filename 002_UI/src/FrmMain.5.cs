@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using UI.Class;
 
 namespace UI
 {
