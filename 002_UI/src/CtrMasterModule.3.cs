@@ -8,7 +8,6 @@ using ZedGraph;
 using Newtonsoft.Json;
 using System.Text;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using DLL;
 
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Linq;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Timers;
 using System.IO;
 using System.Runtime.InteropServices;

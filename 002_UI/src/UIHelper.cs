@@ -223,6 +223,62 @@ namespace UI
         }
 
         /// <summary>
+        /// 设置数值参数: queues a write of a value (not a text box) the way SetTextBoxPara does.
+        /// </summary>
+        public static void SetValuePara(float value, int moduleID, int controlID)
+        {
+            byte[] sendData = new byte[8];
+            byte[] sendBeyts = new byte[4];
+
+            DataMsg msg = new DataMsg();
+            int id = DataHelper.GetCompleteID(controlID, moduleID);
+            if (clsMainControl.CurrentValue.ContainsKey(id))
+            {
+                msg = clsMainControl.CurrentValue[id];
+                msg.setTime = DateTime.Now;
+                msg.recSetTime = new DateTime();
+                clsMainControl.CurrentValue[id] = msg;
+            }
+            else
+            {
+                clsMainControl.bSetParaCondition = false;
+                return;
+            }
+
+            switch ((byte)(controlID >> 16))
+            {
+                case 0x00:
+                case 0x01:
+                case 0x05:
+                    sendBeyts = BitConverter.GetBytes((int)value);
+                    break;
+                case 0x02:
+                    sendBeyts = BitConverter.GetBytes((uint)(ushort)value);
+                    break;
+                case 0x03:
+                    sendBeyts = BitConverter.GetBytes((int)(short)value);
+                    break;
+                case 0x04:
+                    sendBeyts = BitConverter.GetBytes((uint)value);
+                    break;
+                case 0x06:
+                    sendBeyts = BitConverter.GetBytes(value);
+                    break;
+                default:
+                    break;
+            }
+            sendData[0] = (byte)(controlID >> 16);
+            sendData[1] = (byte)moduleID;
+            sendData[2] = (byte)(controlID >> 8);
+            sendData[3] = (byte)controlID;
+            sendData[4] = sendBeyts[3];
+            sendData[5] = sendBeyts[2];
+            sendData[6] = sendBeyts[1];
+            sendData[7] = sendBeyts[0];
+            clsMainControl.ManualSetParaList.Add(sendData);
+        }
+
+        /// <summary>
         /// 设置下拉框类型参数
         /// </summary>
         /// <param name="cmb">下拉框</param>
@@ -782,6 +838,22 @@ namespace UI
         }
 
         /// <summary>
+        /// MCU software version ("3.15") of a version register, as GetVersionParaValue reads it.
+        /// </summary>
+        public static string GetMCUVersionValue(int moduleID, int controlID)
+        {
+            return GetVersionParaValue(moduleID, controlID);
+        }
+
+        /// <summary>
+        /// 获取位状态 (true when the bit is set).
+        /// </summary>
+        public static bool GetBitState(int controlID, int moduleID, int index)
+        {
+            return GetBitState(controlID, moduleID, index, false, true);
+        }
+
+        /// <summary>
         /// 获取参数值
         /// </summary>
         /// <param name="byts">字节数据</param>
@@ -803,19 +875,19 @@ namespace UI
                 // hold at least four bytes.
                 switch ((DATATYPE)(paraID >> 24 & 0xff))
                 {
-                    case DATATYPE.algUInt8:
+                    case DATATYPE.Type_Byte:
                         value = (BitConverter.ToInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algInt8:
+                    case DATATYPE.Type_Sbyte:
                         value = (BitConverter.ToInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algUInt16:
+                    case DATATYPE.Type_Uint16:
                         value = (BitConverter.ToUInt16(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algInt16:
+                    case DATATYPE.Type_Int16:
                         value = (BitConverter.ToInt16(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algUInt32:
+                    case DATATYPE.Type_Uint32:
                         if (paraID == 0x04300006 ||
                             paraID == 0x04300080 ||
                             paraID == 0x04300081)
@@ -823,14 +895,14 @@ namespace UI
                         else
                             value = (BitConverter.ToUInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algInt32:
+                    case DATATYPE.Type_Int32:
                         value = (BitConverter.ToInt32(temp, 0)).ToString();
                         break;
-                    case DATATYPE.algFloat:
+                    case DATATYPE.Type_Float:
                         float f = BitConverter.ToSingle(temp, 0);
                         value = f.ToString("f" + 2.ToString());
                         break;
-                    case DATATYPE.algEnum:
+                    case DATATYPE.Type_Bit32:
                         value = "0x" + BitConverter.ToInt32(temp, 0).ToString("X2").PadLeft(8, '0');
                         break;
                     default:
@@ -908,6 +980,53 @@ namespace UI
         }
 
         /// <summary>
+        /// The laser's command word for each of UI's short-message names (the siblings send the same
+        /// words for the same buttons); Model's own names are the words themselves.
+        /// </summary>
+        private static readonly System.Collections.Generic.Dictionary<SHORT_MSG_TYPE, string> shortMsgNames = new System.Collections.Generic.Dictionary<SHORT_MSG_TYPE, string>
+        {
+            { SHORT_MSG_TYPE.ENABLE_RED, "ABN" },
+            { SHORT_MSG_TYPE.UNENABLE_RED, "ABF" },
+            { SHORT_MSG_TYPE.ENABLE_ALLOW_REMOTEOPEN_RED, "EEABC" },
+            { SHORT_MSG_TYPE.UNENABLE_ALLOW_REMOTEOPEN_RED, "DEABC" },
+            { SHORT_MSG_TYPE.ENABLE_ALLOW_REMOTEOPEN_LASER, "EEC" },
+            { SHORT_MSG_TYPE.UNENABLE_ALLOW_REMOTEOPEN_LASER, "DEC" },
+            { SHORT_MSG_TYPE.ENABLE_GATE, "EGM" },
+            { SHORT_MSG_TYPE.UNENABLE_GATE, "DGM" },
+            { SHORT_MSG_TYPE.ENABLE_EXTERNALANALOG, "EMOD" },
+            { SHORT_MSG_TYPE.DIENABLE_EXTERNALANALOG, "DMOD" },
+            { SHORT_MSG_TYPE.ENABLE_LINEAR_CORRECTION, "ELE" },
+            { SHORT_MSG_TYPE.DISENABLE_LINEAR_CORRECTION, "DLE" },
+            { SHORT_MSG_TYPE.UNABLE_EANLOGMODULATION, "ECM" },
+            { SHORT_MSG_TYPE.EMISSION_ON, "EMON" },
+            { SHORT_MSG_TYPE.EMISSION_OFF, "EMOFF" },
+            { SHORT_MSG_TYPE.READ_POWER_CURRENTPERCENT, "RCS" },
+            { SHORT_MSG_TYPE.READ_POWER_FREQUENCY, "RPRR" },
+            { SHORT_MSG_TYPE.READ_POWER_PULSEWIDTH, "RPW" },
+            { SHORT_MSG_TYPE.SET_POWER_PARA, "SQCW" },
+            { SHORT_MSG_TYPE.RESET, "PERR" },
+            { SHORT_MSG_TYPE.SHORT_MSG_TYPE_ECO_OPEN, "ECOE" },
+            { SHORT_MSG_TYPE.SHORT_MSG_TYPE_ECO_CLOSE, "ECOD" },
+            { SHORT_MSG_TYPE.ReadIP, "RIP" },
+            { SHORT_MSG_TYPE.ReadMask, "RMASK" },
+            { SHORT_MSG_TYPE.SetIP, "SIP" },
+            { SHORT_MSG_TYPE.SetMask, "SMASK" },
+            { SHORT_MSG_TYPE.LASER_SET, "EMOFF" },
+            { SHORT_MSG_TYPE.LASER_PROPERTY, "EMON" },
+            { SHORT_MSG_TYPE.BASIC_PARA, "SQCW" },
+        };
+
+        public static string GetShortMsgName(SHORT_MSG_TYPE msgType)
+        {
+            string name;
+            if (shortMsgNames.TryGetValue(msgType, out name))
+            {
+                return name;
+            }
+            return msgType.ToString();
+        }
+
+        /// <summary>
         /// 生成小报文字节数组
         /// </summary>
         /// <param name="msgType">报文ID</param>
@@ -916,49 +1035,30 @@ namespace UI
         {
             byte[] data;
             string strShortMsg = "";
+            string name = GetShortMsgName(msgType);
             switch (msgType)
             {
-                case SHORT_MSG_TYPE.SMT_SetDefExcelStru:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iProgramID + "\r"; ;
-                    break;
-                case SHORT_MSG_TYPE.SMT_DownloadModuleParaTable:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iModuleTable + "\r";
-                    break;
-                case SHORT_MSG_TYPE.SMT_SetDefStru:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iChannel + "\r";
-                    break;
-                case SHORT_MSG_TYPE.SMT_LoadExcelStru:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iProgramID + "\r";
-                    break;
-                case SHORT_MSG_TYPE.SMT_WriteEmissionPara:
+                case SHORT_MSG_TYPE.SET_POWER_PARA:
+                case SHORT_MSG_TYPE.BASIC_PARA:
                     // The trailing ",S" is added only when bSaveEmissionPara is set.
                     if (clsMainControl.SendShortMsgPara.bSaveEmissionPara)
                     {
-                        strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fCurrent + "," + clsMainControl.SendShortMsgPara.iRate + "," + clsMainControl.SendShortMsgPara.fDutyCycle + ",S\r";
+                        strShortMsg = name + " " + clsMainControl.SendShortMsgPara.fCurrent + "," + clsMainControl.SendShortMsgPara.iRate + "," + clsMainControl.SendShortMsgPara.fDutyCycle + ",S\r";
                     }
                     else
                     {
-                        strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fCurrent + "," + clsMainControl.SendShortMsgPara.iRate + "," + clsMainControl.SendShortMsgPara.fDutyCycle + "\r";
+                        strShortMsg = name + " " + clsMainControl.SendShortMsgPara.fCurrent + "," + clsMainControl.SendShortMsgPara.iRate + "," + clsMainControl.SendShortMsgPara.fDutyCycle + "\r";
                     }
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteCurrentValue:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fCurrent + "\r";
+                case SHORT_MSG_TYPE.SetIP:
+                    strShortMsg = name + " " + clsMainControl.SendShortMsgPara.sIP + "\r";
                     break;
-                case SHORT_MSG_TYPE.SMT_WriteRateValue:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.iRate + "\r";
-                    break;
-                case SHORT_MSG_TYPE.SMT_WritePulseWidth:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.fPulseWidth + "\r";
-                    break;
-                case SHORT_MSG_TYPE.SMT_WriteLocalIP:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.sIP + "\r";
-                    break;
-                case SHORT_MSG_TYPE.SMT_WriteLocalSubnetMask:
-                    strShortMsg = msgType + " " + clsMainControl.SendShortMsgPara.sMask + "\r";
+                case SHORT_MSG_TYPE.SetMask:
+                    strShortMsg = name + " " + clsMainControl.SendShortMsgPara.sMask + "\r";
                     break;
                 default:
                     // Commands with no listed arguments send only their name.
-                    strShortMsg = msgType + "\r";
+                    strShortMsg = name + "\r";
                     break;
             }
 
@@ -970,7 +1070,7 @@ namespace UI
             return data;
         }
 
-        public static bool CheckShortMsgResult(int msgType)
+        public static bool CheckShortMsgResult(int msgType, bool isShowTime = false)
         {
             bool bSuccess = false;
             // Polls up to 100 times with 10 ms sleeps, so it waits about one second and blocks the
@@ -978,16 +1078,21 @@ namespace UI
             // as this one's. Only msgType 1 shows a message on success.
             for (int i = 0; i < 100; i++)
             {
-                if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.RT_SUCCESS)
+                if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Success)
                 {
+                    if (isShowTime)
+                    {
+                        clsMainControl.bWritePara = true;
+                        clsMainControl.dtLastWritePara = DateTime.Now;
+                    }
                     if (msgType == 1)
                     {
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Message_009));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SetSuccess));
                     }
                     bSuccess = true;
                     break;
                 }
-                else if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.RT_ERROR)
+                else if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Failure)
                 {
                     MessageBox.Show(clsMainControl.sShortMsgErrCmd);
                     bSuccess = false;
@@ -1001,7 +1106,7 @@ namespace UI
                 // Reached after the 100th sleep with no result, which counts as a timeout.
                 if (i == 99)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Message_005));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CommTimeOut));
                     bSuccess = false;
                     break;
                 }
@@ -1030,27 +1135,27 @@ namespace UI
                     switch (msg.recReadDataType & 0xf0)
                     {
                         case 0x00:
-                            result.result = RESULT_TYPE.RESULT_SUCCESS.ToString();
+                            result.result = RESULT_TYPE.Success.ToString();
                             result.value = UIHelper.GetParaValue(result.controlID);
                             break;
                         case 0x10:
-                            result.result = RESULT_TYPE.CAN_DATA_ALARM.ToString();
+                            result.result = RESULT_TYPE.NoPara.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x20:
-                            result.result = RESULT_TYPE.CAN_DATA_NOT_FIND.ToString();
+                            result.result = RESULT_TYPE.OutRange.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x30:
-                            result.result = RESULT_TYPE.CAN_DATA_TYPE_ERROR.ToString();
+                            result.result = RESULT_TYPE.ReadError.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x40:
-                            result.result = RESULT_TYPE.CAN_DATA_LEN_ERROR.ToString();
+                            result.result = RESULT_TYPE.SetError.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         case 0x50:
-                            result.result = RESULT_TYPE.CAN_MES_NOT_REG.ToString();
+                            result.result = RESULT_TYPE.TypeError.ToString();
                             clsMainControl.bReadParaResultSuccess = false;
                             break;
                         default:
@@ -1101,10 +1206,10 @@ namespace UI
                 // Languages other than Chinese and English, and unknown IDs, give an empty name.
                 switch (clsMainControl.language)
                 {
-                    case LANGUAGE.Language_Chinese:
+                    case LANGUAGE.CH:
                         name = bitMsg.BitChName;
                         break;
-                    case LANGUAGE.Language_English:
+                    case LANGUAGE.EN:
                         name = bitMsg.BitEnName;
                         break;
                 }
@@ -1129,10 +1234,10 @@ namespace UI
                 msg = clsMainControl.CurrentValue[paraID];
                 switch (clsMainControl.language)
                 {
-                    case LANGUAGE.Language_Chinese:
+                    case LANGUAGE.CH:
                         name = msg.ChName;
                         break;
-                    case LANGUAGE.Language_English:
+                    case LANGUAGE.EN:
                         name = msg.EnName;
                         break;
                 }

@@ -25,6 +25,24 @@ namespace UI
         public static CtrMasterModule ctrMasterModule;
         public static CtrACDCModule ctrACDCModule;
         public static CtrDCDCModule ctrDCDCModule;
+        public static CtrWaterModule ctrWaterModule;
+        public static CtrACModule ctrACModule;
+        /// <summary>
+        /// Model given on the command line (Program.Main).
+        /// </summary>
+        public static LASER_TYPE laserType = LASER_TYPE.LCM399;
+        public static bool bAutoCheckSoftType = true;
+        public static bool bSetUserModeSuccess = false;
+        public static bool bRecClearElectricity = false;
+        public static bool bShowSelectModePassword = false;
+        public static bool bEnablePowerCal = false;
+        public static bool bCheckPasswordFailOverCount = false;
+        /// <summary>
+        /// Limits of the guide-laser ratio boxes of the master page.
+        /// </summary>
+        public static double dGuideLaserMinValue1 = 0, dGuideLaserMaxValue1 = 100;
+        public static double dGuideLaserMinValue2 = 0, dGuideLaserMaxValue2 = 100;
+        public static double dGuideLaserMinValue3 = 0, dGuideLaserMaxValue3 = 100;
         public static bool ShowModMode = false;//显示调试窗口
         /// <summary>
         /// Replaced by the Password app setting in ReadIniPara.
@@ -368,7 +386,7 @@ namespace UI
                 // One struct_AutoReadPara is reused: its type and list are overwritten and it is
                 // added four times.
                 struct_AutoReadPara autoRead = new struct_AutoReadPara();
-                autoRead.autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_MASTER_READ;
+                autoRead.autoReadType = AUTO_READ_TYPE.NO_AUTO_READ;
                 List<byte[]> list2 = new List<byte[]>();
                 byte[] compCommAddress = new byte[4];
                 //主控状态和通信参数信息
@@ -392,7 +410,7 @@ namespace UI
                 autoReadParaList.Add(autoRead);
                 // Groups are added in the order TYPE1, TYPE4, TYPE2, TYPE3, which is not numeric
                 // order.
-                autoRead.autoReadType = AUTO_READ_TYPE.TYPE4;
+                autoRead.autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_MASTER_READ;
                 // A fresh list, not Clear(), so the group already added keeps its own entries.
                 // Clearing list2 would empty that group as well.
                 list2 = new List<byte[]>();
@@ -416,7 +434,7 @@ namespace UI
                 }
                 autoRead.paraList = list2;
                 autoReadParaList.Add(autoRead);
-                autoRead.autoReadType = AUTO_READ_TYPE.TYPE2;
+                autoRead.autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_ACDC_READ;
                 list2 = new List<byte[]>();
                 // Enum.GetValues returns members sorted by numeric value, not by declaration
                 // order. Every POWER_ID whose name starts with "ACDC" (case-sensitive) is read
@@ -434,7 +452,7 @@ namespace UI
                 }
                 autoRead.paraList = list2;
                 autoReadParaList.Add(autoRead);
-                autoRead.autoReadType = AUTO_READ_TYPE.TYPE3;
+                autoRead.autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_DCDC_READ;
                 list2 = new List<byte[]>();
                 // Same rule for names starting with "DCDC". A member whose name has neither prefix
                 // is not polled in either power group.
@@ -445,6 +463,31 @@ namespace UI
                         list2.Add(DataHelper.GetSingleReadBuffer(0x20, (int)power_id_DCDC));
                     }
                 }               
+                for (int i = 0; i < AutoReadConstParaList.Count(); i++)
+                {
+                    list2.Add(AutoReadConstParaList[i]);
+                }
+                autoRead.paraList = list2;
+                autoReadParaList.Add(autoRead);
+                // UI's chiller page (module 0x40) and AC page (module 0x35).
+                autoRead.autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_WATER_READ;
+                list2 = new List<byte[]>();
+                foreach (WATER_ID water_id in Enum.GetValues(typeof(WATER_ID)))
+                {
+                    list2.Add(DataHelper.GetSingleReadBuffer(0x40, (int)water_id));
+                }
+                for (int i = 0; i < AutoReadConstParaList.Count(); i++)
+                {
+                    list2.Add(AutoReadConstParaList[i]);
+                }
+                autoRead.paraList = list2;
+                autoReadParaList.Add(autoRead);
+                autoRead.autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_AC_READ;
+                list2 = new List<byte[]>();
+                foreach (AC_ID ac_id in Enum.GetValues(typeof(AC_ID)))
+                {
+                    list2.Add(DataHelper.GetSingleReadBuffer(0x35, (int)ac_id));
+                }
                 for (int i = 0; i < AutoReadConstParaList.Count(); i++)
                 {
                     list2.Add(AutoReadConstParaList[i]);
@@ -610,6 +653,29 @@ namespace UI
                 // two give the same bytes for letters, digits and a few punctuation marks. UTF-7
                 // turns characters such as '+' into several bytes.
                 UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
+            }
+        }
+
+        /// <summary>
+        /// 分包设置参数: sends ManualSetParaList as SetPara frames of at most iMaxSetDataSize
+        /// entries, iReadParaTimeDelay apart (as FrmSetParaDetail's Set button does).
+        /// </summary>
+        public static void SetPara()
+        {
+            for (int i = 0; i < Math.Ceiling((double)ManualSetParaList.Count() / (double)iMaxSetDataSize); i++)
+            {
+                if (i > 0)
+                {
+                    Thread.Sleep(iReadParaTimeDelay);
+                }
+                List<byte[]> packetList = new List<byte[]>();
+                for (int j = 0; j < Math.Min(iMaxSetDataSize, ManualSetParaList.Count() - iMaxSetDataSize * i); j++)
+                {
+                    packetList.Add(ManualSetParaList[j + iMaxSetDataSize * i]);
+                }
+                byte[] buff = DataHelper.GetMultiWriteBuff(packetList);
+                string comm = DataHelper.GetSendComm((ushort)iCommAddress, (byte)ORDER.SetPara, buff, buff.Length);
+                UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
             }
         }
 

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using ZedGraph;
 using System.Net.Sockets;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Globalization;
 using DevComponents.DotNetBar;
 using System.Security.Cryptography;
