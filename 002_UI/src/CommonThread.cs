@@ -81,7 +81,8 @@ namespace UI
                    }
                    catch (Exception)
                    {
-                       throw;
+                       // On Linux a connected UDP socket reports the laser's "port unreachable"
+                       // on the next send; the link then times out and reconnects as above.
                    }
                }
            });

@@ -34,9 +34,9 @@ namespace UI
             clsMainControl.ReadInfo();
             // A logo.png beside the executable replaces the embedded logo. Without that file the
             // logo is hidden, and the DEBUG presses cannot happen.
-            if(System.IO.File.Exists(Application.StartupPath + "\\logo.png"))
+            if(System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "logo.png")))
             {
-                pbLogo.Image = Image.FromFile(Application.StartupPath + "\\logo.png");
+                pbLogo.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "logo.png"));
             }
             else
             {

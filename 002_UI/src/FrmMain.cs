@@ -52,7 +52,7 @@ namespace UI
         /// <summary>
         /// Ends with a backslash so file names can be appended directly.
         /// </summary>
-        private string FilePath = Application.StartupPath + "\\ConfigFile\\";
+        private string FilePath = Path.Combine(Application.StartupPath, "ConfigFile") + Path.DirectorySeparatorChar;
 
         System.Timers.Timer sendTimer = new System.Timers.Timer();
         CommonThread commonThread = new CommonThread();
@@ -489,9 +489,9 @@ namespace UI
             this.LoadLanguage();
             // With a logo, the title labels start at x = 153 to clear the image. Without one, the
             // logo box is hidden and the labels move left to x = 15.
-            if (File.Exists(Application.StartupPath + "\\logo.png"))
+            if (File.Exists(Path.Combine(Application.StartupPath, "logo.png")))
             {
-                this.pbLogo.Image = Image.FromFile(Application.StartupPath + "\\logo.png");
+                this.pbLogo.Image = Image.FromFile(Path.Combine(Application.StartupPath, "logo.png"));
                 lblTitle.Location = new System.Drawing.Point(153, 5);
                 lblSoftType.Location = new System.Drawing.Point(153, 30);
             }

@@ -154,7 +154,7 @@ namespace UI
         /// </summary>
         public static void SaveLog()
         {
-            string filePath = Application.StartupPath + "\\SetParaLog.txt";
+            string filePath = Path.Combine(Application.StartupPath, "SetParaLog.txt");
             // Opens in append mode, creating the file if needed. The buffer is cleared after
             // writing, so each entry is saved once.
             writer = new StreamWriter(filePath, true);
