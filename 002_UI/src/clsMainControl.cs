@@ -94,7 +94,7 @@ namespace UI
         public static string sLaserDateTime = "-";//激光器时间有效标志
         public static bool bRecSetPassword = false;//是否下发密码成功
         public static bool bRecReset = false;//是否复位应答成功
-        public static AUTO_READ_TYPE autoReadType = AUTO_READ_TYPE.SWITCH_PAGE_MASTER_READ;//自动读取的类型
+        public static AUTO_READ_TYPE autoReadType = AUTO_READ_TYPE.NO_AUTO_READ;//自动读取的类型
         public static bool bRecSetUserMode = false;//是否下发模式成功
         public static bool bRecClearLaserWorkTime = false;//清除激光器使用时间成功
         public static bool bRecSetLaserWorkTime = false;//设置激光器使用时间成功
