@@ -1,0 +1,136 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM399.Tests
+{
+    /// <summary>
+    /// The stand-in with LCM399's seed, started once for the collection. (Shared's LaserSimFixture mixes a
+    /// synchronous ReadLine with BeginOutputReadLine, which Mono refuses; this reads its output on a thread.)
+    /// </summary>
+    public class Lcm399Sim : IDisposable
+    {
+        private readonly System.Diagnostics.Process process;
+
+        public Lcm399Sim()
+        {
+            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
+                .OrderByDescending(File.GetLastWriteTimeUtc).First();
+            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm399.json");
+            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\" --seed \"" + seed + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            var ready = new ManualResetEventSlim();
+            var reader = new Thread(() =>
+            {
+                string line;
+                while ((line = process.StandardOutput.ReadLine()) != null)
+                    if (line.StartsWith("LaserSim listening")) ready.Set();
+                ready.Set();
+            });
+            reader.IsBackground = true;
+            reader.Start();
+            if (!ready.Wait(TimeSpan.FromSeconds(30)) || process.HasExited)
+                throw new InvalidOperationException("the device stand-in did not start");
+        }
+
+        public void Dispose()
+        {
+            try { process.Kill(); } catch (InvalidOperationException) { }
+            process.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The program as Main starts it (IP and model from the command line, then FrmMain), against the
+    /// stand-in. One window for all tests: clsMainControl and CommonThread are static.
+    /// </summary>
+    public class Lcm399App : IDisposable
+    {
+        public readonly Lcm399Sim Sim;
+        public readonly UiHost Host;
+
+        public Lcm399App()
+        {
+            Sim = new Lcm399Sim();
+            // What Program.Main does with "127.0.0.1 CS399".
+            UI.clsMainControl.bAutoCheckSoftType = false;
+            UI.CommonThread.IP = "127.0.0.1";
+            UI.clsMainControl.laserType = Model.LASER_TYPE.CS399;
+            Host = new UiHost(() =>
+            {
+                UI.clsMainControl.frmMain = new UI.FrmMain();
+                // Application.StartupPath is the test host's folder here: read ConfigFile from the test output.
+                typeof(UI.FrmMain).GetField("FilePath", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(UI.clsMainControl.frmMain, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConfigFile") + Path.DirectorySeparatorChar);
+                return UI.clsMainControl.frmMain;
+            });
+        }
+
+        public UI.FrmMain Form { get { return (UI.FrmMain)Host.Form; } }
+
+        /// <summary>A control (or other field) of a form or user control, by its designer name.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            FieldInfo f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)f.GetValue(owner);
+        }
+
+        public T Control<T>(string name) { return Field<T>(Form, name); }
+
+        /// <summary>Calls a handler of the form (or a control) the way its event would.</summary>
+        public static void Handler(object owner, string name)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Starts an action on the UI thread and answers the message boxes it shows (OK), returning their
+        /// texts once the action is done and no box is left open.
+        /// </summary>
+        public string[] RunWithMessageBoxes(Action action, int seconds = 20)
+        {
+            var texts = new System.Collections.Generic.List<string>();
+            var done = new ManualResetEventSlim();
+            Host.Post(() => { try { action(); } finally { done.Set(); } });
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < seconds)
+            {
+                Form box = null;
+                Host.Invoke(() => { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible); });
+                if (box != null)
+                {
+                    Host.Invoke(() => { texts.Add(MessageText(box)); box.Close(); });
+                    continue;
+                }
+                if (done.IsSet)
+                    break;
+                Thread.Sleep(50);
+            }
+            return texts.ToArray();
+        }
+
+        static string MessageText(Form box)
+        {
+            FieldInfo f = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return f != null ? (string)f.GetValue(box) : box.Text;
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Sim.Dispose();
+        }
+    }
+
+    [CollectionDefinition("LCM399")]
+    public class Lcm399Collection : ICollectionFixture<Lcm399App> { }
+}
