@@ -124,6 +124,28 @@ namespace LCM399.Tests
             return f != null ? (string)f.GetValue(box) : box.Text;
         }
 
+        /// <summary>
+        /// Sets a stand-in register as the device itself would change it (a SetPara frame from a socket
+        /// of the test's own), e.g. a status bit the program only reads.
+        /// </summary>
+        public static void SimSetRegister(uint id, uint value)
+        {
+            byte[] data = { (byte)(id >> 24), (byte)(id >> 16), (byte)(id >> 8), (byte)id, (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
+            string frame = DLL.DataHelper.GetSendComm(0xFFFF, 0x32, data, data.Length);
+            using (var udp = new System.Net.Sockets.UdpClient("127.0.0.1", 8098))
+            {
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(frame);
+                udp.Send(bytes, bytes.Length);
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>True once the polled master state word (0x70081) has the bit as wanted.</summary>
+        public bool WaitStateBit(int bit, bool on)
+        {
+            return Host.WaitUntil(() => UI.UIHelper.GetBitState(458881, 48, bit) == on);
+        }
+
         public void Dispose()
         {
             Host.Dispose();
