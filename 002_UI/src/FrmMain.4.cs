@@ -145,8 +145,8 @@ namespace UI
 
         private void btnProcessWriteIn_Click(object sender, EventArgs e)
         {
-
-           
+            // Writes the edited program to the laser: the download of the wave set button.
+            btnSet_Click(sender, e);
         }
 
         private void lvProcessDetail_SelectedIndexChanged(object sender, EventArgs e)

@@ -547,6 +547,8 @@ namespace UI
             ctrACDCModule.LoadLanguage();
             ctrDCDCModule.LoadLanguage();
             ctrMasterModule.LoadLanguage();
+            ctrWaterModule.LoadLanguage();
+            ctrACModule.LoadLanguage();
             frmMain.LoadLanguage();
         }
 
