@@ -8,9 +8,6 @@ using System.IO.Ports;
 
 using log4net;
 using DevComponents.DotNetBar;
-using Common;
-using static Global;
-using static Global.ModuleConfigVariables;
 
 namespace LCM910
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Language;
-using BinaryFile;
 using BinarySerialize;
 using System.Threading;
 using System.IO;

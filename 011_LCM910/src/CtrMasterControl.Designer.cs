@@ -10,67 +10,9 @@ namespace LCM910
         /// <summary>
         /// 设置相关变量
         /// </summary>
-        private TextBox tbFiberWaterFolwAlarm;
-        private TextBox tbFiberWaterFlowCorrectionZeroVoltage;
-        private TextBox tbFiberWaterFlowCorrection;
-        private TextBox tbLaserWaterFolwAlarm2;
-        private TextBox tbLaserWaterFolwAlarm1;
-        private TextBox tbLaserWaterFlowCorrectionZeroVoltage2;
-        private TextBox tbLaserWaterFlowCorrectionZeroVoltage1;
-        private TextBox tbLaserWaterFlowCorrection2;
-        private TextBox tbLaserWaterFlowCorrection1;
-        private TextBox tbPowerDisplayPowerCorrection100;
-        private TextBox tbPowerDisplayPowerCorrection70;
-        private TextBox tbPowerDisplayPowerCorrection30;
-        private TextBox tbPowerDisplayPowerCorrection80;
-        private TextBox tbPowerDisplayPowerCorrection50;
-        private TextBox tbPowerDisplayPowerCorrection10;
-        private TextBox tbPowerDisplayPowerCorrection90;
-        private TextBox tbPowerDisplayPowerCorrection60;
-        private TextBox tbPowerDisplayPowerCorrection20;
-        private TextBox tbPowerDisplayPowerCorrection40;
-        private TextBox tbPowerDisplayPowerCorrection0;
-        private TextBox tbPowerDisplayVoltageCorrection0;
-        private TextBox tbPowerDisplayVoltageCorrection100;
-        private TextBox tbPowerDisplayVoltageCorrection40;
-        private TextBox tbPowerDisplayVoltageCorrection70;
-        private TextBox tbPowerDisplayVoltageCorrection20;
-        private TextBox tbPowerDisplayVoltageCorrection30;
-        private TextBox tbPowerDisplayVoltageCorrection60;
-        private TextBox tbPowerDisplayVoltageCorrection80;
-        private TextBox tbPowerDisplayVoltageCorrection90;
-        private TextBox tbPowerDisplayVoltageCorrection50;
-        private TextBox tbPowerDisplayVoltageCorrection10;
-        private CheckBox myBtnLaserWaterEnable1;
-        private CheckBox myBtnWaterMeterPulseMode1;
-        private CheckBox myBtnFiberWaterEnable;
-        private CheckBox myBtnLaserWaterEnable2;
-        private CheckBox myBtnWaterMeterPulseMode2;
         /// <summary>
         /// 功率校正环相关变量
         /// </summary>
-        private TextBox tbPowerDisplayPowerCorrectionRing100;
-        private TextBox tbPowerDisplayPowerCorrectionRing70;
-        private TextBox tbPowerDisplayPowerCorrectionRing30;
-        private TextBox tbPowerDisplayPowerCorrectionRing80;
-        private TextBox tbPowerDisplayPowerCorrectionRing50;
-        private TextBox tbPowerDisplayPowerCorrectionRing10;
-        private TextBox tbPowerDisplayPowerCorrectionRing90;
-        private TextBox tbPowerDisplayPowerCorrectionRing60;
-        private TextBox tbPowerDisplayPowerCorrectionRing20;
-        private TextBox tbPowerDisplayPowerCorrectionRing40;
-        private TextBox tbPowerDisplayPowerCorrectionRing0;
-        private TextBox tbPowerDisplayVoltageCorrectionRing0;
-        private TextBox tbPowerDisplayVoltageCorrectionRing100;
-        private TextBox tbPowerDisplayVoltageCorrectionRing40;
-        private TextBox tbPowerDisplayVoltageCorrectionRing70;
-        private TextBox tbPowerDisplayVoltageCorrectionRing20;
-        private TextBox tbPowerDisplayVoltageCorrectionRing30;
-        private TextBox tbPowerDisplayVoltageCorrectionRing60;
-        private TextBox tbPowerDisplayVoltageCorrectionRing80;
-        private TextBox tbPowerDisplayVoltageCorrectionRing90;
-        private TextBox tbPowerDisplayVoltageCorrectionRing50;
-        private TextBox tbPowerDisplayVoltageCorrectionRing10;
 
         public void ShowReadWaterResult()
         {

@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Threading;
 using LCM910.Properties;
 using System.IO;
-using Spire.Xls;
 using ThoughtWorks.QRCode.Codec;
 using ThoughtWorks.QRCode.Codec.Data;
 namespace LCM910

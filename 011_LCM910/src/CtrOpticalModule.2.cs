@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Management;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Spire.Xls;
 using BinarySerialize;
 
 namespace LCM910

@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 using log4net;
 using log4net.DateFormatter;
-using Spire.Xls;
 
 namespace LCM910
 {

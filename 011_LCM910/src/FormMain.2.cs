@@ -1,14 +1,11 @@
 using DevComponents.DotNetBar;
-using LCM910.Ctr;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Spire.Xls;
 using log4net;
-using LCM910.CLS;
 using System.Diagnostics;
 
 namespace LCM910

@@ -7,8 +7,6 @@ using System.Management;
 
 
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using Spire.Xls;
 
 using BinarySerialize;
 

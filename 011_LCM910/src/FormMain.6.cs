@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Microsoft.Win32;
-using Spire.Xls;
 using System;
 using System.IO.Ports;
 using System.Management;

@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Net.Sockets;
 using log4net;
-using Spire.Xls;
 using BinarySerialize;
 using Newtonsoft.Json;
 using System.Resources;
 
 using Model;
-using Common;
 
 namespace LCM910
 {

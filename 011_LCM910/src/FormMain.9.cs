@@ -4,9 +4,6 @@ using System.IO.Ports;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar;
 using System.Management;
-using Spire.Xls.Collections;
-using Spire.Xls;
-using Spire.Xls.Core;
 using System.Media;
 namespace LCM910
 {
@@ -54,14 +51,6 @@ namespace LCM910
             public int iWaitTime4;
             public int iCircleCount4;
             public int iCompleteWaitTime4;
-        }
-        /// <summary>
-        /// StateIdle is the first member with value 0, so a default or unset state reads as idle.
-        /// </summary>
-        public enum BeamSwtichTestState
-        {
-            StateIdle,
-            StateRun
         }
         /// <summary>
         /// A default instance holds DateTime.MinValue and power 0.

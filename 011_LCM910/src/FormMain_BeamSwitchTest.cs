@@ -6,7 +6,6 @@ using System.Configuration;
 using System.Drawing;
 using System.Management;
 using System.Net.Sockets;
-using Spire.Xls;
 using DevComponents.DotNetBar;
 using System.Diagnostics.CodeAnalysis;
 using System.IO.Ports;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Management;
 using System.Net.Sockets;
-using Spire.Xls;
 using DevComponents.DotNetBar;
 using System.Diagnostics.CodeAnalysis;
 using System.IO.Ports;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using Spire.Xls;
 using DevComponents.DotNetBar;
 using ThoughtWorks.QRCode.Codec;
 using ThoughtWorks.QRCode.Codec.Data;

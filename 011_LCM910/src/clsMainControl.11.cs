@@ -72,7 +72,6 @@ namespace LCM910
         public static int iUdpAddress = 65535;
         public static string sTempRecData = "";
         public static string sTempRecStateData = "";
-        public static DateTime dtLastWritePara;
 
         public static Dictionary<int, MODULE_INFO> ModuleBuffer = new Dictionary<int, MODULE_INFO>();
         public static Dictionary<int, PARA_INFO> DataBuffer = new Dictionary<int, PARA_INFO>();

@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Management;
 using System.Net.Sockets;
-using Quanenex.AlneBex.Public;
 
 namespace LCM910
 {

@@ -8,7 +8,6 @@ using System.Net.Sockets;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using LCM910;
-using Common;
 using DevComponents.DotNetBar;
 
 namespace LCM910
