@@ -7,7 +7,6 @@ using System.Threading;
 using System.Net.Sockets;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using log4net;
 using BinarySerialize;
 using System.Linq;

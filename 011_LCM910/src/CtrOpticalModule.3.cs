@@ -1,8 +1,6 @@
 namespace LCM910
 {
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.SuperGrid;
-    using DevComponents.DotNetBar.SuperGrid.Style;
     using LCM910;
     using System;
     using System.CodeDom.Compiler;

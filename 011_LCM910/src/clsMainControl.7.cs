@@ -3,9 +3,7 @@ namespace LCM910
     using BinarySerialize;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Schedule;
     using LCM910.Properties;
-    using LCM910.QRCodeFolder;
     using Microsoft.Win32;
     using Newtonsoft.Json;
     using System;

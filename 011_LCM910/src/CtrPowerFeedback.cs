@@ -1,0 +1,12 @@
+// Stand-in: CtrPowerFeedback exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
+using System.Windows.Forms;
+
+namespace LCM910
+{
+    public partial class CtrPowerFeedback : UserControl
+    {
+        public CtrPowerFeedback()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in: CtrWaterMonitor exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
+using System.Windows.Forms;
+
+namespace LCM910
+{
+    public partial class CtrWaterMonitor : UserControl
+    {
+        public CtrWaterMonitor()
+        {
+        }
+
+        public void LoadLanguage()
+        {
+        }
+    }
+}
