@@ -6,6 +6,11 @@ namespace LCM910
 {
     public partial class CtrFieldBus : UserControl
     {
+        public void SetPicBoxState(PictureBox pb, byte data, int index)
+        {
+            SetPicBoxState(pb, data, index, Color.Gray, Color.Green);
+        }
+
         public void SetPicBoxState(PictureBox pb, byte data, int index, Color color0, Color color1)
         {
             // Bit 0 is the least significant. For data 0x05 and index 2, (5 >> 2) & 1 is 1, so

@@ -140,7 +140,18 @@ namespace LCM910
         ScatteredLight3 = 0x602AC,            //第3路光纤杂散光电压采样
         ScatteredLight4 = 0x603AC,            //第4路光纤杂散光电压采样
         ScatteredLight5 = 0x604AC,            //第5路光纤杂散光电压采样
-        ScatteredLight6 = 0x605AC,            //第6路光纤杂散光电压采样
+        ScatteredLight6 = 0x605AC,            //第6路光纤杂散光电压采样,
+        TempDetectTime1 = 0x40010,
+        TempDetectTime2 = 0x40110,
+        WaterTempDetectTime1 = 0x40210,
+        WaterTempDetectTime2 = 0x40310,
+        FiberTempDetectTime = 0x40410,
+        TempMonitorVoltage1 = 0x600A3,
+        TempMonitorVoltage2 = 0x601A3,
+        WaterTempMonitorVoltage1 = 0x602A3,
+        WaterTempMonitorVoltage2 = 0x603A3,
+        FiberMonitorVoltage = 0x604A3,
+        FiberInterlockVoltage = 0x600A4,
     };
 
     /// <summary>
@@ -201,6 +212,7 @@ namespace LCM910
         GuideLaserType3 = 18,
         GuideLaserType4 = 19,
         QDEnable = 29,     
+        FiberAloneInterlock = 30,
     }
 
     /// <summary>
@@ -233,6 +245,7 @@ namespace LCM910
         MultipleEmissionAlarm = 23,
         QDMonitorAlarm = 24,
         LaserLeak = 25,
+        MultiEmissionAlarm = 23,
     }
 
     /// <summary>

@@ -40,7 +40,7 @@ namespace LCM910
                 case 0:
                     // The test only continues when this bit reads true. A false reading is taken
                     // as the main power being off and ends the test before any command is sent.
-                    bool bAlarm = clsMainControl.GetBitState(KeyType.Error1, BitDefine.bMainpoweroff);
+                    bool bAlarm = clsMainControl.GetBitState(62, 458881, 11);
                     if (!bAlarm)
                     {
                         // A stop works only by setting beamSwitchTestState to StateIdle with the
@@ -138,7 +138,7 @@ namespace LCM910
                         // is channel two, so channel one's check would keep waiting. The value is
                         // read again on every call, so this step polls until it matches or the
                         // time runs out.
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(KeyType.Data1, BitDefine.bPresentchnellID)) & 0x3C0) >> 6;
+                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         bool bChannelCompleteSignal = tmp2 == 1;
                         if (bChannelCompleteSignal)
                         {
@@ -491,7 +491,7 @@ namespace LCM910
                 case 17:
                     if (strBeamSwitchTestPara.bEnableChannel2)
                     {
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(KeyType.Data1, BitDefine.bPresentchnellID)) & 0x3C0) >> 6;
+                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         // Channel two matches when bits 6 to 9 read 2. Example: raw 0x080 gives
                         // (0x080 & 0x3C0) >> 6 = 2.
                         bool bChannelCompleteSignal = tmp2 == 2;
@@ -806,7 +806,7 @@ namespace LCM910
                 case 31:
                     if (strBeamSwitchTestPara.bEnableChannel3)
                     {
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(KeyType.Data1, BitDefine.bPresentchnellID)) & 0x3C0) >> 6;
+                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         // Channel three matches when bits 6 to 9 read 3. Example: raw 0x0C0 gives
                         // (0x0C0 & 0x3C0) >> 6 = 3.
                         bool bChannelCompleteSignal = tmp2 == 3;
@@ -1118,7 +1118,7 @@ namespace LCM910
                 case 45:
                     if (strBeamSwitchTestPara.bEnableChannel4)
                     {
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(KeyType.Data1, BitDefine.bPresentchnellID)) & 0x3C0) >> 6;
+                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         // Channel four matches when bits 6 to 9 read 4. Example: raw 0x100 gives
                         // (0x100 & 0x3C0) >> 6 = 4.
                         bool bChannelCompleteSignal = tmp2 == 4;

@@ -211,7 +211,7 @@ namespace LCM910
 
                     // Also decides which password rules btnSet_Click uses. That is why it is
                     // re-read each time Debug is chosen.
-                    bExFactoryMode = clsMainControl.GetBitState(62, (UInt32)0x070281, 21, true, false);
+                    bExFactoryMode = clsMainControl.GetBitState(62, 0x070281, 21, true, false);
                     if (bExFactoryMode)
                     {
                         // Keys.None is 0, and a PasswordChar of '\0' shows the text unmasked.

@@ -170,6 +170,9 @@ namespace LCM910
         /// 设置后的值
         /// </summary>
         public string newValue;
+        public DATA_TYPE dataType;
+        public MODULE_ID moduleID;
+        public byte[] paramID;
     }
 
     /// <summary>

@@ -50,6 +50,19 @@ namespace LCM910
         OpticalModule18 = 18,
         OpticalModule19 = 19,
         OpticalModule20 = 20,
+        ABN = 21,
+        ABF_0 = 22,
+        ABF_1 = 23,
+        ABF_2 = 24,
+        ABF_3 = 25,
+        ABF_4 = 26,
+        ABF_5 = 27,
+        ABF_6 = 28,
+        ABF_7 = 29,
+        RingSpot = 30,
+        Dehumidity = 31,
+        RingSpotControl = 32,
+        LogDehumidity = 33,
         WaterMonitor = 48,
         RingOptocoupler = 49,
         FieldBus1 = 50,
@@ -62,6 +75,7 @@ namespace LCM910
         FieldBusSerialPort = 57,
         SelfDehumidity = 58,
         BeamSwitchControl = 59,
+        IndustrialComputer = 61,
         MasterControl = 62,
     }
 
@@ -76,10 +90,30 @@ namespace LCM910
         INT_2,
         INT_4,
         STRING,
+        Type_Byte = 0,
+        Type_Sbyte = 1,
+        Type_Uint16 = 2,
+        Type_Int16 = 3,
+        Type_Uint32 = 4,
+        Type_Int32 = 5,
+        Type_Float = 6,
+        Type_Bit32 = 7,
+        U8 = 0,
+        S8 = 1,
+        U16 = 2,
+        S16 = 3,
+        U32 = 4,
+        S32 = 5,
+        F32 = 6,
+        Bit32 = 7,
+        A16Byte = 8,
+        A2Byte = 9,
+        A4Byte = 10,
     }
 
     public enum MODE
     {
+        None = -1,
         Monitor_Mode = 0,
         Control_Mode = 1,
         Diagnostics_Mode = 2,
@@ -641,6 +675,10 @@ namespace LCM910
         ModulePowerVoltage6 = 0x605A0,
         ModulePowerVoltage7 = 0x606A0,
         ModulePowerVoltage8 = 0x607A0,
+
+        模块初始化完成 = 0x40154,
+        备用寄存器_341 = 0x40155,
+        备用寄存器_343 = 0x40157,
     }
 
     public enum POWER_FEEDBACK_MODULELIST

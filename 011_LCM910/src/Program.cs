@@ -1,4 +1,4 @@
-// Brought from 010_LCM800 (same family) as LCM910's.
+// Main for LCM910, modelled on 010_LCM800/src/Program.cs: args "IP CS910|CS920".
 using log4net;
 using System;
 using System.Windows.Forms;
@@ -23,22 +23,13 @@ namespace LCM910
                 // prior value.
                 clsMainControl.bAutoCheckSoftType = false;
                 clsMainControl.sLaserIP = args[0];
-                // Comparison is case-insensitive: "cs800" and "CS800" both select CS800.
-                if (args[1].ToUpper() == "CS800")
+                if (args[1].ToUpper() == "CS910")
                 {
-                    clsMainControl.laserType = LASER_TYPE.CS800;
+                    clsMainControl.laserType = LASER_TYPE.CS910;
                 }
-                else if (args[1].ToUpper() == "CS801")
+                else if (args[1].ToUpper() == "CS920")
                 {
-                    clsMainControl.laserType = LASER_TYPE.CS801;
-                }
-                else if (args[1].ToUpper() == "CS900")
-                {
-                    clsMainControl.laserType = LASER_TYPE.CS900;
-                }
-                else if (args[1].ToUpper() == "CS901")
-                {
-                    clsMainControl.laserType = LASER_TYPE.CS901;
+                    clsMainControl.laserType = LASER_TYPE.CS920;
                 }
             }
             

@@ -1016,5 +1016,17 @@ namespace LCM910
         /// </summary>
         LaserPowerError = 135,
         LaserSNLengthError = 136,
+        Title_NoTimeLimit,
+        Title_CommunicationError,
+        Title_NotFoundConfigFile,
+        Title_ConfigFileError,
+        Title_LoadConfigFileFail,
+        ReadParaResult_Title_ReadParaResult,
+        ReadParaResult_Title_Close,
+        ReadParaResult_Title_HeadNo,
+        ReadParaResult_Title_HeadName,
+        ReadParaResult_Title_HeadID,
+        ReadParaResult_Title_HeadResult,
+        ReadParaResult_Title_HeadValue,
     };
 }

@@ -875,6 +875,54 @@ namespace LCM910
             Info.sEN = "Laser SN length error";
             languageList.Add(Info);
             #endregion
+            Info.langName = LANG_NAME.Title_NoTimeLimit;
+            Info.sCH = "无期限";
+            Info.sEN = "No time limit";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.Title_CommunicationError;
+            Info.sCH = "通信错误";
+            Info.sEN = "Communication Error";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.Title_NotFoundConfigFile;
+            Info.sCH = "未找到配置文件";
+            Info.sEN = "Not Found Config File";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.Title_ConfigFileError;
+            Info.sCH = "配置文件已损坏";
+            Info.sEN = "Config File Error";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.Title_LoadConfigFileFail;
+            Info.sCH = "加载配置失败";
+            Info.sEN = "Load Config File Fail";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_ReadParaResult;
+            Info.sCH = "读取参数结果";
+            Info.sEN = "Read Parameter Result";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_Close;
+            Info.sCH = "关闭";
+            Info.sEN = "Close";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_HeadNo;
+            Info.sCH = "序号";
+            Info.sEN = "No.";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_HeadName;
+            Info.sCH = "参数名";
+            Info.sEN = "Name";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_HeadID;
+            Info.sCH = "ID";
+            Info.sEN = "ID";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_HeadResult;
+            Info.sCH = "结果";
+            Info.sEN = "Result";
+            languageList.Add(Info);
+            Info.langName = LANG_NAME.ReadParaResult_Title_HeadValue;
+            Info.sCH = "值";
+            Info.sEN = "Value";
+            languageList.Add(Info);
         }
 
         //添加语言

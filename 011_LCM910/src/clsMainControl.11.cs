@@ -368,6 +368,11 @@ namespace LCM910
             return res;
         }
 
+        public static bool GetBitState(int moduleID, int controlID, int index)
+        {
+            return GetBitState(moduleID, controlID, index, false, true);
+        }
+
         /// <summary>
         /// 设置Button的BIT颜色
         /// </summary>

@@ -164,7 +164,7 @@ namespace LCM910
                                     subAutoReadParaList.Add(autoReadParaList[i].paraList[k + iMaxDataSize * j]);
                                 }
                                 byte[] byts = clsMainControl.GetMultiReadBuffer(subAutoReadParaList);
-                                string sSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.STATE), (int)clsMainControl.MODULE_ID.Control, byts, byts.Length);
+                                string sSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.STATE), 0x31, byts, byts.Length);
                                 // The command string is turned into bytes with UTF-7 before
                                 // sending, as in every send here.
                                 clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(sSend));
@@ -179,12 +179,12 @@ namespace LCM910
                         // The three init registers are requested again on every cycle until the
                         // init-done register has a fresh, valid reply. Only then is
                         // bInitParaSuccess set, and ClearInitPara clears it again.
-                        if (clsMainControl.GetInitParaValue(clsMainControl.GetCompleteID((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.模块初始化完成))=="-")
+                        if (clsMainControl.GetInitParaValue(clsMainControl.GetCompleteID((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.模块初始化完成))=="-")
                         {
                             List<byte[]> InitParaList = new List<byte[]>();
-                            InitParaList.Add(GetSingleReadBuffer((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.模块初始化完成));
-                            InitParaList.Add(GetSingleReadBuffer((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.备用寄存器_341));
-                            InitParaList.Add(GetSingleReadBuffer((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.备用寄存器_343));
+                            InitParaList.Add(GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.模块初始化完成));
+                            InitParaList.Add(GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.备用寄存器_341));
+                            InitParaList.Add(GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.备用寄存器_343));
                             for (int j = 0; j < InitParaList.Count(); j++)
                             {
                                 byte[] ParaInfo = InitParaList[j];
@@ -203,7 +203,7 @@ namespace LCM910
                             byte[] byts = clsMainControl.GetMultiReadBuffer(InitParaList);
                             // The init registers go out on the PARA address, while the cyclic poll
                             // uses the STATE address.
-                            string sSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (int)clsMainControl.MODULE_ID.Control, byts, byts.Length);
+                            string sSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 0x31, byts, byts.Length);
                             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(sSend));
                             Thread.Sleep(clsMainControl.iReadParaTimeDelay);
                         }
@@ -222,9 +222,9 @@ namespace LCM910
             // three init registers so the polling loop requests them again.
             clsMainControl.bInitParaSuccess = false;
             List<byte[]> InitParaList = new List<byte[]>();
-            InitParaList.Add(GetSingleReadBuffer((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.模块初始化完成));
-            InitParaList.Add(GetSingleReadBuffer((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.备用寄存器_341));
-            InitParaList.Add(GetSingleReadBuffer((int)clsMainControl.MODULE_ID.PowerFeedback, (int)clsMainControl.POWER_FEEDBACK_ID.备用寄存器_343));
+            InitParaList.Add(GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.模块初始化完成));
+            InitParaList.Add(GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.备用寄存器_341));
+            InitParaList.Add(GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.备用寄存器_343));
             for (int j = 0; j < InitParaList.Count(); j++)
             {
                 byte[] ParaInfo = InitParaList[j];
@@ -492,7 +492,7 @@ namespace LCM910
                     manualReadParaList.Add(readParaList[j + iMaxDataSize * i]);
                 }
                 byte[] byts = GetMultiReadBuffer(manualReadParaList);
-                string sSend = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (int)MODULE_ID.Control, byts, byts.Length);
+                string sSend = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), 0x31, byts, byts.Length);
                 SendDataByClient(System.Text.Encoding.UTF7.GetBytes(sSend));
             }
         }
@@ -547,7 +547,7 @@ namespace LCM910
                 }
                 byte[] byts = GetMultiReadBuffer(manualReadParaList);
                 // The only difference from ReadPara is that requests go to the MASTER address.
-                string sSend = GetSendComm((ushort)GetCommAddress(MSG_TYPE.MASTER), (int)MODULE_ID.Control, byts, byts.Length);
+                string sSend = GetSendComm((ushort)GetCommAddress(MSG_TYPE.MASTER), 0x31, byts, byts.Length);
                 SendDataByClient(System.Text.Encoding.UTF7.GetBytes(sSend));
             }
         }
@@ -558,7 +558,7 @@ namespace LCM910
         {
             readParaList = new List<byte[]>();
             byte[] byts = new byte[4];
-            foreach (MODULE_ID item in Enum.GetValues(typeof(clsMainControl.MODULE_ID)))
+            foreach (MODULE_ID item in Enum.GetValues(typeof(MODULE_ID)))
             {
                 // Module IDs below 32 are tested against a bit of the word at control ID 0x070001,
                 // and IDs 32 and up against bit (ID - 32) of the word at 0x070101. Only modules
