@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Text;
-using System.Windows;
 using System.Windows.Forms;
 
 

@@ -6,7 +6,6 @@ using System.IO.Ports;
 using log4net;
 using Newtonsoft.Json;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace LCM910
 {

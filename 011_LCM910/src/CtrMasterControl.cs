@@ -5,7 +5,6 @@ using System.Threading;
 using LCM910.Properties;
 using System.IO;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 namespace LCM910
 {
     public partial class CtrMasterControl : UserControl

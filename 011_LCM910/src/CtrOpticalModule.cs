@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace LCM910
 {

@@ -3,8 +3,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 namespace LCM910
 {
     public partial class CtrProgram : UserControl

@@ -6,7 +6,6 @@ using System.Management;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using Microsoft.VisualBasic;
 
 namespace LCM910

@@ -11,7 +11,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO.Ports;
 using ThoughtWorks.QRCode.Codec;
 using Microsoft.Win32;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace LCM910
 {

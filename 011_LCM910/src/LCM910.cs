@@ -6,7 +6,6 @@ using System.Management;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Drawing.Printing;
 
 
