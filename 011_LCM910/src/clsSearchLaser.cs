@@ -423,14 +423,14 @@ namespace LCM910
         {
             // Both failures return before the lists are reset, so previously loaded mappings stay
             // in effect.
-            if(File.Exists(Application.StartupPath +"\\SoftPathConfig.xml") == false)
+            if(File.Exists(Path.Combine(Application.StartupPath, "SoftPathConfig.xml")) == false)
             {
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Title_NotFoundConfigFile), "Tips",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
                     MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
-            if(!LoadXmlFile(Application.StartupPath + "\\SoftPathConfig.xml"))
+            if(!LoadXmlFile(Path.Combine(Application.StartupPath, "SoftPathConfig.xml")))
             {
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Title_ConfigFileError), "Tips",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
