@@ -25,6 +25,14 @@ namespace LCM910
             BackColor = Color.FromArgb(0x4c, 0x67, 0x7c);
             ForeColor = Color.White;
             int x = 6;
+            lblSNValue.Name = "lblSNValue";
+            lblRatedPowerValue.Name = "lblRatedPowerValue";
+            lblOutputPowerValue.Name = "lblOutputPowerValue";
+            pbMainPower.Name = "pbMainPower";
+            pbGuideLaser.Name = "pbGuideLaser";
+            pbEmission.Name = "pbEmission";
+            pbExternalControl.Name = "pbExternalControl";
+            pbREMMode.Name = "pbREMMode";
             AddValue(Lang("序列号", "SN"), lblSNValue, ref x);
             AddValue(Lang("额定功率[W]", "Rated power [W]"), lblRatedPowerValue, ref x);
             AddValue(Lang("输出功率[W]", "Output power [W]"), lblOutputPowerValue, ref x);

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using LCM910;
@@ -9,10 +11,36 @@ using Tests.Shared;
 
 namespace LCM910.Tests
 {
-    /// <summary>The device stand-in with the LCM910 seed (CS910/CS920 registers).</summary>
-    public class Lcm910Sim : LaserSimFixture
+    /// <summary>
+    /// The device stand-in with the LCM910 seed (CS910/CS920 registers). Started here rather than through
+    /// LaserSimFixture, whose BeginOutputReadLine after ReadLine throws under Mono.
+    /// </summary>
+    public class Lcm910Sim : IDisposable
     {
-        public Lcm910Sim() : base("--seed \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm910.json") + "\"") { }
+        private readonly Process process;
+
+        public Lcm910Sim()
+        {
+            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
+                .OrderByDescending(File.GetLastWriteTimeUtc).First();
+            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm910.json");
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
+            if (line == null)
+                throw new InvalidOperationException("the device stand-in did not start");
+            new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            try { process.Kill(); } catch (InvalidOperationException) { }
+            process.Dispose();
+        }
     }
 
     /// <summary>Starts FormMain as Program.Main does with the args "127.0.0.1 MODEL".</summary>
