@@ -144,3 +144,16 @@ namespace LCM910
         public const int ACTIVE_MODULE_3_BIT_U = 20;
     }
 }
+
+namespace LCM910
+{
+    /// <summary>
+    /// Where FormLicense reads the laser's machine code (GetParaValue(module, controlID)); named nowhere in the
+    /// tree: the master's serial-number register, which FormLicense encodes as a 4-byte number.
+    /// </summary>
+    public static class No_Laser_Region
+    {
+        public const int MachineCode_Hign = 62;
+        public const int MachineCode_Low = (int)MASTER_ID.LaserSN;
+    }
+}
