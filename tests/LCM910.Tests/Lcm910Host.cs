@@ -59,6 +59,39 @@ namespace LCM910.Tests
             });
         }
 
+        /// <summary>Starts CS910 and waits until the link is up and the main page holds the stand-in's values.</summary>
+        public static UiHost StartConnected(LASER_TYPE model = LASER_TYPE.CS910)
+        {
+            var ui = Start(model);
+            ui.WaitUntil(() => clsMainControl.bCommState && Page(model) != null
+                && Find<TextBox>(Page(model), "tbCurrentInternalControlFrequency").Text != "-", 30);
+            return ui;
+        }
+
+        public static Control Page(LASER_TYPE model = LASER_TYPE.CS910)
+        {
+            return model == LASER_TYPE.CS910 ? (Control)clsMainControl.ctrMainControl910 : clsMainControl.ctrMainControl920;
+        }
+
+        /// <summary>Clicks a control as the user does (its Click handlers run).</summary>
+        public static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Waits for a message box the program opened, returns its text and closes it.</summary>
+        public static string TakeMessageBox(UiHost ui, int seconds = 10)
+        {
+            Form box = null;
+            ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox") && f.Visible)) != null, seconds);
+            if (box == null)
+                return null;
+            string text = ui.Invoke(() => string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { box.Text })));
+            ui.Invoke(() => box.Close());
+            return text;
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             return root.Controls.Find(name, true).OfType<T>().FirstOrDefault();
