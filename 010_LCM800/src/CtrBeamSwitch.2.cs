@@ -1,13 +1,8 @@
-using LCM800.Common;
-using LCM800.Common.Model;
 using System;
-using LCM800.File;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using log4net;
-using LCM800.Control.FormTemplate;
 using System.Drawing;
-using LCM800.Form.RemoteControl;
 
 namespace LCM800
 {

@@ -132,22 +132,22 @@ namespace LCM800
 		private List<byte[]> InitReadIPCParaList()
 		{
 			List<byte[]> list = new List<byte[]>();
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262145u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262401u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262657u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262147u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262148u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262404u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262661u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262662u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262151u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262152u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262272u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262273u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262274u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262275u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262276u));
-			list.Add(clsMainControl.GetSingleReadBuffer(61u, 262532u));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262145));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262401));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262657));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262147));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262148));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262404));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262661));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262662));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262151));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262152));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262272));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262273));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262274));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262275));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262276));
+			list.Add(clsMainControl.GetSingleReadBuffer(61, 262532));
 			return list;
 		}
 
@@ -229,9 +229,9 @@ namespace LCM800
 
 		public void ShowReadIPCResult()
 		{
-			int lanIP = (int)clsMainControl.GetNumParaValue(61u, 262145u);
-			int lanGate = (int)clsMainControl.GetNumParaValue(61u, 262657u);
-			int lanMask = (int)clsMainControl.GetNumParaValue(61u, 262401u);
+			int lanIP = (int)clsMainControl.GetNumParaValue(61, 262145);
+			int lanGate = (int)clsMainControl.GetNumParaValue(61, 262657);
+			int lanMask = (int)clsMainControl.GetNumParaValue(61, 262401);
 			// Unpacks the high byte first, so 0xC0A80164 shows as 192, 168, 1, 100. The & 255
 			// keeps each part in 0..255 even when the value is negative as an int.
 			this.tbLanIP1.Text = ((int)(lanIP >> 24 & 255)).ToString();
@@ -246,14 +246,14 @@ namespace LCM800
 			this.tbLanMask2.Text = ((int)(lanMask >> 16 & 255)).ToString();
 			this.tbLanMask3.Text = ((int)(lanMask >> 8 & 255)).ToString();
 			this.tbLanMask4.Text = ((int)(lanMask & 255)).ToString();
-			int version = (int)clsMainControl.GetNumParaValue(61u, 262274u);
+			int version = (int)clsMainControl.GetNumParaValue(61, 262274);
 			this.tbVersion1.Text = ((int)(version >> 24 & 255)).ToString();
 			this.tbVersion2.Text = ((int)(version >> 16 & 255)).ToString();
 			this.tbVersion3.Text = ((int)(version >> 8 & 255)).ToString();
 			this.tbVersion4.Text = ((int)(version & 255)).ToString();
 			// The key itself is never read back, so the box is emptied on every read.
 			this.tbPassKey.Text = "";
-			int passKeyVersion = (int)clsMainControl.GetNumParaValue(61u, 262152u);
+			int passKeyVersion = (int)clsMainControl.GetNumParaValue(61, 262152);
 			this.tbPassKeyVersion1.Text = ((int)(passKeyVersion >> 24 & 255)).ToString();
 			this.tbPassKeyVersion2.Text = ((int)(passKeyVersion >> 16 & 255)).ToString();
 			this.tbPassKeyVersion3.Text = ((int)(passKeyVersion >> 8 & 255)).ToString();
@@ -281,10 +281,10 @@ namespace LCM800
 				this.tbBackupServerPort.Text = "-";
 			}
 			// Only an exact value of 1 counts as enabled or connected; anything else shows as off.
-			this.cbxMainServerEnable.Checked = ((clsMainControl.GetNumParaValue(61u, 262661u) == 1.0) ? true : false);
-			this.lblMainServerState.Text = ((clsMainControl.GetNumParaValue(61u, 262272u) == 1.0) ? "状态:已连接" : "状态:未连接");
-			this.cbxBackupServerEnable.Checked = ((clsMainControl.GetNumParaValue(61u, 262662u) == 1.0) ? true : false);
-			this.lblBackupServerState.Text = ((clsMainControl.GetNumParaValue(61u, 262273u) == 1.0) ? "状态:已连接" : "状态:未连接");
+			this.cbxMainServerEnable.Checked = ((clsMainControl.GetNumParaValue(61, 262661) == 1.0) ? true : false);
+			this.lblMainServerState.Text = ((clsMainControl.GetNumParaValue(61, 262272) == 1.0) ? "状态:已连接" : "状态:未连接");
+			this.cbxBackupServerEnable.Checked = ((clsMainControl.GetNumParaValue(61, 262662) == 1.0) ? true : false);
+			this.lblBackupServerState.Text = ((clsMainControl.GetNumParaValue(61, 262273) == 1.0) ? "状态:已连接" : "状态:未连接");
 			if (clsMainControl.bRecReadMqttConnectPassword)
 			{
 				this.tbCommPassword.Text = clsMainControl.sRecMqttConnectPassword;
@@ -293,10 +293,10 @@ namespace LCM800
 			{
 				this.tbCommPassword.Text = "";
 			}
-			this.tbSaveLogTimeInterval.Text = clsMainControl.GetParaValue(61u, 262147u);
-			this.tbSend4GTimeInterval.Text = clsMainControl.GetParaValue(61u, 262148u);
-			this.tbSendWifiTimeInterval.Text = clsMainControl.GetParaValue(61u, 262404u);
-			this.tbConnectTime.Text = clsMainControl.GetParaValue(61u, 262151u);
+			this.tbSaveLogTimeInterval.Text = clsMainControl.GetParaValue(61, 262147);
+			this.tbSend4GTimeInterval.Text = clsMainControl.GetParaValue(61, 262148);
+			this.tbSendWifiTimeInterval.Text = clsMainControl.GetParaValue(61, 262404);
+			this.tbConnectTime.Text = clsMainControl.GetParaValue(61, 262151);
 			if (clsMainControl.bRecReadWifiPara)
 			{
 				this.tbWifiName.Text = clsMainControl.sRecWifiName;
@@ -307,8 +307,8 @@ namespace LCM800
 				this.tbWifiName.Text = "";
 				this.tbWifiPassword.Text = "";
 			}
-			this.tbWifiSingle.Text = clsMainControl.GetParaValue(61u, 262532u);
-			this.tb4GSingle.Text = clsMainControl.GetParaValue(61u, 262276u);
+			this.tbWifiSingle.Text = clsMainControl.GetParaValue(61, 262532);
+			this.tb4GSingle.Text = clsMainControl.GetParaValue(61, 262276);
 		}
 
 		private void btnSetIPCPara_Click(object sender, EventArgs e)
@@ -403,16 +403,16 @@ namespace LCM800
 				// Written as 1 or 0 to match the comparison with 1 made when reading.
 				int mainServerEnable = this.cbxMainServerEnable.Checked ? 1 : 0;
 				int backupServerEnable = this.cbxBackupServerEnable.Checked ? 1 : 0;
-				clsMainControl.SetParaValue(ipValue.ToString(), 61u, 262145u);
-				clsMainControl.SetParaValue(maskValue.ToString(), 61u, 262401u);
-				clsMainControl.SetParaValue(gateValue.ToString(), 61u, 262657u);
-				clsMainControl.SetParaValue(passKeyVersionValue.ToString(), 61u, 262152u);
-				clsMainControl.SetParaValue(mainServerEnable.ToString(), 61u, 262661u);
-				clsMainControl.SetParaValue(backupServerEnable.ToString(), 61u, 262662u);
-				clsMainControl.SetTextBoxPara(this.tbSaveLogTimeInterval, 61u, 262147u);
-				clsMainControl.SetTextBoxPara(this.tbSend4GTimeInterval, 61u, 262148u);
-				clsMainControl.SetTextBoxPara(this.tbSendWifiTimeInterval, 61u, 262404u);
-				clsMainControl.SetTextBoxPara(this.tbConnectTime, 61u, 262151u);
+				clsMainControl.SetParaValue(ipValue.ToString(), 61, 262145);
+				clsMainControl.SetParaValue(maskValue.ToString(), 61, 262401);
+				clsMainControl.SetParaValue(gateValue.ToString(), 61, 262657);
+				clsMainControl.SetParaValue(passKeyVersionValue.ToString(), 61, 262152);
+				clsMainControl.SetParaValue(mainServerEnable.ToString(), 61, 262661);
+				clsMainControl.SetParaValue(backupServerEnable.ToString(), 61, 262662);
+				clsMainControl.SetTextBoxPara(this.tbSaveLogTimeInterval, 61, 262147);
+				clsMainControl.SetTextBoxPara(this.tbSend4GTimeInterval, 61, 262148);
+				clsMainControl.SetTextBoxPara(this.tbSendWifiTimeInterval, 61, 262404);
+				clsMainControl.SetTextBoxPara(this.tbConnectTime, 61, 262151);
 				// When the condition holds but no detail entry results, the method returns with no
 				// message. The error message appears only when the flag was cleared.
 				if (clsMainControl.bSetParaCondition)

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
 
 namespace LCM800
 {

@@ -7,10 +7,6 @@ using Newtonsoft.Json.Linq;
 
 using Spire.Xls;
 
-using LCM800.SoftwareStyle;
-using LCM800.Communication;
-using LCM800.FileOpration;
-using LCM800.Communication.Message;
 
 namespace LCM800 {
     /// <summary>

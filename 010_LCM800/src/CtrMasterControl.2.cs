@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using M2Mqtt;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -5,16 +5,12 @@ using System.Management;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using M2Mqtt;
-using M2Mqtt.Messages;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.NetworkInformation;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Spire.Xls;
-using ThoughtWorks.QRCode.Codec;
 using Newtonsoft.Json;
-using TaskExClass;
 
 namespace LCM800
 {

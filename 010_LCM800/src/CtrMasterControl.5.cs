@@ -1,7 +1,4 @@
 using DevComponents.DotNetBar;
-using LCM800.Common.CommonClass;
-using LCM800.Common.LangRes;
-using LCM800.Common.UserClass;
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -6,7 +6,6 @@ namespace LCM800
   using System.Threading;
   using System.Windows.Forms;
   using DevComponents.DotNetBar.Controls;
-  using DevComponents.Editors;
 
   public partial class CtrMasterControl : UserControl
   {

@@ -4,7 +4,6 @@ using System.IO;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
 
 namespace LCM800
 {

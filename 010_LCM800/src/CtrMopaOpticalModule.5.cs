@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

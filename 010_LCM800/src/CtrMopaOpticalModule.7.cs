@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DotNetBarButton = DevComponents.DotNetBar.ButtonX;
 using DotNetBarLable = DevComponents.DotNetBar.LabelX;
-using DotNetBarNumeric = DevComponents.Editors.IntegerInput;
-using DotNetBarExpander = DevComponents.DotNetBar.ExpandablePanel;
 
 namespace LCM800
 {

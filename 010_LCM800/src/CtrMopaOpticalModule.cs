@@ -6,10 +6,6 @@ namespace LCM800
 {
     public partial class CtrMopaOpticalModule : UserControl
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
 
         public CtrMopaOpticalModule(MODULE_ID mModuleID)

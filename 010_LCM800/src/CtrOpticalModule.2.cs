@@ -5,9 +5,6 @@ using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows;
 using System.Windows.Forms;
-using DataFormat;
-using PluginLogicInterface;
-using static DataFormat.CommandAnalysis;
 using static LCM800.clsMainControl;
 
 namespace LCM800

@@ -1,14 +1,6 @@
-using CommonClassLibrary;
 using DevComponents.DotNetBar;
-using HDU_HDV.Protocol;
-using LCM800.Concentrator;
-using LCM800.Ctr;
-using LCM800.Event;
-using LCM800.KernelPart;
-using LCM800.Monitor;
 using LCM800.Properties;
 using log4net;
-using ProtocolLib;
 using System;
 using System.ComponentModel;
 using System.Drawing;

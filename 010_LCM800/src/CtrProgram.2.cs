@@ -1,4 +1,3 @@
-using LCM800_Connector;
 using System;
 using System.Linq;
 using System.Linq.Expressions;

@@ -8,7 +8,6 @@ using System.Text;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using Spire.Xls;
-using ThoughtWorks.QRCode.Codec;
 
 namespace LCM800
 {

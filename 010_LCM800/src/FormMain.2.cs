@@ -31,6 +31,7 @@ namespace LCM800
         {
             StateIdle,
             StateTest,
+            StateRun,
         }
 
         public BeamSwtichTestState beamSwitchTestState = BeamSwtichTestState.StateIdle;
@@ -53,6 +54,30 @@ namespace LCM800
             public int iTestEmissionTime;
             public int iCenterSpotDelay;
             public int iRingSpotDelay;
+            public bool bEnableChannel1;
+            public float fSetPower1;
+            public int iEmissionTime1;
+            public int iWaitTime1;
+            public int iCircleCount1;
+            public int iCompleteWaitTime1;
+            public bool bEnableChannel2;
+            public float fSetPower2;
+            public int iEmissionTime2;
+            public int iWaitTime2;
+            public int iCircleCount2;
+            public int iCompleteWaitTime2;
+            public bool bEnableChannel3;
+            public float fSetPower3;
+            public int iEmissionTime3;
+            public int iWaitTime3;
+            public int iCircleCount3;
+            public int iCompleteWaitTime3;
+            public bool bEnableChannel4;
+            public float fSetPower4;
+            public int iEmissionTime4;
+            public int iWaitTime4;
+            public int iCircleCount4;
+            public int iCompleteWaitTime4;
 
         }
         Struct_BeamSwitchTestPara strBeamSwitchTestPara = new Struct_BeamSwitchTestPara();

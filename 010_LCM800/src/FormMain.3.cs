@@ -1,7 +1,4 @@
 using DevComponents.DotNetBar;
-using LCM800.Language;
-using M2Mqtt;
-using M2Mqtt.Messages;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

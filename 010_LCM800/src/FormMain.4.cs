@@ -4,7 +4,6 @@ using System.Security.AccessControl;
 using System.Windows.Forms;
 
 using BinarySerialize;
-using ThoughtWorks.QRCode.Codec;
 using DevComponents.DotNetBar;
 using log4net;
 using Newtonsoft.Json;

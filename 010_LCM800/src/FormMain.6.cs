@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using LCM800.M800;
 using System;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;

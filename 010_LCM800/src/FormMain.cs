@@ -7,14 +7,12 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Communication;
 using log4net;
 using Spire.Xls;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Security.AccessControl;
 using System.Security.Cryptography;
-using DevComponents.Instrumentation;
 
 namespace LCM800
 {

@@ -6,16 +6,12 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Threading;
 using System.IO.Ports;
-using WindowsFormsApp1;
 using LCM800;
 using log4net;
 using System.Net.NetworkInformation;
 using System.Management;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.SuperGrid;
 using Spire.Xls;
 using System.Drawing.Printing;
-using ThoughtWorks.QRCode.Codec;
 using System.Diagnostics.Eventing.Reader;
 using Newtonsoft.Json;
 
@@ -382,7 +378,7 @@ namespace LCM800
         /// <param name="b0"></param>
         /// <param name="b1"></param>
         /// <returns></returns>
-        public static Boolean GetBitState(int moduleID, int controlID, int index, Boolean b0, Boolean b1)
+        public static Boolean GetBitState(int moduleID, int controlID, int index, Boolean b0 = false, Boolean b1 = true)
         {
             // Returns false for out-of-range modules regardless of b0 and b1, so a caller cannot
             // tell this apart from a real low bit mapped to false.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using M2Mqtt;
 
 namespace LCM800
 {

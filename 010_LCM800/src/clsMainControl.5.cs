@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using ThoughtWorks.QRCode.Codec;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 

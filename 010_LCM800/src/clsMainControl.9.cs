@@ -11,7 +11,6 @@ using System.Net;
 using System.Management;
 using System.Diagnostics;
 using System.Media;
-using ThoughtWorks.QRCode.Codec;
 using System.Configuration;
 using LCM800.Properties;
 using System.IO.Ports;
@@ -46,7 +45,7 @@ namespace LCM800
                 }
 
                 byte[] selectBuff = clsMainControl.GetMultiWriteBuff(listBuff);
-                string sWrite = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.设置参数, selectBuff, selectBuff.Length);
+                string sWrite = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.设置参数, selectBuff, selectBuff.Length);
 
                 // The frame string is turned into bytes with UTF-7, the same encoding used for
                 // every command sent from this class.
@@ -76,7 +75,7 @@ namespace LCM800
                 }
 
                 byte[] selectBuff = clsMainControl.GetMultiWriteBuff(listBuff);
-                string sWrite = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (ushort)LCM800_COMM.TwentyByOne, selectBuff, selectBuff.Length);
+                string sWrite = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (byte)LCM800_COMM.TwentyByOne, selectBuff, selectBuff.Length);
 
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
             }
@@ -104,7 +103,7 @@ namespace LCM800
                 }
 
                 byte[] selectBuff = clsMainControl.GetMultiWriteBuff(listBuff);
-                string sWrite = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.MASTER), (ushort)PARA_COMM.设置参数, selectBuff, selectBuff.Length);
+                string sWrite = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.MASTER), (byte)PARA_COMM.设置参数, selectBuff, selectBuff.Length);
 
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
             }
@@ -132,12 +131,12 @@ namespace LCM800
             {
                 #region 更新激光器日期
                 string sWrite = "";
-                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.生产日期, null, 0);
+                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.生产日期, null, 0);
                 bRecReadLaserDate = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
                 // The 50 ms gaps space out the requests so their replies do not overlap.
                 Thread.Sleep(50);
-                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.拉闸日期, null, 0);
+                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.拉闸日期, null, 0);
                 bRecReadLaserModel = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
 
@@ -152,13 +151,13 @@ namespace LCM800
                 #endregion
 
                 #region 更新主控制器SN                
-                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.主控制器SN, null, 0);
+                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.主控制器SN, null, 0);
                 bRecReadMasterSN = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
                 Thread.Sleep(50);
 
 
-                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.激光器拉闸日期, null, 0);
+                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.激光器拉闸日期, null, 0);
                 bRecReadSystemInfo = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
 
@@ -186,12 +185,12 @@ namespace LCM800
                 string sWrite = "";
 
                 #region 更新上锁日期
-                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.上锁日期, null, 0);
+                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.上锁日期, null, 0);
                 bRecReadLockDate = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
                 Thread.Sleep(50);
 
-                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (ushort)PARA_COMM.激光器上锁日期, null, 0);
+                sWrite = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), (byte)PARA_COMM.激光器上锁日期, null, 0);
                 bRecReadLaserLockDate = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sWrite));
 

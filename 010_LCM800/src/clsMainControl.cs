@@ -346,7 +346,7 @@ namespace LCM800
         /// <summary>   
         /// 产生发送命令   
         /// </summary>   
-        public static string GetSendComm(ushort id, byte Cmd, byte[] sendbuf, int SendLen)
+        public static string GetSendComm(ushort id, byte Cmd, byte[] sendbuf = null, int SendLen = 0)
         {
             // Fixed scratch buffer. Framing adds 13 bytes, so SendLen can be at most 1987 before
             // Array.Copy or the trailer writes run past the end.

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;

@@ -468,7 +468,10 @@ namespace LCM800
         SelfDehumidity = 0x3a,
         BeamSwitchControl = 0x3b,
         IndustrialComputer = 0x3d,
-        MasterControl = 0x3e
+        MasterControl = 0x3e,
+        ProductID = 0x3d,
+        LogDehumidity = 0x3c,
+        MaincontrolPCB = 0x3f
     }
 
     /// <summary>
@@ -1064,5 +1067,6 @@ namespace LCM800
         /// 演示模式
         /// </summary>
         Demo_Mode = 0x63,
+        None = 0xFF,
     }
 }
