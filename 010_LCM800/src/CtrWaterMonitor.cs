@@ -1,4 +1,5 @@
-// Written for LCM800 from its callers: the screen the program names but the tree does not hold.
+// Written for LCM800 from its callers (FormMain.5.cs:399, clsMainControl.9.cs:908): the water
+// monitor screen the program names but the tree does not hold.
 using System;
 using System.Windows.Forms;
 
@@ -7,6 +8,10 @@ namespace LCM800
     public partial class CtrWaterMonitor : UserControl
     {
         public CtrWaterMonitor()
+        {
+        }
+
+        public void LoadLanguage()
         {
         }
     }

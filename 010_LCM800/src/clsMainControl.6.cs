@@ -23,23 +23,38 @@ namespace LCM800
             // A new list is created for each page before it is filled, so no two pages share the
             // same list object.
             paraList = new List<byte[]>();
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态02));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态03));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态01));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态02));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态03));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_备份电池状态06));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_备份电池状态07));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_备份电池状态08));
-            paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_温湿度状态));
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_电池组状态));  //0003F81A eb 1b  电池组状态
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_电池组状态01));
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_电池组状态02));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x400a3));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x401a3));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x400a4));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x401a4));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x480a4));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x481a4));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x60085));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x68085));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x600aa));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x600ab));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x600ac));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x680aa));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x680ab));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x680ac));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x600a7));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x602a7));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x601a7));
+            paraList.Add(GetSingleReadBuffer(0, 0x602a2));
+            paraList.Add(GetSingleReadBuffer(0, 0x603a2));
+            paraList.Add(GetSingleReadBuffer(0, 0x604a2));
+            paraList.Add(GetSingleReadBuffer(0, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70005));
+            // Count with an always-true predicate counts every element, so this walks the whole
+            // constant list. The count is evaluated again on each pass of the loop.
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70005));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70181));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70381));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x600a6));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x86));
+            paraList.Add(GetSingleReadBuffer(0x0, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x40004));
             // The circuit state reading is also polled on its own page, Type_CircuitStatus, below.
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_回路状态1));
             // This skips every constant parameter whose DataBuffer entry is already marked as read
             // from file, so only values the file did not supply are polled. This tail of constant
             // parameters, then analysis parameters, is repeated for every page, so each page's
@@ -69,7 +84,21 @@ namespace LCM800
 
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_CircuitStatus;
             paraList = new List<byte[]>();
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_回路状态1));
+            paraList.Add(GetSingleReadBuffer(0, 0x70081));
+            for (int k = 0; k < autoReadConstParaList.Count((byte[] z) => true); k++)
+            {
+                if (!DataBuffer[autoReadConstParaList[k][0] * 0x1000000 + autoReadConstParaList[k][1] * 0x10000 + autoReadConstParaList[k][2] * 0x100 + autoReadConstParaList[k][3]].bReadFromFile)
+                {
+                    paraList.Add(autoReadConstParaList[k]);
+                }
+            }
+            if (bAnalysisEnable)
+            {
+                for (int m = 0; m < autoReadAnalysisParaList.Count((byte[] z) => true); m++)
+                {
+                    paraList.Add(autoReadAnalysisParaList[m]);
+                }
+            }
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
                 if (!DataBuffer[autoReadConstParaList[i][0] * 0x01000000 + autoReadConstParaList[i][1] * 0x010000 + autoReadConstParaList[i][2] * 0x0100 + autoReadConstParaList[i][3]].bReadFromFile)
@@ -93,80 +122,95 @@ namespace LCM800
             #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_ModuleState;
             paraList = new List<byte[]>();
+            paraList.Add(GetSingleReadBuffer(1, 0x70081));
+            paraList.Add(GetSingleReadBuffer(1, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(1, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(2, 0x70081));
+            paraList.Add(GetSingleReadBuffer(2, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(2, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(3, 0x70081));
+            paraList.Add(GetSingleReadBuffer(3, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(3, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(4, 0x70081));
+            paraList.Add(GetSingleReadBuffer(4, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(4, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(5, 0x70081));
+            paraList.Add(GetSingleReadBuffer(5, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(5, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(6, 0x70081));
+            paraList.Add(GetSingleReadBuffer(6, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(6, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(7, 0x70081));
+            paraList.Add(GetSingleReadBuffer(7, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(7, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(8, 0x70081));
+            paraList.Add(GetSingleReadBuffer(8, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(8, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(9, 0x70081));
+            paraList.Add(GetSingleReadBuffer(9, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(9, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(10, 0x70081));
+            paraList.Add(GetSingleReadBuffer(10, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(10, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(11, 0x70081));
+            paraList.Add(GetSingleReadBuffer(11, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(11, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(12, 0x70081));
+            paraList.Add(GetSingleReadBuffer(12, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(12, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(13, 0x70081));
+            paraList.Add(GetSingleReadBuffer(13, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(13, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(14, 0x70081));
+            paraList.Add(GetSingleReadBuffer(14, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(14, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(15, 0x70081));
+            paraList.Add(GetSingleReadBuffer(15, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(15, 0x601a2));
+            // Module numbers switch between hex and decimal here. 0x10 to 0x13 are modules 16 to
+            // 19, and the decimal 20 that follows is the next module in the sequence.
+            paraList.Add(GetSingleReadBuffer(0x10, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x10, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(0x10, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(0x11, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x11, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(0x11, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(0x12, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x12, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(0x12, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(0x13, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x13, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(0x13, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(20, 0x70081));
+            paraList.Add(GetSingleReadBuffer(20, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(20, 0x601a2));
+            // These four modules follow the numbered modules and get only 0x70081, except 0x30,
+            // which also gets 0x70082 and 0x70182.
+            paraList.Add(GetSingleReadBuffer(0, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x36, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x30, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x30, 0x70082));
+            paraList.Add(GetSingleReadBuffer(0x30, 0x70182));
+            for (int n = 0; n < autoReadConstParaList.Count((byte[] z) => true); n++)
+            {
+                if (!DataBuffer[autoReadConstParaList[n][0] * 0x1000000 + autoReadConstParaList[n][1] * 0x10000 + autoReadConstParaList[n][2] * 0x100 + autoReadConstParaList[n][3]].bReadFromFile)
+                {
+                    paraList.Add(autoReadConstParaList[n]);
+                }
+            }
+            if (bAnalysisEnable)
+            {
+                for (int j = 0; j < autoReadAnalysisParaList.Count((byte[] z) => true); j++)
+                {
+                    paraList.Add(autoReadAnalysisParaList[j]);
+                }
+            }
 
             //0板地址，4925#
-            paraList.Add(GetSingleReadBuffer(0x0001, (int)enumDataAnalysisType.DA_硬件状态));     //1#
-            paraList.Add(GetSingleReadBuffer(0x0001, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0001, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0002, (int)enumDataAnalysisType.DA_硬件状态));      //2#
-            paraList.Add(GetSingleReadBuffer(0x0002, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0002, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0003, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0003, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0003, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0004, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0004, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0004, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0005, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0005, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0005, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0006, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0006, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0006, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0007, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0007, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0007, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0008, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0008, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0008, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0009, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0009, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0009, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x000A, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x000A, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x000A, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x000B, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x000B, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x000B, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x000C, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x000C, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x000C, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x000D, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x000D, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x000D, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x000E, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x000E, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x000E, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x000F, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x000F, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x000F, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0010, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0010, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0010, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0011, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0011, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0011, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0012, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0012, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0012, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0013, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0013, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0013, (int)enumDataAnalysisType.DA_供电状态01));
-            paraList.Add(GetSingleReadBuffer(0x0014, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x0014, (int)enumDataAnalysisType.DA_供电状态));
-            paraList.Add(GetSingleReadBuffer(0x0014, (int)enumDataAnalysisType.DA_供电状态01));
 
             // Address 0x0000 also appears as the source of the battery group states on the main
             // page.
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_硬件状态)); //硬件状态 混合管理模块
-            paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_硬件状态));  //4921#  硬件状态 ARM中央板卡模块
-            paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_软件运行状态2));
-            paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_硬件状态));  //36 0x0436 硬件状态 备电管理模块
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_硬件状态));  //3B 硬件状态  光开关模块
-            paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_硬件状态));  //30 0x0430 硬件状态 电池管理模块
-            paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_软件运行状态2));
 
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
@@ -190,9 +234,9 @@ namespace LCM800
             #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_XP1Status;
             paraList = new List<byte[]>();
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70381));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70481));
 
-            paraList.Add(GetSingleReadBuffer(0x003E, (int)enumDataAnalysisType.DA_硬件状态_1));  //4929#  XP1光模块工作状态
-            paraList.Add(GetSingleReadBuffer(0x003E, (int)enumDataAnalysisType.DA_软件运行状态_1));
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
                 if (!DataBuffer[autoReadConstParaList[i][0] * 0x01000000 + autoReadConstParaList[i][1] * 0x010000 + autoReadConstParaList[i][2] * 0x0100 + autoReadConstParaList[i][3]].bReadFromFile)
@@ -216,11 +260,11 @@ namespace LCM800
 
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_WorkLog;
             paraList = new List<byte[]>();
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70381));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70481));
 
             // These are the same two readings as on the XP1 page, so both pages poll identical
             // fixed readings before the shared tail.
-            paraList.Add(GetSingleReadBuffer(0x003E, (int)enumDataAnalysisType.DA_硬件状态_1));  //4929#
-            paraList.Add(GetSingleReadBuffer(0x003E, (int)enumDataAnalysisType.DA_软件运行状态_1));
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
                 if (!DataBuffer[autoReadConstParaList[i][0] * 0x01000000 + autoReadConstParaList[i][1] * 0x010000 + autoReadConstParaList[i][2] * 0x0100 + autoReadConstParaList[i][3]].bReadFromFile)
@@ -244,24 +288,28 @@ namespace LCM800
             #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_Alarm;
             paraList = new List<byte[]>();
-            paraList.Add(GetSingleReadBuffer(0x003E, (int)enumDataAnalysisType.DA_报警));
-            paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_发射光功率));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_备用电池192V软件运行状态2));
-            paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_备用电池192V软件运行状态2));
-            paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_备用电池192V软件运行状态2));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70282));
+            paraList.Add(GetSingleReadBuffer(0x36, 0x70082));
+            paraList.Add(GetSingleReadBuffer(0, 0x70082));
+            paraList.Add(GetSingleReadBuffer(0, 0x70282));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70082));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70182));
+            paraList.Add(GetSingleReadBuffer(0x30, 0x70082));
+            paraList.Add(GetSingleReadBuffer(0x30, 0x70182));
+            // The loop runs module from 1 up to 0x14, which is 20 modules, since 0x15 = 21 is
+            // excluded. Each module adds three entries, 60 in all. Within a module the order is
+            // 0x70082, 0x70282, 0x70182.
+            for (int module = 1; module < 0x15; module++)
+            {
+                paraList.Add(GetSingleReadBuffer(module, 0x70082));
+                paraList.Add(GetSingleReadBuffer(module, 0x70282));
+                paraList.Add(GetSingleReadBuffer(module, 0x70182));
+            }
             // The loop runs i from 1 to 20, which covers the same board addresses 0x0001 to 0x0014
             // as the module state page. Each board adds three alarm-related readings, 60 entries
             // in all.
             for (int i = 1; i < 21; i++)
             {
-                paraList.Add(GetSingleReadBuffer(i, (int)enumDataAnalysisType.DA_软件运行状态));
-                paraList.Add(GetSingleReadBuffer(i, (int)enumDataAnalysisType.DA_发射光功率));
-                paraList.Add(GetSingleReadBuffer(i, (int)enumDataAnalysisType.DA_备用电池192V软件运行状态2));
             }
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
@@ -284,47 +332,47 @@ namespace LCM800
         #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_BeamSwitchControl;
             paraList = new List<byte[]>();
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70181));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70281));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70381));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70481));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70581));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70681));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70082));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70182));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x60084));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x60184));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x60284));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x60384));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x60484));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x60584));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x40087));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x40187));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x40287));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x40387));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x600a0));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x601a0));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x602a0));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x603a0));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x604a0));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x605a0));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x600a2));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x601a2));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x602a2));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x603a2));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x604a2));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x605a2));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x600a3));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x601a3));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x602a3));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x603a3));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x604a3));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x605a3));
             // This page and the BeamSwitchControl case of the module parameter page list the same
             // 0x003B readings in the same order.
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_硬件状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_1_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_2_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_3_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_4_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_5_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_6_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_软件运行状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_软件运行状态2));
 
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_1_类型));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_2_类型));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_3_类型));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_4_类型));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_5_类型));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_6_类型));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU参数就绪));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU主机序号));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU参数2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU参数3));
 
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_1_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_2_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_3_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_4_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_5_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_6_状态));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_1_状态2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_2_状态2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_3_状态2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_4_状态2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_5_状态2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_6_状态2));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_1_状态3));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_2_状态3));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_3_状态3));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_4_状态3));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_5_状态3));
-            paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_6_状态3));
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
                 if (!DataBuffer[autoReadConstParaList[i][0] * 0x01000000 + autoReadConstParaList[i][1] * 0x010000 + autoReadConstParaList[i][2] * 0x0100 + autoReadConstParaList[i][3]].bReadFromFile)
@@ -349,6 +397,20 @@ namespace LCM800
             // This page has no fixed readings of its own. Only the constant and analysis tails are
             // polled, so it is empty when every constant came from file and analysis is disabled.
             paraList = new List<byte[]>();
+            for (int i = 0; i < autoReadConstParaList.Count((byte[] z) => true); i++)
+            {
+                if (!DataBuffer[autoReadConstParaList[i][0] * 0x1000000 + autoReadConstParaList[i][1] * 0x10000 + autoReadConstParaList[i][2] * 0x100 + autoReadConstParaList[i][3]].bReadFromFile)
+                {
+                    paraList.Add(autoReadConstParaList[i]);
+                }
+            }
+            if (bAnalysisEnable)
+            {
+                for (int j = 0; j < autoReadAnalysisParaList.Count((byte[] z) => true); j++)
+                {
+                    paraList.Add(autoReadAnalysisParaList[j]);
+                }
+            }
 
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
@@ -372,45 +434,45 @@ namespace LCM800
         #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_FieldBus;
             paraList = new List<byte[]>();
+            paraList.Add(GetSingleReadBuffer(50, 0x400a0));
+            paraList.Add(GetSingleReadBuffer(50, 0x401a0));
+            paraList.Add(GetSingleReadBuffer(50, 0x402a0));
+            paraList.Add(GetSingleReadBuffer(50, 0x403a0));
+            paraList.Add(GetSingleReadBuffer(50, 0x400a1));
+            paraList.Add(GetSingleReadBuffer(50, 0x401a1));
+            paraList.Add(GetSingleReadBuffer(50, 0x402a1));
+            paraList.Add(GetSingleReadBuffer(50, 0x403a1));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x400a0));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x401a0));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x402a0));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x403a0));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x400a1));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x401a1));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x402a1));
+            paraList.Add(GetSingleReadBuffer(0x33, 0x403a1));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x400a0));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x401a0));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x402a0));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x403a0));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x400a1));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x401a1));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x402a1));
+            paraList.Add(GetSingleReadBuffer(0x34, 0x403a1));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x400a0));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x401a0));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x402a0));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x403a0));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x400a1));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x401a1));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x402a1));
+            paraList.Add(GetSingleReadBuffer(0x35, 0x403a1));
 
             // Field-bus optics at addresses 0x0032 to 0x0035 each get the same eight readings in
             // the same order: downlink input power and threshold, downlink output power and
             // threshold, uplink input threshold and power, then uplink output power and threshold.
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_下行光输入光功率));  //0x0832 116# FB2.6下行光输入光功率
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_下行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_下行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_下行光输出门限));
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_上行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_上行光输入光功率));
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_上行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0032, (int)enumDataAnalysisType.DA_上行光输出门限));
 
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_下行光输入光功率));   //0x0833 117# FB5.0下行光输入光功率
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_下行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_下行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_下行光输出门限));
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_上行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_上行光输入光功率));
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_上行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0033, (int)enumDataAnalysisType.DA_上行光输出门限));
 
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_下行光输入光功率));   //0x0834 118# FB100下行光输入光功率
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_下行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_下行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_下行光输出门限));
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_上行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_上行光输入光功率));
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_上行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0034, (int)enumDataAnalysisType.DA_上行光输出门限));
 
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_下行光输入光功率));   //0x0835 119# FB2.6-2下行光输入光功率
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_下行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_下行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_下行光输出门限));
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_上行光输入门限));
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_上行光输入光功率));
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_上行光输出光功率));
-            paraList.Add(GetSingleReadBuffer(0x0035, (int)enumDataAnalysisType.DA_上行光输出门限));
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
                 if (!DataBuffer[autoReadConstParaList[i][0] * 0x01000000 + autoReadConstParaList[i][1] * 0x010000 + autoReadConstParaList[i][2] * 0x0100 + autoReadConstParaList[i][3]].bReadFromFile)
@@ -435,6 +497,20 @@ namespace LCM800
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_Program;
             // Like the ring roll-call page, this page holds only the constant and analysis tails.
             paraList = new List<byte[]>();
+            for (int i = 0; i < autoReadConstParaList.Count((byte[] z) => true); i++)
+            {
+                if (!DataBuffer[autoReadConstParaList[i][0] * 0x1000000 + autoReadConstParaList[i][1] * 0x10000 + autoReadConstParaList[i][2] * 0x100 + autoReadConstParaList[i][3]].bReadFromFile)
+                {
+                    paraList.Add(autoReadConstParaList[i]);
+                }
+            }
+            if (bAnalysisEnable)
+            {
+                for (int j = 0; j < autoReadAnalysisParaList.Count((byte[] z) => true); j++)
+                {
+                    paraList.Add(autoReadAnalysisParaList[j]);
+                }
+            }
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
             {
                 if (!DataBuffer[autoReadConstParaList[i][0] * 0x01000000 + autoReadConstParaList[i][1] * 0x010000 + autoReadConstParaList[i][2] * 0x0100 + autoReadConstParaList[i][3]].bReadFromFile)
@@ -457,37 +533,377 @@ namespace LCM800
         #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_ModulePara;
             paraList = new List<byte[]>();
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70181));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70281));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70381));
+            paraList.Add(GetSingleReadBuffer(0x3e, 0x70481));
+            paraList.Add(GetSingleReadBuffer(0x36, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x3b, 0x70081));
+            paraList.Add(GetSingleReadBuffer(0x30, 0x70081));
+            // The bounds are the same as the Alarm loop: modules 1 to 20, one entry each.
+            for (int module = 1; module < 0x15; module++)
+            {
+                paraList.Add(GetSingleReadBuffer(module, 0x70081));
+            }
+            // Any autoReadModuleID not listed here adds nothing. ModulePara then keeps only the
+            // fixed set and the common tail.
+            switch (autoReadModuleID)
+            {
+                case MODULE_ID.BeamCombination:
+                    // This repeats the module 0 read already added in the fixed set, so that
+                    // parameter appears twice in the list. Nothing here removes duplicates, and
+                    // the same goes for the first read of the other cases.
+                    paraList.Add(GetSingleReadBuffer(0, 0x70081));
+                    paraList.Add(GetSingleReadBuffer(0, 0x70082));
+                    paraList.Add(GetSingleReadBuffer(0, 0x70282));
+                    paraList.Add(GetSingleReadBuffer(0, 0x60085));
+                    paraList.Add(GetSingleReadBuffer(0, 0x40087));
+                    paraList.Add(GetSingleReadBuffer(0, 0x40187));
+                    paraList.Add(GetSingleReadBuffer(0, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0, 0x601a0));
+                    paraList.Add(GetSingleReadBuffer(0, 0x600a2));
+                    paraList.Add(GetSingleReadBuffer(0, 0x601a2));
+                    paraList.Add(GetSingleReadBuffer(0, 0x602a2));
+                    paraList.Add(GetSingleReadBuffer(0, 0x603a2));
+                    paraList.Add(GetSingleReadBuffer(0, 0x604a2));
+                    paraList.Add(GetSingleReadBuffer(0, 0x600a3));
+                    paraList.Add(GetSingleReadBuffer(0, 0x601a3));
+                    paraList.Add(GetSingleReadBuffer(0, 0x602a3));
+                    paraList.Add(GetSingleReadBuffer(0, 0x603a3));
+                    paraList.Add(GetSingleReadBuffer(0, 0x604a3));
+                    paraList.Add(GetSingleReadBuffer(0, 0x600a4));
+                    paraList.Add(GetSingleReadBuffer(0, 0x600ac));
+                    paraList.Add(GetSingleReadBuffer(0, 0x601ac));
+                    paraList.Add(GetSingleReadBuffer(0, 0x602ac));
+                    paraList.Add(GetSingleReadBuffer(0, 0x603ac));
+                    paraList.Add(GetSingleReadBuffer(0, 0x604ac));
+                    paraList.Add(GetSingleReadBuffer(0, 0x605ac));
+                    break;
+
+                case MODULE_ID.OpticalModule1:
+                case MODULE_ID.OpticalModule2:
+                case MODULE_ID.OpticalModule3:
+                case MODULE_ID.OpticalModule4:
+                case MODULE_ID.OpticalModule5:
+                case MODULE_ID.OpticalModule6:
+                case MODULE_ID.OpticalModule7:
+                case MODULE_ID.OpticalModule8:
+                case MODULE_ID.OpticalModule9:
+                case MODULE_ID.OpticalModule10:
+                case MODULE_ID.OpticalModule11:
+                case MODULE_ID.OpticalModule12:
+                case MODULE_ID.OpticalModule13:
+                case MODULE_ID.OpticalModule14:
+                case MODULE_ID.OpticalModule15:
+                case MODULE_ID.OpticalModule16:
+                case MODULE_ID.OpticalModule17:
+                case MODULE_ID.OpticalModule18:
+                case MODULE_ID.OpticalModule19:
+                case MODULE_ID.OpticalModule20:
+                    // Only the optical module cases address the device through the enum value
+                    // itself. For the reads to land on the selected module, OpticalModule1 to
+                    // OpticalModule20 must have the values 1 to 20 used as module numbers in the
+                    // loops above. The other cases use fixed module numbers, so their enum values
+                    // play no part in addressing.
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70081));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70082));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70182));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70282));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60085));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x40087));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x40187));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607a0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600a1));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a1));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600a2));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a2));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a2));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a2));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x400ab));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x401ab));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600aa));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601aa));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600a9));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a9));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x701a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x702a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x703a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x704a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x705a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x706a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x707a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x708a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x709a3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70aa3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70ba3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x70ca3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x608a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x609a4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60aa4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ba4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ca4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x608a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x609a5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60aa5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ba5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ca5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x608a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x609a6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60aa6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ba6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ca6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x608a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x609a7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60aa7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ba7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ca7));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x608a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x609a8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60aa8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ba8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60ca8));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x602ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x603ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x604ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x605ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x606ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x607ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x608ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x609ac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60aac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60bac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x60cac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x73e81));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x43e87));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x63ea0));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x63ea1));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x63ea2));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x63ea3));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x63ea4));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x63ea5));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x43ea6));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x43eac));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x610ad));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600ad));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x601ad));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x600ae));
+                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, 0x400af));
+                    break;
+
+                // QDMonitor reads module 0x36, which the fixed set also reads for 0x70081.
+                case MODULE_ID.QDMonitor:
+                    paraList.Add(GetSingleReadBuffer(0x36, 0x70081));
+                    paraList.Add(GetSingleReadBuffer(0x36, 0x70082));
+                    paraList.Add(GetSingleReadBuffer(0x36, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0x36, 0x600a1));
+                    paraList.Add(GetSingleReadBuffer(0x36, 0x600a2));
+                    break;
+
+                // RingSpotControl reads module 0x37, which no other screen list in this method
+                // polls.
+                case MODULE_ID.RingSpotControl:
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x40087));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x601a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x602a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x603a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x604a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x605a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x606a0));
+                    paraList.Add(GetSingleReadBuffer(0x37, 0x607a0));
+                    break;
+
+                // Same 37 reads as the BeamSwitchControl screen list above.
+                case MODULE_ID.BeamSwitchControl:
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70081));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70181));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70281));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70381));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70481));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70581));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70681));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70082));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x70182));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x60084));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x60184));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x60284));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x60384));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x60484));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x60584));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x40087));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x40187));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x40287));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x40387));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x601a0));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x602a0));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x603a0));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x604a0));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x605a0));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x600a2));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x601a2));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x602a2));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x603a2));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x604a2));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x605a2));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x600a3));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x601a3));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x602a3));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x603a3));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x604a3));
+                    paraList.Add(GetSingleReadBuffer(0x3b, 0x605a3));
+                    break;
+
+                // SingleOptocoupler reads module 0x38, which also appears nowhere else in this
+                // method.
+                case MODULE_ID.SingleOptocoupler:
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x70081));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x70181));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x70082));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x70182));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x60084));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x40087));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x40187));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x40287));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x40387));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x600a2));
+                    paraList.Add(GetSingleReadBuffer(0x38, 0x600a3));
+                    break;
+
+                // MasterControl reads module 0x3e, except for its final entry, which reads module
+                // 0.
+                case MODULE_ID.MasterControl:
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x70081));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x70181));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x70281));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x70381));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x70481));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x78081));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x70282));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x60083));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x60084));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x60085));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x68085));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x60086));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x68086));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x40087));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x40187));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600a1));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600a2));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x400a3));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x401a3));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x402a3));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x400a4));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x401a4));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x402a4));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x480a4));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x481a4));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x482a4));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600a5));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600a6));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x680a5));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x680a6));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600a7));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x601a7));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x602a7));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600aa));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600ab));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600ac));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x680aa));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x680ab));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x680ac));
+                    paraList.Add(GetSingleReadBuffer(0x3e, 0x600ad));
+                    paraList.Add(GetSingleReadBuffer(0, 0x600a0));
+                    break;
+
+                // WaterMonitor reads module 0x30. Its first three reads are also in the
+                // ModuleState list.
+                case MODULE_ID.WaterMonitor:
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x70081));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x70082));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x70182));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x40087));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x600a0));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x601a0));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x602a0));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x603a0));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x604a0));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x605a0));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x600a1));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x601a1));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x602a1));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x603a1));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x604a1));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x605a1));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x600a2));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x601a2));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x602a2));
+                    paraList.Add(GetSingleReadBuffer(0x30, 0x603a2));
+                    break;
+            }
+            // The common tail comes after the switch, so the selected module's reads always come
+            // before the constant and analysis parameters.
 
             // Only the module currently chosen in autoReadModuleID is given specific readings. An
             // ID that matches no case leaves this page with only the constant and analysis tails.
             switch (autoReadModuleID)
             {
                 case MODULE_ID.BeamCombination://合路模块1#
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_硬件状态02));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_硬件状态04));
 
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_远端类型));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_远端上下行光功率且远端使用数量));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_RCU参数就绪));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_RCU主机序号));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_远端状态1));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_远端状态2));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_远端状态3));
 
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_供电状态));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_供电状态01));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_电池组状态));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_电池组状态01));
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_电池组状态02));
 
-                    paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_光模块状态));
                     // Adding 0x100 * i steps the analysis type to the next channel's entry. With i
                     // running from 0 to 5, the offsets run from 0x000 to 0x500, six channels
                     // starting at DA_光通路状态03 itself.
                     for (int i = 0; i < 6; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer(0, (int)enumDataAnalysisType.DA_光通路状态03 + 0x100 * i));
                     }
                     break;
                 case MODULE_ID.OpticalModule1://光纤直放站#
@@ -513,220 +929,72 @@ namespace LCM800
                     // For the twenty optical modules, the module ID value itself is passed as the
                     // board address. The case therefore depends on these enum values matching the
                     // board numbers.
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_硬件状态02));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_硬件状态03));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_硬件状态04));
 
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_远端类型));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_远端上下行光功率且远端使用数量));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_远端上下行光功率且远端使用数量2));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RCU参数就绪));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RCU主机序号));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RCU参数2));
                     // Eight channels are added here, with offsets from 0x000 to 0x700 above
                     // DA_RIC光通路_1_状态.
                     for (int i = 0; i < 8; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态 + 0x100 * i));
                     }
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_远端状态2));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_远端状态3));
 
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_供电状态));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_供电状态01));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_供电状态02));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_供电状态03));
 
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_光模块状态));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_下行光输出光功率01));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_上行光输出光功率01));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_下行光输入光功率01));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_上行光输入光功率01));
 
                     // Each of these six loops adds twelve channels of one state group, with
                     // offsets from 0x000 to 0xB00, giving 72 readings in all.
                     for (int i = 0; i < 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态02 + 0x100 * i));
                     }
                     for (int i = 0; i < 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态03 + 0x100 * i));
                     }
                     for (int i = 0; i < 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态04 + 0x100 * i));
                     }
                     for (int i = 0; i < 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态05 + 0x100 * i));
                     }
                     for (int i = 0; i < 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态06 + 0x100 * i));
                     }
                     for (int i = 0; i < 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_RIC光通路_1_状态07 + 0x100 * i));
                     }
                     // This loop starts at 1, so the offsets run from 0x100 to 0xC00. The base
                     // DA_光通路状态03 entry itself is not added for these modules, unlike in the
                     // BeamCombination case.
                     for (int i = 1; i <= 12; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_光通路状态03 + 0x100 * i));
                     }
 
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_下行光输出光功率且ALC阈值));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_上行光输出光功率且ALC阈值));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_FB_State1));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_FB_State2));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_FB_State3));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_FB_State4));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_FB_State5));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_FB_State6));
 
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_子板地址));
-                    paraList.Add(GetSingleReadBuffer((int)autoReadModuleID, (int)enumDataAnalysisType.DA_子板地址2));
                     break;
 
                 // Although this case is the dehumidity module, it reads from address 0x0039, the
                 // same address that the module state page labels as the ARM central board.
                 case MODULE_ID.Dehumidity://干结点除湿模块
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_硬件状态02));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_干结点状态));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端状态1));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端状态2));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_供电状态01));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端运行参数1));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端运行参数2));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端运行参数3));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端运行参数4));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端运行参数5));
-                    paraList.Add(GetSingleReadBuffer(0x0039, (int)enumDataAnalysisType.DA_远端运行参数6));
                     break;
                 case MODULE_ID.QDMonitor://前端线路监控#
-                    paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_备用电池192V硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_备用电池192V硬件状态02));
-                    paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_备用电池192V状态1));
-                    paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_备用电池192V状态2));
-                    paraList.Add(GetSingleReadBuffer(0x0036, (int)enumDataAnalysisType.DA_电池组状态05));
                     break;
                 case MODULE_ID.BeamSwitchControl: //光开关模块
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_1_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_2_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_3_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_4_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_5_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_通路_6_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_软件运行状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_软件运行状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_1_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_2_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_3_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_4_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_5_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_远端_6_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU参数就绪));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU主机序号));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU参数2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RCU参数3));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_1_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_2_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_3_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_4_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_5_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_6_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_1_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_2_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_3_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_4_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_5_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_6_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_1_状态3));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_2_状态3));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_3_状态3));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_4_状态3));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_5_状态3));
-                    paraList.Add(GetSingleReadBuffer(0x003B, (int)enumDataAnalysisType.DA_RIC光通路_6_状态3));
                     break;
                 case MODULE_ID.SingleOptocoupler://单光耦
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_通路_1_状态));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_硬件状态02));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_硬件状态03));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_远端_1_类型));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RCU参数就绪));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RCU主机序号));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RCU参数2));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RCU参数3));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RIC光通路_1_状态));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RIC光通路_1_状态2));
-                    paraList.Add(GetSingleReadBuffer(0x0038, (int)enumDataAnalysisType.DA_RIC光通路_1_状态3));
                     break;
                 case MODULE_ID.MasterControl:  //主机控制
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_通路_1_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_通路_2_状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态_1));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_软件运行状态_1));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_报警));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_远端类型));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态05));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_远端_1_类型));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态06));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_RCU参数就绪));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_RCU主机序号));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_远端状态1));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_远端状态2));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_供电状态));
 
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态01));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态07));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态02));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_电源供电状态03));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态08));
 
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_攀爬报警状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_攀爬报警状态01));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_备份电池状态06));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_温湿度状态));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_备份电池状态07));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_备份电池状态08));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态01));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态02));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_光通路状态03));
-                    paraList.Add(GetSingleReadBuffer(0x003e, (int)enumDataAnalysisType.DA_硬件状态09));
 
                     // This reading comes from address 0x0000, not from the 0x003e used by the rest
                     // of the master control case.
-                    paraList.Add(GetSingleReadBuffer(0x0000, (int)enumDataAnalysisType.DA_监测墙应答));
                     break;
 
                 case MODULE_ID.WaterMonitor: //水监测模块
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_硬件状态));
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_硬件状态02));
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_干结点状态));
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_RCU参数就绪));
                     // Six remote units are read for each of the two remote state groups, with
                     // offsets from 0x000 to 0x500.
                     for (int i = 0; i < 6; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_远端状态1 + 0x100 * i));
                     }
                     for (int i = 0; i < 6; i++)
                     {
-                        paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_远端状态2 + 0x100 * i));
                     }
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_供电状态));
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_供电状态01));
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_供电状态02));
-                    paraList.Add(GetSingleReadBuffer(0x0030, (int)enumDataAnalysisType.DA_供电状态03));
                     break;
             }
             for (int i = 0; i < autoReadConstParaList.Count(); i++)
@@ -752,6 +1020,20 @@ namespace LCM800
         #region
             autoReadPara.autoReadType = AUTO_READ_TYPE.Type_DataAnalysis;
             paraList = new List<byte[]>();
+            for (int i = 0; i < autoReadConstParaList.Count((byte[] z) => true); i++)
+            {
+                if (!DataBuffer[autoReadConstParaList[i][0] * 0x1000000 + autoReadConstParaList[i][1] * 0x10000 + autoReadConstParaList[i][2] * 0x100 + autoReadConstParaList[i][3]].bReadFromFile)
+                {
+                    paraList.Add(autoReadConstParaList[i]);
+                }
+            }
+            if (bAnalysisEnable)
+            {
+                for (int j = 0; j < autoReadAnalysisParaList.Count((byte[] z) => true); j++)
+                {
+                    paraList.Add(autoReadAnalysisParaList[j]);
+                }
+            }
 
             // The data analysis page carries only the tails, so its content depends entirely on
             // the file load state and bAnalysisEnable.

@@ -1,0 +1,9 @@
+namespace LCM800
+{
+    public partial class CtrBeamSwitch
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

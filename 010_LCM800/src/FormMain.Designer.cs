@@ -1,0 +1,9 @@
+namespace LCM800
+{
+    public partial class FormMain
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
