@@ -15,8 +15,8 @@ namespace LCM800
         /// <summary>
         /// The paths end with a backslash so a file name can be appended directly.
         /// </summary>
-        private string sFtpDownloadFileDir = System.Windows.Forms.Application.StartupPath + "\\TempFile_LCM800\\";
-        private string sLaserParaDir = System.Windows.Forms.Application.StartupPath + "\\Parameter_LCM800\\";
+        private string sFtpDownloadFileDir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "TempFile_LCM800") + System.IO.Path.DirectorySeparatorChar;
+        private string sLaserParaDir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Parameter_LCM800") + System.IO.Path.DirectorySeparatorChar;
         /// <summary>
         /// The credential is built once, when the control is constructed, from the user name and
         /// password held at that moment. Later changes to those values are not picked up by this
@@ -26,7 +26,7 @@ namespace LCM800
         #endregion
         private List<struct_LaserParaConfig> laserParaConfigList = new List<struct_LaserParaConfig>();
         #region //激光器参数比对相关
-        private string sParaCompareDir = System.Windows.Forms.Application.StartupPath + "\\ParaCompare\\";
+        private string sParaCompareDir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "ParaCompare") + System.IO.Path.DirectorySeparatorChar;
         private string sLocalParaFileName = "";//记录本地激光器参数配置文件名
         private string sLaserParaFileName = "";//记录上传激光器参数配置文件名
         #endregion

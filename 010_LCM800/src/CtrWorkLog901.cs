@@ -144,7 +144,7 @@ namespace LCM800
 
         private void btnSaveFaultRecord_Click(object sender, System.EventArgs e)
         {
-            string folder = Application.StartupPath + "\\Log_LCM800\\Alarm\\";
+            string folder = System.IO.Path.Combine(Application.StartupPath, "Log_LCM800", "Alarm") + System.IO.Path.DirectorySeparatorChar;
             // The file name is the current time to the second, so saves in different seconds never
             // share a file.
             LogHelper.UpdateAlarmFolder(folder + DateTime.Now.ToString("yyyyMMdd HHmmss") + ".txt");

@@ -470,6 +470,8 @@ namespace LCM800
         /// <returns>闲置时间</returns>
         private static long GetLastInputTime()
         {
+            // user32 is not there under Mono: the idle time comes from the input messages instead.
+            if (Type.GetType("Mono.Runtime") != null) return InputIdleFilter.GetIdleMilliseconds();
             LASTINPUTINFO vLastInputInfo = new LASTINPUTINFO();
 
             // cbSize must hold the structure size before the call. GetLastInputInfo fails

@@ -646,7 +646,7 @@ namespace LCM800
             SetModuleVisible();
             // This runs on every tick. The folder is built from Environment.CurrentDirectory, the
             // process working directory, which need not be the executable's folder.
-            FileHelper.DeleteFile(Environment.CurrentDirectory + "\\Log_LCM800\\Operate", 90);
+            FileHelper.DeleteFile(System.IO.Path.Combine(Environment.CurrentDirectory, "Log_LCM800", "Operate"), 90);
 		}
 	}
 }

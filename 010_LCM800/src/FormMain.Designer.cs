@@ -1771,12 +1771,11 @@ namespace LCM800
 			this.treeViewSlaveControl.Nodes.AddRange(new System.Windows.Forms.TreeNode[]{(System.Windows.Forms.TreeNode)resources.GetObject("treeViewSlaveControl.Nodes")});
 			this.treeViewSlaveControl.StateImageList = this.imageListState;
 			this.treeViewSlaveControl.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewSlaveControl_NodeMouseClick);
-			this.imageListState.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject("imageListState.ImageStream");
 			this.imageListState.TransparentColor = System.Drawing.Color.Transparent;
-			this.imageListState.Images.SetKeyName(0, "error_network_16px_12426_easyicon.net.png");
-			this.imageListState.Images.SetKeyName(1, "connect_creating_16px_33305_easyicon.net.png");
-			this.imageListState.Images.SetKeyName(2, "connect_established_16px_14792_easyicon.net.png");
-			this.imageListState.Images.SetKeyName(3, "connect_no_16px_16311_easyicon.net.png");
+			this.imageListState.Images.Add("error_network_16px_12426_easyicon.net.png", Resources.error_network_16px_12426_easyicon_net);
+			this.imageListState.Images.Add("connect_creating_16px_33305_easyicon.net.png", Resources.connect_creating_16px_33305_easyicon_net);
+			this.imageListState.Images.Add("connect_established_16px_14792_easyicon.net.png", Resources.connect_established_16px_14792_easyicon_net);
+			this.imageListState.Images.Add("connect_no_16px_16311_easyicon.net.png", Resources.connect_no_16px_16311_easyicon_net);
 			this.tabItemModulePara.AttachedControl = this.tabCtrModulePara;
 			this.tabItemModulePara.Name = "tabItemModulePara";
 			resources.ApplyResources(this.tabItemModulePara, "tabItemModulePara");

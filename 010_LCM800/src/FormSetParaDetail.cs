@@ -73,7 +73,7 @@ namespace LCM800
             // written again on the next call.
             try
             {
-                string fileName = Application.StartupPath + "\\Log_LCM800\\SetParaLog.txt";
+                string fileName = System.IO.Path.Combine(Application.StartupPath, "Log_LCM800", "SetParaLog.txt");
                 writer = new StreamWriter(fileName, true);
 
                 for (int i = 0; i < logList.Count(); i++)

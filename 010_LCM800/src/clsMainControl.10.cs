@@ -200,7 +200,7 @@ namespace LCM800
         public static struct_ALDETORUserInfo strALDETORUserInfo = new struct_ALDETORUserInfo();//CATL使用的用户信息结构体
         public static List<struct_ALDETORUserInfo> listAldetorUserInfo = new List<struct_ALDETORUserInfo>();//CATL使用的用户信息列表
 
-        public static String sALDETORUserInfoConfigPath = Application.StartupPath + "\\ALDETORUserInfo.xml";
+        public static String sALDETORUserInfoConfigPath = System.IO.Path.Combine(Application.StartupPath, "ALDETORUserInfo.xml");
 
         public static XmlALDETORUserInfo xmlALDETORUserInfo = new XmlALDETORUserInfo(sALDETORUserInfoConfigPath);
 

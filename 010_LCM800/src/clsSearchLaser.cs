@@ -105,7 +105,7 @@ namespace LCM800
             {
                 if (softParaList[j].laserType == laserType)
                 {
-                    if (softParaList[j].pathStr.Trim() != "" && File.Exists(Application.StartupPath + "\\" + softParaList[j].pathStr))
+                    if (softParaList[j].pathStr.Trim() != "" && File.Exists(Path.Combine(Application.StartupPath, softParaList[j].pathStr)))
                     {
                         strNewLaserType = softParaList[j].laserType;
                         return strNewLaserType;
@@ -123,7 +123,7 @@ namespace LCM800
             {
                 if (backSoftParaList[j].mcPCBType == mcPCBType)
                 {
-                    if (backSoftParaList[j].pathStr.Trim() != "" && File.Exists(Application.StartupPath + "\\" + backSoftParaList[j].pathStr))
+                    if (backSoftParaList[j].pathStr.Trim() != "" && File.Exists(Path.Combine(Application.StartupPath, backSoftParaList[j].pathStr)))
                     {
                         strNewLaserType = backSoftParaList[j].laserType;
                         break;
@@ -422,14 +422,14 @@ namespace LCM800
         {
             // Both failures return before the lists are reset, so previously loaded mappings stay
             // in effect.
-            if(File.Exists(Application.StartupPath +"\\SoftPathConfig.xml") == false)
+            if(File.Exists(Path.Combine(Application.StartupPath, "SoftPathConfig.xml")) == false)
             {
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Title_NotFoundConfigFile), "Tips",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
                     MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
-            if(!LoadXmlFile(Application.StartupPath + "\\SoftPathConfig.xml"))
+            if(!LoadXmlFile(Path.Combine(Application.StartupPath, "SoftPathConfig.xml")))
             {
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Title_ConfigFileError), "Tips",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,

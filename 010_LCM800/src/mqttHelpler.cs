@@ -10,7 +10,7 @@ namespace LCM800
     public static class mqttHelpler
     {
         private static MqttClient mqtt;
-        private static string mqttServer = "203.0.113.10";
+        private static string mqttServer = System.Configuration.ConfigurationManager.AppSettings["MqttServer"] ?? "203.0.113.10";
         private static string mqttPort = "1883";
         private static string mqttCliendID = Guid.NewGuid().ToString();
         private static string mqttUsrname = "YOUR_MQTT_USERNAME";
