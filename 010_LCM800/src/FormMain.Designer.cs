@@ -39,9 +39,12 @@ namespace LCM800
             this.lblSelectLaser = new System.Windows.Forms.Label();
             this.tabControl = new DevComponents.DotNetBar.TabControl();
             this.tabCtrMain = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemMain = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrModulePara = new DevComponents.DotNetBar.TabControlPanel();
             this.Container = new DevComponents.DotNetBar.PanelEx();
             this.treeViewSlaveControl = new System.Windows.Forms.TreeView();
+            this.imageListState = new System.Windows.Forms.ImageList(this.components);
+            this.tabItemModulePara = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrModuleState = new DevComponents.DotNetBar.TabControlPanel();
             this.pModuleList2 = new System.Windows.Forms.Panel();
             this.pOpticalModule10 = new System.Windows.Forms.Panel();
@@ -465,15 +468,25 @@ namespace LCM800
             this.label263 = new System.Windows.Forms.Label();
             this.panel312 = new System.Windows.Forms.Panel();
             this.label264 = new System.Windows.Forms.Label();
+            this.tabItemModuleState = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrDataAnalysis = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemDataAnalysis = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrWorkLog = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemWorkLog = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrCircuitStatus = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemCircuitStatus = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrXP1Status = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemXP1Status = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrAlarm = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemAlarm = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrBeamSwitchControl = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemBeamSwitchControl = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrRingSpot = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemRingSpot = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrFieldBus = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemFieldBus = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabCtrProgram = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItemProgram = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabControlPanel1 = new DevComponents.DotNetBar.TabControlPanel();
             this.tabControl1 = new DevComponents.DotNetBar.TabControl();
             this.tabControlPanel2 = new DevComponents.DotNetBar.TabControlPanel();
@@ -527,7 +540,11 @@ namespace LCM800
             this.btnBeamSwitchTest_Stop = new System.Windows.Forms.Button();
             this.btnBeamSwitchTest_Start = new System.Windows.Forms.Button();
             this.btnBeamSwitchTest_Save = new System.Windows.Forms.Button();
+            this.tabItem2 = new DevComponents.DotNetBar.TabItem(this.components);
+            this.tabItemTest = new DevComponents.DotNetBar.TabItem(this.components);
+            this.tmr_ShowState = new System.Windows.Forms.Timer(this.components);
             this.styleManager1 = new DevComponents.DotNetBar.StyleManager();
+            this.tmrDrawCruve = new System.Windows.Forms.Timer(this.components);
             this.pbLicense = new System.Windows.Forms.PictureBox();
             this.pbAbout = new System.Windows.Forms.PictureBox();
             this.pbSelectLaser = new System.Windows.Forms.PictureBox();
@@ -1700,6 +1717,8 @@ namespace LCM800
 			this.lblSelectLaser.Click += new EventHandler(pbSelectLaser_Click);
 			this.tabControl.BackColor = System.Drawing.Color.FromArgb(76, 103, 124);
 			this.tabControl.CanReorderTabs = true;
+			this.tabControl.CloseButtonPosition = DevComponents.DotNetBar.eTabCloseButtonPosition.Right;
+			this.tabControl.CloseButtonVisible = true;
 			this.tabControl.Controls.Add(this.tabCtrMain);
 			this.tabControl.Controls.Add(this.tabCtrModulePara);
 			this.tabControl.Controls.Add(this.tabCtrModuleState);
@@ -1762,6 +1781,7 @@ namespace LCM800
 			this.Container.Name = "Container";
 			this.Container.Style.Alignment = System.Drawing.StringAlignment.Center;
 			this.Container.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+			this.Container.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
 			this.Container.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
 			this.Container.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
 			this.Container.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
@@ -3817,6 +3837,7 @@ namespace LCM800
             this.tabCtrDataAnalysis.Name = "tabCtrDataAnalysis";
             this.tabCtrDataAnalysis.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(242)))), ((int)(((byte)(232)))));
             this.tabCtrDataAnalysis.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.tabCtrDataAnalysis.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
             this.tabCtrDataAnalysis.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
             this.tabCtrDataAnalysis.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
             | DevComponents.DotNetBar.eBorderSide.Bottom)));
@@ -3829,6 +3850,7 @@ namespace LCM800
             this.tabCtrWorkLog.Name = "tabCtrWorkLog";
             this.tabCtrWorkLog.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(242)))), ((int)(((byte)(232)))));
             this.tabCtrWorkLog.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.tabCtrWorkLog.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
             this.tabCtrWorkLog.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
             this.tabCtrWorkLog.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
             | DevComponents.DotNetBar.eBorderSide.Bottom)));
@@ -3841,6 +3863,7 @@ namespace LCM800
             this.tabCtrCircuitStatus.Name = "tabCtrCircuitStatus";
             this.tabCtrCircuitStatus.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(242)))), ((int)(((byte)(232)))));
             this.tabCtrCircuitStatus.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.tabCtrCircuitStatus.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
             this.tabCtrCircuitStatus.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
             this.tabCtrCircuitStatus.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
             | DevComponents.DotNetBar.eBorderSide.Bottom)));
@@ -3853,6 +3876,7 @@ namespace LCM800
             this.tabCtrXP1Status.Name = "tabCtrXP1Status";
             this.tabCtrXP1Status.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(242)))), ((int)(((byte)(232)))));
             this.tabCtrXP1Status.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.tabCtrXP1Status.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
             this.tabCtrXP1Status.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
             this.tabCtrXP1Status.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
             | DevComponents.DotNetBar.eBorderSide.Bottom)));
@@ -3865,6 +3889,7 @@ namespace LCM800
             this.tabCtrAlarm.Name = "tabCtrAlarm";
             this.tabCtrAlarm.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(242)))), ((int)(((byte)(232)))));
             this.tabCtrAlarm.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.tabCtrAlarm.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
             this.tabCtrAlarm.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
             this.tabCtrAlarm.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
             | DevComponents.DotNetBar.eBorderSide.Bottom)));
@@ -3877,6 +3902,7 @@ namespace LCM800
             this.tabCtrBeamSwitchControl.Name = "tabCtrBeamSwitchControl";
             this.tabCtrBeamSwitchControl.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(242)))), ((int)(((byte)(232)))));
             this.tabCtrBeamSwitchControl.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.tabCtrBeamSwitchControl.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
             this.tabCtrBeamSwitchControl.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
             this.tabCtrBeamSwitchControl.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
             | DevComponents.DotNetBar.eBorderSide.Bottom)));
@@ -4155,6 +4181,7 @@ namespace LCM800
             this.tabItemTest.Name = "tabItemTest";
             resources.ApplyResources(this.tabItemTest, "tabItemTest");
             this.tmr_ShowState.Tick += new EventHandler(this.tmr_ShowState_Tick);
+            this.styleManager1.ManagerStyle = DevComponents.DotNetBar.eStyle.Office2007VistaGlass;
             this.tmrDrawCruve.Interval = 30;
             resources.ApplyResources(this.pbLicense, "pbLicense");
             this.pbLicense.Name = "pbLicense";
