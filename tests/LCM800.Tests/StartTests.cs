@@ -16,8 +16,8 @@ namespace LCM800.Tests
                 Assert.True(ui.WaitUntil(() => Lcm.Text(ui, "lblPowerPercentVaule") == percent && Lcm.Text(ui, "lblLaserTempValue") == temperature, 20),
                     "live state: " + Lcm.Text(ui, "lblPowerPercentVaule") + " / " + Lcm.Text(ui, "lblLaserTempValue"));
                 // lamps follow 62/0x70081: bit 9 ready is set in both seeds, bit 11 main power only in the UDP one
-                Assert.Equal(System.Drawing.Color.Green, ui.Invoke(() => Lcm.Get<System.Windows.Forms.Control>(ui.Form, "pbReady").BackColor));
-                Assert.Equal(mainPowerLamp, ui.Invoke(() => Lcm.Get<System.Windows.Forms.Control>(ui.Form, "pbPower").BackColor));
+                Assert.Equal(System.Drawing.Color.Green.ToArgb(), Lcm.Lamp(ui, "pbReady"));
+                Assert.Equal(mainPowerLamp.ToArgb(), Lcm.Lamp(ui, "pbPower"));
                 Assert.Equal(model.Replace("CS", "LCM"), Lcm.Text(ui, "lblSoftType"));
             }
         }
