@@ -317,7 +317,8 @@ namespace LCM800
             }
             catch
             {
-                return null;
+                // No WMI (Mono): the serial port names come from the framework instead.
+                return new List<string>(System.IO.Ports.SerialPort.GetPortNames());
             }
             string[] str = TemList.ToArray();
             foreach (string item in str)
