@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
-using log4net;
-using LCM4100.HWLib;
 using LCM4100.Properties;
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace LCM4100

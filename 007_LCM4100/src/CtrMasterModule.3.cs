@@ -1,17 +1,5 @@
 using System;
-using System.Collections.Concurrent;
-using System.Management;
-using System.Net.Sockets;
-using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using LSharpClass;
-using LSharpFactory;
-using LCM4100.VSEModule;
-using UsbLibrary;
-using Timer = System.Timers.Timer;
 
 namespace LCM4100
 {
@@ -33,7 +21,7 @@ namespace LCM4100
 
             myBtnEmissionDetect1.BackColor = System.Drawing.Color.Transparent;
             myBtnEmissionDetect1.Checked = false;
-            myBtnEmissionDetect1.CheckStyleX = LSharpClass.CheckStyle.style7;
+            myBtnEmissionDetect1.CheckStyleX = CheckStyle.style7;
             myBtnEmissionDetect1.Cursor = Cursors.Hand;
             myBtnEmissionDetect1.Location = new System.Drawing.Point(-3, 0);
             myBtnEmissionDetect1.Margin = new Padding(8, 14, 8, 14);
@@ -56,7 +44,7 @@ namespace LCM4100
             // 
             this.myBtnPowerDetect1.BackColor = System.Drawing.Color.Transparent;
             this.myBtnPowerDetect1.Checked = false;
-            this.myBtnPowerDetect1.CheckStyleX = LSharpClass.CheckStyle.style7;
+            this.myBtnPowerDetect1.CheckStyleX = CheckStyle.style7;
             this.myBtnPowerDetect1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnPowerDetect1.Location = new System.Drawing.Point(-3, 0);
             this.myBtnPowerDetect1.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -79,7 +67,7 @@ namespace LCM4100
             // 
             this.myBtnScatteredLightDetect1.BackColor = System.Drawing.Color.Transparent;
             this.myBtnScatteredLightDetect1.Checked = false;
-            this.myBtnScatteredLightDetect1.CheckStyleX = LSharpClass.CheckStyle.style7;
+            this.myBtnScatteredLightDetect1.CheckStyleX = CheckStyle.style7;
             this.myBtnScatteredLightDetect1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnScatteredLightDetect1.Location = new System.Drawing.Point(-3, 0);
             this.myBtnScatteredLightDetect1.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);

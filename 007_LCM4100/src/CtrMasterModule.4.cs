@@ -1,9 +1,3 @@
-using LCM4100.ConstValue;
-using LCM4100.InteractData;
-using LCM4100.Protocol;
-using MqttService;
-using SimplePrintPlayer;
-using Spire.Xls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -871,7 +865,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC4Output.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC4Output.Checked = false;
-			this.myBtnDetectACDC4Output.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC4Output.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC4Output.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC4Output.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC4Output.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -894,7 +888,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC4Input.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC4Input.Checked = false;
-			this.myBtnDetectACDC4Input.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC4Input.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC4Input.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC4Input.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC4Input.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -917,7 +911,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC3Output.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC3Output.Checked = false;
-			this.myBtnDetectACDC3Output.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC3Output.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC3Output.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC3Output.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC3Output.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -940,7 +934,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC3Input.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC3Input.Checked = false;
-			this.myBtnDetectACDC3Input.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC3Input.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC3Input.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC3Input.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC3Input.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -963,7 +957,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC2Output.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC2Output.Checked = false;
-			this.myBtnDetectACDC2Output.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC2Output.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC2Output.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC2Output.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC2Output.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -986,7 +980,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnACDC4Enable.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnACDC4Enable.Checked = false;
-			this.myBtnACDC4Enable.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnACDC4Enable.CheckStyleX = CheckStyle.style7;
 			this.myBtnACDC4Enable.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnACDC4Enable.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnACDC4Enable.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -1009,7 +1003,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC2Input.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC2Input.Checked = false;
-			this.myBtnDetectACDC2Input.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC2Input.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC2Input.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC2Input.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC2Input.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -1032,7 +1026,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnACDC3Enable.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnACDC3Enable.Checked = false;
-			this.myBtnACDC3Enable.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnACDC3Enable.CheckStyleX = CheckStyle.style7;
 			this.myBtnACDC3Enable.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnACDC3Enable.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnACDC3Enable.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -1055,7 +1049,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC1Output.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC1Output.Checked = false;
-			this.myBtnDetectACDC1Output.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC1Output.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC1Output.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC1Output.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC1Output.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -1078,7 +1072,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnACDC2Enable.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnACDC2Enable.Checked = false;
-			this.myBtnACDC2Enable.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnACDC2Enable.CheckStyleX = CheckStyle.style7;
 			this.myBtnACDC2Enable.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnACDC2Enable.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnACDC2Enable.Margin = new System.Windows.Forms.Padding(8, 14, 8, 14);
@@ -1101,7 +1095,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnDetectACDC1Input.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnDetectACDC1Input.Checked = false;
-			this.myBtnDetectACDC1Input.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnDetectACDC1Input.CheckStyleX = CheckStyle.style7;
 			this.myBtnDetectACDC1Input.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnDetectACDC1Input.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnDetectACDC1Input.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -1124,7 +1118,7 @@ namespace LCM4100 {
 			// 
 			this.myBtnACDC1Enable.BackColor = System.Drawing.Color.Transparent;
 			this.myBtnACDC1Enable.Checked = false;
-			this.myBtnACDC1Enable.CheckStyleX = DevComponents.DotNetBar.Controls.CheckStyle.style7;
+			this.myBtnACDC1Enable.CheckStyleX = CheckStyle.style7;
 			this.myBtnACDC1Enable.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.myBtnACDC1Enable.Location = new System.Drawing.Point(-3, 0);
 			this.myBtnACDC1Enable.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);

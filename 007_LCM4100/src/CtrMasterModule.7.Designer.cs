@@ -1,13 +1,7 @@
 using System.Drawing;
-using System.Net.Sockets;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Protocol;
-using Spire.Xls;
-using Common.Logging;
-using Common.BaseForm;
-using Common.CommonModule;
 
 namespace LCM4100
 {

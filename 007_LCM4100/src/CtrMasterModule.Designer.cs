@@ -1,8 +1,5 @@
 namespace LCM4100
 {
-    using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.Controls;
-    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Windows.Forms;
 

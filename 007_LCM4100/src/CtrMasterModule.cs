@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LCM4100.Driver;
 
-using DevComponents.DotNetBar;
-using Newtonsoft.Json;
 
 namespace LCM4100
 {

@@ -1,16 +1,6 @@
 using DevComponents.DotNetBar;
-using log4net;
-using LCM4100.DataModel;
-using LCM4100.Devices;
-using LCM4100.UI;
-using LCM4100.UI.Controls;
-using LCM4100.UI.Forms;
-using LCM4100.Utilities;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace LCM4100
@@ -18,7 +8,7 @@ namespace LCM4100
     /// <summary>
     /// 主界面
     /// </summary>
-    public partial class FormMain : System.Windows.Forms.Form, IObserver
+    public partial class FormMain : System.Windows.Forms.Form, UI.IObserver
     {
 
         #region Windows 窗体设计器生成的代码
@@ -225,7 +215,7 @@ namespace LCM4100
             // 
             this.btnExternalControlGuideLaser.BackColor = System.Drawing.Color.Transparent;
             this.btnExternalControlGuideLaser.Checked = false;
-            this.btnExternalControlGuideLaser.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.btnExternalControlGuideLaser.CheckStyleX = CheckStyle.style7;
             this.btnExternalControlGuideLaser.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnExternalControlGuideLaser.Location = new System.Drawing.Point(1, 0);
             this.btnExternalControlGuideLaser.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -269,7 +259,7 @@ namespace LCM4100
             // 
             this.btnAimingBeam.BackColor = System.Drawing.Color.Transparent;
             this.btnAimingBeam.Checked = false;
-            this.btnAimingBeam.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.btnAimingBeam.CheckStyleX = CheckStyle.style7;
             this.btnAimingBeam.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnAimingBeam.Location = new System.Drawing.Point(1, 0);
             this.btnAimingBeam.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -561,7 +551,7 @@ namespace LCM4100
             // 
             this.myBtnQCWMode.BackColor = System.Drawing.Color.Transparent;
             this.myBtnQCWMode.Checked = false;
-            this.myBtnQCWMode.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.myBtnQCWMode.CheckStyleX = CheckStyle.style7;
             this.myBtnQCWMode.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnQCWMode.Location = new System.Drawing.Point(1, 0);
             this.myBtnQCWMode.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -584,7 +574,7 @@ namespace LCM4100
             // 
             this.myBtnLinear.BackColor = System.Drawing.Color.Transparent;
             this.myBtnLinear.Checked = false;
-            this.myBtnLinear.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.myBtnLinear.CheckStyleX = CheckStyle.style7;
             this.myBtnLinear.Cursor = System.Windows.Forms.Cursors.Hand;
             this.myBtnLinear.Location = new System.Drawing.Point(1, 0);
             this.myBtnLinear.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -607,7 +597,7 @@ namespace LCM4100
             // 
             this.btnADModule.BackColor = System.Drawing.Color.Transparent;
             this.btnADModule.Checked = false;
-            this.btnADModule.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.btnADModule.CheckStyleX = CheckStyle.style7;
             this.btnADModule.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnADModule.Location = new System.Drawing.Point(1, 0);
             this.btnADModule.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -672,7 +662,7 @@ namespace LCM4100
             // 
             this.btnExternalControlEmission.BackColor = System.Drawing.Color.Transparent;
             this.btnExternalControlEmission.Checked = false;
-            this.btnExternalControlEmission.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.btnExternalControlEmission.CheckStyleX = CheckStyle.style7;
             this.btnExternalControlEmission.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnExternalControlEmission.Location = new System.Drawing.Point(1, 0);
             this.btnExternalControlEmission.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -695,7 +685,7 @@ namespace LCM4100
             // 
             this.btnExternalControlEnable.BackColor = System.Drawing.Color.Transparent;
             this.btnExternalControlEnable.Checked = false;
-            this.btnExternalControlEnable.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.btnExternalControlEnable.CheckStyleX = CheckStyle.style7;
             this.btnExternalControlEnable.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnExternalControlEnable.Location = new System.Drawing.Point(1, 0);
             this.btnExternalControlEnable.Margin = new System.Windows.Forms.Padding(5, 8, 5, 8);
@@ -1151,7 +1141,7 @@ namespace LCM4100
             // 
             this.btnMainPower.BackColor = System.Drawing.Color.Transparent;
             this.btnMainPower.Checked = false;
-            this.btnMainPower.CheckStyleX = Wit.WinForm.Button.CheckStyle.style7;
+            this.btnMainPower.CheckStyleX = CheckStyle.style7;
             this.btnMainPower.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnMainPower.Location = new System.Drawing.Point(1, 0);
             this.btnMainPower.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);

@@ -1,7 +1,5 @@
-using LCM4100.Configuration;
 using System;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Controls;
 
 namespace LCM4100
 {

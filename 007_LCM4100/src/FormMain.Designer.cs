@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;
 

@@ -1,20 +1,8 @@
-using log4net;
 using System;
-using System.IO.Ports;
-using System.Management;
 using System.Windows.Forms;
 
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar;
-using System.Diagnostics.Eventing.Reader;
 
-using M2Mqtt;
-using M2Mqtt.Messages;
-using Newtonsoft.Json.Linq;
 
 namespace LCM4100
 {
