@@ -125,7 +125,10 @@ namespace LCM4100
         /// </summary>
         SMT = 47,
         RMT = 48,
-        RERR = 51
+        RERR = 51,
+        // Power factor set/read as in 009_LCM510/src/CtrMainControl510.cs.
+        SVRC,
+        RVRC
     }
 
     public struct BIT_PARA_INFO
@@ -188,6 +191,8 @@ namespace LCM4100
         public int iChannel;
         public int iRingPower;
         public int iCenterPower;
+        public float fPowerFactor;
+        public bool bSaveEmissionPara;
     }
 
     public struct Struct_Language

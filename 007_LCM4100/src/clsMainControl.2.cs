@@ -146,7 +146,11 @@ namespace LCM4100
 
         public static bool bShowProgram = false;   //10kW使用，为true时使用10种program，为fales时使用radio pulse
 
-        public static bool bEnableEmission = false;  //故障清除后，允许发射，先发光一次
+        public static bool bEnableEmission = false;
+        public static LASER_TYPE laserType = LASER_TYPE.CS4100;
+        public static bool bShowModMode = true;
+        public static bool bWritePara = false;
+        public static DateTime dtLastWritePara = DateTime.MinValue;  //故障清除后，允许发射，先发光一次
 
         #endregion
 
@@ -346,6 +350,11 @@ namespace LCM4100
             }
 
             return bTemp;
+        }
+
+        public static bool GetBitState(int controlID, int moduleID, int index)
+        {
+            return GetBitState(controlID, moduleID, index, false, true);
         }
 
         /// <summary>

@@ -87,6 +87,9 @@ namespace LCM4100
                 case SHORT_MSG_TYPE.SPW:
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString() + "\r";
                     break;
+                case SHORT_MSG_TYPE.SVRC:
+                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fPowerFactor.ToString() + "\r";
+                    break;
                 case SHORT_MSG_TYPE.SABP:
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.iCenterPower.ToString()+","+ SendShortMsgPara.iRingPower.ToString() + "\r";
                     break;
@@ -146,6 +149,9 @@ namespace LCM4100
                             break;
                         case SHORT_MSG_TYPE.RPRR:
                             RecShortMsgPara.iRate = Convert.ToInt32(recMsg.Substring(5));
+                            break;
+                        case SHORT_MSG_TYPE.RVRC:
+                            RecShortMsgPara.fPowerFactor = (float)Convert.ToDouble(recMsg.Substring(5));
                             break;
                         case SHORT_MSG_TYPE.RPW:
                             RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4));

@@ -1,0 +1,487 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using LCM4100.Properties;
+
+namespace LCM4100
+{
+    // Load, top bar, Log tab and language of FormMain: adapted from 006_LCM4000/src/FormMain.2-5.cs and
+    // 009_LCM510/src/FormMain.cs (LoadLanguage, fault record), same control names.
+    public partial class FormMain
+    {
+        private bool leftFlag;         //左键是否按下
+        private Point mouseOff;
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            // Dictionaries are built first, then the program list and communication. State reading
+            // starts only after InitComm. (model 005_LCM4000/src/FormMain.cs:34)
+            clsMainControl.InitParaDictionary();
+            clsMainControl.InitBitParaDictionarcy();
+            clsMainControl.InitModuleDictionarcy();
+            clsMainControl.InitProgramList(); //初始化指令树形菜单
+            clsMainControl.ReadConfigPara(); //读取配置文件中的参数
+            clsMainControl.InitComm();
+            clsMainControl.StartReadState();  //启动线程定时读取光纤激光器状态
+            clsMainControl.InitLanguageList();  //初始化语言选择
+            clsMainControl.StartRefreshAlarmState();
+
+            if (System.IO.File.Exists(Path.Combine(Application.StartupPath, "logo.png")))
+            {
+                pbLogo.Image = Image.FromFile(Path.Combine(Application.StartupPath, "logo.png"));
+                lblTitle.Location = new Point(153, 5);
+                lblSoftType.Location = new Point(153, 30);
+            }
+            else
+            {
+                pbLogo.Visible = false;
+                lblTitle.Location = new Point(15, 5);
+                lblSoftType.Location = new Point(15, 30);
+            }
+            AddModuleControl(ContainerMaster, clsMainControl.ctrMasterModule = new CtrMasterModule());
+
+            observerable.AddObserver(this);
+            InitControlTab();
+            tmr_ShowState.Enabled = true;
+            // Runs after every module panel has been added to its container.
+            LoadLanguage(); //加载多语言
+        }
+
+        /// <summary>
+        /// Puts a module panel into its container, filling it.
+        /// </summary>
+        private void AddModuleControl(Control container, Control ctr)
+        {
+            for (int i = container.Controls.Count - 1; i >= 0; i--)
+            {
+                container.Controls[i].Dispose();
+            }
+            ctr.Dock = DockStyle.Fill;
+            container.Controls.Add(ctr);
+        }
+
+        /// <summary>
+        /// 当鼠标按下判断左键是否是按下状态
+        /// </summary>
+        /// <param name="sender">无使用</param>
+        /// <param name="e">鼠标按下</param>
+        private void MainForm_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                // Stores the click point inside the form, negated. Later the cursor's screen
+                // position plus this offset gives the form's new location. For example, a click at
+                // (40,10) with the cursor at (540,310) puts the form at (500,300).
+                mouseOff = new Point(-e.X, -e.Y);
+                leftFlag = true;
+            }
+        }
+
+        /// <summary>
+        /// /当鼠标移动调用
+        /// </summary>
+        /// <param name="sender">无使用</param>
+        /// <param name="e">鼠标移动点位置</param>
+        private void MainForm_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (leftFlag)
+            {
+                Point mouseSet = Control.MousePosition;
+                mouseSet.Offset(mouseOff.X, mouseOff.Y);
+                this.Location = mouseSet;
+            }
+        }
+
+        private void MainForm_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (leftFlag)
+            {
+                leftFlag = false;
+            }
+        }
+
+        /// <summary>
+        /// Builds one 40 px row with a red icon and the bit name for this control, module and bit
+        /// index, docked to the top of parentPanel.
+        /// </summary>
+        public void AddAlarmInfo(Panel parentPanel, int controlID, int moduleID, int index)
+        {
+            Panel alarmPanel = new Panel();
+            alarmPanel.Dock = DockStyle.Top;
+            //状态图标
+            PictureBox alarmState = new PictureBox();
+            alarmState.Size = new System.Drawing.Size(24, 24);
+            alarmState.SizeMode = PictureBoxSizeMode.StretchImage;
+            alarmState.Location = new System.Drawing.Point(7, 7);
+            alarmState.BackColor = Color.Transparent;
+            alarmState.Image = Resources.circle_red_64px_543521_easyicon_net;
+            alarmPanel.Controls.Add(alarmState);
+            //报警描述
+            System.Windows.Forms.Label alarmContent = new Label();
+            alarmContent.Text = clsMainControl.GetBitParaName(controlID, moduleID, index);
+            alarmContent.BackColor = Color.Transparent;
+            alarmContent.Location = new System.Drawing.Point(35, 9);
+            alarmContent.AutoSize = true;
+            alarmPanel.Controls.Add(alarmContent);
+
+            // The 40 px height must stay equal to the multiplier used when sizing the module
+            // panels.
+            alarmPanel.Size = new System.Drawing.Size(865, 40);
+            parentPanel.Controls.Add(alarmPanel);
+        }
+
+        /// <summary>
+        /// Tells the auto-read which module group to poll. Any tab other than master, slave, ACDC
+        /// or DCDC selects the main set.
+        /// </summary>
+        private void tabControl_SelectedTabChanged(object sender, DevComponents.DotNetBar.TabStripTabChangedEventArgs e)
+        {
+            if (tabControl.SelectedTab == tabItemMaster)
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_BASIC;
+            }
+            else if (tabControl.SelectedTab == tabItemQD)
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_QD_MONITOR;
+            }
+            else if (tabControl.SelectedTab == tabItemACDC)
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_ACDC;
+            }
+            else if (tabControl.SelectedTab == tabItemDCDC)
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_DCDC;
+            }
+            else if (tabControl.SelectedTab == tabItemDehumidity)
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_DEHUMIDITY_SELF;
+            }
+            else if (tabControl.SelectedTab == tabItemFieldBus)
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_FIELDBUS;
+            }
+            else
+            {
+                clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_MAIN;
+            }
+        }
+
+        private void pbSelectMode_Click(object sender, EventArgs e)
+        {
+            // FormMode (009_LCM510/src/FormMode.cs) is not in the build yet: see LCM4100.csproj.
+        }
+
+        private void pbExit_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void pbMinSize_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        /// <summary>
+        /// 消除电源故障
+        /// </summary>
+        private void btnClearFault_Click(object sender, EventArgs e)
+        {
+            // bClearFault is cleared before sending, so a success left over from an earlier
+            // request is not reported.
+            string commClearFualtPower = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 114, null, 0);
+            clsMainControl.bClearFault = false;
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(commClearFualtPower));
+            // The wait polls 100 times at 10 ms, about one second, on the UI thread. bClearFault
+            // must therefore be set from another thread, because no UI message is handled during
+            // the wait.
+            for (int i = 0; i < 100; i++)
+            {
+                if (clsMainControl.bClearFault)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ClearSuccess));
+                    return;
+                }
+                Thread.Sleep(10);
+            }
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ClearFailure));
+        }
+
+        /// <summary>
+        /// Reads the device fault log in two stages: first the fault count, then the entries five
+        /// at a time. Each stage waits up to about 1 s (100 polls of 10 ms) on the UI thread, so
+        /// the form is blocked while it waits.
+        /// </summary>
+        private void btnReadFault_Click(object sender, EventArgs e)
+        {
+            //读取报警数
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x71, clsMainControl.GetReadFaultByts(0, 0), clsMainControl.GetReadFaultByts(0, 0).Count());
+            // The flag is cleared before sending so that only a reply arriving after this request
+            // can end the wait, not a leftover true from an earlier read.
+            clsMainControl.bReadFault = false;
+            lvFault.Items.Clear();
+            clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(strSendComm));
+            // Polls bReadFault up to 100 times with a 10 ms sleep. If the flag never turns true,
+            // the loop ends and the failure message below is shown.
+            for (int i = 0; i < 100; i++)
+            {
+                if (clsMainControl.bReadFault)
+                {
+                    // A count of zero ends the read here with its own message, and no entry
+                    // requests are sent.
+                    if (clsMainControl.iFaultCount == 0)
+                    {
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_FaultCountZero));
+                        return;
+                    }
+                    else
+                    {
+                        //读取报警信息
+                        for (int j = 0; j < Math.Ceiling((double)clsMainControl.iFaultCount / 5); j++)
+                        {
+                            // Each page asks for at most 5 entries starting at 5*j. For 12 faults
+                            // there are Ceiling(12/5) = 3 pages, starting at 0, 5 and 10, with
+                            // counts 5, 5 and 2.
+                            strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x71, clsMainControl.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)), clsMainControl.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)).Count());
+                            // The flag is reset and faultList is emptied before each page is sent,
+                            // so the rows added below hold only that page's entries.
+                            clsMainControl.bReadFault = false;
+                            clsMainControl.faultList.Clear();
+                            clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(strSendComm));
+                            for (int k = 0; k < 100; k++)
+                            {
+                                if (clsMainControl.bReadFault)
+                                {
+                                    for (int l = 0; l < clsMainControl.faultList.Count(); l++)
+                                    {
+                                        ListViewItem lvi = new ListViewItem();
+                                        // Row numbers use the list's running count, so numbering
+                                        // carries on across pages: 1–5, then 6–10, and so on.
+                                        lvi.SubItems[0].Text = (lvFault.Items.Count + 1).ToString();
+                                        lvi.SubItems.Add(clsMainControl.faultList[l].datetime);
+                                        // The fault type is shown zero-padded to three digits,
+                                        // e.g. 7 becomes "E007".
+                                        lvi.SubItems.Add("E" + clsMainControl.faultList[l].faulttype.ToString().PadLeft(3, '0'));
+                                        lvi.SubItems.Add(clsMainControl.faultList[l].faultinfo);
+                                        lvFault.Items.Add(lvi);
+                                    }
+                                    // Leaves the wait loop for this page and goes on to request
+                                    // the next one.
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Threading.Thread.Sleep(10);
+                                }
+                                // Checked after the sleep, so a page with no reply by the 100th
+                                // poll aborts the whole read. Rows from earlier pages stay in the
+                                // list.
+                                if (k == 99)
+                                {
+                                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ReadFailure));
+                                    return;
+                                }
+                            }
+                        }
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ReadSuccess));
+                        return;
+                    }
+                }
+                else
+                {
+                    System.Threading.Thread.Sleep(10);
+                }
+            }
+            // Reached only when the fault count never arrived. Every other path returns earlier.
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ReadFailure));
+        }
+
+        private void pbAbout_Click(object sender, EventArgs e)
+        {
+            // 创建窗体实例
+            FormAbout frmAbout = new FormAbout();
+            // 显示窗体
+            frmAbout.ShowDialog();
+        }
+
+        private void pbLicense_Click(object sender, EventArgs e)
+        {
+            // FormLicense (009_LCM510/src/FormLicense.cs) is not in the build yet: see LCM4100.csproj.
+        }
+
+        private void pbSelectLaser_Click(object sender, EventArgs e)
+        {
+            FormSelectLaser selectlaser = new FormSelectLaser();
+            selectlaser.ShowDialog();
+        }
+
+        private void pbSelectLanguage_Click(object sender, EventArgs e)
+        {
+            FormLanguage LanguageForm = new FormLanguage();
+            LanguageForm.ShowDialog();
+        }    
+
+        /// <summary>
+        /// 根据不同的语言初始化界面
+        /// </summary>
+        public void LoadLanguage()
+        {
+            LoadLanguageControlTab();
+            #region 界面左侧
+
+            //界面右侧标签
+            this.tabItemControl.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Control);
+            this.tabItemAlarm.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Alarm);
+            this.tabItemLog.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Log);
+            this.tabItemProgram.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Program);
+            this.tabItemMaster.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_MasterModule);
+            this.tabItemQD.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_QDMonitor);
+            this.tabItemACDC.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_ACDCModule);
+            this.tabItemDCDC.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_DCDCModule);
+            this.tabItemDehumidity.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_DehumidityModule);
+            this.tabItemPowerCal.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_PowerCal);
+
+
+            //界面左侧标签
+            this.lblTitle.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_SoftName);
+            this.lblSelectLaser.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_SelectLaser);
+            this.lblSelectMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_SelectMode);
+            this.lblSelectLanguage.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_SelectLanguage);
+
+            this.lblLicense.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_License);
+            this.lblAbout.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_About);
+            this.lblMinSize.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Minimize);
+            this.lblExit.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Exit);
+            this.lblLaserIP.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_LaserIP);
+            this.lblConnState.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_ConnectState);
+            this.lblSoftwareVersion.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_SoftwareVersion);
+
+
+
+            #endregion
+
+            #region 界面报警日志
+
+            // 报警日志
+            this.btnClearFault.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Log_Clear);
+            this.btnReadFault.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Log_Read);
+            this.colHeaderAlarmNo.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Log_No);
+            this.colHeaderAlarmTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Log_Time);
+            this.colHeaderAlarmType.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Log_Type);
+            this.colHeaderAlarmInfo.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Log_Infomation);
+
+            // 紧急报警
+            this.lblAlarmMaster.Text = clsMainControl.GetModuleName(62);
+            this.lblAlarmDehumidity.Text = clsMainControl.GetModuleName(58);
+            this.lblAlarmQDMonitor.Text = clsMainControl.GetModuleName(54);
+            this.lblAlarmMasterPower.Text = clsMainControl.GetModuleName(32);
+
+            #endregion
+
+            #region 界面工艺编辑
+
+            //工艺过程
+            this.colHeaderProgramNo.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_No);
+            this.colHeaderProgramPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Para);
+            this.colHeaderProgramType.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Type);
+            this.btnReadProcessList.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Refresh);
+            this.lblProcessID.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_NoProgram);
+            this.btnProcessMoveUp.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Up);
+            this.btnProcessMoveDown.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Down);
+            this.btnProcessDelete.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Delete);
+            this.btnProcessClear.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Clear);
+            this.btnProcessCopy.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Copy);
+            this.btnProcessPaste.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Paste);
+            this.btnProcessWriteIn.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Write);
+
+            //工艺过程 停止参数
+            this.lblStopNoPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_NoPara);
+
+            //工艺过程 打点参数
+            this.lblSptTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Time);
+
+            //工艺过程 螺旋线参数
+            this.lblSprSpeed.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Speed);
+            this.lblSprPower.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Power);
+
+            //工艺过程 等待参数
+            this.lblWaitTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Time);
+
+            //工艺过程 GOTO参数
+            this.lblGotoLine.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Line);
+            this.lblGotoTimes.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Times);
+
+            //工艺过程 外控输出参数
+            this.lblExtpowerControlMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_ControlMode);
+            this.lblTitleCommandLength.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_CommangLength);
+
+            //新增、插入、修改按钮
+            this.btnAdd_STOP.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Add);
+            this.btnInsert_STOP.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Insert);
+            this.btnUpdate_STOP.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Update);
+            this.btnAdd_SPT.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Add);
+            this.btnInsert_SPT.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Insert);
+            this.btnUpdate_SPT.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Update);
+            this.btnAdd_SPR.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Add);
+            this.btnInsert_SPR.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Insert);
+            this.btnUpdate_SPR.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Update);
+            this.btnAdd_WAIT.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Add);
+            this.btnInsert_WAIT.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Insert);
+            this.btnUpdate_WAIT.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Update);
+            this.btnAdd_GOTO.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Add);
+            this.btnInsert_GOTO.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Insert);
+            this.btnUpdate_GOTO.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Update);
+            this.btnAdd_EXTPOWER.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Add);
+            this.btnInsert_EXTPOWER.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Insert);
+            this.btnUpdate_EXTPOWER.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Program_Update);
+           
+            #endregion
+
+            clsMainControl.bRefreshAlarm = true;
+            UpdateOrderTitle();
+        }
+
+        /// <summary>
+        /// 保存报警当前日志
+        /// </summary>
+        private void btnSaveFaultRecord_Click(object sender, EventArgs e)
+        {
+            //创建目录
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log", "Alarm"));
+
+            for (int i = 0; i < lvFault.Items.Count; i++)
+            {
+                string result = "";
+                //编号 时间 类型 信息显示
+                result = "No：" + (i + 1).ToString() + "  Time：" + lvFault.Items[i].SubItems[1].Text.ToString() + 
+                    "  Type：" + lvFault.Items[i].SubItems[2].Text.ToString() + "  Alarm：" + lvFault.Items[i].SubItems[3].Text.ToString().Trim();
+                LogHelper.WriteAlarmLog(result);
+            }
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.About_Title_SaveSuccess));
+        }
+
+        /// <summary>
+        /// kW/W display of the output power (key Main_Title_PowerValueW): a click on the value or its
+        /// unit switches the unit. (written for 4100: found in no sibling)
+        /// </summary>
+        private bool bPowerValueInW = false;
+
+        private void lblPowerValue_Click(object sender, EventArgs e)
+        {
+            bPowerValueInW = !bPowerValueInW;
+        }
+
+        private void lblunit_Click(object sender, EventArgs e)
+        {
+            bPowerValueInW = !bPowerValueInW;
+        }
+
+        private void timerMQTT_Tick(object sender, EventArgs e)
+        {
+        }
+    }
+}
