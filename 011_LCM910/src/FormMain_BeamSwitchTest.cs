@@ -6,13 +6,11 @@ using System.Configuration;
 using System.Drawing;
 using System.Management;
 using System.Net.Sockets;
-using Spire.Xls;
 using DevComponents.DotNetBar;
 using System.Diagnostics.CodeAnalysis;
 using System.IO.Ports;
 using ThoughtWorks.QRCode.Codec;
 using Microsoft.Win32;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace LCM910
 {

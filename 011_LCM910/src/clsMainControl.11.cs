@@ -72,7 +72,6 @@ namespace LCM910
         public static int iUdpAddress = 65535;
         public static string sTempRecData = "";
         public static string sTempRecStateData = "";
-        public static DateTime dtLastWritePara;
 
         public static Dictionary<int, MODULE_INFO> ModuleBuffer = new Dictionary<int, MODULE_INFO>();
         public static Dictionary<int, PARA_INFO> DataBuffer = new Dictionary<int, PARA_INFO>();
@@ -367,6 +366,11 @@ namespace LCM910
                 res = b0;
             }
             return res;
+        }
+
+        public static bool GetBitState(int moduleID, int controlID, int index)
+        {
+            return GetBitState(moduleID, controlID, index, false, true);
         }
 
         /// <summary>
