@@ -88,6 +88,48 @@ namespace LCM510
             lblConnStateValue.Text = bConnected ? clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Connected) : clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_NotConnected);
             lblConnStateValue.ForeColor = bConnected ? Color.Green : Color.Red;
             lblSoftwareVersionValue.Text = Application.ProductVersion;
+            if (bConnected)
+            {
+                if (clsMainControl.mode == MODE.Demo_Mode)
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+            else if (clsMainControl.mode == MODE.Debug_Mode)
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+            }
+
+            tabItemProgram.Visible = clsMainControl.bShowProgram;
+
+            //根据模式显示页面
+            bool bDiagnostics = clsMainControl.mode == MODE.Diagnostics_Mode || clsMainControl.mode == MODE.Debug_Mode || clsMainControl.mode == MODE.Demo_Mode;
+            bool bDebug = clsMainControl.mode == MODE.Debug_Mode || clsMainControl.mode == MODE.Demo_Mode;
+            switch (clsMainControl.mode)
+            {
+                case MODE.Monitor_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Monitor);
+                    break;
+                case MODE.Control_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Control);
+                    break;
+                case MODE.Diagnostics_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Diagnostics);
+                    break;
+                case MODE.Debug_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Debug);
+                    break;
+                case MODE.Demo_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Demo);
+                    break;
+            }
+            tabItemLog.Visible = bDiagnostics;
+            tabItemMaster.Visible = bDiagnostics;
+            tabItemACDC.Visible = bDiagnostics;
+            tabItemDCDC.Visible = bDiagnostics;
+            tabItemDehumidity.Visible = bDiagnostics;
+            tabItemDataAnalysis.Visible = bDebug;
+            tabItemPowerCal.Visible = bDebug;
         }
 
         /// <summary>
