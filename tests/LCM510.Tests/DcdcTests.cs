@@ -14,7 +14,6 @@ namespace LCM510.Tests
                 var form = (FormMain)host.Form;
                 var dcdc = form.ctrDCDCModule;
                 Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
-                host.Post(() => Ui.SelectTab(form, "tabItemDCDC"));
                 var btnSet = Ui.Find<Button>(dcdc, "btnSetOutputVoltagePara");
                 var tb1 = Ui.Find<TextBox>(dcdc, "tbDCDCOutputVoltage1");
                 clsMainControl.mode = MODE.Monitor_Mode;
@@ -22,7 +21,7 @@ namespace LCM510.Tests
                 clsMainControl.mode = MODE.Debug_Mode;
                 try
                 {
-                    Assert.True(host.WaitUntil(() => btnSet.Enabled));
+                    Assert.True(host.WaitUntil(() => { Ui.SelectTab(form, "tabItemDCDC"); return btnSet.Visible && btnSet.Enabled; }));   // the page shows in debug mode
                     host.Post(() => { tb1.Text = "48.5"; btnSet.PerformClick(); });
                     var detail = host.WaitForForm<FormSetParaDetail>();
                     Assert.Equal(1, host.Invoke(() => detail.lvSetParaDetail.Items.Count));
