@@ -54,7 +54,7 @@ namespace LCM510
         /// </summary>
         /// <param name="sender">事件源</param>
         /// <param name="e">事件对象</param>
-        private void btnSetUserMode_Click(object sender, EventArgs e)
+        private void btnSetExfactoryMode_Click(object sender, EventArgs e)
         {
             // 检查日期是否有效
             if (dtpLockDate.Value.Year < 2000)

@@ -406,12 +406,14 @@ namespace LCM510
                 //读取激光器型号
                 case 0xBF:
                     sLaserModel = Encoding.Default.GetString(frameByts, 10, frameByts.Count() - 13);
+                    bRecReadLaserModel = true;
                     break;
                 //设置程序
                 case 0xF7:
                     bMasterRecSetProgram = true;
                     break;
                 default:
+                    ReadMasterFrame(frameByts);
                     break;
             }
         }
