@@ -491,6 +491,7 @@ namespace UI
                         break;
                     case (byte)ORDER.SetUserMode | 0x80:
                         clsMainControl.bRecSetUserMode = true;
+                        clsMainControl.bSetUserModeSuccess = recByt[10] == CMD_OK;
 
 
                         break;
@@ -587,6 +588,12 @@ namespace UI
                         break;
                     case (byte)ORDER.ClearFiberBreakAlarm | 0x80:
                         clsMainControl.bMasterRecClearFiberAlarm = true;
+                        break;
+                    case (byte)ORDER.ClearElectricity | 0x80:
+                        if (recByt[10] == CMD_OK)
+                        {
+                            clsMainControl.bRecClearElectricity = true;
+                        }
                         break;
                     default: break;
                 }

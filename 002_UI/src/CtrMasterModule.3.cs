@@ -713,6 +713,8 @@ namespace UI
             System.Windows.Forms.MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Clearance_of_time_to_use_system_but_false));
         }
 
+        private System.Windows.Forms.Button btnSetLaserUseTime;
+
         private void btnSetLaserUseTime_Click(object sender, EventArgs e)
         {
             Int32 hoursOfPowerOn = 0, minutesOfPowerOn = 0, secondsOfPowerOn = 0, hoursOfEmissionOn = 0, minutesOfEmissionOn = 0, secondsOfEmissionOn = 0;

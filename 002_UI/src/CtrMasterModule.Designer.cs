@@ -682,6 +682,17 @@ namespace UI
             this.btnResetLaserUseTime.UseVisualStyleBackColor = true;
             this.btnResetLaserUseTime.Click += new System.EventHandler(this.btnResetLaserUseTime_Click);
             // 
+            // btnSetLaserUseTime (the use-time Set button; the tree has the handler but no button)
+            // 
+            this.btnSetLaserUseTime = new System.Windows.Forms.Button();
+            this.btnSetLaserUseTime.Location = new System.Drawing.Point(146, 91);
+            this.btnSetLaserUseTime.Name = "btnSetLaserUseTime";
+            this.btnSetLaserUseTime.Size = new System.Drawing.Size(61, 29);
+            this.btnSetLaserUseTime.Text = "设置";
+            this.btnSetLaserUseTime.UseVisualStyleBackColor = true;
+            this.btnSetLaserUseTime.Click += new System.EventHandler(this.btnSetLaserUseTime_Click);
+            this.gbLaserUseTime.Controls.Add(this.btnSetLaserUseTime);
+            // 
             // gbLaserUseTimeUnchange
             // 
             this.gbLaserUseTimeUnchange.BackColor = System.Drawing.Color.Transparent;

@@ -92,6 +92,12 @@ namespace LCM399.Tests
                 .Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>Raises a control's Click event (as a click does, whether or not its page is shown).</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>
         /// Starts an action on the UI thread and answers the message boxes it shows (OK), returning their
         /// texts once the action is done and no box is left open.
@@ -100,7 +106,8 @@ namespace LCM399.Tests
         {
             var texts = new System.Collections.Generic.List<string>();
             var done = new ManualResetEventSlim();
-            Host.Post(() => { try { action(); } finally { done.Set(); } });
+            Exception error = null;
+            Host.Post(() => { try { action(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
             var watch = System.Diagnostics.Stopwatch.StartNew();
             while (watch.Elapsed.TotalSeconds < seconds)
             {
@@ -115,10 +122,12 @@ namespace LCM399.Tests
                     break;
                 Thread.Sleep(50);
             }
+            if (error != null)
+                throw new InvalidOperationException("the handler failed", error);
             return texts.ToArray();
         }
 
-        static string MessageText(Form box)
+        public static string MessageText(Form box)
         {
             FieldInfo f = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             return f != null ? (string)f.GetValue(box) : box.Text;

@@ -20,7 +20,7 @@ namespace LCM399.Tests
             Assert.True(app.Host.WaitUntil(() => app.Control<Label>("lblConnStateValue").Text == "已连接"));
             Assert.True(app.Host.WaitUntil(() => app.Control<TextBox>("tbFiberTemp").Text == "26.50"));
             Assert.True(app.Host.WaitUntil(() => app.Control<Label>("lblLaserTempValue").Text == "25.50"));
-            Assert.Equal("1.50", app.Host.Invoke(() => app.Control<Label>("lblPowerValue").Text));
+            Assert.Equal("50", app.Host.Invoke(() => app.Control<Label>("lblPowerPercentVaule").Text));
             Assert.Equal("3000W", app.Host.Invoke(() => app.Control<Label>("lblMaxPowerValue").Text));
             Assert.True(UI.UIHelper.GetBitState(458881, 48, 19), "ready lamp bit");
             Assert.Equal("LCM399", app.Host.Invoke(() => app.Control<Label>("lblSoftType").Text));
