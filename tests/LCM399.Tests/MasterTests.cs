@@ -97,6 +97,8 @@ namespace LCM399.Tests
             app.Host.Invoke(() => C<TextBox>("tbLaserModel").Text = "");
             Assert.Equal(new[] { "读取成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnReadLaserModel_Click")));
             Assert.Equal("CS399-1500W", app.Host.Invoke(() => C<TextBox>("tbLaserModel").Text));
+            app.Host.Invoke(() => C<TextBox>("tbLaserModel").Text = "LaserSim-M30");
+            app.RunWithMessageBoxes(() => Handler(master, "btnSetLaserModel_Click"));
 
             app.Host.Invoke(() => C<DateTimePicker>("dtpSetLaserTime").Value = new DateTime(2031, 5, 6, 7, 8, 9));
             Assert.Equal(new[] { "设置成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnSetLaserTime_Click")));
