@@ -79,8 +79,13 @@ namespace LCM399.Tests
         /// <summary>A control (or other field) of a form or user control, by its designer name.</summary>
         public static T Field<T>(object owner, string name)
         {
-            FieldInfo f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return (T)f.GetValue(owner);
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         public T Control<T>(string name) { return Field<T>(Form, name); }
@@ -104,18 +109,38 @@ namespace LCM399.Tests
         /// </summary>
         public string[] RunWithMessageBoxes(Action action, int seconds = 20)
         {
+            return RunWithDialogs(action, null, seconds);
+        }
+
+        /// <summary>
+        /// As RunWithMessageBoxes; other dialogs the action opens go to <paramref name="dialog"/>, which
+        /// answers them (returns true) or leaves them (false).
+        /// </summary>
+        public string[] RunWithDialogs(Action action, Func<Form, bool> dialog, int seconds = 20)
+        {
             var texts = new System.Collections.Generic.List<string>();
             var done = new ManualResetEventSlim();
+            var handled = new System.Collections.Generic.HashSet<Form>();
             Exception error = null;
             Host.Post(() => { try { action(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
             var watch = System.Diagnostics.Stopwatch.StartNew();
             while (watch.Elapsed.TotalSeconds < seconds)
             {
-                Form box = null;
-                Host.Invoke(() => { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible); });
+                Form box = null, other = null;
+                Host.Invoke(() =>
+                {
+                    box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    other = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible && f.GetType().Name != "MessageBoxForm" && !handled.Contains(f));
+                });
                 if (box != null)
                 {
                     Host.Invoke(() => { texts.Add(MessageText(box)); box.Close(); });
+                    continue;
+                }
+                if (other != null && dialog != null)
+                {
+                    handled.Add(other);
+                    Host.Invoke(() => dialog(other));
                     continue;
                 }
                 if (done.IsSet)
@@ -125,6 +150,20 @@ namespace LCM399.Tests
             if (error != null)
                 throw new InvalidOperationException("the handler failed", error);
             return texts.ToArray();
+        }
+
+        /// <summary>Answers Mono's open/save file dialog with a file name, as typing it and pressing Open/Save does.</summary>
+        public static bool AnswerFileDialog(Form form, string path)
+        {
+            if (form.GetType().Name != "DialogForm")
+                return false;
+            object owner = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Select(f => f.GetValue(form)).OfType<FileDialog>().FirstOrDefault();
+            if (owner == null)
+                return false;
+            Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Field<Button>(owner, "openSaveButton").PerformClick();
+            return true;
         }
 
         public static string MessageText(Form box)

@@ -150,5 +150,34 @@ namespace LCM399.Tests
                 app.RunWithMessageBoxes(() => Handler(master, "btnSetPassword_Click"));
             }
         }
+
+        [Fact]
+        public void ParameterFile_SaveLoadAndSetAll()
+        {
+            Page("tabItem_SystemPara");
+            string file = Path.Combine(Path.GetTempPath(), "lcm399-test-" + Guid.NewGuid().ToString("N") + ".rlp399");
+            try
+            {
+                string[] msgs = app.RunWithDialogs(() => Handler(master, "btnSaveToFile_Click"), f => AnswerFileDialog(f, file));
+                Assert.Equal(new[] { "保存成功" }, msgs);
+                string[] lines = File.ReadAllLines(file);
+                Assert.True(lines.Length > 50);
+                Assert.All(lines, l => Assert.Matches("^0x[0-9A-F]{8}=[0-9A-F]{8}$", l));
+
+                // The threshold current (0x00300004) edited in the file is loaded into its box and set to the laser.
+                File.WriteAllLines(file, lines.Select(l => l.StartsWith("0x00300004=") ? "0x00300004=0000000F" : l));
+                app.RunWithDialogs(() => Handler(master, "btnLoadFromFile_Click"), f => AnswerFileDialog(f, file));
+                Assert.Equal("15", app.Host.Invoke(() => C<TextBox>("txtThresholdCurrent").Text));
+                Assert.Equal(new[] { "设置参数成功" }, SetThroughDetails("btnSetAllPara_Click"));
+                Page("tabItem_Basic");
+                app.Host.Invoke(() => C<TextBox>("txtThresholdCurrent").Text = "");
+                Assert.Equal(new[] { "读取参数成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnReadParam_Click")));
+                Assert.Equal("15", app.Host.Invoke(() => C<TextBox>("txtThresholdCurrent").Text));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
