@@ -69,6 +69,19 @@ namespace UI
         /// </summary>
         public void NotifyObservers(int temp)
         {
+            // The Show* methods open modal pop-ups: they run after the caller (FrmMain's display
+            // tick) has returned, so the tick goes on while a pop-up is open.
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            if (context != null && temp % 2 == 0)
+            {
+                context.Post(state => Notify(temp), null);
+                return;
+            }
+            Notify(temp);
+        }
+
+        private void Notify(int temp)
+        {
             foreach (IObserver observer in observers.ToArray())
             {
                 switch (temp)
