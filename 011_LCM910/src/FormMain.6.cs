@@ -1,13 +1,11 @@
 using DevComponents.DotNetBar;
 using Microsoft.Win32;
-using Spire.Xls;
 using System;
 using System.IO.Ports;
 using System.Management;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using Microsoft.VisualBasic;
 
 namespace LCM910

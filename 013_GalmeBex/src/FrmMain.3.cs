@@ -5,11 +5,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Obvevia_DLL;
+using DLL;
 using CymeBex;
 using System.Drawing.Drawing2D;
 using System.Threading;
-using ThoughtWorks.QRCode.Codec.Data;
 using ThoughtWorks.QRCode.Codec;
 
 namespace GalmeBex
@@ -959,7 +958,7 @@ namespace GalmeBex
             else
             {
                 ipartVal = BitConverter.GetBytes(index);
-                bufferIndex[0] = ipartVal[3];
+                bufferIndex[0] = ipartVal[0];
 
                 string str = (DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x75, bufferIndex, bufferIndex.Length));
                 clsMainControl.bMasterRecReadProgramList = false;
