@@ -152,6 +152,17 @@ namespace LCM399.Tests
             return texts.ToArray();
         }
 
+        /// <summary>Waits for a message box the program shows on its own (e.g. from a timer), closes it, returns its text.</summary>
+        public string WaitMessageBox(int seconds)
+        {
+            Form box = null;
+            if (!Host.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds))
+                return null;
+            string text = null;
+            Host.Invoke(() => { text = MessageText(box); box.Close(); });
+            return text;
+        }
+
         /// <summary>Answers Mono's open/save file dialog with a file name, as typing it and pressing Open/Save does.</summary>
         public static bool AnswerFileDialog(Form form, string path)
         {

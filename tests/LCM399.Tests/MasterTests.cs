@@ -179,5 +179,25 @@ namespace LCM399.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void PowerCalibration_RunsAfterTheWarning_OnTheLasersPowerReadings()
+        {
+            // Declined: nothing starts.
+            app.Host.Post(() => Handler(master, "btnStart_Click"));
+            UI.FormPowerCalAlarm warning = app.Host.WaitForForm<UI.FormPowerCalAlarm>();
+            app.Host.Invoke(() => Handler(warning, "btnNo_Click"));
+            System.Threading.Thread.Sleep(1000);
+            Assert.False(UI.UIHelper.GetBitState(458881, 48, 21));
+
+            // Accepted: emission on, 10 % .. 100 % of the rated power, each point steady on the readings, then emission off.
+            app.Host.Post(() => Handler(master, "btnStart_Click"));
+            warning = app.Host.WaitForForm<UI.FormPowerCalAlarm>();
+            app.Host.Invoke(() => Handler(warning, "btnYes_Click"));
+            Assert.True(app.WaitStateBit(21, true));
+            Assert.Equal("校准已完成", app.WaitMessageBox(120));
+            Assert.True(app.WaitStateBit(21, false));
+            Assert.True(app.Host.WaitUntil(() => UI.UIHelper.GetParaValue(393239, 48) == "0.00"));
+        }
     }
 }
