@@ -28,18 +28,42 @@ namespace LCM399.Tests
         {
             this.app = app;
             Assert.True(app.Host.WaitUntil(() => UI.CommonThread.isConnect));
-            File.WriteAllText(config, "listener 1883 127.0.0.1\nallow_anonymous true\n");
-            broker = Process.Start(new ProcessStartInfo("mosquitto", "-c \"" + config + "\"") { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
-            Thread.Sleep(1000);
+            // CI starts a broker on 127.0.0.1:1883 before the tests; start one only if none listens.
+            if (!BrokerListens())
+            {
+                File.WriteAllText(config, "listener 1883 127.0.0.1\nallow_anonymous true\n");
+                string exe = File.Exists("/usr/sbin/mosquitto") ? "/usr/sbin/mosquitto" : "mosquitto";
+                broker = Process.Start(new ProcessStartInfo(exe, "-c \"" + config + "\"") { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
+                SpinWait.SpinUntil(BrokerListens, 10000);
+            }
         }
 
         public void Dispose()
         {
             mqttHelpler.SetServer(false);
             mqttHelpler.Disconnect();
-            try { broker.Kill(); } catch (InvalidOperationException) { }
-            broker.Dispose();
-            File.Delete(config);
+            if (broker != null)
+            {
+                try { broker.Kill(); } catch (InvalidOperationException) { }
+                broker.Dispose();
+                File.Delete(config);
+            }
+        }
+
+        private static bool BrokerListens()
+        {
+            try
+            {
+                using (var tcp = new System.Net.Sockets.TcpClient())
+                {
+                    tcp.Connect("127.0.0.1", 1883);
+                    return true;
+                }
+            }
+            catch (System.Net.Sockets.SocketException)
+            {
+                return false;
+            }
         }
 
         /// <summary>The test's station: decrypted messages of one topic, and publishing to another.</summary>
