@@ -144,6 +144,24 @@ namespace LCM399.Tests
             UI.FrmAbout about = app.Host.WaitForForm<UI.FrmAbout>();
             Assert.True(app.Host.WaitUntil(() => Field<Label>(about, "lblModel").Text == "LaserSim-M30" && Field<Label>(about, "lblSerialNumber").Text == "4C53494D3030303030303032"
                 && Field<Label>(about, "lblSystemInformation").Text == "LaserSim stand-in V1.0"));
+            // Ten presses on the logo set the debug mode (kept as written).
+            try
+            {
+                app.Host.Invoke(() =>
+                {
+                    var press = typeof(UI.FrmAbout).GetMethod("pbLogo_MouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    for (int i = 0; i < 10; i++)
+                    {
+                        Assert.NotEqual(Model.MODE.DEBUG, UI.clsMainControl.mode);
+                        press.Invoke(about, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                    }
+                });
+                Assert.Equal(Model.MODE.DEBUG, UI.clsMainControl.mode);
+            }
+            finally
+            {
+                UI.clsMainControl.mode = Model.MODE.OBSERVE;
+            }
             app.Host.Invoke(() => Handler(about, "btnClose_Click"));
 
             app.Host.Post(() => Handler(app.Form, "pbSelectLanguage_Click"));

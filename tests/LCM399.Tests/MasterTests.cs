@@ -117,8 +117,11 @@ namespace LCM399.Tests
             Assert.True(app.Host.WaitUntil(() => UI.UIHelper.GetNumParaValue(262300, 48) == 3723));
             app.RunWithMessageBoxes(() => Handler(master, "btnReadTime_Click"));
             Assert.Equal(new[] { "01", "02", "03" }, app.Host.Invoke(() => new[] { C<TextBox>("tbPowerOnHours").Text, C<TextBox>("tbPowerOnMinutes").Text, C<TextBox>("tbPowerOnSeconds").Text }));
-            app.RunWithMessageBoxes(() => Handler(master, "btnResetLaserUseTime_Click"));
+            Assert.Equal(new[] { "清除使用时间成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnResetLaserUseTime_Click")));
             Assert.True(app.Host.WaitUntil(() => UI.UIHelper.GetNumParaValue(262300, 48) == 0));
+            // Factory mode -> user mode with a lock date: accepted, and the use time is cleared with it.
+            app.Host.Invoke(() => C<DateTimePicker>("dtpLockDate").Value = new DateTime(2030, 1, 2));
+            Assert.Equal(new[] { "清除使用时间成功", "设置成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnSetUserMode_Click")));
 
             app.Host.Invoke(() => C<TextBox>("txtSN").Text = "123456789");
             Assert.Equal(new[] { "设置参数成功" }, SetThroughDetails("btnSetSN_Click"));
