@@ -9,43 +9,10 @@ using Xunit;
 
 namespace LCM399.Tests
 {
-    /// <summary>
-    /// The stand-in with LCM399's seed, started once for the collection. (Shared's LaserSimFixture mixes a
-    /// synchronous ReadLine with BeginOutputReadLine, which Mono refuses; this reads its output on a thread.)
-    /// </summary>
-    public class Lcm399Sim : IDisposable
+    /// <summary>The stand-in with LCM399's seed, started once for the collection.</summary>
+    public class Lcm399Sim : LaserSimFixture
     {
-        private readonly System.Diagnostics.Process process;
-
-        public Lcm399Sim()
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm399.json");
-            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\" --seed \"" + seed + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            var ready = new ManualResetEventSlim();
-            var reader = new Thread(() =>
-            {
-                string line;
-                while ((line = process.StandardOutput.ReadLine()) != null)
-                    if (line.StartsWith("LaserSim listening")) ready.Set();
-                ready.Set();
-            });
-            reader.IsBackground = true;
-            reader.Start();
-            if (!ready.Wait(TimeSpan.FromSeconds(30)) || process.HasExited)
-                throw new InvalidOperationException("the device stand-in did not start");
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.Dispose();
-        }
+        public Lcm399Sim() : base("--seed \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm399.json") + "\"") { }
     }
 
     /// <summary>
