@@ -90,6 +90,12 @@ namespace LCM510.Tests
                 // inside temperature 063E00A0 = 25.5 in the seed, polled and shown by the panel's timer
                 var temp = Ui.Find<TextBox>(panel, "tbInsideTemp");
                 Assert.True(host.WaitUntil(() => temp.Text.StartsWith("25.5")), temp.Text);
+                if (model == LASER_TYPE.CS520)
+                {
+                    // the ring beam's own value (063E8085 = 4.5)
+                    var ring = Ui.Find<TextBox>(panel, "tbAnalogVoltageRing");
+                    Assert.True(host.WaitUntil(() => ring.Text.StartsWith("4.5")), ring.Text);
+                }
             }
         }
     }
