@@ -95,6 +95,16 @@ namespace LCM4000.Tests
             return text;
         }
 
+        /// <summary>
+        /// After a posted click: waits until the UI thread is free again (the handler returned, or
+        /// it waits in a message box), then returns that message box's text and closes it; null if none.
+        /// </summary>
+        public static string AfterClick(UiHost ui)
+        {
+            ui.Invoke(() => { });
+            return MessageBoxText(ui, 1);
+        }
+
         /// <summary>Clicks (runs the handler of) a control of a dialog without waiting for it.</summary>
         public static void Post(UiHost ui, object owner, string handler)
         {

@@ -30,7 +30,7 @@ namespace LCM4000.Tests
         private string ClickAndMessage(string handler)
         {
             Dialogs.Post(fx.Ui, form, handler);
-            return Dialogs.MessageBoxText(fx.Ui, 5);
+            return Dialogs.AfterClick(fx.Ui);
         }
 
         [Fact]
