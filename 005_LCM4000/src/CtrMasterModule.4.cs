@@ -333,7 +333,7 @@ namespace LCM4000
                 open.Multiselect = false;
                 open.Title = "请选择文件";
                 open.Filter = "rlp4000文件(.rlp4000)|*.rlp4000";
-                open.InitialDirectory = Application.StartupPath + @"\Parameter_LCM4000";
+                open.InitialDirectory = System.IO.Path.Combine(Application.StartupPath, "Parameter_LCM4000");
                 if (open.ShowDialog() == DialogResult.OK)
                 {
                     readLines = System.IO.File.ReadAllLines(open.FileName, System.Text.Encoding.Default);
@@ -414,7 +414,7 @@ namespace LCM4000
                         SaveFileDialog saveDialog = new SaveFileDialog();
                         saveDialog.Title = "Save";
                         saveDialog.Filter = "rlp4000文件(.rlp4000)|*.rlp4000";
-                        saveDialog.InitialDirectory = Application.StartupPath + @"\Parameter_LCM4000";
+                        saveDialog.InitialDirectory = System.IO.Path.Combine(Application.StartupPath, "Parameter_LCM4000");
                         if (saveDialog.ShowDialog() == DialogResult.OK)
                         {
                             try

@@ -64,6 +64,16 @@ namespace LCM4000.Tests
             }
         }
 
+        /// <summary>Selects a tab of the main window as a user does (the tab decides what is polled).</summary>
+        public static void ShowTab(UiHost ui, string tabItem, MODE mode)
+        {
+            clsMainControl.mode = mode;
+            var tab = Field<DevComponents.DotNetBar.TabItem>(ui.Form, tabItem);
+            Assert.True(ui.WaitUntil(() => tab.Visible), tabItem);
+            ui.Invoke(() => Field<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = tab);
+            Assert.True(ui.WaitUntil(() => Field<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab == tab));
+        }
+
         /// <summary>A designer field of the form or control (they are private).</summary>
         public static T Field<T>(object owner, string name)
         {
@@ -103,6 +113,30 @@ namespace LCM4000.Tests
         {
             ui.Invoke(() => { });
             return MessageBoxText(ui, 1);
+        }
+
+        /// <summary>Fills the program's open file dialog (Mono's DialogForm) with a path and confirms it.</summary>
+        public static void FileDialog(UiHost ui, string path)
+        {
+            Form dlg = null;
+            ui.WaitUntil(() => (dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null);
+            Assert.NotNull(dlg);
+            dlg.Invoke((Action)(() =>
+            {
+                ComboBox name = Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = path;
+                ((Button)dlg.AcceptButton).PerformClick();
+            }));
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control d in Descendants(k))
+                    yield return d;
+            }
         }
 
         /// <summary>Clicks (runs the handler of) a control of a dialog without waiting for it.</summary>

@@ -14,7 +14,12 @@ namespace LCM4000.Tests
     {
         private readonly LaserFixture fx;
         private readonly FormMain form = clsMainControl.formMain;
-        public MainPageTests(LaserFixture fx) { this.fx = fx; LaserFixture.CloseDialogs(fx.Ui); }
+        public MainPageTests(LaserFixture fx)
+        {
+            this.fx = fx;
+            LaserFixture.CloseDialogs(fx.Ui);
+            LaserFixture.ShowTab(fx.Ui, "tabItemControl", MODE.Monitor_Mode);
+        }
 
         private T F<T>(string name) => LaserFixture.Field<T>(form, name);
         private string Title(TITLE_NAME t) => clsMainControl.GetTitleName(t);

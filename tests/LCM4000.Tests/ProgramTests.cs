@@ -17,8 +17,7 @@ namespace LCM4000.Tests
             LaserFixture.CloseDialogs(fx.Ui);
             // the program tab, shown with FormMode's "show program mode" option
             clsMainControl.bShowProgram = true;
-            Assert.True(fx.Ui.WaitUntil(() => F<DevComponents.DotNetBar.TabItem>("tabItemProgram").Visible));
-            fx.Ui.Invoke(() => F<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTab = F<DevComponents.DotNetBar.TabItem>("tabItemProgram"));
+            LaserFixture.ShowTab(fx.Ui, "tabItemProgram", MODE.Monitor_Mode);
         }
 
         private T F<T>(string name) => LaserFixture.Field<T>(form, name);

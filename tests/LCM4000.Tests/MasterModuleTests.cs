@@ -1,0 +1,188 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LCM4000.Tests
+{
+    /// <summary>Issue 8 jobs 4-7: the master module page (parameters, parameter file, system tab, comm log).</summary>
+    [Collection("laser")]
+    public class MasterModuleTests
+    {
+        private readonly LaserFixture fx;
+        private readonly CtrMasterModule master = clsMainControl.ctrMasterModule;
+        public MasterModuleTests(LaserFixture fx)
+        {
+            this.fx = fx;
+            LaserFixture.CloseDialogs(fx.Ui);
+            LaserFixture.ShowTab(fx.Ui, "tabItemMaster", MODE.Diagnostics_Mode);
+        }
+
+        private T F<T>(string name) => LaserFixture.Field<T>(master, name);
+        private string Title(TITLE_NAME t) => clsMainControl.GetTitleName(t);
+        private void Set(string name, string text) => fx.Ui.Invoke(() => F<Control>(name).Text = text);
+        private string Get(string name) => fx.Ui.Invoke(() => F<Control>(name).Text);
+
+        private string Click(string handler)
+        {
+            Dialogs.Post(fx.Ui, master, handler);
+            return Dialogs.AfterClick(fx.Ui);
+        }
+
+        /// <summary>Confirms the FormSetParaDetail a set opened; returns its rows and the result message.</summary>
+        private (string[] rows, string message) ConfirmSet(string handler)
+        {
+            var detail = Dialogs.Open<FormSetParaDetail>(fx.Ui, master, handler);
+            string[] rows = fx.Ui.Invoke(() => LaserFixture.Field<ListView>(detail, "lvSetParaDetail").Items.Cast<ListViewItem>()
+                .Select(i => i.SubItems[2].Text + " " + i.SubItems[3].Text + "->" + i.SubItems[4].Text).ToArray());
+            Dialogs.Post(fx.Ui, detail, "btnSet_Click");
+            string message = Dialogs.MessageBoxText(fx.Ui);
+            Assert.True(fx.Ui.WaitUntil(() => !detail.Visible));
+            return (rows, message);
+        }
+
+        [Fact]
+        public void MasterParametersAreReadAndSetThroughTheDetailDialog()
+        {
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnRead_Click"));
+            int power = clsMainControl.GetNumParaValue(62, 0x40004) == 3500 ? 3600 : 3500;
+            Set("tbLaserSN", "123456789");
+            Set("tbLaserPower", power.ToString());
+            var (rows, message) = ConfirmSet("btnSet_Click");
+            Assert.Contains(rows, r => r.StartsWith("0x043E0004 ") && r.EndsWith("->" + power));
+            Assert.Contains(rows, r => r.StartsWith("0x043E0003 ") && r.EndsWith("->123456789"));
+            Assert.Equal(Title(TITLE_NAME.SetParaDetail_Msg_Success), message);
+            Set("tbLaserPower", "");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnRead_Click"));
+            Assert.Equal(power.ToString(), Get("tbLaserPower"));
+            // nothing changed: no dialog
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_NoChange), Click("btnSet_Click"));
+
+            // MOPA table
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnReadMOPA_Click"));
+            Set("tbPowerCorrectionPowerMO5", "1234");
+            (rows, message) = ConfirmSet("btnSetMOPA_Click");
+            Assert.Contains(rows, r => r.StartsWith("0x043E0516 ") && r.EndsWith("->1234"));
+            Assert.Equal(Title(TITLE_NAME.SetParaDetail_Msg_Success), message);
+            Set("tbPowerCorrectionPowerMO5", "");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnReadMOPA_Click"));
+            Assert.Equal("1234", Get("tbPowerCorrectionPowerMO5"));
+        }
+
+        [Fact]
+        public void ParametersAreSavedToAFileLoadedAndWrittenBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "lcm4000-test-" + Guid.NewGuid().ToString("N") + ".rlp4000");
+            try
+            {
+                Dialogs.Post(fx.Ui, master, "btnSaveToFile_Click");
+                Dialogs.FileDialog(fx.Ui, file);
+                Assert.Equal(Title(TITLE_NAME.About_Title_SaveSuccess), Dialogs.MessageBoxText(fx.Ui));
+                string[] lines = File.ReadAllLines(file);
+                int power = clsMainControl.GetNumParaValue(62, 0x40004);
+                Assert.True(lines.Contains("0x043E0004=" + power.ToString("X8")), power + ": " + lines.FirstOrDefault(l => l.StartsWith("0x043E0004")) + " of " + lines.Length);
+                Assert.All(lines, l => Assert.Matches("^0x[0-9A-F]{8}=[0-9A-F]{8}$", l));
+
+                // the file says laser power 2800; loading shows it, writing all sends it
+                File.WriteAllLines(file, lines.Select(l => l.StartsWith("0x043E0004=") ? "0x043E0004=00000AF0" : l));
+                Dialogs.Post(fx.Ui, master, "btnLoadFromFile_Click");
+                Dialogs.FileDialog(fx.Ui, file);
+                Assert.True(fx.Ui.WaitUntil(() => F<TextBox>("tbLaserPower").Text == "2800"));
+                var (rows, message) = ConfirmSet("btnSetAllPara_Click");
+                Assert.Contains(rows, r => r.StartsWith("0x043E0004 ") && r.EndsWith("->2800"));
+                Assert.Equal(Title(TITLE_NAME.SetParaDetail_Msg_Success), message);
+                Set("tbLaserPower", "");
+                Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnRead_Click"));
+                Assert.Equal("2800", Get("tbLaserPower"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SystemTabCommandsReachTheStandIn()
+        {
+            string ok = Title(TITLE_NAME.MasterModule_Msg_SetSuccess);
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ClearSuccess), Click("btnClearFiberBrokeAlarm_Click"));
+            Assert.Equal(ok, Click("btnSetUserMode_Click"));
+
+            // device password: both entries must agree
+            Set("tbPassword", "1234"); Set("tbPasswordAgain", "4321");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_PassError), Click("btnSetPassword_Click"));
+            Set("tbPasswordAgain", "1234");
+            Assert.Equal(ok, Click("btnSetPassword_Click"));
+            Set("tbPassword", "12345678"); Set("tbPasswordAgain", "12345678");
+            Assert.Equal(ok, Click("btnSetPassword_Click"));
+
+            // PC time, laser time
+            Assert.Null(Click("btnReadComputerTime_Click"));
+            Assert.True((DateTime.Now - fx.Ui.Invoke(() => F<DateTimePicker>("dtpSetLaserTime").Value)).TotalMinutes < 1);
+            Assert.Equal(ok, Click("btnSetLaserTime_Click"));
+
+            // work time
+            Set("tbPowerOnHours", "x");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_InvalidTime), Click("btnSetLaserUseTime_Click"));
+            foreach (string tb in new[] { "tbPowerOnHours", "tbPowerOnMinutes", "tbPowerOnSeconds", "tbEmissionOnHours", "tbEmissionOnMinutes", "tbEmissionOnSeconds" })
+                Set(tb, "5");
+            Assert.Equal(ok, Click("btnSetLaserUseTime_Click"));
+            Assert.Equal(ok, Click("btnResetLaserUseTime_Click"));
+
+            // model (set back afterwards)
+            Click("btnReadLaserModel_Click");
+            string model = Get("tbLaserModel");
+            Assert.NotEqual("", model);
+            Set("tbLaserModel", "");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ModelNull), Click("btnSetLaserModel_Click"));
+            Set("tbLaserModel", "LCM4000-TEST");
+            Assert.Equal(ok, Click("btnSetLaserModel_Click"));
+            Set("tbLaserModel", "");
+            Click("btnReadLaserModel_Click");
+            Assert.Equal("LCM4000-TEST", Get("tbLaserModel"));
+            Set("tbLaserModel", model);
+            Assert.Equal(ok, Click("btnSetLaserModel_Click"));
+
+            // MQTT server, connect password, comm password
+            Set("tbMqttServer", "127.0.0.1"); Set("tbMqttPort", "1884"); Set("tbMqttPassword", "pw1");
+            Assert.Equal(ok, Click("btnSetMqttPara_Click"));
+            Click("btnReadMqttPara_Click");
+            Assert.Equal(new[] { "127.0.0.1", "1884", "pw1" }, new[] { Get("tbMqttServer"), Get("tbMqttPort"), Get("tbMqttPassword") });
+            Set("tbMqttPasswordVersion", "2"); Set("tbMqttCommPassword", "pw2");
+            Assert.Equal(ok, Click("btnSetMqttCommPass_Click"));
+            Click("btnReadMqttCommPass_Click");
+            Assert.Equal("2", Get("tbMqttPasswordVersion"));   // the reply's version; the password is not shown
+
+            // Wi-Fi
+            fx.Ui.Invoke(() => { F<RadioButton>("rbtAPmode").Checked = false; F<RadioButton>("rbtSTAmode").Checked = false; });
+            Set("tbWifiName", "net1"); Set("tbWifiPass", "pass1");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_WifiModeNull), Click("btnSetWifiPara_Click"));
+            fx.Ui.Invoke(() => F<RadioButton>("rbtSTAmode").Checked = true);
+            Assert.Equal(ok, Click("btnSetWifiPara_Click"));
+            Click("btnReadWifiPara_Click");
+            Assert.Equal(new[] { "net1", "pass1" }, new[] { Get("tbWifiName"), Get("tbWifiPass") });
+            Assert.True(fx.Ui.Invoke(() => F<RadioButton>("rbtSTAmode").Checked));
+        }
+
+        [Fact]
+        public void CommDataIsSavedToTheDataLogWhileSwitchedOn()
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "LogData");
+            Func<long> size = () => Directory.Exists(dir) ? Directory.GetFiles(dir).Sum(f => new FileInfo(f).Length) : 0;
+            Assert.Null(Click("myBtnSaveCommData_Click"));
+            Assert.True(clsMainControl.bSaveCommData);
+            long start = size();
+            Assert.True(fx.Ui.WaitUntil(() => size() > start + 1000, 10));
+            Assert.Null(Click("myBtnSaveCommData_Click"));
+            Assert.False(clsMainControl.bSaveCommData);
+            string text = string.Join("\n", Directory.GetFiles(dir).Select(f =>
+            {
+                using (var s = new FileStream(f, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var r = new StreamReader(s)) return r.ReadToEnd();
+            }));
+            Assert.Contains("Send:FEFEFE68", text);
+            Assert.Contains("Receive:FEFEFE68", text);
+        }
+    }
+}
