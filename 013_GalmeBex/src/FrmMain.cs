@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
 using ZedGraph;
 using CymeBex;
-using Obvevia_DLL;
+using DLL;
 using Timer = System.Timers.Timer;
 
 namespace GalmeBex
@@ -328,7 +328,7 @@ namespace GalmeBex
         /// <summary>
         /// Ends with a backslash so file names such as "Param.xml" can be appended directly.
         /// </summary>
-        private string FilePath = Application.StartupPath + "\\ConfigFile\\";
+        private string FilePath = System.IO.Path.Combine(Application.StartupPath, "ConfigFile") + System.IO.Path.DirectorySeparatorChar;
 
         #endregion 参数从xml文件加载
 
@@ -401,7 +401,7 @@ namespace GalmeBex
                             // Each queue entry carries the parameter subset, the built command and
                             // the time it was queued. sendMsgList is static and is filled from the
                             // timer thread.
-                            CommonThread.sendMsgList.Enqueue(DataHelper.GetSatatList(templist, sendCommand, ORDER.MEMORY_WRITE_MUL_BYTES, DateTime.Now));
+                            CommonThread.sendMsgList.Enqueue(new SendMsg { ID = templist, Data = sendCommand, Order = ORDER.MEMORY_WRITE_MUL_BYTES, Time = DateTime.Now });
                         }
                     }
                 }
@@ -525,9 +525,9 @@ namespace GalmeBex
             // logo.png beside the executable is optional. With it, the title and type labels start
             // at X 153 to clear the logo. Without it, the picture box is hidden and the labels
             // move to X 15.
-            if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\logo.png"))
+            if (System.IO.File.Exists(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.png")))
             {
-                pbLogo.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\logo.png");
+                pbLogo.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.png"));
                 lblTitle.Location = new System.Drawing.Point(153, 5);
                 lblSoftType.Location = new System.Drawing.Point(153, 30);
             }
@@ -566,7 +566,7 @@ namespace GalmeBex
             zedGraphControl1.GraphPane.YAxis.MajorGrid.IsVisible = true;
             zedGraphControl1.GraphPane.XAxis.MajorGrid.IsVisible = true;
             zedGraphControl1.GraphPane.Legend.FontSpec.Size = 10;
-            zedGraphControl1.GraphPane.Legend.Position = LegendPos.BottomFlushRight;
+            zedGraphControl1.GraphPane.Legend.Position = LegendPos.Bottom;
             zedGraphControl1.GraphPane.Chart.Fill = new Fill(Color.White, Color.LightGray, 45F);
             // AxisChange recalculates the scales and layout after these settings, and Refresh then
             // repaints the control.
@@ -723,7 +723,7 @@ namespace GalmeBex
             }
 
             float result = 0;
-            string ss = UIHelper.GetVersionParaValue((byte)ORDER.MEMORY_READ, (uint)PARAM_ADDRESS.RAM_MODEL_TYPE);
+            string ss = UIHelper.GetVersionParaValue((byte)ADDRESS.D1, (int)PARAM_ADDRESS.RAM_MODEL_TYPE);
             if (float.TryParse(ss,out result))
             {
                 // Only a value whose text is exactly "3.15" is kept as 3.15. Every other number
@@ -741,7 +741,7 @@ namespace GalmeBex
 
         private void DisplyEmission()
         {
-            UIHelper.SetPanelState(pEmission, (uint)PARAM_ADDRESS.RAM_BIT_STATE1, 48, 21, Color.LimeGreen, Color.Red);
+            UIHelper.SetPanelState(pEmission, (int)PARAM_ADDRESS.RAM_BIT_STATE1, 48, 21, Color.LimeGreen, Color.Red);
             lblTitleEmission.Text = clsMainControl.GetTitleName(TITLE_NAME.Emission);
         }
     }
