@@ -738,7 +738,8 @@ namespace LCM4000
             }
             catch
             {
-                return null;
+                // No WMI (Mono): the serial ports the system lists.
+                return new List<string>(System.IO.Ports.SerialPort.GetPortNames());
             }
             string[] s1 = strList.ToArray();
             foreach (string s2 in s1)

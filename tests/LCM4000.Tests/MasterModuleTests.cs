@@ -166,6 +166,22 @@ namespace LCM4000.Tests
         }
 
         [Fact]
+        public void PowerMeterAutoReadScansTheSerialPortsWithoutWmi()
+        {
+            // Under Mono there is no WMI: AutoGetCOM falls back to the ports the system lists, and the
+            // power meter thread scans them (here no meter answers) instead of failing on a null list.
+            Assert.NotNull(clsMainControl.AutoGetCOM());
+            Assert.Null(Click("myBtnAutoReadPower_Click"));
+            Assert.True(clsMainControl.bAutoReadPower);
+            System.Threading.Thread.Sleep(3500);   // past the thread's first scan (2 s pause, then the ports)
+            Assert.True(clsMainControl.threadPowerMeter.IsAlive);
+            Assert.False(clsMainControl.bPowerMeterConnected);
+            Assert.Equal("-", Get("lblPowerW"));
+            Assert.Null(Click("myBtnAutoReadPower_Click"));
+            Assert.False(clsMainControl.bAutoReadPower);
+        }
+
+        [Fact]
         public void CommDataIsSavedToTheDataLogWhileSwitchedOn()
         {
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "LogData");
