@@ -19,15 +19,23 @@ namespace LCM4000.Tests
     /// </summary>
     public class LaserFixture : IDisposable
     {
-        private readonly Process sim;
+        private Process sim;
         public UiHost Ui { get; }
 
         public LaserFixture()
         {
+            StartSim(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm4000.json"));
+            clsMainControl.sLaserIP = "127.0.0.1";
+            Ui = new UiHost(() => clsMainControl.formMain = new FormMain());
+            if (!Ui.WaitUntil(() => clsMainControl.bCommState, 30))
+                throw new InvalidOperationException("FormMain did not connect to the stand-in");
+        }
+
+        private void StartSim(string seed)
+        {
             // as tests/Shared/LaserSimFixture.cs, whose BeginOutputReadLine after ReadLine throws under Mono
             string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm4000.json");
             sim = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
             {
                 UseShellExecute = false,
@@ -37,18 +45,35 @@ namespace LCM4000.Tests
             while ((line = sim.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
             if (line == null)
                 throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while (sim.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
-            clsMainControl.sLaserIP = "127.0.0.1";
-            Ui = new UiHost(() => clsMainControl.formMain = new FormMain());
-            if (!Ui.WaitUntil(() => clsMainControl.bCommState, 30))
-                throw new InvalidOperationException("FormMain did not connect to the stand-in");
+            Process started = sim;
+            new Thread(() => { while (started.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+        }
+
+        private void StopSim()
+        {
+            try { sim.Kill(); } catch (InvalidOperationException) { }
+            sim.WaitForExit(5000);
+            sim.Dispose();
+        }
+
+        /// <summary>
+        /// Restarts the stand-in with the test seed changed by edit (e.g. writes refused); the program's
+        /// UDP link carries on to the new one. Returns an action that restores the normal stand-in.
+        /// </summary>
+        public Action RestartSim(Func<string, string> edit)
+        {
+            string normal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm4000.json");
+            string changed = Path.Combine(Path.GetTempPath(), "seed-lcm4000-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(changed, edit(File.ReadAllText(normal)));
+            StopSim();
+            StartSim(changed);
+            return () => { StopSim(); StartSim(normal); File.Delete(changed); };
         }
 
         public void Dispose()
         {
             Ui.Dispose();
-            try { sim.Kill(); } catch (InvalidOperationException) { }
-            sim.Dispose();
+            StopSim();
         }
 
         /// <summary>Closes dialogs a failed test may have left open (a modal one disables the main window).</summary>

@@ -71,6 +71,39 @@ namespace LCM4000.Tests
         }
 
         [Fact]
+        public void ReadErrorsAndARefusedSetAreShown()
+        {
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnRead_Click"));   // fills the page
+            // a stand-in that knows only the seeded registers and refuses writes
+            Action restore = fx.RestartSim(seed => seed.Replace("\"unknown_registers\": \"zero\"", "\"unknown_registers\": \"nopara\"")
+                .Replace("\"writes\": \"\"", "\"writes\": \"refused\""));
+            try
+            {
+                var result = Dialogs.Open<FormReadParaResult>(fx.Ui, master, "btnRead_Click");
+                string[] rows = fx.Ui.Invoke(() => LaserFixture.Field<ListView>(result, "lvReadParaResult").Items.Cast<ListViewItem>()
+                    .Select(i => i.SubItems[2].Text + " " + i.SubItems[3].Text).ToArray());
+                Assert.Contains("0x043E0004 Success", rows);          // seeded
+                Assert.Contains(RESULT_TYPE.NoPara.ToString(), rows.Select(r => r.Split(' ')[1]));
+                Dialogs.Post(fx.Ui, result, "btnClose_Click");
+                Assert.True(fx.Ui.WaitUntil(() => !result.Visible));
+
+                Set("tbLaserSN", "123456789");
+                Set("tbLaserPower", "3900");
+                var detail = Dialogs.Open<FormSetParaDetail>(fx.Ui, master, "btnSet_Click");
+                Dialogs.Post(fx.Ui, detail, "btnSet_Click");
+                Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_LimitError), Dialogs.MessageBoxText(fx.Ui));
+                Assert.True(fx.Ui.WaitUntil(() => !detail.Visible));
+            }
+            finally
+            {
+                restore();
+            }
+            Assert.True(fx.Ui.WaitUntil(() => clsMainControl.bCommState));
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_ReadSuccess), Click("btnRead_Click"));
+            Assert.NotEqual("3900", Get("tbLaserPower"));
+        }
+
+        [Fact]
         public void ParametersAreSavedToAFileLoadedAndWrittenBack()
         {
             string file = Path.Combine(Path.GetTempPath(), "lcm4000-test-" + Guid.NewGuid().ToString("N") + ".rlp4000");
