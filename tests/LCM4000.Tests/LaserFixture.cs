@@ -117,16 +117,20 @@ namespace LCM4000.Tests
     /// <summary>Modal dialogs the program opens, driven from the test thread.</summary>
     public static class Dialogs
     {
+        private static readonly System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
+
         /// <summary>Waits for the program's open message box, returns its text and closes it.</summary>
         public static string MessageBoxText(UiHost ui, int seconds = 20)
         {
             Form box = null;
-            ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
+            ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && !answered.Contains(f))) != null, seconds);
             if (box == null)
                 return null;
+            answered.Add(box);
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
             box.Invoke((Action)(() => box.Close()));
             ui.WaitUntil(() => !box.Visible, 5);
+            ui.Invoke(() => { });
             return text;
         }
 
