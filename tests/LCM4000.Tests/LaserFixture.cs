@@ -19,7 +19,7 @@ namespace LCM4000.Tests
     /// </summary>
     public class LaserFixture : IDisposable
     {
-        private Process sim;
+        private LaserSimFixture sim;
         public UiHost Ui { get; }
 
         public LaserFixture()
@@ -31,30 +31,15 @@ namespace LCM4000.Tests
                 throw new InvalidOperationException("FormMain did not connect to the stand-in");
         }
 
-        private void StartSim(string seed)
+        /// <summary>The shared stand-in fixture with a seed of the LCM4000 tests.</summary>
+        private class SeededSim : LaserSimFixture
         {
-            // as tests/Shared/LaserSimFixture.cs, whose BeginOutputReadLine after ReadLine throws under Mono
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            sim = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = sim.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new InvalidOperationException("the device stand-in did not start");
-            Process started = sim;
-            new Thread(() => { while (started.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            public SeededSim(string seed) : base($"--seed \"{seed}\"") { }
         }
 
-        private void StopSim()
-        {
-            try { sim.Kill(); } catch (InvalidOperationException) { }
-            sim.WaitForExit(5000);
-            sim.Dispose();
-        }
+        private void StartSim(string seed) => sim = new SeededSim(seed);
+
+        private void StopSim() { sim.Dispose(); Thread.Sleep(500); }
 
         /// <summary>
         /// Restarts the stand-in with the test seed changed by edit (e.g. writes refused); the program's
