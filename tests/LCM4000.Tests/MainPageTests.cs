@@ -89,6 +89,57 @@ namespace LCM4000.Tests
         }
 
         [Fact]
+        public void ModeDialogChangesTheConfiguredPasswordAndResetsTheDevicePassword()
+        {
+            string old = clsMainControl.password;
+            var mode = Dialogs.Open<FormMode>(fx.Ui, form, "pbSelectMode_Click");
+            fx.Ui.Invoke(() => LaserFixture.Field<ComboBox>(mode, "cbxMode").SelectedIndex = 1);
+            foreach (var (oldPass, newPass, again, message) in new[] {
+                ("wrong", "n1", "n1", TITLE_NAME.ChangePass_Msg_OldPassError),
+                (old, "", "", TITLE_NAME.ChangePass_Msg_NewPassNull),
+                (old, "n1", "n2", TITLE_NAME.ChangePass_Msg_NewPassError),
+                (old, "n1", "n1", TITLE_NAME.ChangePass_Msg_Success),
+                ("n1", old, old, TITLE_NAME.ChangePass_Msg_Success) })
+            {
+                var change = Dialogs.Open<FormChangePassword>(fx.Ui, mode, "lblChangePassword_Click");
+                fx.Ui.Invoke(() =>
+                {
+                    LaserFixture.Field<TextBox>(change, "tbOldPass").Text = oldPass;
+                    LaserFixture.Field<TextBox>(change, "tbNewPass").Text = newPass;
+                    LaserFixture.Field<TextBox>(change, "tbNewPassAgain").Text = again;
+                });
+                Dialogs.Post(fx.Ui, change, "btnOK_Click");
+                Assert.Equal(Title(message), Dialogs.MessageBoxText(fx.Ui));
+                if (message == TITLE_NAME.ChangePass_Msg_Success)
+                {
+                    Assert.Equal(newPass, clsMainControl.password);
+                    Assert.True(fx.Ui.WaitUntil(() => !change.Visible));
+                }
+                else
+                {
+                    Assert.Equal(old, clsMainControl.password);
+                    change.Invoke((Action)(() => change.Close()));
+                }
+            }
+
+            // forgotten device password: the super password is sent to the laser (code 62)
+            fx.Ui.Invoke(() => LaserFixture.Field<ComboBox>(mode, "cbxMode").SelectedIndex = 3);
+            var reset = Dialogs.Open<FormReset>(fx.Ui, mode, "lblReset_Click");
+            TextBox super = LaserFixture.Field<TextBox>(reset, "tbSuperPassword");
+            fx.Ui.Invoke(() => super.Text = "1234");
+            Dialogs.Post(fx.Ui, reset, "btnReset_Click");
+            Assert.Equal(Title(TITLE_NAME.Reset_Msg_LengthError), Dialogs.MessageBoxText(fx.Ui));
+            fx.Ui.Invoke(() => super.Text = "FFFFFFFF87654321");
+            Dialogs.Post(fx.Ui, reset, "btnReset_Click");
+            Assert.Equal(Title(TITLE_NAME.Reset_Msg_Failed), Dialogs.MessageBoxText(fx.Ui));
+            fx.Ui.Invoke(() => super.Text = "FFFFFFFF12345678");
+            Dialogs.Post(fx.Ui, reset, "btnReset_Click");
+            Assert.Equal(Title(TITLE_NAME.Reset_Msg_Success), Dialogs.MessageBoxText(fx.Ui));
+            Assert.True(fx.Ui.WaitUntil(() => !reset.Visible));
+            mode.Invoke((Action)(() => mode.Close()));
+        }
+
+        [Fact]
         public void LicenceShowsTheLockDatesAndTheRefusalOfACode()
         {
             SetMode(MODE.Monitor_Mode);
