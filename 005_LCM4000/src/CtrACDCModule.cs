@@ -70,7 +70,7 @@ namespace LCM4000
                     pb.Name = "pb" + ((ACDC_STATE)bit).ToString() + (i + 1).ToString();
                     Label state = new Label();
                     state.Location = new Point(240, 22 + bit * 19);
-                    state.Size = new Size(230, 17);
+                    state.Size = new Size(230, 19);
                     gb.Controls.Add(pb);
                     gb.Controls.Add(state);
                     pbState[i, bit] = pb;
