@@ -78,9 +78,9 @@ namespace LCM4000
 
             // When a logo file is present, the title labels move right to make room for it.
             // Without one, the picture box is hidden and the labels return to the left edge.
-            if (System.IO.File.Exists(Application.StartupPath + "\\logo.png"))
+            if (System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "logo.png")))
             {
-                pbLogo.Image = Image.FromFile(Application.StartupPath + "\\logo.png");
+                pbLogo.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "logo.png"));
                 lblTitle.Location = new Point(153, 5);
                 lblSoftType.Location = new Point(153, 30);
             }
