@@ -148,7 +148,15 @@ namespace LCM4000.Tests
             Label laserLockDate = LaserFixture.Field<Label>(dlg, "lblLaserLockDate");
             Assert.True(fx.Ui.WaitUntil(() => lockDate.Text == "2030-12-31" && laserLockDate.Text == "2030-12-31"));
 
-            fx.Ui.Invoke(() => LaserFixture.Field<TextBox>(dlg, "tbLockPassword").Text = "0123456789ABCDEF");
+            // the code generated from the laser SN, lock date and the integrator's password, sent and refused
+            fx.Ui.Invoke(() =>
+            {
+                LaserFixture.Field<TextBox>(dlg, "tbTerminalCode").Text = "1122334455667788";
+                LaserFixture.Field<CheckBox>(dlg, "cbxNoLockDate").Checked = true;
+            });
+            Dialogs.Post(fx.Ui, dlg, "btnDesEncrypt_Click");
+            Assert.Null(Dialogs.AfterClick(fx.Ui));
+            Assert.Matches("^[0-9A-F]{16}$", fx.Ui.Invoke(() => LaserFixture.Field<TextBox>(dlg, "tbLockPassword").Text));
             Dialogs.Post(fx.Ui, dlg, "btnLock_Click");
             Assert.Equal(Title(TITLE_NAME.License_Msg_Failure), Dialogs.MessageBoxText(fx.Ui));
             dlg.Invoke((Action)(() => dlg.Close()));
