@@ -23,7 +23,8 @@ namespace GalmeBex.Tests
             string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
             string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-galmebex.txt");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
+            string log = Environment.GetEnvironmentVariable("GALMEBEX_SIMLOG");
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"" + (log != null ? " --log" : ""))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -32,7 +33,7 @@ namespace GalmeBex.Tests
             while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
             if (line == null)
                 throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            new Thread(() => { while ((line = process.StandardOutput.ReadLine()) != null) if (log != null) File.AppendAllText(log, line + "\n"); }) { IsBackground = true }.Start();
         }
 
         public void Dispose()
@@ -79,6 +80,78 @@ namespace GalmeBex.Tests
         public bool WaitText(string name, Func<string, bool> ok, int seconds = 20)
             => Host.WaitUntil(() => ok(Find<Control>(name).Text), seconds);
 
+
+        /// <summary>A private field of the main form (tab items and other non-controls).</summary>
+        public T Field<T>(string name, object owner = null)
+        {
+            object o = owner ?? Host.Form;
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Raises Click on a control without waiting (its handler may open a modal dialog).</summary>
+        public void Click(Control c)
+            => c.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty })));
+
+        public void Click(string name, Control root = null) => Click(Host.Invoke(() => Find<Control>(name, root)));
+
+        /// <summary>Runs an action on the UI thread of a control (a dialog's or the main form's).</summary>
+        public void On(Control c, Action a) => c.Invoke(a);
+
+        /// <summary>Waits for a message box, returns its text and closes it.</summary>
+        public string Message(int seconds = 20)
+        {
+            Form box = null;
+            Host.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
+            if (box == null) return null;
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Invoke((Action)(() => box.Close()));
+            Host.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
+        public T Dialog<T>() where T : Form => Host.WaitForForm<T>();
+
+        /// <summary>Enters a mode through the program's mode dialog (index as in its list, password as typed).</summary>
+        public string EnterMode(int index, string password)
+        {
+            Click("lblSelectMode");
+            var frm = Dialog<FrmMode>();
+            On(frm, () => { Find<ComboBox>("cbxMode", frm).SelectedIndex = index; Find<TextBox>("tbPassword", frm).Text = password; });
+            Click("btnSet", frm);
+            return Message();
+        }
+
         public void Dispose() => Host.Dispose();
     }
+
+    /// <summary>One stand-in and one main window for all tests (the program keeps its state in statics).</summary>
+    public sealed class GalmeBexEnv : IDisposable
+    {
+        public GalmeBexSim Sim { get; } = new GalmeBexSim();
+        private MainWindow window;
+
+        public MainWindow Window
+        {
+            get
+            {
+                if (window == null || window.Host.Form.IsDisposed)
+                    window = new MainWindow();
+                return window;
+            }
+        }
+
+        public void Dispose()
+        {
+            window?.Dispose();
+            Sim.Dispose();
+        }
+    }
+
+    [Xunit.CollectionDefinition("GalmeBex")]
+    public class GalmeBexCollection : Xunit.ICollectionFixture<GalmeBexEnv> { }
 }

@@ -1,0 +1,183 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using Xunit;
+
+namespace GalmeBex.Tests
+{
+    /// <summary>Issue 10: the main page, its top-bar dialogs and the control page's commands, against the stand-in.</summary>
+    [Collection("GalmeBex")]
+    public class MainPageTests
+    {
+        private readonly MainWindow w;
+        public MainPageTests(GalmeBexEnv env) { w = env.Window; }
+
+        [Fact]
+        public void SelectLaserRefusesAMalformedIpAndConnectsToAGoodOne()
+        {
+            w.Click("pbSelectLaser");
+            var frm = w.Dialog<FrmSelectLaser>();
+            w.On(frm, () => w.Find<TextBox>("tbLaserIP", frm).Text = "127.0.0.256");
+            w.Click("btnOk", frm);
+            Assert.Equal("请输入正确的IP地址", w.Message());
+            Assert.True(frm.Visible);
+            w.On(frm, () => w.Find<TextBox>("tbLaserIP", frm).Text = "127.0.0.1");
+            w.Click("btnOk", frm);
+            Assert.True(w.Host.WaitUntil(() => !frm.Visible));
+            Assert.Equal("127.0.0.1", CommonThread.IP);
+            Assert.True(w.WaitText("lblConnStateValue", t => t == "已连接"));
+        }
+
+        [Fact]
+        public void ModeDialogRefusesAWrongPasswordShowsTheQrCodeAndGatesTheTabs()
+        {
+            var master = w.Field<TabItem>("tabItemMaster");
+            w.EnterMode(0, "");
+            Assert.True(w.Host.WaitUntil(() => !master.Visible));
+            Assert.Equal("验证失败", w.EnterMode(2, "wrong"));
+            var frm = w.Dialog<FrmMode>();
+            w.On(frm, () => w.Find<TextBox>("tbPassword", frm).Text = "00000000");
+            w.Click("btnSet", frm);
+            Assert.Equal("验证成功", w.Message());
+            Assert.True(w.Host.WaitUntil(() => master.Visible));
+
+            w.Click("lblSelectMode");
+            frm = w.Dialog<FrmMode>();
+            w.On(frm, () => w.Find<ComboBox>("cbxMode", frm).SelectedIndex = 3);
+            Assert.Equal("0123456789ABCDEF0022", w.Host.Invoke(() => w.Find<Label>("lblLaserCode", frm).Text).Replace("-", ""));
+            Assert.NotNull(w.Host.Invoke(() => w.Find<PictureBox>("pbCode", frm).Image));
+            w.Click("btnCancel", frm);
+        }
+
+        [Fact]
+        public void LicenceShowsTheLockDatesAndTheRefusalOfALockCode()
+        {
+            w.Click("pbLicense");
+            var frm = w.Dialog<FrmLicense>();
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblLockDate", frm).Text == "2030-12-31"));
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblLaserLockDate", frm).Text == "2030-12-31"));
+            w.On(frm, () => w.Find<TextBox>("tbLockPassword", frm).Text = "0123456789ABCDEF");
+            w.Click("btnLock", frm);
+            Assert.Equal("设置失败", w.Message());
+            w.Click("btnClose", frm);
+        }
+
+        [Fact]
+        public void AboutLanguageMinimiseAndMove()
+        {
+            w.Click("lblAbout");
+            var about = w.Dialog<FrmAbout>();
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblModel", about).Text == "LaserSim-M30"), "model");
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblSystemInfo", about).Text.StartsWith("LaserSim")), "sysinfo");
+            w.Click("btnClose", about);
+
+            w.Click("pbSelectLanguage");
+            var lang = w.Dialog<FormLanguage>();
+            w.On(lang, () => w.Find<ComboBox>("cbxLanguage", lang).SelectedIndex = 1);
+            w.Click("btnOK", lang);
+            Assert.True(w.WaitText("lblConnStateValue", t => t == "Connected"), w.Text("lblConnStateValue") + " " + clsMainControl.language);
+            w.Click("pbSelectLanguage");
+            lang = w.Dialog<FormLanguage>();
+            w.On(lang, () => w.Find<ComboBox>("cbxLanguage", lang).SelectedIndex = 0);
+            w.Click("btnOK", lang);
+            Assert.True(w.WaitText("lblConnStateValue", t => t == "已连接"));
+
+            var f = w.Host.Form;
+            Point expected = w.Host.Invoke(() =>
+            {
+                var raise = typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                raise.Invoke(f, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 12, 0) });
+                typeof(Control).GetMethod("OnMouseMove", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 20, 20, 0) });
+                var p = Control.MousePosition;
+                p.Offset(-10, -12);
+                return p;
+            });
+            Assert.Equal(expected, w.Host.Invoke(() => f.Location));
+            w.Click("pbMinSize");
+            // Without a window manager X keeps the window up; the state the form was given is what the handler sets.
+            Assert.True(w.Host.WaitUntil(() => w.Field<FormWindowState>("window_state", f) == FormWindowState.Minimized), "min");
+            w.On(f, () => f.WindowState = FormWindowState.Normal);
+        }
+
+        [Fact]
+        public void ReadsAndSetsTheEmissionSettings()
+        {
+            w.EnterMode(1, "00000000");
+            w.Click("btnReadPowerPara");
+            Assert.Equal("读取成功", w.Message());
+            Assert.Equal("1000", w.Text("tbControlFrequency"));
+            Assert.Equal("50", w.Text("tbControlPowerPercent"));
+
+            w.On(w.Host.Form, () =>
+            {
+                w.Find<TextBox>("tbControlPowerPercent").Text = "60";
+                w.Find<TextBox>("tbControlFrequency").Text = "2000";
+                w.Find<TextBox>("tbControlDutyCycle").Text = "40";
+            });
+            w.Click("btnSetPowerPara");
+            Assert.Equal("设置成功", w.Message());
+            Assert.True(w.WaitText("lblPowerPercentVaule", t => t == "60"));
+            w.Click("btnReadPowerPara");
+            Assert.Equal("读取成功", w.Message());
+            Assert.Equal("2000", w.Text("tbControlFrequency"));
+        }
+
+        [Fact]
+        public void EmissionOnAndOffGoThroughTheConfirmation()
+        {
+            w.EnterMode(1, "00000000");
+            var p = w.Find<Panel>("pEmission");
+            w.Click("btnEmissionOn");
+            var alarm = w.Dialog<FrmAlarm>();
+            w.Click("btnNo", alarm);
+            Assert.True(w.Host.WaitUntil(() => !alarm.Visible));
+            System.Threading.Thread.Sleep(1500);
+            Assert.Equal(Color.LimeGreen, w.Host.Invoke(() => p.BackColor));
+
+            w.Click("btnEmissionOn");
+            alarm = w.Dialog<FrmAlarm>();
+            w.Click("btnYes", alarm);
+            Assert.True(w.Host.WaitUntil(() => p.BackColor == Color.Red));
+            w.Click("btnEmissionOff");
+            Assert.True(w.Host.WaitUntil(() => p.BackColor == Color.LimeGreen));
+        }
+
+        [Fact]
+        public void SwitchesSendOnWhenTheButtonGoesOnAndOffWhenItGoesOff()
+        {
+            w.EnterMode(1, "00000000");
+            foreach (string name in new[] { "btnAimingBeam", "btnExternalControlGuideLaser", "btnExternalControlEmission",
+                "btnLinearCorrection", "btnGate", "btnExternalModulation", "myBtnWave" })
+            {
+                var b = w.Find<myButton>(name);
+                Assert.False(w.Host.Invoke(() => b.Checked), name);
+                w.Click(b);
+                Assert.True(w.Host.WaitUntil(() => b.Checked), name + " on");
+                w.Click(b);
+                Assert.True(w.Host.WaitUntil(() => !b.Checked), name + " off");
+            }
+            var ad = w.Find<myButton>("btnADModule");
+            w.Click(ad);
+            Assert.True(w.Host.WaitUntil(() => ad.Checked), "AD on");
+        }
+
+        [Fact]
+        public void ClearsTheAlarmAndReadsAndClearsTheFaultLog()
+        {
+            w.EnterMode(2, "00000000");
+            w.Click("btnClearAlarm");
+            Assert.Equal("设置成功", w.Message());
+            Assert.True(w.Host.WaitUntil(() => UIHelper.GetNumParaValue(458880, 48) == 0));
+
+            w.Click("btnReadFault");
+            Assert.Equal("读取成功", w.Message());
+            var lv = w.Find<ListView>("lvFault");
+            Assert.Equal("LaserSim sample fault: water flow low", w.Host.Invoke(() => lv.Items[0].SubItems[3].Text.TrimEnd('\0')));
+            Assert.Equal("2024-01-02 03:04:05", w.Host.Invoke(() => lv.Items[0].SubItems[1].Text));
+            w.Click("btnClearFault");
+            Assert.Equal("清除成功", w.Message());
+        }
+    }
+}
