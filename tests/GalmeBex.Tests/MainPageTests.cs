@@ -179,5 +179,44 @@ namespace GalmeBex.Tests
             w.Click("btnClearFault");
             Assert.Equal("清除成功", w.Message());
         }
+
+        [Fact]
+        public void EditsAWaveformWithItsChartDownloadsReadsFormatsAndSavesIt()
+        {
+            var f = w.Host.Form;
+            var lv = w.Find<ListView>("lvProcessDetail");
+            var chart = w.Find<ZedGraph.ZedGraphControl>("zedGraphControl1");
+            w.On(f, () =>
+            {
+                w.Find<TextBox>("txtCurrentWave").Text = "1";
+                w.Find<TextBox>("txtTotalWave").Text = "2";
+                w.Find<TextBox>("txtWaveRepeat").Text = "3";
+                w.Find<TextBox>("txtWaveInterval").Text = "10";
+            });
+            foreach (var p in new[] { new[] { "10", "50" }, new[] { "5", "60" }, new[] { "20", "80" } })
+            {
+                w.On(f, () => { w.Find<TextBox>("tbSPT_Time").Text = p[0]; w.Find<TextBox>("tbSPT_Power").Text = p[1]; });
+                w.Click("btnAdd_SPT");
+                if (p[0] == "5")
+                    Assert.Equal("时间必须大于波形程序现有时间", w.Message());
+            }
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == 2));
+            Assert.Equal(2, w.Host.Invoke(() => chart.GraphPane.CurveList[0].Points.Count));
+
+            w.Click("btnSet");
+            Assert.Equal("下载成功", w.Message());
+            w.Click("btnProcessClear");
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == 0));
+            w.On(f, () => w.Find<TextBox>("txtWaveRepeat").Text = "");
+            w.Click("btnRead");
+            Assert.Equal("读取成功", w.Message());
+            Assert.Equal("3", w.Text("txtWaveRepeat"));
+            Assert.Equal(new[] { "10/50", "20/80" }, w.Host.Invoke(() => lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "/" + i.SubItems[2].Text).ToArray()));
+
+            w.Click("btnFormatWave");
+            Assert.Equal("格式化成功", w.Message());
+            w.Click("btnFromWaveToRAM");
+            Assert.Equal("存储成功", w.Message());
+        }
     }
 }
