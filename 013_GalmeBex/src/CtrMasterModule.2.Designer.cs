@@ -64,6 +64,7 @@ namespace GalmeBex {
             this.gbSavePara.Controls.Add(this.btnSetAllPara);
             this.gbSavePara.Controls.Add(this.btnSaveToFile);
             this.gbSavePara.Controls.Add(this.btnLoadFromFile);
+            this.gbSavePara.Controls.Add(this.cbSaveCommData);
             this.gbSavePara.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.gbSavePara.Location = new System.Drawing.Point(684, 7);
             this.gbSavePara.Name = "gbSavePara";
@@ -98,6 +99,13 @@ namespace GalmeBex {
             this.btnLoadFromFile.Text = "加载激光器参数";
             this.btnLoadFromFile.UseVisualStyleBackColor = true;
             this.btnLoadFromFile.Click += new System.EventHandler(this.btnLoadFromFile_Click);
+
+            // cbSaveCommData
+            this.cbSaveCommData.Location = new System.Drawing.Point(30, 18);
+            this.cbSaveCommData.Name = "cbSaveCommData";
+            this.cbSaveCommData.Size = new System.Drawing.Size(246, 22);
+            this.cbSaveCommData.Text = "保存通信数据";
+            this.cbSaveCommData.CheckedChanged += new System.EventHandler(this.cbSaveCommData_CheckedChanged);
 
             // gbChangePass
             this.gbChangePass.BackColor = System.Drawing.Color.Transparent;
@@ -315,6 +323,7 @@ namespace GalmeBex {
             this.gbLaserUseTime.Controls.Add(this.label104);
             this.gbLaserUseTime.Controls.Add(this.lblTitlePowerOnTime2);
             this.gbLaserUseTime.Controls.Add(this.btnResetLaserUseTime);
+            this.gbLaserUseTime.Controls.Add(this.btnSetLaserUseTime);
             this.gbLaserUseTime.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.gbLaserUseTime.Location = new System.Drawing.Point(16, 298);
             this.gbLaserUseTime.Name = "gbLaserUseTime";
@@ -440,6 +449,14 @@ namespace GalmeBex {
             this.btnResetLaserUseTime.Text = "重置";
             this.btnResetLaserUseTime.UseVisualStyleBackColor = true;
             this.btnResetLaserUseTime.Click += new System.EventHandler(this.btnResetLaserUseTime_Click);
+
+            // btnSetLaserUseTime
+            this.btnSetLaserUseTime.Location = new System.Drawing.Point(146, 91);
+            this.btnSetLaserUseTime.Name = "btnSetLaserUseTime";
+            this.btnSetLaserUseTime.Size = new System.Drawing.Size(61, 29);
+            this.btnSetLaserUseTime.Text = "设置";
+            this.btnSetLaserUseTime.UseVisualStyleBackColor = true;
+            this.btnSetLaserUseTime.Click += new System.EventHandler(this.btnSetLaserUseTime_Click);
 
             // gbLaserUseTimeUnchange
             this.gbLaserUseTimeUnchange.BackColor = System.Drawing.Color.Transparent;

@@ -329,6 +329,11 @@ namespace GalmeBex
             }
         }
 
+        private void cbSaveCommData_CheckedChanged(object sender, EventArgs e)
+        {
+            clsMainControl.bSaveCommData = cbSaveCommData.Checked;
+        }
+
         private void btnReadTime_Click(object sender, EventArgs e)
         {
             // This pair of IDs (262300/262301) is not the one the timer shows (262302/262303).

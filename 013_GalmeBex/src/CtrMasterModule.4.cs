@@ -323,6 +323,8 @@ namespace GalmeBex
             lblTitlePowerOnTime2.Text = clsMainControl.GetTitleName(TITLE_NAME.POWER_ON_TIME);
             lblTitleLaserOnTime2.Text = clsMainControl.GetTitleName(TITLE_NAME.LASER_ON_TIME);
             btnResetLaserUseTime.Text = clsMainControl.GetTitleName(TITLE_NAME.RESET);
+            btnSetLaserUseTime.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Set);
+            cbSaveCommData.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_SaveCommData);
             //--------
             btnClearFiberBrokeAlarm.Text = clsMainControl.GetTitleName(TITLE_NAME.CLEAR_FIBER_BROKE_ALARM);
             // Replaces the texts of existing items by index, so cmbPowerType must already hold at

@@ -105,6 +105,8 @@ namespace GalmeBex
             this.label104 = new System.Windows.Forms.Label();
             this.lblTitlePowerOnTime2 = new System.Windows.Forms.Label();
             this.btnResetLaserUseTime = new System.Windows.Forms.Button();
+            this.btnSetLaserUseTime = new System.Windows.Forms.Button();
+            this.cbSaveCommData = new System.Windows.Forms.CheckBox();
             this.gbLaserUseTimeUnchange = new System.Windows.Forms.GroupBox();
             this.tbLaserOnTime = new System.Windows.Forms.TextBox();
             this.tbPowerOnTime = new System.Windows.Forms.TextBox();

@@ -79,6 +79,8 @@ namespace GalmeBex
         private Label label104;
         private Label lblTitlePowerOnTime2;
         private Button btnResetLaserUseTime;
+        private Button btnSetLaserUseTime;
+        private CheckBox cbSaveCommData;
         private GroupBox gbLaserUseTimeUnchange;
         private TextBox tbLaserOnTime;
         private TextBox tbPowerOnTime;
