@@ -18,11 +18,17 @@ namespace GalmeBex.Tests
     {
         private readonly Process process;
 
-        public GalmeBexSim()
+        public GalmeBexSim(string extraSeedLines = null)
         {
             string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
             string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-galmebex.txt");
+            if (extraSeedLines != null)
+            {
+                string copy = Path.Combine(Path.GetTempPath(), "seed-galmebex-extra.txt");
+                File.WriteAllText(copy, File.ReadAllText(seed) + "\n" + extraSeedLines + "\n");
+                seed = copy;
+            }
             string log = Environment.GetEnvironmentVariable("GALMEBEX_SIMLOG");
             process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"" + (log != null ? " --log" : ""))
             {
@@ -132,7 +138,15 @@ namespace GalmeBex.Tests
     /// <summary>One stand-in and one main window for all tests (the program keeps its state in statics).</summary>
     public sealed class GalmeBexEnv : IDisposable
     {
-        public GalmeBexSim Sim { get; } = new GalmeBexSim();
+        public GalmeBexSim Sim { get; private set; } = new GalmeBexSim();
+
+        /// <summary>Starts the stand-in afresh (its seed plus these lines) on the same port.</summary>
+        public void RestartSim(string extraSeedLines = null)
+        {
+            Sim.Dispose();
+            Thread.Sleep(500);
+            Sim = new GalmeBexSim(extraSeedLines);
+        }
         private MainWindow window;
 
         public MainWindow Window
