@@ -13,11 +13,11 @@ namespace CymeBex
         Type_Int32 = 5,
         Type_Float = 6,
         Type_Bit32 = 7,
-        // Names used by GalmeBex for the same values.
-        查询与当前设置 = 8,
-        设为最大值 = 9,
-        降低100mA = 10,
-        降低10mA = 11,
-        当前设置值 = 12
+        // Names GalmeBex gives the codes of a set reply (0x80-0x83 as sent; any other code counts as the current setting).
+        查询与当前设置 = 0x80,
+        设为最大值 = 0x81,
+        降低100mA = 0x82,
+        降低10mA = 0x83,
+        当前设置值 = 0
     }
 }

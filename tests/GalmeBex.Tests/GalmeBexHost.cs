@@ -113,7 +113,8 @@ namespace GalmeBex.Tests
         {
             Form box = null;
             Host.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
-            if (box == null) return null;
+            if (box == null)
+                return "no message box; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)")));
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             box.Invoke((Action)(() => box.Close()));
             Host.WaitUntil(() => !box.Visible, 5);
@@ -121,6 +122,19 @@ namespace GalmeBex.Tests
         }
 
         public T Dialog<T>() where T : Form => Host.WaitForForm<T>();
+
+        /// <summary>Closes what an earlier failed test left open (dialogs, message boxes), innermost first.</summary>
+        public void CloseLeftovers()
+        {
+            for (int n = 0; n < 10; n++)
+            {
+                var open = Host.Invoke(() => Application.OpenForms.Cast<Form>().Where(f => f != Host.Form && f.Visible).ToList());
+                if (open.Count == 0) return;
+                var top = open.Last();
+                top.BeginInvoke((Action)(() => top.Close()));
+                Host.WaitUntil(() => !top.Visible, 5);
+            }
+        }
 
         /// <summary>Enters a mode through the program's mode dialog (index as in its list, password as typed).</summary>
         public string EnterMode(int index, string password)
@@ -155,6 +169,7 @@ namespace GalmeBex.Tests
             {
                 if (window == null || window.Host.Form.IsDisposed)
                     window = new MainWindow();
+                window.CloseLeftovers();
                 return window;
             }
         }

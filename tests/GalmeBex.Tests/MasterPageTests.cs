@@ -51,16 +51,19 @@ namespace GalmeBex.Tests
             Press("btnSetParam");
             Assert.Equal("参数异常", w.Message());
 
-            env.RestartSim("writes = refused");
-            Type("txtRedAdjust", "9");
+            Type("txtRedAdjust", "150");
             Press("btnSetParam");
             var d = w.Dialog<FrmSetParaDetail>();
             w.Click("btnSet", d);
             var result = w.Dialog<FrmSetParaResult>();
-            var lv = w.Host.Invoke(() => w.Find<ListView>("lvSetParaResult", result));
-            Assert.Equal("TimeOut", w.Host.Invoke(() => lv.Items[0].SubItems[3].Text));
+            Assert.True(w.Host.WaitUntil(() => w.Find<ListView>("lvSetParaResult", result).Items.Count > 0));
+            var rows = w.Host.Invoke(() => w.Find<ListView>("lvSetParaResult", result).Items.Cast<ListViewItem>()
+                .Select(i => i.SubItems[2].Text + " " + i.SubItems[3].Text).ToArray());
+            Assert.Equal(new[] { "0x00300001 SetError" }, rows.Where(r => !r.EndsWith(" Success")).ToArray());
             w.Click("btnClose", result);
-            env.RestartSim();
+            Press("btnReadParam");
+            Assert.Equal("读取成功", w.Message());
+            Assert.Equal("100", Box("txtRedAdjust"));
         }
 
         [Fact]
@@ -114,8 +117,12 @@ namespace GalmeBex.Tests
             Press("btnReadLaserModel");
             Assert.Equal("读取成功", w.Message());
             Assert.Equal("M30-B", Box("tbLaserModel"));
+            Type("tbLaserModel", "LaserSim-M30");
+            Press("btnSetLaserModel");
+            Assert.Equal("设置成功", w.Message());
 
             Press("btnReadComputerTime");
+            Assert.Equal("读取成功", w.Message());
             Press("btnSetLaserTime");
             Assert.Equal("设置成功", w.Message());
 
@@ -193,7 +200,7 @@ namespace GalmeBex.Tests
         private void FileDialogChoose(string file)
         {
             Form dlg = null;
-            Assert.True(w.Host.WaitUntil(() => (dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Controls.Find("", true) != null
+            Assert.True(w.Host.WaitUntil(() => (dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible
                 && f.GetType().Name.Contains("Dialog") && !(f is FrmSetParaDetail))) != null, 60));
             w.On(dlg, () =>
             {
@@ -211,6 +218,10 @@ namespace GalmeBex.Tests
         [Fact]
         public void DcdcAndAcdcPagesShowTheStandInsValuesOfTheSelectedTab()
         {
+            Press("btnReadPower");
+            Assert.Equal("读取成功", w.Message());
+            w.EnterMode(2, "00000000");
+            Assert.True(w.Host.WaitUntil(() => w.Field<TabItem>("tabItemDCDC").Visible && w.Field<TabItem>("tabItemACDC").Visible));
             var tab = w.Find<DevComponents.DotNetBar.TabControl>("tabControl");
             w.On(tab, () => tab.SelectedTab = w.Field<TabItem>("tabItemDCDC"));
             Assert.Equal(CymeBex.AUTO_READ_TYPE.TYPE_DCDC, clsMainControl.autoReadType);
@@ -218,8 +229,12 @@ namespace GalmeBex.Tests
 
             w.On(tab, () => tab.SelectedTab = w.Field<TabItem>("tabItemACDC"));
             Assert.Equal(CymeBex.AUTO_READ_TYPE.TYPE_ACDC, clsMainControl.autoReadType);
-            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblValue1_3", clsMainControl.ctrACDCModule).Text == "380.50"));
-            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblInputVoltage1", clsMainControl.ctrDCDCModule).Text == "-"));
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblValue1_3", clsMainControl.ctrACDCModule).Text == "380.50"), w.Host.Invoke(() => w.Find<Label>("lblValue1_3", clsMainControl.ctrACDCModule).Text));
+            // The DCDC registers are no longer polled: their read stamp stands still.
+            System.Threading.Thread.Sleep(1000);
+            DateTime stamp = clsMainControl.CurrentValue[0x062081A4].readTime;
+            System.Threading.Thread.Sleep(1500);
+            Assert.Equal(stamp, clsMainControl.CurrentValue[0x062081A4].readTime);
 
             w.On(tab, () => tab.SelectedTab = w.Field<TabItem>("tabItemMaster"));
             Assert.Equal(CymeBex.AUTO_READ_TYPE.TYPE_MainControl, clsMainControl.autoReadType);
