@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -238,6 +239,26 @@ namespace GalmeBex.Tests
 
             w.On(tab, () => tab.SelectedTab = w.Field<TabItem>("tabItemMaster"));
             Assert.Equal(CymeBex.AUTO_READ_TYPE.TYPE_MainControl, clsMainControl.autoReadType);
+        }
+
+        [Fact]
+        public void LiveAlarmsAndTemperaturesShowOnTheMasterPage()
+        {
+            env.RestartSim();
+            var tab = w.Find<DevComponents.DotNetBar.TabControl>("tabControl");
+            w.EnterMode(2, "00000000");
+            Assert.True(w.Host.WaitUntil(() => w.Field<TabItem>("tabItemMaster").Visible));
+            w.On(tab, () => tab.SelectedTab = w.Field<TabItem>("tabItemMaster"));
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblTemp1", m).Text == "25.50"), Box("lblTemp1"));
+            Assert.True(w.Host.WaitUntil(() => w.Find<Label>("lblScatteredLight1", m).Text == "3.75"), Box("lblScatteredLight1"));
+            // Alarm word bit 4 (scattered light 1) is set, bit 5 is not: red and grey lamps.
+            Assert.True(w.Host.WaitUntil(() => Lamp("pbLight1") == Color.FromArgb(220, 0, 0) && Lamp("pbLight2") == Color.FromArgb(128, 128, 128)));
+        }
+
+        private Color Lamp(string name)
+        {
+            var img = w.Find<PictureBox>(name, m).Image as Bitmap;
+            return img == null ? Color.Empty : img.GetPixel(0, 0);
         }
     }
 }
