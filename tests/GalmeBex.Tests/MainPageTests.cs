@@ -218,5 +218,45 @@ namespace GalmeBex.Tests
             w.Click("btnFromWaveToRAM");
             Assert.Equal("存储成功", w.Message());
         }
+
+        [Fact]
+        public void ModeDialogChangesTheProgramPasswordAndRefusesAWrongSuperPassword()
+        {
+            w.Click("lblSelectMode");
+            var frm = w.Dialog<FrmMode>();
+            w.On(frm, () => w.Find<ComboBox>("cbxMode", frm).SelectedIndex = 1);
+            foreach (var step in new[] { new[] { "bad", "1111", "1111", "原密码不正确" }, new[] { "00000000", "1111", "2222", "两次输入的新密码不一致" },
+                new[] { "00000000", "1111", "1111", "修改成功" }, new[] { "1111", "00000000", "00000000", "修改成功" } })
+            {
+                w.Click("lblChangePassword", frm);
+                var cp = w.Dialog<FormChangePassword>();
+                w.On(cp, () =>
+                {
+                    w.Find<TextBox>("tbOldPass", cp).Text = step[0];
+                    w.Find<TextBox>("tbNewPass", cp).Text = step[1];
+                    w.Find<TextBox>("tbNewPassAgain", cp).Text = step[2];
+                });
+                w.Click("btnOK", cp);
+                Assert.Equal(step[3], w.Message());
+                if (step[3] != "修改成功")
+                    w.Click("btnCancel", cp);
+                Assert.True(w.Host.WaitUntil(() => !cp.Visible));
+                if (step[1] == "1111" && step[3] == "修改成功")
+                    Assert.Equal("1111", System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["Password"].Value);
+            }
+            Assert.Equal("00000000", clsMainControl.password);
+
+            w.On(frm, () => w.Find<ComboBox>("cbxMode", frm).SelectedIndex = 3);
+            w.Click("lblReset", frm);
+            var reset = w.Dialog<FormReset>();
+            w.On(reset, () => w.Find<TextBox>("tbSuperPassword", reset).Text = "12");
+            w.Click("btnReset", reset);
+            Assert.Equal("密码长度不正确", w.Message());
+            w.On(reset, () => w.Find<TextBox>("tbSuperPassword", reset).Text = "0011223344556677");
+            w.Click("btnReset", reset);
+            Assert.Equal("验证失败", w.Message());
+            w.Click("btnClose", reset);
+            w.Click("btnCancel", frm);
+        }
     }
 }
