@@ -16,7 +16,7 @@ namespace GalmeBex.Tests
             var w = env.Window;
             Form f = w.Host.Form;
             w.Click("pbExit");
-            Assert.True(System.Threading.SpinWait.SpinUntil(() => f.IsDisposed || !f.Visible, 20000));
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => f.IsDisposed || !f.IsHandleCreated, 20000));
         }
     }
 }

@@ -167,7 +167,7 @@ namespace GalmeBex.Tests
         {
             get
             {
-                if (window == null || window.Host.Form.IsDisposed)
+                if (window == null || window.Host.Form.IsDisposed || !window.Host.Form.IsHandleCreated)
                     window = new MainWindow();
                 window.CloseLeftovers();
                 return window;
