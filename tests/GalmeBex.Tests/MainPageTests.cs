@@ -176,6 +176,7 @@ namespace GalmeBex.Tests
             var lv = w.Find<ListView>("lvFault");
             Assert.Equal("LaserSim sample fault: water flow low", w.Host.Invoke(() => lv.Items[0].SubItems[3].Text.TrimEnd('\0')));
             Assert.Equal("2024-01-02 03:04:05", w.Host.Invoke(() => lv.Items[0].SubItems[1].Text));
+            Assert.Equal("E258", w.Host.Invoke(() => lv.Items[0].SubItems[2].Text));
             w.Click("btnClearFault");
             Assert.Equal("清除成功", w.Message());
         }
