@@ -12,40 +12,19 @@ using Tests.Shared;
 
 namespace GalmeBex.Tests
 {
-    /// <summary>The device stand-in with the GalmeBex seed (master control on module 0x30). Like Tests.Shared.LaserSimFixture,
-    /// but its output is drained by a thread (Mono refuses BeginOutputReadLine after ReadLine on the same stream).</summary>
-    public class GalmeBexSim : IDisposable
+    /// <summary>The device stand-in with the GalmeBex seed (master control on module 0x30), with extra seed lines if given.</summary>
+    public class GalmeBexSim : LaserSimFixture
     {
-        private readonly Process process;
+        public GalmeBexSim(string extraSeedLines = null) : base("--seed \"" + Seed(extraSeedLines) + "\"") { }
 
-        public GalmeBexSim(string extraSeedLines = null)
+        private static string Seed(string extraSeedLines)
         {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
             string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-galmebex.txt");
-            if (extraSeedLines != null)
-            {
-                string copy = Path.Combine(Path.GetTempPath(), "seed-galmebex-extra.txt");
-                File.WriteAllText(copy, File.ReadAllText(seed) + "\n" + extraSeedLines + "\n");
-                seed = copy;
-            }
-            string log = Environment.GetEnvironmentVariable("GALMEBEX_SIMLOG");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"" + (log != null ? " --log" : ""))
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while ((line = process.StandardOutput.ReadLine()) != null) if (log != null) File.AppendAllText(log, line + "\n"); }) { IsBackground = true }.Start();
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.Dispose();
+            if (extraSeedLines == null)
+                return seed;
+            string copy = Path.Combine(Path.GetTempPath(), "seed-galmebex-extra.txt");
+            File.WriteAllText(copy, File.ReadAllText(seed) + "\n" + extraSeedLines + "\n");
+            return copy;
         }
     }
 
