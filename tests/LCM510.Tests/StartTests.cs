@@ -9,38 +9,10 @@ using Xunit;
 
 namespace LCM510.Tests
 {
-    /// <summary>
-    /// The device stand-in with LCM510's test seed (the default seed plus the registers these tests read).
-    /// Started here rather than through Tests.Shared.LaserSimFixture, whose mix of ReadLine and
-    /// BeginOutputReadLine on the same stream throws under Mono 6.8.
-    /// </summary>
-    public class Lcm510Sim : System.IDisposable
+    /// <summary>The device stand-in with LCM510's test seed (the default seed plus the registers these tests read).</summary>
+    public class Lcm510Sim : LaserSimFixture
     {
-        private readonly System.Diagnostics.Process process;
-
-        public Lcm510Sim()
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "seed-lcm510.json");
-            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new System.InvalidOperationException("the device stand-in did not start");
-            var drain = new System.Threading.Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true };
-            drain.Start();
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (System.InvalidOperationException) { }
-            process.Dispose();
-        }
+        public Lcm510Sim() : base("--seed \"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "seed-lcm510.json") + "\"") { }
     }
 
     [CollectionDefinition("sim")]
