@@ -553,7 +553,7 @@ namespace UI
                             {
                                 FAULT_INFO fault_INFO = new FAULT_INFO();
                                 fault_INFO.datetime = "20" + recByt[22 + 64 * j].ToString().PadLeft(2, '0') + "-" + recByt[23 + 64 * j].ToString().PadLeft(2, '0') + "-" + recByt[24 + 64 * j].ToString().PadLeft(2, '0') + " " + recByt[25 + 64 * j].ToString().PadLeft(2, '0') + ":" + recByt[26 + 64 * j].ToString().PadLeft(2, '0') + ":" + recByt[27 + 64 * j].ToString().PadLeft(2, '0');
-                                fault_INFO.faulttype = recByt[28 + 64 * j] * 0xFF + recByt[29 + 64 * j];
+                                fault_INFO.faulttype = recByt[28 + 64 * j] * 0x100 + recByt[29 + 64 * j];
                                 byte[] bytInfo = new byte[56];
                                 for (int k = 0; k < 56; k++)
                                 {

@@ -163,7 +163,7 @@ namespace UI
                         clsMainControl.bSetParaCondition = false;
                         return;
                     }
-                    sendBeyts = BitConverter.GetBytes(ushorttemp);
+                    sendBeyts = BitConverter.GetBytes((uint)ushorttemp);
                     break;
                 case 0x03:
                     short shorttemp = 0;
@@ -173,7 +173,7 @@ namespace UI
                         clsMainControl.bSetParaCondition = false;
                         return;
                     }
-                    sendBeyts = BitConverter.GetBytes(shorttemp);
+                    sendBeyts = BitConverter.GetBytes((int)shorttemp);
                     break;
                 case 0x04:
                     uint uint32temp = 0;
