@@ -711,8 +711,8 @@ namespace LCM4000
 
         /// <summary>
         /// Lists serial port names found through WMI, e.g. a device named "USB Serial Device
-        /// (COM5)" gives "COM5". Returns null if the WMI query fails and an empty list when no port
-        /// is found.
+        /// (COM5)" gives "COM5". If the WMI query fails (e.g. under Mono), the system's serial port
+        /// names; an empty list when no port is found.
         /// </summary>
         public static List<string> AutoGetCOM()
         {

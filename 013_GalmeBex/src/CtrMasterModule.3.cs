@@ -454,7 +454,7 @@ namespace GalmeBex
 
         private void btnReadIP_Click(object sender, EventArgs e)
         {
-            // The result is preset to fail before sending, so an earlier success is not taken for
+            // The result is set to waiting before sending, so an earlier success is not taken for
             // this reply. If the check fails, no message is shown here.
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.RIP;

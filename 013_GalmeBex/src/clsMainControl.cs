@@ -2683,7 +2683,7 @@ namespace GalmeBex
                     switch (dataMsg.recSetDataType & 0xF0)
                     {
                         case 0x00:
-                            // The result text is the enum member name, for example "SUCCESS". The
+                            // The result text is the enum member name, for example "Success". The
                             // timeout branch below uses the literal "TimeOut" instead.
                             setParaResult.result = RESULT_TYPE.Success.ToString();
                             break;
