@@ -401,6 +401,11 @@ namespace UI
                         if (recByt[10] == CMD_OK)
                         {
                             clsMainControl.bMasterRecCheckPassword = true;
+                            clsMainControl.bCheckPasswordFailOverCount = false;
+                        }
+                        else if (recByt[10] == 0xCC)
+                        {
+                            clsMainControl.bCheckPasswordFailOverCount = true;
                         }
                         break;
                     case (byte)ORDER.SetPassword | 0x80:
