@@ -21,7 +21,7 @@ namespace GalmeBex
         /// </summary>
         public static Queue<SendMsg> sendMsgList = new Queue<SendMsg>();
         public byte[] SendByte;
-        public static string IP = "192.168.0.10";
+        public static string IP = System.Configuration.ConfigurationManager.AppSettings["IP"] ?? "192.168.0.10";
         public static DateTime dtLastReConnectTime;
         public DateTime dtLastRecTime;
         public static bool isConnect = false;
