@@ -45,6 +45,7 @@ namespace CymeBex
         SMT=47,
         RMT=48,
         RERR=51,
+        PERR=51,
         EWPM=53,
         DWPM=54,
         NONE=-1
