@@ -653,7 +653,7 @@ namespace UI
 		{
 			// Double-pulse (wave) mode as the sibling program toggles it; no button of this form
 			// is wired to it.
-			if (!((myButton)sender).Checked)
+			if (((myButton)sender).Checked)
 			{
 				clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.FAIL;
 				clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DWPM;
