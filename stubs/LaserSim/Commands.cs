@@ -114,8 +114,8 @@ namespace LaserSim
             Frames[0x44] = f => A(REFUSED);
             Frames[0x3D] = f => LockDate;
             Frames[0x43] = f => LaserLockDate;
-            // Reset with the (super) password typed as 16 hex digits: the device password only.
-            Frames[0x3E] = f => A(f.Data.SequenceEqual(Password) ? OK : REFUSED);
+            // Reset with the super password: always refused, like the licence codes; nothing resets it.
+            Frames[0x3E] = f => A(REFUSED);
             Frames[0x3F] = f => Text(Model);
             Frames[0x40] = f => { if (WritesRefused || f.Data.Length == 0) return A(REFUSED); Model = Text(f.Data); return A(OK); };
             Frames[0x41] = f => LaserCode;

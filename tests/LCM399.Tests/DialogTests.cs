@@ -85,17 +85,16 @@ namespace LCM399.Tests
                 Assert.Equal(Model.MODE.DEBUG, UI.clsMainControl.mode);
                 Assert.True(app.Host.WaitUntil(() => app.Control<DevComponents.DotNetBar.TabItem>("tabItemMaster").Visible && app.Control<Label>("lblMode").Text == "控制模式(管理)"));
 
-                // Super-password reset (the device refuses a wrong one) drops back to the observe mode.
+                // Super-password reset: the device refuses it (even its own password); the mode stays.
                 app.Host.Post(() => Handler(app.Form, "lblSelectMode_Click"));
                 mode = app.Host.WaitForForm<UI.FrmMode>();
                 app.Host.Post(() => Handler(mode, "lblReset_Click"));
                 UI.FormReset reset = app.Host.WaitForForm<UI.FormReset>();
-                msgs = app.RunWithMessageBoxes(() => { Field<TextBox>(reset, "tbSuperPassword").Text = "0000000000000000"; Handler(reset, "btnReset_Click"); });
-                Assert.Equal(new[] { "重置失败" }, msgs);
                 msgs = app.RunWithMessageBoxes(() => { Field<TextBox>(reset, "tbSuperPassword").Text = "FFFFFFFF12345678"; Handler(reset, "btnReset_Click"); });
-                Assert.Equal(new[] { "重置成功" }, msgs);
+                Assert.Equal(new[] { "重置失败" }, msgs);
+                Assert.Equal(Model.MODE.DEBUG, UI.clsMainControl.mode);
+                app.Host.Invoke(() => { reset.Close(); Field<ComboBox>(mode, "cbxMode").SelectedIndex = 0; Handler(mode, "btnSet_Click"); });
                 Assert.Equal(Model.MODE.OBSERVE, UI.clsMainControl.mode);
-                app.Host.Invoke(() => Handler(mode, "btnCancel_Click"));
                 Assert.True(app.Host.WaitUntil(() => !app.Control<Button>("btnSetPowerPara").Visible && !app.Control<DevComponents.DotNetBar.TabItem>("tabItemMaster").Visible));
             }
             finally

@@ -89,7 +89,7 @@ namespace LCM4000.Tests
         }
 
         [Fact]
-        public void ModeDialogChangesTheConfiguredPasswordAndResetsTheDevicePassword()
+        public void ModeDialogChangesTheConfiguredPasswordAndTheDeviceRefusesTheSuperPasswordReset()
         {
             string old = clsMainControl.password;
             var mode = Dialogs.Open<FormMode>(fx.Ui, form, "pbSelectMode_Click");
@@ -122,20 +122,17 @@ namespace LCM4000.Tests
                 }
             }
 
-            // forgotten device password: the super password is sent to the laser (code 62)
+            // forgotten device password: the super password is sent to the laser (code 62), which refuses it
             fx.Ui.Invoke(() => LaserFixture.Field<ComboBox>(mode, "cbxMode").SelectedIndex = 3);
             var reset = Dialogs.Open<FormReset>(fx.Ui, mode, "lblReset_Click");
             TextBox super = LaserFixture.Field<TextBox>(reset, "tbSuperPassword");
             fx.Ui.Invoke(() => super.Text = "1234");
             Dialogs.Post(fx.Ui, reset, "btnReset_Click");
             Assert.Equal(Title(TITLE_NAME.Reset_Msg_LengthError), Dialogs.MessageBoxText(fx.Ui));
-            fx.Ui.Invoke(() => super.Text = "FFFFFFFF87654321");
-            Dialogs.Post(fx.Ui, reset, "btnReset_Click");
-            Assert.Equal(Title(TITLE_NAME.Reset_Msg_Failed), Dialogs.MessageBoxText(fx.Ui));
             fx.Ui.Invoke(() => super.Text = "FFFFFFFF12345678");
             Dialogs.Post(fx.Ui, reset, "btnReset_Click");
-            Assert.Equal(Title(TITLE_NAME.Reset_Msg_Success), Dialogs.MessageBoxText(fx.Ui));
-            Assert.True(fx.Ui.WaitUntil(() => !reset.Visible));
+            Assert.Equal(Title(TITLE_NAME.Reset_Msg_Failed), Dialogs.MessageBoxText(fx.Ui));
+            reset.Invoke((Action)(() => reset.Close()));
             mode.Invoke((Action)(() => mode.Close()));
         }
 
