@@ -57,6 +57,16 @@ namespace LCM399.Tests
 
         public T Control<T>(string name) { return Field<T>(Form, name); }
 
+        /// <summary>Enters a user mode through FrmMode (index in its list, the password typed); returns its messages.</summary>
+        public string[] EnterMode(int index, string password)
+        {
+            Host.Post(() => Handler(Form, "lblSelectMode_Click"));
+            UI.FrmMode mode = Host.WaitForForm<UI.FrmMode>();
+            string[] msgs = RunWithMessageBoxes(() => { Field<ComboBox>(mode, "cbxMode").SelectedIndex = index; Field<TextBox>(mode, "tbPassword").Text = password; Handler(mode, "btnSet_Click"); });
+            Host.Invoke(() => mode.Close());
+            return msgs;
+        }
+
         /// <summary>Calls a handler of the form (or a control) the way its event would.</summary>
         public static void Handler(object owner, string name)
         {

@@ -20,14 +20,14 @@ namespace LCM399.Tests
         {
             this.app = app;
             Assert.True(app.Host.WaitUntil(() => UI.CommonThread.isConnect));
-            UI.clsMainControl.mode = Model.MODE.DEBUG;
+            Assert.Equal(new[] { "设置成功" }, app.EnterMode(3, "FFFFFFFF12345678"));   // debug: the device password, typed in full
             Assert.True(app.Host.WaitUntil(() => app.Control<DevComponents.DotNetBar.TabItem>("tabItemMaster").Visible));
             app.Host.Invoke(() => app.Control<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTab = app.Control<DevComponents.DotNetBar.TabItem>("tabItemMaster"));
         }
 
         public void Dispose()
         {
-            UI.clsMainControl.mode = Model.MODE.OBSERVE;
+            app.EnterMode(0, "");
             app.Host.Invoke(() => app.Control<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTabIndex = 0);
         }
 

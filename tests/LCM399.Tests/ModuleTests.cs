@@ -18,12 +18,12 @@ namespace LCM399.Tests
         {
             this.app = app;
             Assert.True(app.Host.WaitUntil(() => UI.CommonThread.isConnect));
-            UI.clsMainControl.mode = Model.MODE.DEBUG;
+            Assert.Equal(new[] { "设置成功" }, app.EnterMode(3, "FFFFFFFF12345678"));   // debug: the device password, typed in full
         }
 
         public void Dispose()
         {
-            UI.clsMainControl.mode = Model.MODE.OBSERVE;
+            app.EnterMode(0, "");
             UI.clsMainControl.laserType = Model.LASER_TYPE.CS399;
             app.Host.Invoke(() => app.Control<TabControl>("tabControl").SelectedTabIndex = 0);
         }

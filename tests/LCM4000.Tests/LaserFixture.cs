@@ -77,11 +77,24 @@ namespace LCM4000.Tests
         /// <summary>Selects a tab of the main window as a user does (the tab decides what is polled).</summary>
         public static void ShowTab(UiHost ui, string tabItem, MODE mode)
         {
-            clsMainControl.mode = mode;
+            EnterMode(ui, mode);
             var tab = Field<DevComponents.DotNetBar.TabItem>(ui.Form, tabItem);
             Assert.True(ui.WaitUntil(() => tab.Visible), tabItem);
             ui.Invoke(() => Field<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = tab);
             Assert.True(ui.WaitUntil(() => Field<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab == tab));
+        }
+
+        /// <summary>Enters a user mode through FormMode: the configured password, for Debug the device's (the laser checks it).</summary>
+        public static void EnterMode(UiHost ui, MODE mode)
+        {
+            if (clsMainControl.mode == mode)
+                return;
+            var dlg = Dialogs.Open<FormMode>(ui, clsMainControl.formMain, "pbSelectMode_Click");
+            ui.Invoke(() => { Field<ComboBox>(dlg, "cbxMode").SelectedIndex = (int)mode; Field<TextBox>(dlg, "tbPassword").Text = mode == MODE.Debug_Mode ? "FFFFFFFF12345678" : clsMainControl.password; });
+            Dialogs.Post(ui, dlg, "btnSet_Click");
+            if (mode != MODE.Monitor_Mode)
+                Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Mode_Msg_Success), Dialogs.MessageBoxText(ui));
+            Assert.True(ui.WaitUntil(() => clsMainControl.mode == mode && !dlg.Visible));
         }
 
         /// <summary>A designer field of the form or control (they are private).</summary>

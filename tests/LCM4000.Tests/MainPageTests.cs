@@ -27,7 +27,7 @@ namespace LCM4000.Tests
 
         private void SetMode(MODE mode)
         {
-            clsMainControl.mode = mode;
+            LaserFixture.EnterMode(fx.Ui, mode);
             Assert.True(fx.Ui.WaitUntil(() => F<myButtonCheck>("btnMainPower").Enabled == (mode != MODE.Monitor_Mode)));
         }
 
