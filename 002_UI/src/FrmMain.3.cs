@@ -867,7 +867,7 @@ namespace UI
             }
             bytes2 = System.BitConverter.GetBytes(j);
             //赋值波形号
-            bytes[0] = bytes2[3];
+            bytes[0] = bytes2[0];
             //发送读取设置波形程序列表
             string StrFaultAddr = DataHelper.GetSendComm((ushort)(clsMainControl.iCommAddress), (byte)UDPCommandType.PROGRAM_LIST,
                                                         bytes, bytes.Length);

@@ -139,9 +139,9 @@ namespace LaserSim
             Frames[0x70] = f => { PowerOnSeconds = 0; EmissionSeconds = 0; return A(OK); };
             Frames[0x71] = ReadFaults;
             Frames[0x72] = f => { Faults.Clear(); return A(OK); };
-            Frames[0x73] = f => A(OK);
-            Frames[0x74] = f => A(OK);
-            Frames[0x75] = f => f.Data.Length > 0 ? A(OK) : ProgramList();
+            Frames[0x73] = f => { FormatPrograms(); return A(OK); };
+            Frames[0x74] = f => { SaveWave(); return A(OK); };
+            Frames[0x75] = f => f.Data.Length > 0 ? SelectWave(f.Data[0]) : ProgramList();
             Frames[0x76] = f => f.Data.Length >= 12 ? ReadProgram(f) : A(OK);
             Frames[0x77] = WriteProgram;
             Frames[0x7A] = f => { Server = Text(f.Data); return A(OK); };
@@ -167,6 +167,49 @@ namespace LaserSim
             if (f.Data.SequenceEqual(Password)) { PasswordFails = 0; return A(OK); }
             PasswordFails++;
             return A(PasswordTries > 0 && PasswordFails >= PasswordTries ? (byte)0xCC : REFUSED);
+        }
+
+        // Wave programs of LCM399/GalmeBex (002_UI/src/FrmMain.3.cs btnSet_Click/btnRead_Click): the working wave in the
+        // master's registers, header 0x04300010 total, 0x04300011 current wave, 0x04300012 repeat, 0x04300013 interval,
+        // 0x04300014 step count, steps 0x04300200 + i.
+        const uint WaveHeader = 0x04300010, WaveCurrent = 0x04300011, WaveSteps = 0x04300200;
+        const int WaveHeaderCount = 5, WaveStepMax = 250;
+        /// <summary>Saved waves by wave number: the working wave's registers as 0x74 (save) stored them.</summary>
+        public readonly Dictionary<int, Dictionary<uint, uint>> SavedWaves = new Dictionary<int, Dictionary<uint, uint>>();
+
+        static IEnumerable<uint> WaveIds()
+        {
+            for (uint i = 0; i < WaveHeaderCount; i++) yield return WaveHeader + i;
+            for (uint i = 0; i < WaveStepMax; i++) yield return WaveSteps + i;
+        }
+
+        /// <summary>0x73 format: the stored programs (0x77 and saved waves) and the working wave are cleared (0).</summary>
+        void FormatPrograms()
+        {
+            Programs.Clear();
+            SavedWaves.Clear();
+            foreach (uint id in WaveIds())
+                if (Registers.ContainsKey(id)) Registers[id] = 0;
+        }
+
+        /// <summary>0x74 save: keeps the working wave under its wave number (0x04300011).</summary>
+        void SaveWave()
+        {
+            var w = new Dictionary<uint, uint>();
+            foreach (uint id in WaveIds())
+                if (Registers.ContainsKey(id)) w[id] = Registers[id];
+            SavedWaves[(int)GetReg(WaveCurrent)] = w;
+        }
+
+        /// <summary>0x75 [wave]: selects the wave: the working wave becomes the saved one (if any), its number 0x04300011.</summary>
+        byte[] SelectWave(byte wave)
+        {
+            Dictionary<uint, uint> w;
+            if (SavedWaves.TryGetValue(wave, out w))
+                foreach (uint id in WaveIds())
+                    if (Registers.ContainsKey(id) || w.ContainsKey(id)) Registers[id] = w.ContainsKey(id) ? w[id] : 0;
+            Registers[WaveCurrent] = wave;
+            return A(OK);
         }
 
         /// <summary>0x71 [start BE32][count BE32] -> [total][start][n] (BE32 each) + n x 64-byte records; count 0 asks the total.</summary>

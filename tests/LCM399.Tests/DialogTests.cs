@@ -41,12 +41,19 @@ namespace LCM399.Tests
             app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessClear_Click"));
             Assert.Equal(0, app.Host.Invoke(() => app.Control<ListView>("lvProcessDetail").Items.Count));
             Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
-            Assert.Equal(new[] { "2", "3" }, app.Host.Invoke(() => new[] { app.Control<TextBox>("txtWaveRepeat").Text, app.Control<TextBox>("txtWaveInterval").Text }));
+            Assert.Equal(new[] { "1", "2", "3" }, app.Host.Invoke(() => new[] { app.Control<TextBox>("txtCurrentWave").Text, app.Control<TextBox>("txtWaveRepeat").Text, app.Control<TextBox>("txtWaveInterval").Text }));
             var steps = app.Host.Invoke(() => app.Form.selectedProgramInfo.orderList.OrderBy(o => o.iOrderID).Select(o => o.iPara1 + "/" + o.iPara2).ToArray());
             Assert.Equal(new[] { "10/50", "20/80" }, steps);
 
-            Assert.Equal(new[] { "格式化成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnFormatWave_Click")));
+            // Saved, the wave comes back when selected again; a format clears it.
             Assert.Equal(new[] { "存储成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnFromWaveToRAM_Click")));
+            app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text = "5");
+            Assert.Equal(new[] { "下载成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessWriteIn_Click")));
+            Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
+            Assert.Equal("2", app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text));
+            Assert.Equal(new[] { "格式化成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnFormatWave_Click")));
+            Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
+            Assert.Equal("0", app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text));
         }
 
         [Fact]
