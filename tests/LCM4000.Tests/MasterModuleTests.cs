@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -199,18 +200,43 @@ namespace LCM4000.Tests
         }
 
         [Fact]
-        public void PowerMeterAutoReadScansTheSerialPortsWithoutWmi()
+        public void PowerMeterAutoReadShowsTheSerialMetersPower()
         {
-            // Under Mono there is no WMI: AutoGetCOM falls back to the ports the system lists, and the
-            // power meter thread scans them (here no meter answers) instead of failing on a null list.
-            Assert.NotNull(clsMainControl.AutoGetCOM());
-            Assert.Null(Click("myBtnAutoReadPower_Click"));
-            Assert.True(clsMainControl.bAutoReadPower);
-            System.Threading.Thread.Sleep(3500);   // past the thread's first scan (2 s pause, then the ports)
-            Assert.True(clsMainControl.threadPowerMeter.IsAlive);
-            Assert.False(clsMainControl.bPowerMeterConnected);
-            Assert.Equal("-", Get("lblPowerW"));
-            Assert.Null(Click("myBtnAutoReadPower_Click"));
+            // ptyserial.so (stubs/PowerMeter) lets SerialPort open the stand-in's pseudo-terminal and refuses
+            // every real serial port, so the program's port scan can reach no device.
+            Assert.Contains("ptyserial.so", File.ReadAllText("/proc/self/maps"));
+            const string port = "/dev/ttyUSB9";   // a name the ports the system lists (no WMI under Mono) include
+            Assert.False(File.Exists(port), port + " exists");
+            LaserFixture.ShowTab(fx.Ui, "tabItemMaster", MODE.Debug_Mode);
+            Assert.True(fx.Ui.WaitUntil(() => F<DevComponents.DotNetBar.TabItem>("tabItem_Para").Visible));
+            var meter = Process.Start(new ProcessStartInfo("bash", "powermeter.sh " + port + " 1234.6")
+                { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+            try
+            {
+                Assert.True(fx.Ui.WaitUntil(() => File.Exists(port), 5));
+                Assert.Null(Click("myBtnAutoReadPower_Click"));
+                Assert.True(clsMainControl.bAutoReadPower);
+                // the thread finds the meter in its scan, then polls it; the power is shown rounded
+                Assert.True(fx.Ui.WaitUntil(() => Get("lblPowerW") == "1235", 30), Get("lblPowerW"));
+                Assert.True(clsMainControl.bPowerMeterConnected);
+                // a double click fills a power correction field with the reading
+                fx.Ui.Invoke(() => master.GetType().GetMethod("tbPowerCorrectPowerPer_DoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(master, new object[] { F<TextBox>("tbPowerCorrectPowerPer100"), EventArgs.Empty }));
+                Assert.Equal("1235", Get("tbPowerCorrectPowerPer100"));
+                // the meter gone: no reply closes the port and the reading becomes "-"
+                meter.Kill();
+                meter.WaitForExit();
+                Assert.True(fx.Ui.WaitUntil(() => Get("lblPowerW") == "-", 10));
+                Assert.False(clsMainControl.bPowerMeterConnected);
+            }
+            finally
+            {
+                if (!meter.HasExited)
+                    meter.Kill();
+                File.Delete(port);   // socat's link (nothing stood there before)
+                if (clsMainControl.bAutoReadPower)
+                    Click("myBtnAutoReadPower_Click");
+            }
             Assert.False(clsMainControl.bAutoReadPower);
         }
 
