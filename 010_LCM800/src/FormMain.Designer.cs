@@ -1592,6 +1592,8 @@ namespace LCM800
             this.pRingSpot.Controls.Add(this.panel27);
             this.pRingSpot.Controls.Add(this.panel31);
             this.panel31.Controls.Add(this.label2);
+            this.sliderPower.Maximum = 1000;
+            this.lblTitlePowerPercent.Checked = true;
             this.btnReadPowerPara.Click += this.btnReadPara_Click;
             this.btnSetPowerPara.Click += this.btnSetPara_Click;
             this.tbControlPulseWidth.TextChanged += this.tbControlPulseWidth_TextChanged;

@@ -44,10 +44,39 @@ namespace LCM800.Tests
         {
             string text = File.ReadAllText(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "seed.json"));
             foreach (var r in registers)
-                text = Regex.Replace(text, "\"" + r.id + "\":\\s*[^,}\\n]+", "\"" + r.id + "\": " + r.value);
+            {
+                if (text.Contains("\"" + r.id + "\""))
+                    text = Regex.Replace(text, "\"" + r.id + "\":\\s*[^,}\\n]+", "\"" + r.id + "\": " + r.value);
+                else
+                    text = text.Replace("\"registers\": {", "\"registers\": {\n    \"" + r.id + "\": " + r.value + ",");
+            }
             string file = Path.Combine(Path.GetTempPath(), "lcm800-seed-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllText(file, text);
             return file;
+        }
+
+        /// <summary>Changes a seed file's text (e.g. a verb's effect) and returns the file.</summary>
+        public static string Edit(string seedFile, string from, string to)
+        {
+            string text = File.ReadAllText(seedFile);
+            if (!text.Contains(from))
+                throw new InvalidOperationException("seed has no " + from);
+            File.WriteAllText(seedFile, text.Replace(from, to));
+            return seedFile;
+        }
+
+        /// <summary>Sends a short text command to the stand-in as another station would (UDP 8098).</summary>
+        public static string Command(string line)
+        {
+            using (var udp = new System.Net.Sockets.UdpClient())
+            {
+                udp.Client.ReceiveTimeout = 3000;
+                udp.Connect("127.0.0.1", 8098);
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(line + "\r");
+                udp.Send(bytes, bytes.Length);
+                var from = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0);
+                return System.Text.Encoding.ASCII.GetString(udp.Receive(ref from)).Trim();
+            }
         }
 
         public void Dispose()
@@ -82,6 +111,32 @@ namespace LCM800.Tests
                 var image = (System.Drawing.Bitmap)Get<PictureBox>(ui.Form, pictureBox).Image;
                 return image == null ? 0 : image.GetPixel(image.Width / 2, image.Height / 2).ToArgb();
             });
+        }
+
+        /// <summary>Runs a FormMain handler as a click does (posted: it may open a modal dialog).</summary>
+        public static void Click(UiHost ui, string handler, Form form = null)
+        {
+            form = form ?? ui.Form;
+            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            ui.Post(() => m.Invoke(form, new object[] { form, EventArgs.Empty }));
+        }
+
+        /// <summary>Waits for a message box, closes it and returns its text (null if none came).</summary>
+        public static string MessageBoxText(UiHost ui, int seconds = 10)
+        {
+            Form box = null;
+            ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
+            if (box == null)
+                return null;
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            ui.Invoke(() => box.Close());
+            ui.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
+        public static void SetText(UiHost ui, object owner, string control, string text)
+        {
+            ui.Invoke(() => Get<Control>(owner, control).Text = text);
         }
 
         public static string Text(UiHost ui, string control)

@@ -1,0 +1,31 @@
+using System;
+using Tests.Shared;
+
+namespace LCM800.Tests
+{
+    /// <summary>The stand-in (TCP and UDP) and one FormMain of a CS800 connected to it, shared by a test class.</summary>
+    public class MainFixture : IDisposable
+    {
+        public Sim Sim { get; }
+        public UiHost Ui { get; }
+
+        public MainFixture()
+        {
+            // power 1234 mW, emission time 125432 ms, master alarm word 62/0x70281 bit 11 set (the main
+            // page's alarm lamp), which clearing the alarms (RERR) clears like the other alarm word
+            string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""));
+            Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0381 * 0\", \"073E0281 * 0\" ]");
+            Sim = new Sim("--seed " + seed);
+            Ui = Lcm.Start("CS800");
+            string connected = clsMainControl.GetLang(LANG_NAME.Main_Msg_Connected);
+            if (!Ui.WaitUntil(() => Lcm.Text(Ui, "lblConnStateValue") == connected, 30))
+                throw new InvalidOperationException("FormMain did not connect to the stand-in");
+        }
+
+        public void Dispose()
+        {
+            Ui.Dispose();
+            Sim.Dispose();
+        }
+    }
+}
