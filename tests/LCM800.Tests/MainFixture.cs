@@ -3,6 +3,9 @@ using Tests.Shared;
 
 namespace LCM800.Tests
 {
+    [Xunit.CollectionDefinition("main")]
+    public class MainCollection : Xunit.ICollectionFixture<MainFixture> { }
+
     /// <summary>The stand-in (TCP and UDP) and one FormMain of a CS800 connected to it, shared by a test class.</summary>
     public class MainFixture : IDisposable
     {

@@ -8,7 +8,8 @@ using Xunit;
 namespace LCM800.Tests
 {
     /// <summary>Issue 19 jobs 1-6: the main page against the stand-in, through FormMain's own handlers.</summary>
-    public class MainPageTests : IClassFixture<MainFixture>
+    [Collection("main")]
+    public class MainPageTests
     {
         private readonly UiHost ui;
         private static readonly int Gray = Color.Gray.ToArgb(), Green = Color.Green.ToArgb(), Red = Color.Red.ToArgb(), Yellow = Color.Yellow.ToArgb();
