@@ -32,7 +32,10 @@ namespace LCM4000
             for (int temp = 0; temp < processes.Count(); temp++)
             {
 
-                if (processes[temp].ProcessName.StartsWith("Obvevia LCM"))
+                // Under Mono the name is read after the snapshot; a process that has exited since has none.
+                string sProcessName = "";
+                try { sProcessName = processes[temp].ProcessName; } catch (InvalidOperationException) { }
+                if (sProcessName.StartsWith("Obvevia LCM"))
                 {
 
                     iCount = iCount + 1;
@@ -263,7 +266,7 @@ namespace LCM4000
             bool bSuccess = false;
             for (int i = 0; i < 100; i++)  //等待无响应超时
             {
-                if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Sucess)
+                if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Success)
                 {
                     if (msgType == 1)//do
                         System.Windows.Forms.MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SetSuccess));
