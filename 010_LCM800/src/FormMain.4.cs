@@ -20,6 +20,11 @@ namespace LCM800
         /// <param name="e"></param>
         private void tmr_ShowState_Tick(object sender, EventArgs e)
 		{
+            // A remote lock from the remote control station (MQTT) disables the pages until it is released.
+            if (mqttHelpler.remotelock == this.tabControl.Enabled)
+            {
+                tabControl.Enabled = !mqttHelpler.remotelock;
+            }
             // Idle logout: with the user system on, inactivity beyond iAutoLogoutTime times 1000
             // (a setting of 300 gives 300000) clears the logged-in user and drops to Monitor mode.
             // Doing this first lets the tab and button setup further down apply the Monitor layout

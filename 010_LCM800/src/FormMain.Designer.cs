@@ -1594,6 +1594,7 @@ namespace LCM800
             this.panel31.Controls.Add(this.label2);
             this.sliderPower.Maximum = 1000;
             this.lblTitlePowerPercent.Checked = true;
+            this.comboBox1.Items.AddRange(new object[] { "本地激光器", "远程控制端" });
             this.btnReadPowerPara.Click += this.btnReadPara_Click;
             this.btnSetPowerPara.Click += this.btnSetPara_Click;
             this.tbControlPulseWidth.TextChanged += this.tbControlPulseWidth_TextChanged;
