@@ -1620,6 +1620,11 @@ namespace LCM800
             this.sliderPower.ValueChanged += this.sliderPower_ValueChanged;
             this.pbSelectLanguage.Click += this.pbSelectLanguage_Click;
             this.pbNetwork.Click += this.pbExtend;
+            this.btnMQTT.Click += this.btnMQTT_Click;
+            this.button1.Click += this.button1_Click;
+            this.button2.Click += this.button2_Click;
+            this.button3.Click += this.button3_Click;
+            this.comboBox1.SelectedIndexChanged += this.comboBox1_SelectedIndexChanged;
             this.pbParaDehumidityModule.Click += this.pbParaDehumidityModule_Click;
             this.pbParaRingSpot.Click += this.pbParaRingSpot_Click;
             this.btnPowerCompen.Click += this.btnPowerCompen_Click;
