@@ -303,9 +303,9 @@ namespace LCM800
 
             // When a logo file exists next to the program, the title labels move to x = 153 to
             // clear the picture. Otherwise the picture is hidden and the labels sit at x = 15.
-            if (File.Exists(Application.StartupPath + @"\logo.png"))
+            if (File.Exists(Path.Combine(Application.StartupPath, "logo.png")))
             {
-                pbLogo.Image = Image.FromFile(Application.StartupPath + @"\logo.png");
+                pbLogo.Image = Image.FromFile(Path.Combine(Application.StartupPath, "logo.png"));
                 lblTitle.Location = new Point(153, 5);
                 lblSoftType.Location = new Point(153, 30);
             }

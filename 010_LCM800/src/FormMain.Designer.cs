@@ -4174,14 +4174,17 @@ namespace LCM800
             this.btnBeamSwitchTest_Stop.Image = Resources.暂停;
             this.btnBeamSwitchTest_Stop.Name = "btnBeamSwitchTest_Stop";
             this.btnBeamSwitchTest_Stop.UseVisualStyleBackColor = true;
+            this.btnBeamSwitchTest_Stop.Click += new EventHandler(btnBeamSwitchTest_Stop_Click);
             resources.ApplyResources(this.btnBeamSwitchTest_Start, "btnBeamSwitchTest_Start");
             this.btnBeamSwitchTest_Start.Image = Resources.开始;
             this.btnBeamSwitchTest_Start.Name = "btnBeamSwitchTest_Start";
             this.btnBeamSwitchTest_Start.UseVisualStyleBackColor = true;
+            this.btnBeamSwitchTest_Start.Click += new EventHandler(btnBeamSwitchTest_Start_Click);
             resources.ApplyResources(this.btnBeamSwitchTest_Save, "btnBeamSwitchTest_Save");
             this.btnBeamSwitchTest_Save.Image = Resources.保存;
             this.btnBeamSwitchTest_Save.Name = "btnBeamSwitchTest_Save";
             this.btnBeamSwitchTest_Save.UseVisualStyleBackColor = true;
+            this.btnBeamSwitchTest_Save.Click += new EventHandler(btnBeamSwitchTest_Save_Click);
             this.tabItem2.AttachedControl = this.tabControlPanel2;
             this.tabItem2.Name = "tabItem2";
             resources.ApplyResources(this.tabItem2, "tabItem2");
@@ -4191,6 +4194,7 @@ namespace LCM800
             this.tmr_ShowState.Tick += new EventHandler(this.tmr_ShowState_Tick);
             this.styleManager1.ManagerStyle = DevComponents.DotNetBar.eStyle.Office2007VistaGlass;
             this.tmrDrawCruve.Interval = 30;
+            this.tmrDrawCruve.Tick += new EventHandler(this.tmrDrawCruve_Tick);
             resources.ApplyResources(this.pbLicense, "pbLicense");
             this.pbLicense.Name = "pbLicense";
             this.pbLicense.TabStop = false;

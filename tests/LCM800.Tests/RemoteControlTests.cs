@@ -53,6 +53,10 @@ namespace LCM800.Tests
                 Assert.True(ui.WaitUntil(() => !Lcm.Get<Control>(ui.Form, "tabControl").Enabled), "locked");
                 station.Publish(title + "/Server", Encoding.Default.GetBytes(mqttEncyptUtils.mqttEncrypt("REMOTE-UNLOCK")));
                 Assert.True(ui.WaitUntil(() => Lcm.Get<Control>(ui.Form, "tabControl").Enabled), "unlocked");
+                // the laser station also hands the lock texts on to the laser as they came (no line
+                // end); the remote station ends that line so the laser's next command starts clean
+                station.Publish(title + "/Server", Encoding.Default.GetBytes(mqttEncyptUtils.mqttEncrypt("\r")));
+                System.Threading.Thread.Sleep(1000);
             }
             finally
             {
