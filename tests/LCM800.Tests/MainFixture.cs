@@ -18,6 +18,8 @@ namespace LCM800.Tests
             // page's alarm lamp), which clearing the alarms (RERR) clears like the other alarm word
             string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""));
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0381 * 0\", \"073E0281 * 0\" ]");
+            // LCM800's own stand-in handlers (the shutter module reports its channel)
+            Sim.Edit(seed, "\"program\": \"\"", "\"program\": \"LCM800\"");
             Sim = new Sim("--seed " + seed);
             Ui = Lcm.Start("CS800");
             string connected = clsMainControl.GetLang(LANG_NAME.Main_Msg_Connected);
