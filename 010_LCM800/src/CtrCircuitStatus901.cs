@@ -1,12 +1,11 @@
-// Written for LCM800 from its callers: the screen the program names but the tree does not hold.
-using System;
-using System.Windows.Forms;
-
+// Written for LCM800 from its callers (FormMain.4.cs:44, shown while UseSafeCircuit is off): the
+// circuit states of master word 62/0x70181 without the safety-circuit parts (relays K6/K7 and the
+// safety doors, bits 2-5).
 namespace LCM800
 {
-    public partial class CtrCircuitStatus901 : UserControl
+    public partial class CtrCircuitStatus901 : CtrBitStates
     {
-        public CtrCircuitStatus901()
+        public CtrCircuitStatus901() : base(62, 0x70181, 2, 3, 4, 5)
         {
         }
     }
