@@ -1,5 +1,5 @@
 // Written for LCM800: the lamp list that its three status screens (CtrCircuitStatus800/901,
-// CtrXP1Status) show: one lamp per bit of a polled state word, named from the program's bit table
+// CtrXP1Status) show: one lamp per bit of the polled state words, named from the program's bit table
 // (clsMainControl.BitDataBuffer, clsMainControl.3.cs), green while the bit is set.
 using System;
 using System.Collections.Generic;
@@ -14,13 +14,14 @@ namespace LCM800
         private readonly Timer tmrShowState = new Timer();
         private readonly List<KeyValuePair<PictureBox, BIT_PARA_INFO>> lamps = new List<KeyValuePair<PictureBox, BIT_PARA_INFO>>();
 
-        /// <param name="skipBits">bits of the word that this screen does not show</param>
-        protected CtrBitStates(int moduleID, int controlID, params int[] skipBits)
+        /// <param name="skipBits">bits of the words that this screen does not show</param>
+        protected CtrBitStates(int moduleID, int[] controlIDs, params int[] skipBits)
         {
             pList.Dock = DockStyle.Fill;
             pList.AutoScroll = true;
             pList.FlowDirection = FlowDirection.TopDown;
             this.Controls.Add(pList);
+            foreach (int controlID in controlIDs)
             for (int bit = 0; bit < 32; bit++)
             {
                 BIT_PARA_INFO info;

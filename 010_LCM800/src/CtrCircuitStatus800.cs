@@ -5,7 +5,7 @@ namespace LCM800
 {
     public partial class CtrCircuitStatus800 : CtrBitStates
     {
-        public CtrCircuitStatus800() : base(62, 0x70181)
+        public CtrCircuitStatus800() : base(62, new[] { 0x70181 })
         {
         }
     }

@@ -5,7 +5,7 @@ namespace LCM800
 {
     public partial class CtrCircuitStatus901 : CtrBitStates
     {
-        public CtrCircuitStatus901() : base(62, 0x70181, 2, 3, 4, 5)
+        public CtrCircuitStatus901() : base(62, new[] { 0x70181 }, 2, 3, 4, 5)
         {
         }
     }

@@ -114,7 +114,7 @@ namespace LCM800.Tests
         }
 
         /// <summary>Runs a FormMain handler as a click does (posted: it may open a modal dialog).</summary>
-        public static void Click(UiHost ui, string handler, Form form = null)
+        public static void Click(UiHost ui, string handler, Control form = null)
         {
             form = form ?? ui.Form;
             MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);

@@ -15,9 +15,11 @@ namespace LCM800.Tests
         public MainFixture()
         {
             // power 1234 mW, emission time 125432 ms, master alarm word 62/0x70281 bit 11 set (the main
-            // page's alarm lamp), which clearing the alarms (RERR) clears like the other alarm word
-            string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""));
-            Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0381 * 0\", \"073E0281 * 0\" ]");
+            // page's alarm lamp), XP1 input A1 (62/0x70381 bit 0) and the emergency stop (62/0x70181 bit 8)
+            // set; clearing the alarms (RERR) clears LCM800's alarm-light word (not the XP1 inputs)
+            string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
+                ("073E0381", "\"0x00000001\""), ("073E0181", "\"0x00000100\""));
+            Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");
             // LCM800's own stand-in handlers (the shutter module reports its channel)
             Sim.Edit(seed, "\"program\": \"\"", "\"program\": \"LCM800\"");
             Sim = new Sim("--seed " + seed);
