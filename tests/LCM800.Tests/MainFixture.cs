@@ -20,6 +20,8 @@ namespace LCM800.Tests
             string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
                 ("073E0381", "\"0x00000001\""), ("073E0181", "\"0x00000100\""));
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");
+            // registers the seed does not list read as 0 (the module pages' settings)
+            Sim.Edit(seed, "\"unknown_registers\": \"nopara\"", "\"unknown_registers\": \"zero\"");
             // LCM800's own stand-in handlers (the shutter module reports its channel)
             Sim.Edit(seed, "\"program\": \"\"", "\"program\": \"LCM800\"");
             Sim = new Sim("--seed " + seed);

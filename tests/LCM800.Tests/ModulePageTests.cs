@@ -1,0 +1,66 @@
+using System.Linq;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM800.Tests
+{
+    /// <summary>Issue 20 job 1: the module tree and a module page: values read, settings set in debug mode.</summary>
+    [Collection("main")]
+    public class ModulePageTests
+    {
+        private readonly UiHost ui;
+
+        public ModulePageTests(MainFixture fixture)
+        {
+            ui = fixture.Ui;
+        }
+
+        [Fact]
+        public void Module_tree_opens_the_pages_and_a_setting_is_read_and_set_in_debug_mode()
+        {
+            // the module tree: the master control node opens the master page
+            ui.Invoke(() =>
+            {
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode master = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "62");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(master, MouseButtons.Left, 1, 0, 0) });
+            });
+            Assert.True(ui.WaitUntil(() => Lcm.Get<Control>(ui.Form, "Container").Controls.OfType<CtrMasterControl>().Any()), "master page");
+
+            Lcm.Click(ui, "pbParaWaterMonitor_Click");
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrWaterMonitor != null && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrWaterMonitor)), "water page");
+            var page = clsMainControl.ctrWaterMonitor;
+            TextBox Box(string name) => (TextBox)page.Controls.Find(name, true).First();
+
+            Lcm.Click(ui, "btnReadPara_Click", page);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Assert.Equal("0.0", ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text));
+
+            // setting is offered in debug mode only
+            Assert.True(ui.WaitUntil(() => !page.Controls.Find("btnSetPara", true).First().Enabled), "set disabled in monitor mode");
+            clsMainControl.mode = MODE.Debug_Mode;
+            try
+            {
+                Assert.True(ui.WaitUntil(() => page.Controls.Find("btnSetPara", true).First().Enabled), "set enabled in debug mode");
+                ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text = "3");
+                Lcm.Click(ui, "btnSetPara_Click", page);
+                var detail = ui.WaitForForm<FormSetParaDetail>();
+                Lcm.Click(ui, "btnSet_Click", detail);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm.MessageBoxText(ui));
+                ui.WaitUntil(() => !detail.Visible, 5);
+                if (ui.Invoke(() => detail.Visible)) ui.Invoke(() => detail.Close());
+
+                ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text = "");
+                Lcm.Click(ui, "btnReadPara_Click", page);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+                Assert.Equal("3.0", ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text));
+            }
+            finally
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+            }
+        }
+    }
+}
