@@ -1,0 +1,73 @@
+using System.Linq;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM800.Tests
+{
+    /// <summary>Issue 20 jobs 2, 6 and 7: module enable table, fault log, shutter channel and ring spot.</summary>
+    [Collection("main")]
+    public class ModuleViewTests
+    {
+        private readonly UiHost ui;
+
+        public ModuleViewTests(MainFixture fixture)
+        {
+            ui = fixture.Ui;
+        }
+
+        private bool Enabled(int module) => ui.Invoke(() => Lcm.Get<Common.CheckButton>(ui.Form, "myBtnEnableOpticalModule" + module).Checked);
+
+        [Fact]
+        public void Module_enable_table_is_read_and_set()
+        {
+            // RMT 1048575 (bits 0-19): modules 1-19 on (bit n is module n), 20 off
+            Lcm.Click(ui, "btnReadModuleState_Click");
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Assert.True(Enabled(1) && Enabled(19) && !Enabled(20));
+            ui.Invoke(() =>
+            {
+                Lcm.Get<Common.CheckButton>(ui.Form, "myBtnEnableOpticalModule1").Checked = false;
+                Lcm.Get<Common.CheckButton>(ui.Form, "myBtnEnableOpticalModule20").Checked = true;
+            });
+            Lcm.Click(ui, "btnSetModuleState_Click");
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm.MessageBoxText(ui));
+            Assert.Equal("RMT " + 0x1FFFFC, Sim.Command("RMT"));
+            Sim.Command("SMT 1048575");
+        }
+
+        [Fact]
+        public void Fault_log_is_read_and_cleared()
+        {
+            var log = ui.Invoke(() => new CtrWorkLog901());
+            Lcm.Click(ui, "btnReadFault_Click", log);
+            Assert.Equal("Read success", Lcm.MessageBoxText(ui));
+            var rows = ui.Invoke(() => Lcm.Get<ListView>(log, "lvFault").Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text).ToList());
+            Assert.Equal(2, rows.Count);
+            Assert.Contains("water flow low", rows[0]);
+            Lcm.Click(ui, "btnClearFault_Click", log);
+            Assert.Equal("清除成功", Lcm.MessageBoxText(ui));
+            Lcm.Click(ui, "btnReadFault_Click", log);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_FaultCountZero), Lcm.MessageBoxText(ui));
+            ui.Invoke(() => log.Dispose());
+        }
+
+        [Fact]
+        public void Shutter_channel_and_ring_spot_are_switched_and_set()
+        {
+            var shutter = clsMainControl.ctrBeamSwitchControl;
+            var channel3 = ui.Invoke(() => (Control)shutter.Controls.Find("myBtnChannel3", true).First());
+            // the handler takes the clicked button as sender
+            ui.Invoke(() => shutter.GetType().GetMethod("myBtn_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(shutter, new object[] { channel3, System.EventArgs.Empty }));
+            Assert.True(ui.WaitUntil(() => Sim.Command("RBSC") == "RBSC 3"), "shutter channel 3");
+
+            var ring = clsMainControl.ctrRingSpot;
+            Lcm.SetText(ui, ring, "tbRingParaCenterCurPower", "70");
+            Lcm.SetText(ui, ring, "tbRingParaRingCurPower", "30");
+            Lcm.Click(ui, "btnSetRingPara_Click", ring);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm.MessageBoxText(ui));
+            Assert.Equal("RABP 70,30", Sim.Command("RABP"));
+        }
+    }
+}
