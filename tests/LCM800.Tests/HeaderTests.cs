@@ -93,7 +93,7 @@ namespace LCM800.Tests
             ui.Invoke(() => Lcm.Get<RadioButton>(language, "rbEnglish").Checked = true);
             Lcm.Click(ui, "btnOk_Click", language);
             Assert.True(ui.WaitUntil(() => ui.Form.GetType().GetField("tabItemMain", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .GetValue(ui.Form) is DevComponents.DotNetBar.TabItem t && t.Text == "Control"));
+                .GetValue(ui.Form) is DevComponents.DotNetBar.TabItem t && t.Text == "Control" && !language.Visible));
             Lcm.Click(ui, "pbSelectLanguage_Click");
             language = ui.WaitForForm<FormLanguage>();
             ui.Invoke(() => Lcm.Get<RadioButton>(language, "rbChinese").Checked = true);
