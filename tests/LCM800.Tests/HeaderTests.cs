@@ -39,7 +39,7 @@ namespace LCM800.Tests
                 Assert.Equal(MODE.Monitor_Mode, clsMainControl.mode);
                 ChooseMode(mode, MODE.Control_Mode, "123456");
                 Assert.True(success == Lcm.MessageBoxText(ui), "control mode, password setting '" + clsMainControl.password + "'");
-                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.Control_Mode), "line 42");
+                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.Control_Mode && !mode.Visible), "control mode");
 
                 // debug mode: the device checks its password (0x36); with 62/0x70281 bit 21 clear the
                 // laser is in its ex-factory state and the password is sent as typed (16 hex digits)
@@ -49,7 +49,7 @@ namespace LCM800.Tests
                 Assert.Equal(failed, Lcm.MessageBoxText(ui));
                 ChooseMode(mode, MODE.Debug_Mode, "FFFFFFFF12345678");
                 Assert.Equal(success, Lcm.MessageBoxText(ui));
-                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.Debug_Mode), "line 52");
+                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.Debug_Mode && !mode.Visible), "debug mode");
 
                 // reset with the super password (0x3E): a wrong one is refused
                 var reset = new Func<FormReset>(() => new FormReset());
@@ -72,13 +72,13 @@ namespace LCM800.Tests
                 Lcm.Click(ui, "btnLogin_Click", user);
                 Assert.NotNull(Lcm.MessageBoxText(ui));
                 Lcm.Click(ui, "btnLogout_Click", user);
-                Assert.True(ui.WaitUntil(() => !user.Visible), "line 75");
+                Assert.True(ui.WaitUntil(() => !user.Visible), "step 75");
                 Assert.Equal(MODE.Monitor_Mode, clsMainControl.mode);
                 Lcm.Click(ui, "pbSelectMode_Click");
                 user = ui.WaitForForm<FormUserALDETOR>();
                 Lcm.SetText(ui, user, "tbUserID", clsMainControl.sALDETORUserAdministrator);
                 Lcm.Click(ui, "btnLogin_Click", user);
-                Assert.True(ui.WaitUntil(() => !user.Visible), "line 81");
+                Assert.True(ui.WaitUntil(() => !user.Visible), "step 81");
                 Assert.Equal((MODE)clsMainControl.iALDETORSoftMode5, clsMainControl.mode);
             }
             finally
@@ -98,7 +98,7 @@ namespace LCM800.Tests
             language = ui.WaitForForm<FormLanguage>();
             ui.Invoke(() => Lcm.Get<RadioButton>(language, "rbChinese").Checked = true);
             Lcm.Click(ui, "btnOk_Click", language);
-            Assert.True(ui.WaitUntil(() => clsMainControl.language == LANGUAGE.CH && !language.Visible), "line 101");
+            Assert.True(ui.WaitUntil(() => clsMainControl.language == LANGUAGE.CH && !language.Visible), "step 101");
 
             Lcm.Click(ui, "pbAbout_Click");
             var about = ui.WaitForForm<FormAbout>();
@@ -118,7 +118,7 @@ namespace LCM800.Tests
             Lcm.Click(ui, "pbLicense_Click");
             var licence = ui.WaitForForm<FormLicense>();
             // lock dates read from the laser (0x3D / 0x43)
-            Assert.True(ui.WaitUntil(() => Lcm.Get<Label>(licence, "lblLockDate").Text == "2030-12-31" && Lcm.Get<Label>(licence, "lblLaserLockDate").Text == "2030-12-31"), "line 124");
+            Assert.True(ui.WaitUntil(() => Lcm.Get<Label>(licence, "lblLockDate").Text == "2030-12-31" && Lcm.Get<Label>(licence, "lblLaserLockDate").Text == "2030-12-31"), "step 124");
 
             Lcm.SetText(ui, licence, "tbLockPassword", "0123");
             Lcm.Click(ui, "btnLock_Click", licence);
@@ -142,7 +142,7 @@ namespace LCM800.Tests
             string code = ui.Invoke(() => Lcm.Get<Label>(licence, "lblLockPassword").Text);
             Lcm.SetText(ui, licence, "tbTerminalCode", "8877665544332211");
             Lcm.Click(ui, "btnDesEncrypt_Click", licence);
-            Assert.True(ui.WaitUntil(() => Lcm.Get<Label>(licence, "lblLockPassword").Text != code), "line 148");
+            Assert.True(ui.WaitUntil(() => Lcm.Get<Label>(licence, "lblLockPassword").Text != code), "step 148");
             ui.Invoke(() => licence.Close());
         }
     }
