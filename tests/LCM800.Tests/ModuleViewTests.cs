@@ -24,7 +24,7 @@ namespace LCM800.Tests
             // RMT 1048575 (bits 0-19): modules 1-19 on (bit n is module n), 20 off
             Lcm.Click(ui, "btnReadModuleState_Click");
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
-            Assert.True(Enabled(1) && Enabled(19) && !Enabled(20));
+            Assert.True(ui.WaitUntil(() => Enabled(1) && Enabled(19) && !Enabled(20)), "table read");
             ui.Invoke(() =>
             {
                 Lcm.Get<Common.CheckButton>(ui.Form, "myBtnEnableOpticalModule1").Checked = false;
