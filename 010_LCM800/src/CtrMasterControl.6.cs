@@ -506,7 +506,7 @@ namespace LCM800
                     //Filter = ".rlp800"是保存rlp800类型的文件, ".txt"是保存txt文本类型的文件 等等可以随意添加其它类型的文件
                     //例如：excel文件(*.xls)|*.xls|所有文件(*.*)|*.*
                     saveFileDialog1.Filter = "rlp800文件(.rlp800)|*.rlp800";
-                    saveFileDialog1.InitialDirectory = Application.StartupPath + @"\Parameter_LCM800";
+                    saveFileDialog1.InitialDirectory = System.IO.Path.Combine(Application.StartupPath, "Parameter_LCM800");
                     if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         try
@@ -592,7 +592,7 @@ namespace LCM800
                 openFileDialog1.Multiselect = false;
                 openFileDialog1.Title = "请选择文件";
                 openFileDialog1.Filter = "rlp800文件(.rlp800)|*.rlp800";
-                openFileDialog1.InitialDirectory = Application.StartupPath + @"\Parameter_LCM800";
+                openFileDialog1.InitialDirectory = System.IO.Path.Combine(Application.StartupPath, "Parameter_LCM800");
 
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

@@ -505,7 +505,7 @@ namespace LCM800
                 Multiselect = false,
                 Title = "请选择文件",
                 Filter = "rlp800文件(.rlp800)|*.rlp800",
-                InitialDirectory = Application.StartupPath + @"\Parameter_LCM800"
+                InitialDirectory = System.IO.Path.Combine(Application.StartupPath, "Parameter_LCM800")
             };
             if (dialog.ShowDialog() == DialogResult.OK)
             {

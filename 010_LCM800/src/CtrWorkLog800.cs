@@ -182,9 +182,9 @@ namespace LCM800
                     // if it would fall outside the month folder. The trailing "\" in the check
                     // keeps a sibling folder from passing: "…\1\..\10\x" resolves to "…\10\x",
                     // which starts with "…\1" but not with "…\1\".
-                    string localDir = Path.GetFullPath(Application.StartupPath + @"\Log_LCM800\" + cbxYear.Text + @"\" + cbxMonth.Text);
+                    string localDir = Path.GetFullPath(Path.Combine(Application.StartupPath, "Log_LCM800", cbxYear.Text, cbxMonth.Text));
                     string localpath = Path.GetFullPath(Path.Combine(localDir, selectLogList[i]));
-                    if (!localpath.StartsWith(localDir.TrimEnd('\\') + "\\", StringComparison.OrdinalIgnoreCase))
+                    if (!localpath.StartsWith(localDir.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                     {
                         continue;
                     }
@@ -212,18 +212,18 @@ namespace LCM800
                     stream = ftpWebResponse.GetResponseStream();
                     //读取文件到本地
 
-                    if (!Directory.Exists(Application.StartupPath + @"\Log_LCM800\"))
+                    if (!Directory.Exists(Path.Combine(Application.StartupPath, "Log_LCM800")))
                     {
-                        Directory.CreateDirectory(Application.StartupPath + @"\Log_LCM800\");
+                        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log_LCM800"));
                     }
 
-                    if (!Directory.Exists(Application.StartupPath + @"\Log_LCM800\" + cbxYear.Text))
+                    if (!Directory.Exists(Path.Combine(Application.StartupPath, "Log_LCM800", cbxYear.Text)))
                     {
-                        Directory.CreateDirectory(Application.StartupPath + @"\Log_LCM800\" + cbxYear.Text);
+                        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log_LCM800", cbxYear.Text));
                     }
-                    if (!Directory.Exists(Application.StartupPath + @"\Log_LCM800\" + cbxYear.Text + @"\" + cbxMonth.Text))
+                    if (!Directory.Exists(Path.Combine(Application.StartupPath, "Log_LCM800", cbxYear.Text, cbxMonth.Text)))
                     {
-                        Directory.CreateDirectory(Application.StartupPath + @"\Log_LCM800\" + cbxYear.Text + @"\" + cbxMonth.Text);
+                        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log_LCM800", cbxYear.Text, cbxMonth.Text));
                     }
 
 
@@ -287,11 +287,11 @@ namespace LCM800
                 FtpWebResponse ftpWebResponse = (FtpWebResponse)ftpWebRequest.GetResponse();
                 stream = ftpWebResponse.GetResponseStream();
                 //读取文件到本地
-                if (!Directory.Exists(Application.StartupPath + @"\Log_LCM800\"))
+                if (!Directory.Exists(Path.Combine(Application.StartupPath, "Log_LCM800")))
                 {
-                    Directory.CreateDirectory(Application.StartupPath + @"\Log_LCM800\");
+                    Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log_LCM800"));
                 }
-                string localpath = Application.StartupPath + @"\Log_LCM800\" + "event_alarm.txt";
+                string localpath = Path.Combine(Application.StartupPath, "Log_LCM800", "event_alarm.txt");
 
 
                 FileStream writeStream = null;
@@ -324,7 +324,7 @@ namespace LCM800
         /// <param name="e"></param>
         private void btnOpenDir_Click(object sender, EventArgs e)
         {
-            string dirpath = Application.StartupPath + @"\Log_LCM800";
+            string dirpath = Path.Combine(Application.StartupPath, "Log_LCM800");
             // The folder is created first so that the shell always has a folder to open.
             if (!Directory.Exists(dirpath))
             {
