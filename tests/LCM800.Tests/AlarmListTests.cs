@@ -1,0 +1,29 @@
+using System.Linq;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM800.Tests
+{
+    /// <summary>Issue 20 job 6: the alarm list per module.</summary>
+    [Collection("main")]
+    public class AlarmListTests
+    {
+        private readonly UiHost ui;
+
+        public AlarmListTests(MainFixture fixture)
+        {
+            ui = fixture.Ui;
+        }
+
+        [Fact]
+        public void Alarm_page_lists_the_modules_active_alarms()
+        {
+            ui.Invoke(() => Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemAlarm"));
+            var master = ui.Invoke(() => Lcm.Get<Panel>(clsMainControl.ctrAlarm, "pAlarmContentMaster"));
+            string highTemp = clsMainControl.GetBitParaName(62, 0x70081, 1);
+            Assert.True(ui.WaitUntil(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "master alarm listed: " + highTemp);
+            Assert.False(ui.Invoke(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == clsMainControl.GetBitParaName(62, 0x70081, 3))));
+        }
+    }
+}
