@@ -271,6 +271,7 @@ namespace LCM800
 
         private void btnShowPowerLinearCruve_Click(object sender, EventArgs e)
         {
+            ShowPowerLinearCurve();
         }
 
         private void btnSetPowerLinearPara_Click(object sender, EventArgs e)

@@ -33,6 +33,14 @@ namespace LCM800.Tests
             Lcm.Click(ui, "btnReadLaserModel_Click", page);
             Assert.True(ui.WaitUntil(() => Lcm.Get<TextBox>(page, "tbLaserModel").Text == "CS800-6000W"), "model read back");
 
+            // power linearity: points read (all 0 on the stand-in), one typed in, the curve shown
+            Lcm.Click(ui, "btnReadPowerLinearPara_Click", page);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Lcm.SetText(ui, page, "tbPowerLinearSetPower1", "500");
+            Lcm.Click(ui, "btnShowPowerLinearCruve_Click", page);
+                        Assert.True(ui.WaitUntil(() => Application.OpenForms.Cast<Form>().Any(f => f.Name == "FormPowerLinearCurve")), "curve shown");
+            ui.Invoke(() => Application.OpenForms.Cast<Form>().First(f => f.Name == "FormPowerLinearCurve").Close());
+
             Lcm.Click(ui, "btnSetLaserTime_Click", page);
             Assert.Equal(success, Lcm.MessageBoxText(ui));
 
