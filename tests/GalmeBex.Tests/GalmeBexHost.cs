@@ -12,33 +12,19 @@ using Tests.Shared;
 
 namespace GalmeBex.Tests
 {
-    /// <summary>The device stand-in with the GalmeBex seed (master control on module 0x30). Like Tests.Shared.LaserSimFixture,
-    /// but its output is drained by a thread (Mono refuses BeginOutputReadLine after ReadLine on the same stream).</summary>
-    public class GalmeBexSim : IDisposable
+    /// <summary>The device stand-in with the GalmeBex seed (master control on module 0x30), with extra seed lines if given.</summary>
+    public class GalmeBexSim : LaserSimFixture
     {
-        private readonly Process process;
+        public GalmeBexSim(string extraSeedLines = null) : base("--seed \"" + Seed(extraSeedLines) + "\"") { }
 
-        public GalmeBexSim()
+        private static string Seed(string extraSeedLines)
         {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
             string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-galmebex.txt");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.Dispose();
+            if (extraSeedLines == null)
+                return seed;
+            string copy = Path.Combine(Path.GetTempPath(), "seed-galmebex-extra.txt");
+            File.WriteAllText(copy, File.ReadAllText(seed) + "\n" + extraSeedLines + "\n");
+            return copy;
         }
     }
 
@@ -79,6 +65,101 @@ namespace GalmeBex.Tests
         public bool WaitText(string name, Func<string, bool> ok, int seconds = 20)
             => Host.WaitUntil(() => ok(Find<Control>(name).Text), seconds);
 
+
+        /// <summary>A private field of the main form (tab items and other non-controls).</summary>
+        public T Field<T>(string name, object owner = null)
+        {
+            object o = owner ?? Host.Form;
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Raises Click on a control without waiting (its handler may open a modal dialog).</summary>
+        public void Click(Control c)
+            => c.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty })));
+
+        public void Click(string name, Control root = null) => Click(Host.Invoke(() => Find<Control>(name, root)));
+
+        /// <summary>Runs an action on the UI thread of a control (a dialog's or the main form's).</summary>
+        public void On(Control c, Action a) => c.Invoke(a);
+
+        /// <summary>Waits for a message box, returns its text and closes it.</summary>
+        public string Message(int seconds = 20)
+        {
+            Form box = null;
+            Host.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
+            if (box == null)
+                return "no message box; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)")));
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Invoke((Action)(() => box.Close()));
+            Host.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
+        public T Dialog<T>() where T : Form => Host.WaitForForm<T>();
+
+        /// <summary>Closes what an earlier failed test left open (dialogs, message boxes), innermost first.</summary>
+        public void CloseLeftovers()
+        {
+            for (int n = 0; n < 10; n++)
+            {
+                var open = Host.Invoke(() => Application.OpenForms.Cast<Form>().Where(f => f != Host.Form && f.Visible).ToList());
+                if (open.Count == 0) return;
+                var top = open.Last();
+                top.BeginInvoke((Action)(() => top.Close()));
+                Host.WaitUntil(() => !top.Visible, 5);
+            }
+        }
+
+        /// <summary>Enters a mode through the program's mode dialog (index as in its list, password as typed).</summary>
+        public string EnterMode(int index, string password)
+        {
+            Click("lblSelectMode");
+            var frm = Dialog<FrmMode>();
+            On(frm, () => { Find<ComboBox>("cbxMode", frm).SelectedIndex = index; Find<TextBox>("tbPassword", frm).Text = password; });
+            Click("btnSet", frm);
+            return Message();
+        }
+
         public void Dispose() => Host.Dispose();
     }
+
+    /// <summary>One stand-in and one main window for all tests (the program keeps its state in statics).</summary>
+    public sealed class GalmeBexEnv : IDisposable
+    {
+        public GalmeBexSim Sim { get; private set; } = new GalmeBexSim();
+
+        /// <summary>Starts the stand-in afresh (its seed plus these lines) on the same port.</summary>
+        public void RestartSim(string extraSeedLines = null)
+        {
+            Sim.Dispose();
+            Thread.Sleep(500);
+            Sim = new GalmeBexSim(extraSeedLines);
+        }
+        private MainWindow window;
+
+        public MainWindow Window
+        {
+            get
+            {
+                if (window == null || window.Host.Form.IsDisposed || !window.Host.Form.IsHandleCreated)
+                    window = new MainWindow();
+                window.CloseLeftovers();
+                return window;
+            }
+        }
+
+        public void Dispose()
+        {
+            window?.Dispose();
+            Sim.Dispose();
+        }
+    }
+
+    [Xunit.CollectionDefinition("GalmeBex")]
+    public class GalmeBexCollection : Xunit.ICollectionFixture<GalmeBexEnv> { }
 }

@@ -9,38 +9,10 @@ using Xunit;
 
 namespace LCM510.Tests
 {
-    /// <summary>
-    /// The device stand-in with LCM510's test seed (the default seed plus the registers these tests read).
-    /// Started here rather than through Tests.Shared.LaserSimFixture, whose mix of ReadLine and
-    /// BeginOutputReadLine on the same stream throws under Mono 6.8.
-    /// </summary>
-    public class Lcm510Sim : System.IDisposable
+    /// <summary>The device stand-in with LCM510's test seed (the default seed plus the registers these tests read).</summary>
+    public class Lcm510Sim : LaserSimFixture
     {
-        private readonly System.Diagnostics.Process process;
-
-        public Lcm510Sim()
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "seed-lcm510.json");
-            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new System.InvalidOperationException("the device stand-in did not start");
-            var drain = new System.Threading.Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true };
-            drain.Start();
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (System.InvalidOperationException) { }
-            process.Dispose();
-        }
+        public Lcm510Sim() : base("--seed \"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "seed-lcm510.json") + "\"") { }
     }
 
     [CollectionDefinition("sim")]
@@ -51,6 +23,14 @@ namespace LCM510.Tests
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).First();
+        }
+
+        /// <summary>Brings one of FormMain's tabs to the front, as a click on it does.</summary>
+        public static void SelectTab(FormMain form, string tabItem)
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var tabControl = (DevComponents.DotNetBar.TabControl)typeof(FormMain).GetField("tabControl", flags).GetValue(form);
+            tabControl.SelectedTab = (DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField(tabItem, flags).GetValue(form);
         }
 
         /// <summary>Starts the program's main window the way Main does for "127.0.0.1 MODEL".</summary>
@@ -82,6 +62,12 @@ namespace LCM510.Tests
                 // inside temperature 063E00A0 = 25.5 in the seed, polled and shown by the panel's timer
                 var temp = Ui.Find<TextBox>(panel, "tbInsideTemp");
                 Assert.True(host.WaitUntil(() => temp.Text.StartsWith("25.5")), temp.Text);
+                if (model == LASER_TYPE.CS520)
+                {
+                    // the ring beam's own value (063E8085 = 4.5)
+                    var ring = Ui.Find<TextBox>(panel, "tbAnalogVoltageRing");
+                    Assert.True(host.WaitUntil(() => ring.Text.StartsWith("4.5")), ring.Text);
+                }
             }
         }
     }
