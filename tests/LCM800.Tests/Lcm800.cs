@@ -134,6 +134,22 @@ namespace LCM800.Tests
             return text;
         }
 
+        /// <summary>Waits for a file dialog, enters the path and presses its open/save button.</summary>
+        public static void AcceptFileDialog(UiHost ui, string path, int seconds = 20)
+        {
+            Form form = null;
+            ui.WaitUntil(() => (form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null, seconds);
+            if (form == null)
+                throw new InvalidOperationException("no file dialog opened");
+            ui.Invoke(() =>
+            {
+                object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var fields = typeof(FileDialog);
+                ((ComboBox)fields.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)fields.GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            });
+        }
+
         public static void SetText(UiHost ui, object owner, string control, string text)
         {
             ui.Invoke(() => Get<Control>(owner, control).Text = text);
