@@ -22,6 +22,10 @@ namespace LCM800.Tests
             ui.Invoke(() => Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemAlarm"));
             var master = ui.Invoke(() => Lcm.Get<Panel>(clsMainControl.ctrAlarm, "pAlarmContentMaster"));
             string highTemp = clsMainControl.GetBitParaName(62, 0x70081, 1);
+            // the alarm goes off and on again while the page is shown
+            Sim.Command("DWPM");
+            Assert.True(ui.WaitUntil(() => !master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "alarm gone");
+            Sim.Command("EWPM");
             Assert.True(ui.WaitUntil(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "master alarm listed: " + highTemp);
             Assert.False(ui.Invoke(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == clsMainControl.GetBitParaName(62, 0x70081, 3))));
         }

@@ -20,6 +20,8 @@ namespace LCM800.Tests
             string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
                 ("073E0381", "\"0x00000001\""), ("073E0181", "\"0x00000100\""),
                 ("073E0081", "\"0x00000206\""));
+            // two verbs LCM800 never sends switch the master's high-temperature alarm, as the laser would
+            Sim.Edit(seed, "\"RERR\": [", "\"EWPM\": [ \"073E0081 1 1\" ], \"DWPM\": [ \"073E0081 1 0\" ],\n    \"RERR\": [");
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");
             // registers the seed does not list read as 0 (the module pages' settings)
             Sim.Edit(seed, "\"unknown_registers\": \"nopara\"", "\"unknown_registers\": \"zero\"");
