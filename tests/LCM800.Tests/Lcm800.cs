@@ -37,6 +37,8 @@ namespace LCM800.Tests
             if (line == null)
                 throw new InvalidOperationException("the device stand-in did not start");
             new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            // a test host that ends without disposing the fixture still ends the stand-in
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => Dispose();
         }
 
         /// <summary>A seed like the stand-in's own with the given register values (id as sent, value).</summary>
@@ -81,9 +83,7 @@ namespace LCM800.Tests
 
         public void Dispose()
         {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.WaitForExit(5000);
-            process.Dispose();
+            try { process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
         }
     }
 
