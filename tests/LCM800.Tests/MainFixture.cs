@@ -19,7 +19,9 @@ namespace LCM800.Tests
             // set, the master's high-temperature alarm (62/0x70081 bit 1) on; clearing the alarms (RERR) clears LCM800's alarm-light word (not the XP1 inputs)
             string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
                 ("073E0381", "\"0x00000001\""), ("073E0181", "\"0x00000100\""),
-                ("073E0081", "\"0x00000206\""));
+                ("073E0081", "\"0x00000206\""),
+                // optical module 1 online with power correction base 200, current 250, maximum 300
+                ("073E0001", "\"0x00000003\""), ("06010100", "200"), ("06010000", "250"), ("06010200", "300"));
             // two verbs LCM800 never sends switch the master's high-temperature alarm, as the laser would
             Sim.Edit(seed, "\"RERR\": [", "\"EWPM\": [ \"073E0081 1 1\" ], \"DWPM\": [ \"073E0081 1 0\" ],\n    \"RERR\": [");
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");
