@@ -62,5 +62,17 @@ namespace LCM800.Tests
                 clsMainControl.mode = MODE.Monitor_Mode;
             }
         }
+    
+        [Fact]
+        public void Optical_module_page_reads_its_basic_parameters()
+        {
+            var pb = ui.Invoke(() => Lcm.Get<PictureBox>(ui.Form, "pbParaOpticalModule1"));
+            ui.Post(() => ui.Form.GetType().GetMethod("pbParaOpticalModule_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ui.Form, new object[] { pb, System.EventArgs.Empty }));
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrOpticalModule != null && clsMainControl.ctrOpticalModule.opticalModuleID == MODULE_ID.OpticalModule1
+                && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrOpticalModule)), "optical module 1 page");
+            Lcm.Click(ui, "btnReadBasicPara_Click", clsMainControl.ctrOpticalModule);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+        }
     }
 }
