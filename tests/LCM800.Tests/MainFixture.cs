@@ -20,8 +20,10 @@ namespace LCM800.Tests
             string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
                 ("073E0381", "\"0x00000001\""), ("073E0181", "\"0x00000100\""),
                 ("073E0081", "\"0x00000206\""),
-                // optical module 1 online with power correction base 200, current 250, maximum 300
-                ("073E0001", "\"0x00000003\""), ("06010100", "200"), ("06010000", "250"), ("06010200", "300"));
+                // optical modules 1 and 2 online; module 1 with power correction base 200, current 250, maximum 300
+                ("073E0001", "\"0x00000007\""), ("06010100", "200"), ("06010000", "250"), ("06010200", "300"),
+                // optical module 2 is of the MOPA structure (0x40387 holds the text "MOPA")
+                ("04020387", "1297043521"));
             // two verbs LCM800 never sends switch the master's high-temperature alarm, as the laser would
             Sim.Edit(seed, "\"RERR\": [", "\"EWPM\": [ \"073E0081 1 1\" ], \"DWPM\": [ \"073E0081 1 0\" ],\n    \"RERR\": [");
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");

@@ -64,7 +64,7 @@ namespace LCM800.Tests
         }
     
         [Fact]
-        public void Optical_module_page_reads_its_basic_parameters()
+        public void Optical_module_pages_normal_and_mopa_read_their_basic_parameters()
         {
             var pb = ui.Invoke(() => Lcm.Get<PictureBox>(ui.Form, "pbParaOpticalModule1"));
             ui.Post(() => ui.Form.GetType().GetMethod("pbParaOpticalModule_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -72,6 +72,19 @@ namespace LCM800.Tests
             Assert.True(ui.WaitUntil(() => clsMainControl.ctrOpticalModule != null && clsMainControl.ctrOpticalModule.opticalModuleID == MODULE_ID.OpticalModule1
                 && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrOpticalModule)), "optical module 1 page");
             Lcm.Click(ui, "btnReadBasicPara_Click", clsMainControl.ctrOpticalModule);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+
+            // module 2 reports the MOPA structure: its tree node opens the MOPA page
+            ui.Invoke(() =>
+            {
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "2");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            });
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrMopaOpticalModule != null
+                && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrMopaOpticalModule)), "MOPA page");
+            Lcm.Click(ui, "btnReadBasicPara_Click", clsMainControl.ctrMopaOpticalModule);
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
         }
     }
