@@ -95,6 +95,8 @@ namespace LCM800.Tests
             clsMainControl.bAutoCheckSoftType = false;
             clsMainControl.sLaserIP = "127.0.0.1";
             clsMainControl.laserType = (LASER_TYPE)Enum.Parse(typeof(LASER_TYPE), model);
+            // a window closed just before on another UI thread can still be winding down under Mono
+            Thread.Sleep(1000);
             return new UiHost(() => clsMainControl.formMain = new FormMain());
         }
 

@@ -23,12 +23,16 @@ namespace LCM800.Tests
                 // optical modules 1 and 2 online; module 1 with power correction base 200, current 250, maximum 300
                 ("073E0001", "\"0x00000007\""), ("06010100", "200"), ("06010000", "250"), ("06010200", "300"),
                 // optical module 2 is of the MOPA structure (0x40387 holds the text "MOPA")
-                ("04020387", "1297043521"));
+                ("04020387", "1297043521"),
+                // the industrial computer (module 61) online: 62/0x70101 bit 61 - 32
+                ("073E0101", "\"0x20000000\""));
             // two verbs LCM800 never sends switch the master's high-temperature alarm, as the laser would
             Sim.Edit(seed, "\"RERR\": [", "\"EWPM\": [ \"073E0081 1 1\" ], \"DWPM\": [ \"073E0081 1 0\" ],\n    \"RERR\": [");
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");
             // registers the seed does not list read as 0 (the module pages' settings)
             Sim.Edit(seed, "\"unknown_registers\": \"nopara\"", "\"unknown_registers\": \"zero\"");
+            // the industrial computer's servers in the Linux form: main and backup host and port
+            Sim.Edit(seed, "\"server\": \"127.0.0.1,1883\"", "\"server\": \"127.0.0.1,1883,127.0.0.2,1884,0\"");
             // LCM800's own stand-in handlers (the shutter module reports its channel)
             Sim.Edit(seed, "\"program\": \"\"", "\"program\": \"LCM800\"");
             Sim = new Sim("--seed " + seed);

@@ -87,5 +87,23 @@ namespace LCM800.Tests
             Lcm.Click(ui, "btnReadBasicPara_Click", clsMainControl.ctrMopaOpticalModule);
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
         }
+    
+        [Fact]
+        public void Industrial_computer_page_reads_its_settings_and_the_mqtt_password()
+        {
+            ui.Invoke(() =>
+            {
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "61");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            });
+            CtrIPC page = null;
+            Assert.True(ui.WaitUntil(() => (page = Lcm.Get<Control>(ui.Form, "Container").Controls.OfType<CtrIPC>().FirstOrDefault()) != null), "IPC page");
+            Lcm.Click(ui, "btnReadIPCPara_Click", page);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Assert.True(ui.WaitUntil(() => Lcm.Get<TextBox>(page, "tbCommPassword").Text == "simpass"), "MQTT connection password (0x61)");
+            Assert.Equal("1884", ui.Invoke(() => Lcm.Get<TextBox>(page, "tbBackupServerPort").Text));
+        }
     }
 }
