@@ -24,8 +24,10 @@ namespace LCM800.Tests
                 ("073E0001", "\"0x00000007\""), ("06010100", "200"), ("06010000", "250"), ("06010200", "300"),
                 // optical module 2 is of the MOPA structure (0x40387 holds the text "MOPA")
                 ("04020387", "1297043521"),
-                // the industrial computer (module 61) online: 62/0x70101 bit 61 - 32
-                ("073E0101", "\"0x20000000\""));
+                // the industrial computer (61) and field bus 1 (50) online: 62/0x70101 bits 61 - 32 and 50 - 32
+                ("073E0101", "\"0x20040000\""),
+                // field bus 1 (module 0x32): first received byte with its bit 0 set (both ends of the word)
+                ("043200A0", "16777217"));
             // two verbs LCM800 never sends switch the master's high-temperature alarm, as the laser would
             Sim.Edit(seed, "\"RERR\": [", "\"EWPM\": [ \"073E0081 1 1\" ], \"DWPM\": [ \"073E0081 1 0\" ],\n    \"RERR\": [");
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");

@@ -69,5 +69,31 @@ namespace LCM800.Tests
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm.MessageBoxText(ui));
             Assert.Equal("RABP 70,30", Sim.Command("RABP"));
         }
+    
+        [Fact]
+        public void Field_bus_view_shows_the_received_bits()
+        {
+            // the field-bus page is offered outside monitor mode while a field bus is online
+            clsMainControl.mode = MODE.Control_Mode;
+            try
+            {
+            Assert.True(ui.WaitUntil(() => Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemFieldBus").Visible), "field bus page offered");
+            ui.Invoke(() => Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemFieldBus"));
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrFieldBus != null && !clsMainControl.ctrFieldBus.IsDisposed && clsMainControl.ctrFieldBus.Parent != null), "field bus page");
+            var bus = clsMainControl.ctrFieldBus;
+            System.Func<string, int> lamp = name => ui.Invoke(() =>
+            {
+                var pb = Lcm.Get<PictureBox>(bus, name);
+                return pb.Image == null ? 0 : ((System.Drawing.Bitmap)pb.Image).GetPixel(pb.Image.Width / 2, pb.Image.Height / 2).ToArgb();
+            });
+            Assert.True(ui.WaitUntil(() => lamp("pbBus1RecByte1Bit1") == System.Drawing.Color.Green.ToArgb()), "bus 1 byte 1 bit 1");
+            Assert.Equal(System.Drawing.Color.Gray.ToArgb(), lamp("pbBus1RecByte1Bit2"));
+            }
+            finally
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+                ui.Invoke(() => Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemMain"));
+            }
+        }
     }
 }

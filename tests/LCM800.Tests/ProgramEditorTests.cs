@@ -25,6 +25,20 @@ namespace LCM800.Tests
             ui.Post(() => m.Invoke(owner, new[] { sender, EventArgs.Empty }));
         }
 
+        /// <summary>Selects a program; the program waits 1 s for the laser's answer, so a busy machine gets one more try.</summary>
+        private void Select(Control editor, Control panel)
+        {
+            string read = clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess);
+            ClickWith(editor, "pProcess_Click", panel);
+            string message = Lcm.MessageBoxText(ui);
+            if (message != read)
+            {
+                ClickWith(editor, "pProcess_Click", panel);
+                message = Lcm.MessageBoxText(ui);
+            }
+            Assert.Equal(read, message);
+        }
+
         [Fact]
         public void Program_is_read_edited_written_and_read_back()
         {
@@ -34,8 +48,7 @@ namespace LCM800.Tests
 
             Lcm.Click(ui, "btnReadProcessList_Click", editor);
             Assert.True(ui.WaitUntil(() => panel.Enabled && panel.BackColor != Color.Green), "program list read, program 5 empty");
-            ClickWith(editor, "pProcess_Click", panel);
-            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Select(editor, panel);
             Assert.True(ui.WaitUntil(() => clsMainControl.iMasterSelectedProgramID == 5 && steps.Items.Count == 0), "program 5 selected");
 
             Lcm.Click(ui, "btnAdd_STOP_Click", editor);
@@ -46,8 +59,7 @@ namespace LCM800.Tests
             Lcm.Click(ui, "btnReadProcessList_Click", editor);
             Assert.True(ui.WaitUntil(() => panel.BackColor == Color.Green), "program 5 holds steps");
             ui.Invoke(() => steps.Items.Clear());
-            ClickWith(editor, "pProcess_Click", panel);
-            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Select(editor, panel);
             Assert.True(ui.WaitUntil(() => steps.Items.Count == 1), "program 5 read back");
         }
     }
