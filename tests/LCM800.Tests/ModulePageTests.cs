@@ -1,0 +1,109 @@
+using System.Linq;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM800.Tests
+{
+    /// <summary>Issue 20 job 1: the module tree and a module page: values read, settings set in debug mode.</summary>
+    [Collection("main")]
+    public class ModulePageTests
+    {
+        private readonly UiHost ui;
+
+        public ModulePageTests(MainFixture fixture)
+        {
+            ui = fixture.Ui;
+        }
+
+        [Fact]
+        public void Module_tree_opens_the_pages_and_a_setting_is_read_and_set_in_debug_mode()
+        {
+            // the module tree: the master control node opens the master page
+            ui.Invoke(() =>
+            {
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode master = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "62");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(master, MouseButtons.Left, 1, 0, 0) });
+            });
+            Assert.True(ui.WaitUntil(() => Lcm.Get<Control>(ui.Form, "Container").Controls.OfType<CtrMasterControl>().Any()), "master page");
+
+            Lcm.Click(ui, "pbParaWaterMonitor_Click");
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrWaterMonitor != null && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrWaterMonitor)), "water page");
+            var page = clsMainControl.ctrWaterMonitor;
+            TextBox Box(string name) => (TextBox)page.Controls.Find(name, true).First();
+
+            Lcm.Click(ui, "btnReadPara_Click", page);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Assert.Equal("0.0", ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text));
+
+            // setting is offered in debug mode only
+            Assert.True(ui.WaitUntil(() => !page.Controls.Find("btnSetPara", true).First().Enabled), "set disabled in monitor mode");
+            clsMainControl.mode = MODE.Debug_Mode;
+            try
+            {
+                Assert.True(ui.WaitUntil(() => page.Controls.Find("btnSetPara", true).First().Enabled), "set enabled in debug mode");
+                ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text = "3");
+                Lcm.Click(ui, "btnSetPara_Click", page);
+                var detail = ui.WaitForForm<FormSetParaDetail>();
+                Lcm.Click(ui, "btnSet_Click", detail);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm.MessageBoxText(ui));
+                ui.WaitUntil(() => !detail.Visible, 5);
+                if (ui.Invoke(() => detail.Visible)) ui.Invoke(() => detail.Close());
+
+                ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text = "");
+                Lcm.Click(ui, "btnReadPara_Click", page);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+                Assert.Equal("3.0", ui.Invoke(() => Box("tbWaterFlowLowLimit1").Text));
+            }
+            finally
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+            }
+        }
+    
+        [Fact]
+        public void Optical_module_pages_normal_and_mopa_read_their_basic_parameters()
+        {
+            var pb = ui.Invoke(() => Lcm.Get<PictureBox>(ui.Form, "pbParaOpticalModule1"));
+            ui.Post(() => ui.Form.GetType().GetMethod("pbParaOpticalModule_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ui.Form, new object[] { pb, System.EventArgs.Empty }));
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrOpticalModule != null && clsMainControl.ctrOpticalModule.opticalModuleID == MODULE_ID.OpticalModule1
+                && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrOpticalModule)), "optical module 1 page");
+            Lcm.Click(ui, "btnReadBasicPara_Click", clsMainControl.ctrOpticalModule);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+
+            // module 2 reports the MOPA structure: its tree node opens the MOPA page
+            ui.Invoke(() =>
+            {
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "2");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            });
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrMopaOpticalModule != null
+                && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrMopaOpticalModule)), "MOPA page");
+            Lcm.Click(ui, "btnReadBasicPara_Click", clsMainControl.ctrMopaOpticalModule);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+        }
+    
+        [Fact]
+        public void Industrial_computer_page_reads_its_settings_and_the_mqtt_password()
+        {
+            ui.Invoke(() =>
+            {
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "61");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            });
+            CtrIPC page = null;
+            Assert.True(ui.WaitUntil(() => (page = Lcm.Get<Control>(ui.Form, "Container").Controls.OfType<CtrIPC>().FirstOrDefault()) != null), "IPC page");
+            Lcm.Click(ui, "btnReadIPCPara_Click", page);
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+            Assert.True(ui.WaitUntil(() => Lcm.Get<TextBox>(page, "tbCommPassword").Text == "simpass"), "MQTT connection password (0x61)");
+            Assert.Equal("1884", ui.Invoke(() => Lcm.Get<TextBox>(page, "tbBackupServerPort").Text));
+        }
+    }
+}
