@@ -702,8 +702,8 @@ namespace LCM510
                 OpenFileDialog open = new OpenFileDialog();
                 open.Multiselect = false;
                 open.Title = "请选择文件";
-                open.Filter = "rlp4000文件(.rlp4000)|*.rlp4000";
-                open.InitialDirectory = Application.StartupPath + @"\Parameter_LCM4000";
+                open.Filter = "rlp510文件(.rlp510)|*.rlp510";
+                open.InitialDirectory = sLaserParaDir;
                 if (open.ShowDialog() == DialogResult.OK)
                 {
                     readLines = System.IO.File.ReadAllLines(open.FileName, System.Text.Encoding.Default);
@@ -780,8 +780,8 @@ namespace LCM510
                     {
                         SaveFileDialog saveDialog = new SaveFileDialog();
                         saveDialog.Title = "Save";
-                        saveDialog.Filter = "rlp4000文件(.rlp4000)|*.rlp4000";
-                        saveDialog.InitialDirectory = Application.StartupPath + @"\Parameter_LCM4000";
+                        saveDialog.Filter = "rlp510文件(.rlp510)|*.rlp510";
+                        saveDialog.InitialDirectory = sLaserParaDir;
                         if (saveDialog.ShowDialog() == DialogResult.OK)
                         {
                             try

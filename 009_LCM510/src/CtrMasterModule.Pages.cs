@@ -30,11 +30,64 @@ namespace LCM510
             {
                 btn.Enabled = bSet;
             }
+            // 功率校正页: the live monitor voltages and power the correction boxes take on double-click
+            if (clsMainControl.bAutoReadPower && tabControlMaster.SelectedTab == tabItem_Correction)
+            {
+                lblPowerMonitorVoltagePA.Text = clsMainControl.GetParaValue(62, 0x0600A5);
+                lblPowerMonitorVoltageMO.Text = clsMainControl.GetParaValue(62, 0x0680A5);
+                lblPowerW.Text = clsMainControl.GetParaValue(62, 0x0600A6);
+            }
         }
 
+        /// <summary>
+        /// 按当前页面轮询对应参数 (the sub-page in front decides what the state thread polls, as FormMain's tabs do)
+        /// </summary>
         private void tabControlMaster_SelectedTabChanged(object sender, DevComponents.DotNetBar.TabStripTabChangedEventArgs e)
         {
-            clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_SYSTEM;
+            if (tabControlMaster.SelectedTab == tabItem_Basic)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_BASIC;
+            else if (tabControlMaster.SelectedTab == tabItem_Power)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_POWER;
+            else if (tabControlMaster.SelectedTab == tabItem_Temp)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_TEMP;
+            else if (tabControlMaster.SelectedTab == tabItem_Water)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_WATER;
+            else if (tabControlMaster.SelectedTab == tabItem_Correction)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_CORRECTION;
+            else if (tabControlMaster.SelectedTab == tabItem_OptMonitor)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_OPTMONITOR;
+            else if (tabControlMaster.SelectedTab == tabItemModule)
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_FIELDBUS;
+            else
+                clsMainControl.currentReadType = AUTO_READ_TYPE.TYPE_SYSTEM;
+        }
+
+        /// <summary>红光占空比: an edited value shows red until it is read back (as FillFromLabel marks copied values)</summary>
+        private void tbGuideLaserRatio_TextChanged(object sender, EventArgs e)
+        {
+            tbGuideLaserRatio.ForeColor = System.Drawing.Color.Red;
+        }
+
+        /// <summary>激光器使用时间(不可清除): entering the group reads the times that cannot be reset</summary>
+        private void gbLaserUseTimeUnchange_Enter(object sender, EventArgs e)
+        {
+            clsMainControl.bReadParaResultSuccess = true;
+            clsMainControl.InitReadParaList(new List<byte[]> { clsMainControl.GetSingleReadBuffer(62, 0x0402A3), clsMainControl.GetSingleReadBuffer(62, 0x0402A4), clsMainControl.GetSingleReadBuffer(62, 0x0482A4) });
+            clsMainControl.ReadPara();
+            for (int n = 0; n < 12; n++)
+            {
+                if (clsMainControl.CheckReadParaResult())
+                {
+                    if (clsMainControl.bReadParaResultSuccess)
+                    {
+                        tbPowerOnTime.Text = clsMainControl.GetParaValue(62, 0x0402A3);
+                        tbLaserOnTime.Text = clsMainControl.GetParaValue(62, 0x0402A4);
+                        tbLaserOnTimeRing.Text = clsMainControl.GetParaValue(62, 0x0482A4);
+                    }
+                    return;
+                }
+                Thread.Sleep(100);
+            }
         }
 
         /// <summary>
@@ -70,6 +123,11 @@ namespace LCM510
             return AllControls(scope).OfType<TextBox>().Where(tb => paraMap.ContainsKey(tb.Name)).ToList();
         }
 
+        static List<myButtonCheck> MappedButtons(Control scope)
+        {
+            return AllControls(scope).OfType<myButtonCheck>().Where(b => bitMap.ContainsKey(b.Name)).ToList();
+        }
+
         public static void ShowReadResult(Control scope)
         {
             foreach (TextBox tb in MappedBoxes(scope))
@@ -77,19 +135,23 @@ namespace LCM510
                 tb.Text = clsMainControl.GetParaValue(paraMap[tb.Name][0], paraMap[tb.Name][1]);
                 tb.ForeColor = System.Drawing.Color.Black;
             }
+            foreach (myButtonCheck btn in MappedButtons(scope))
+            {
+                clsMainControl.SetMyBtnState(btn, bitMap[btn.Name][0], bitMap[btn.Name][1], bitMap[btn.Name][2]);
+            }
         }
 
         private void ReadPage(object sender)
         {
             Control scope = Scope(sender);
-            List<TextBox> boxes = MappedBoxes(scope);
-            if (boxes.Count == 0)
+            List<int[]> ids = MappedBoxes(scope).Select(tb => paraMap[tb.Name]).Concat(MappedButtons(scope).Select(b => bitMap[b.Name])).ToList();
+            if (ids.Count == 0)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadFailure));
                 return;
             }
             clsMainControl.bReadParaResultSuccess = true;
-            clsMainControl.InitReadParaList(boxes.Select(tb => clsMainControl.GetSingleReadBuffer(paraMap[tb.Name][0], paraMap[tb.Name][1])).ToList());
+            clsMainControl.InitReadParaList(ids.Select(v => clsMainControl.GetSingleReadBuffer(v[0], v[1])).ToList());
             clsMainControl.ReadPara();
             for (int n = 0; n < 12; n++)
             {
@@ -115,11 +177,16 @@ namespace LCM510
         private void SetPage(object sender)
         {
             List<TextBox> boxes = MappedBoxes(Scope(sender));
-            clsMainControl.bSetParaCondition = boxes.Count > 0;
+            List<myButtonCheck> buttons = MappedButtons(Scope(sender));
+            clsMainControl.bSetParaCondition = boxes.Count + buttons.Count > 0;
             clsMainControl.setParaList.Clear();
             foreach (TextBox tb in boxes)
             {
                 clsMainControl.SetTextBoxPara(tb, paraMap[tb.Name][0], paraMap[tb.Name][1]);
+            }
+            foreach (myButtonCheck btn in buttons)
+            {
+                clsMainControl.SetBitPara(btn.Checked, bitMap[btn.Name][0], bitMap[btn.Name][1], bitMap[btn.Name][2]);
             }
             if (clsMainControl.bSetParaCondition)
             {

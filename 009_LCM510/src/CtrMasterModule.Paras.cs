@@ -1,5 +1,6 @@
 // The registers of CtrMasterModule's text boxes: the ids 005_LCM4000's master module gives the same-named
 // controls (its ShowReadResult / btnSet, CtrMasterModule.2.cs), for the controls LCM510's page has.
+// Further ids: LCM510's parameter table (clsMainControl.ParaNames.cs) for the same-named parameters.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -72,6 +73,109 @@ namespace LCM510
             { "tbTempLowLimit3", new[] { 62, 0x060211 } },   // 005_LCM4000/src/CtrMasterModule.2.cs
             { "tbTempLowLimit4", new[] { 62, 0x060311 } },   // 005_LCM4000/src/CtrMasterModule.2.cs
             { "tbTempLowLimit5", new[] { 62, 0x060411 } },   // 005_LCM4000/src/CtrMasterModule.2.cs
+            { "tbLaserType", new[] { 62, 0x040103 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs LaserType
+            { "tbLaserPeakPower", new[] { 62, 0x040104 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs LaserPeakPower
+            { "tbLaserPowerCenter", new[] { 62, 0x040204 } },   // LaserCenterPower; CtrMainControl520.cs:533
+            { "tbLaserPowerRing", new[] { 62, 0x040304 } },   // LaserRingPower; CtrMainControl520.cs:534
+            { "tbAnalogResolution", new[] { 62, 0x06001E } },   // 009_LCM510/src/clsMainControl.ParaNames.cs AnalogResolution
+            { "tbExternalAnalogCoefficientRing", new[] { 62, 0x06800F } },   // 009_LCM510/src/clsMainControl.ParaNames.cs VoltageCorrectRing (centre: 0x06000F)
+            { "tbRingPowerLowLimit", new[] { 62, 0x008013 } },   // ring of tbPowerLowLimit (ring ids = centre id | 0x8000, e.g. 0x000086/0x008086)
+            { "tbCpldVersion", new[] { 62, 0x040187 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs CPLDVersion
+            { "tbMcuVersion", new[] { 62, 0x040087 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs MCUVersion
+            { "tbLaserWaterFlowCorrection", new[] { 62, 0x06000A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs LaserWaterFlowCorrection1
+            { "tbLaserWaterFlowCorrectionZeroVoltage", new[] { 62, 0x06000B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs
+            { "tbLaserWaterFolwAlarm", new[] { 62, 0x06000C } },   // 009_LCM510/src/clsMainControl.ParaNames.cs
+            { "tbFiberWaterFlowCorrection", new[] { 62, 0x06010A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs
+            { "tbFiberWaterFlowCorrectionZeroVoltage", new[] { 62, 0x06010B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs
+            { "tbFiberWaterFolwAlarm", new[] { 62, 0x06010C } },   // 009_LCM510/src/clsMainControl.ParaNames.cs
+            { "tbTempHighLimit6", new[] { 62, 0x060510 } },   // temperature n at 0x06(n-1)10/11 as 1-5
+            { "tbTempLowLimit6", new[] { 62, 0x060511 } },
+            { "tbTempHighLimit7", new[] { 62, 0x060610 } },   // temperature n at 0x06(n-1)10/11 as 1-5
+            { "tbTempLowLimit7", new[] { 62, 0x060611 } },
+            { "tbTempHighLimit8", new[] { 62, 0x060710 } },   // temperature n at 0x06(n-1)10/11 as 1-5
+            { "tbTempLowLimit8", new[] { 62, 0x060711 } },
+            { "tbTempHighLimitFiber", new[] { 62, 0x060810 } },   // ninth temperature (fiber, shown from 0x0608AD)
+            { "tbTempLowLimitFiber", new[] { 62, 0x060811 } },
+            { "tbCenterPowerCorrectVoltagePer0", new[] { 62, 0x060008 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection0
+            { "tbCenterPowerCorrectPowerPer0", new[] { 62, 0x060009 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection0
+            { "tbRingPowerCorrectVoltagePer0", new[] { 62, 0x068008 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection0
+            { "tbRingPowerCorrectPowerPer0", new[] { 62, 0x068009 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection0
+            { "tbCenterPowerCorrectVoltagePer10", new[] { 62, 0x060108 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection10
+            { "tbCenterPowerCorrectPowerPer10", new[] { 62, 0x060109 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection10
+            { "tbRingPowerCorrectVoltagePer10", new[] { 62, 0x068108 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection10
+            { "tbRingPowerCorrectPowerPer10", new[] { 62, 0x068109 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection10
+            { "tbCenterPowerCorrectVoltagePer20", new[] { 62, 0x060208 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection20
+            { "tbCenterPowerCorrectPowerPer20", new[] { 62, 0x060209 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection20
+            { "tbRingPowerCorrectVoltagePer20", new[] { 62, 0x068208 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection20
+            { "tbRingPowerCorrectPowerPer20", new[] { 62, 0x068209 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection20
+            { "tbCenterPowerCorrectVoltagePer30", new[] { 62, 0x060308 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection30
+            { "tbCenterPowerCorrectPowerPer30", new[] { 62, 0x060309 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection30
+            { "tbRingPowerCorrectVoltagePer30", new[] { 62, 0x068308 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection30
+            { "tbRingPowerCorrectPowerPer30", new[] { 62, 0x068309 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection30
+            { "tbCenterPowerCorrectVoltagePer40", new[] { 62, 0x060408 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection40
+            { "tbCenterPowerCorrectPowerPer40", new[] { 62, 0x060409 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection40
+            { "tbRingPowerCorrectVoltagePer40", new[] { 62, 0x068408 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection40
+            { "tbRingPowerCorrectPowerPer40", new[] { 62, 0x068409 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection40
+            { "tbCenterPowerCorrectVoltagePer50", new[] { 62, 0x060508 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection50
+            { "tbCenterPowerCorrectPowerPer50", new[] { 62, 0x060509 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection50
+            { "tbRingPowerCorrectVoltagePer50", new[] { 62, 0x068508 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection50
+            { "tbRingPowerCorrectPowerPer50", new[] { 62, 0x068509 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection50
+            { "tbCenterPowerCorrectVoltagePer60", new[] { 62, 0x060608 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection60
+            { "tbCenterPowerCorrectPowerPer60", new[] { 62, 0x060609 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection60
+            { "tbRingPowerCorrectVoltagePer60", new[] { 62, 0x068608 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection60
+            { "tbRingPowerCorrectPowerPer60", new[] { 62, 0x068609 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection60
+            { "tbCenterPowerCorrectVoltagePer70", new[] { 62, 0x060708 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection70
+            { "tbCenterPowerCorrectPowerPer70", new[] { 62, 0x060709 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection70
+            { "tbRingPowerCorrectVoltagePer70", new[] { 62, 0x068708 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection70
+            { "tbRingPowerCorrectPowerPer70", new[] { 62, 0x068709 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection70
+            { "tbCenterPowerCorrectVoltagePer80", new[] { 62, 0x060808 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection80
+            { "tbCenterPowerCorrectPowerPer80", new[] { 62, 0x060809 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection80
+            { "tbRingPowerCorrectVoltagePer80", new[] { 62, 0x068808 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection80
+            { "tbRingPowerCorrectPowerPer80", new[] { 62, 0x068809 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection80
+            { "tbCenterPowerCorrectVoltagePer90", new[] { 62, 0x060908 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection90
+            { "tbCenterPowerCorrectPowerPer90", new[] { 62, 0x060909 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection90
+            { "tbRingPowerCorrectVoltagePer90", new[] { 62, 0x068908 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection90
+            { "tbRingPowerCorrectPowerPer90", new[] { 62, 0x068909 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection90
+            { "tbCenterPowerCorrectVoltagePer100", new[] { 62, 0x060A08 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayVoltageCorrection100
+            { "tbCenterPowerCorrectPowerPer100", new[] { 62, 0x060A09 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection100
+            { "tbRingPowerCorrectVoltagePer100", new[] { 62, 0x068A08 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection100
+            { "tbRingPowerCorrectPowerPer100", new[] { 62, 0x068A09 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection100
+            { "tbPowerCorrectionPowerPAQCW0", new[] { 62, 0x04001A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower0
+            { "tbPowerCorrectionCurrentPAQCW0", new[] { 62, 0x06001B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower0
+            { "tbPowerCorrectionPowerPAQCW1", new[] { 62, 0x04011A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower1
+            { "tbPowerCorrectionCurrentPAQCW1", new[] { 62, 0x06011B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower1
+            { "tbPowerCorrectionPowerPAQCW2", new[] { 62, 0x04021A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower2
+            { "tbPowerCorrectionCurrentPAQCW2", new[] { 62, 0x06021B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower2
+            { "tbPowerCorrectionPowerPAQCW3", new[] { 62, 0x04031A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower3
+            { "tbPowerCorrectionCurrentPAQCW3", new[] { 62, 0x06031B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower3
+            { "tbPowerCorrectionPowerPAQCW4", new[] { 62, 0x04041A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower4
+            { "tbPowerCorrectionCurrentPAQCW4", new[] { 62, 0x06041B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower4
+            { "tbPowerCorrectionPowerPAQCW5", new[] { 62, 0x04051A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower5
+            { "tbPowerCorrectionCurrentPAQCW5", new[] { 62, 0x06051B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower5
+            { "tbPowerCorrectionPowerPAQCW6", new[] { 62, 0x04061A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower6
+            { "tbPowerCorrectionCurrentPAQCW6", new[] { 62, 0x06061B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower6
+            { "tbPowerCorrectionPowerPAQCW7", new[] { 62, 0x04071A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower7
+            { "tbPowerCorrectionCurrentPAQCW7", new[] { 62, 0x06071B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower7
+            { "tbPowerCorrectionPowerPAQCW8", new[] { 62, 0x04081A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower8
+            { "tbPowerCorrectionCurrentPAQCW8", new[] { 62, 0x06081B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower8
+            { "tbPowerCorrectionPowerPAQCW9", new[] { 62, 0x04091A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower9
+            { "tbPowerCorrectionCurrentPAQCW9", new[] { 62, 0x06091B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower9
+            { "tbPowerCorrectionPowerPAQCW10", new[] { 62, 0x040A1A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower10
+            { "tbPowerCorrectionCurrentPAQCW10", new[] { 62, 0x060A1B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower10
+        };
+
+        /// <summary>check button name -> { module, control id, bit } (010_LCM800/src/CtrMasterControl.2.cs, .6.cs)</summary>
+        public static readonly Dictionary<string, int[]> bitMap = new Dictionary<string, int[]>
+        {
+            { "myBtnHumidityDetect", new[] { 62, 0x070005, 1 } },   // HumidityAlarmEnable
+            { "myBtnRecordLanguage", new[] { 62, 0x070005, 23 } },
+            { "myBtnProgramModeTimeUnit100MicroSecond", new[] { 62, 0x070005, 27 } },
+            { "myBtnFieldBus1", new[] { 62, 0x070101, 18 } },
+            { "myBtnFieldBus2", new[] { 62, 0x070101, 19 } },
+            { "myBtnFieldBus3", new[] { 62, 0x070101, 20 } },
+            { "myBtnFieldBus4", new[] { 62, 0x070101, 21 } },
+            { "myBtnQDMonitor", new[] { 62, 0x070101, 22 } },
+            { "myBtnDehumiditySelf", new[] { 62, 0x070101, 25 } },   // DehumidityModule
         };
     }
 
@@ -82,8 +186,13 @@ namespace LCM510
         /// </summary>
         public static void InitReadAllPara()
         {
-            readParaList = CtrMasterModule.paraMap.Values.Distinct().Select(v => GetSingleReadBuffer(v[0], v[1])).ToList();
+            readParaList = CtrMasterModule.paraMap.Values.Concat(CtrMasterModule.bitMap.Values).Select(v => new[] { v[0], v[1] }).Distinct(new IdComparer()).Select(v => GetSingleReadBuffer(v[0], v[1])).ToList();
         }
 
+        class IdComparer : IEqualityComparer<int[]>
+        {
+            public bool Equals(int[] x, int[] y) { return x[0] == y[0] && x[1] == y[1]; }
+            public int GetHashCode(int[] v) { return v[0] * 31 + v[1]; }
+        }
     }
 }

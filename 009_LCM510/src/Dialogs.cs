@@ -120,6 +120,13 @@ namespace LCM510
 
             for (int count = 0; count < clsMainControl.iReadParaTimeOut / 100 + 2; count++)
             {
+                // a 0xB2 reply with 0x55 refuses the whole set (005_LCM4000/src/FormSetParaDetail.cs)
+                if (clsMainControl.bSetParaPermission == false)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_LimitError));
+                    Close();
+                    return;
+                }
                 if (clsMainControl.CheckSetParaResult())
                 {
                     break;

@@ -23,6 +23,7 @@ namespace LCM510
 
         public CtrMainControl510 ctrMainControl510;
         public CtrMainControl520 ctrMainControl520;
+        public CtrMasterModule ctrMasterModule;
         public CtrQDMonitor ctrQDMonitor;
         public CtrDCDCModule ctrDCDCModule;
         public CtrRingSpot ctrRingSpot;
@@ -56,6 +57,8 @@ namespace LCM510
                 ctrMainControl510 = new CtrMainControl510();
                 AddPanel(tabCtrMain, ctrMainControl510);
             }
+            ctrMasterModule = new CtrMasterModule();
+            AddPanel(ContainerMaster, ctrMasterModule);
             ctrQDMonitor = new CtrQDMonitor();
             AddPanel(ContainerQD, ctrQDMonitor);
             ctrDCDCModule = new CtrDCDCModule();
