@@ -5,6 +5,7 @@
 // 005_LCM4000/src/CtrMasterModule.3.cs tmr_ShowState_Tick gates them).
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -30,12 +31,33 @@ namespace LCM510
             {
                 btn.Enabled = bSet;
             }
-            // 功率校正页: the live monitor voltages and power the correction boxes take on double-click
-            if (clsMainControl.bAutoReadPower && tabControlMaster.SelectedTab == tabItem_Correction)
+            // 基本信息页: state and alarm bits (LCM510's bit table, clsMainControl.ParaNames.cs)
+            if (tabControlMaster.SelectedTab == tabItem_Basic)
             {
+                clsMainControl.SetPicBoxState(pbFPGAReceivesEmon, 62, 0x070281, 23, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbEMONR, 62, 0x078081, 3, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbFactoryMode, 62, 0x070281, 21, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbRegistrationCodeExpired, 62, 0x070081, 0, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTempHigh, 62, 0x070081, 1, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbHighReflection, 62, 0x070081, 3, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbPowerSupplyException, 62, 0x070081, 17, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbLaserException, 62, 0x070081, 19, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbSurgeProtectFailure, 62, 0x070081, 23, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTempLow, 62, 0x070081, 24, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbDew, 62, 0x070081, 25, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbOpticalException, 62, 0x070081, 29, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbAveragePowerHigh, 62, 0x070081, 31, Color.Gray, Color.Red);
+            }
+            // 功率校正页: the set and monitor voltages the correction boxes take on double-click; with 自动连接功率计
+            // on, the laser's measured power (no power-meter link exists in the program)
+            if (tabControlMaster.SelectedTab == tabItem_Correction)
+            {
+                lblSetVoltagePA.Text = clsMainControl.GetParaValue(62, 0x060085);
+                lblSetVoltageMO.Text = clsMainControl.GetParaValue(62, 0x068085);
                 lblPowerMonitorVoltagePA.Text = clsMainControl.GetParaValue(62, 0x0600A5);
                 lblPowerMonitorVoltageMO.Text = clsMainControl.GetParaValue(62, 0x0680A5);
-                lblPowerW.Text = clsMainControl.GetParaValue(62, 0x0600A6);
+                if (clsMainControl.bAutoReadPower)
+                    lblPowerW.Text = clsMainControl.GetParaValue(62, 0x0600A6);
             }
         }
 

@@ -140,6 +140,9 @@ namespace LCM510
             { "tbCenterPowerCorrectPowerPer100", new[] { 62, 0x060A09 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs PowerDisplayPowerCorrection100
             { "tbRingPowerCorrectVoltagePer100", new[] { 62, 0x068A08 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayVoltageCorrection100
             { "tbRingPowerCorrectPowerPer100", new[] { 62, 0x068A09 } },   // 009_LCM510/src/clsMainControl.ParaNames.cs RingPowerDisplayPowerCorrection100
+            { "tbDCDCVoltageCoefficientMO", new[] { 62, 0x06001D } },   // DC/DC设定电压修正 1 (CtrMainControl510.cs:761)
+            { "tbDCDCVoltageCoefficientPA", new[] { 62, 0x06011D } },   // DC/DC设定电压修正 2 (CtrMainControl510.cs:762, CtrPowerCal.cs:154)
+            { "tbDCDCVoltageCoefficientPAMax", new[] { 62, 0x06031D } },   // its maximum (CtrPowerCal.cs:156)
             { "tbPowerCorrectionPowerPAQCW0", new[] { 62, 0x04001A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower0
             { "tbPowerCorrectionCurrentPAQCW0", new[] { 62, 0x06001B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower0
             { "tbPowerCorrectionPowerPAQCW1", new[] { 62, 0x04011A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower1
@@ -164,18 +167,24 @@ namespace LCM510
             { "tbPowerCorrectionCurrentPAQCW10", new[] { 62, 0x060A1B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower10
         };
 
-        /// <summary>check button name -> { module, control id, bit } (010_LCM800/src/CtrMasterControl.2.cs, .6.cs)</summary>
+        /// <summary>check button name -> { module, control id, bit }: LCM510's bit table (clsMainControl.ParaNames.cs
+        /// AddBitParaName) for the same-named bits, as 010_LCM800/src/CtrMasterControl.2.cs/.6.cs read and set them</summary>
         public static readonly Dictionary<string, int[]> bitMap = new Dictionary<string, int[]>
         {
-            { "myBtnHumidityDetect", new[] { 62, 0x070005, 1 } },   // HumidityAlarmEnable
-            { "myBtnRecordLanguage", new[] { 62, 0x070005, 23 } },
-            { "myBtnProgramModeTimeUnit100MicroSecond", new[] { 62, 0x070005, 27 } },
+            { "myBtnHumidityDetect", new[] { 62, 0x070005, 1 } },   // 湿度报警使能
+            { "myBtnEnableLaserWaterFlow", new[] { 62, 0x070005, 2 } },   // 激光器水流量计1使能
+            { "myBtnEnableFiberWaterFlow", new[] { 62, 0x070005, 3 } },   // 输出光缆水流量计使能
+            { "myBtnAvgPowerHighDetect", new[] { 62, 0x070005, 11 } },   // QCW模式平均功率过高检测
+            { "myBtnLaserWaterFlowPulse", new[] { 62, 0x070005, 19 } },   // 激光器水流量计1为脉冲式
+            { "myBtnRecordLanguage", new[] { 62, 0x070005, 23 } },   // 故障记录语言
+            { "myBtnProgramModeTimeUnit100MicroSecond", new[] { 62, 0x070005, 28 } },   // 编程模式时间单位为0.1ms
             { "myBtnFieldBus1", new[] { 62, 0x070101, 18 } },
             { "myBtnFieldBus2", new[] { 62, 0x070101, 19 } },
             { "myBtnFieldBus3", new[] { 62, 0x070101, 20 } },
             { "myBtnFieldBus4", new[] { 62, 0x070101, 21 } },
-            { "myBtnQDMonitor", new[] { 62, 0x070101, 22 } },
-            { "myBtnDehumiditySelf", new[] { 62, 0x070101, 25 } },   // DehumidityModule
+            { "myBtnQDMonitor", new[] { 62, 0x070101, 22 } },   // QD监控模块
+            { "myBtnSerialPortFieldBus", new[] { 62, 0x070101, 25 } },   // 串口总线
+            { "myBtnDehumiditySelf", new[] { 62, 0x070101, 26 } },   // 自制除湿模块
         };
     }
 

@@ -19,13 +19,14 @@ namespace LCM510
                 GetSingleReadBuffer(54, 0x0600A0), GetSingleReadBuffer(54, 0x0600A1), GetSingleReadBuffer(54, 0x0600A2), GetSingleReadBuffer(54, 0x070081), GetSingleReadBuffer(54, 0x070082)
             };
             autoReadList[AUTO_READ_TYPE.TYPE_SYSTEM] = new List<byte[]> {
-                
+                GetSingleReadBuffer(62, 0x070281), GetSingleReadBuffer(62, 0x070282), GetSingleReadBuffer(62, 0x078081)
             };
+            autoReadList[AUTO_READ_TYPE.TYPE_BASIC] = autoReadList[AUTO_READ_TYPE.TYPE_SYSTEM];
             autoReadList[AUTO_READ_TYPE.TYPE_RINGSPOT] = new List<byte[]> {
                 
             };
             autoReadList[AUTO_READ_TYPE.TYPE_CORRECTION] = new List<byte[]> {
-                GetSingleReadBuffer(62, 0x0600A6), GetSingleReadBuffer(62, 0x06011D), GetSingleReadBuffer(62, 0x06021D), GetSingleReadBuffer(62, 0x06031D), GetSingleReadBuffer(62, 0x070081)
+                GetSingleReadBuffer(62, 0x0600A5), GetSingleReadBuffer(62, 0x0680A5), GetSingleReadBuffer(62, 0x0600A6), GetSingleReadBuffer(62, 0x06011D), GetSingleReadBuffer(62, 0x06021D), GetSingleReadBuffer(62, 0x06031D), GetSingleReadBuffer(62, 0x070081)
             };
         }
     }
