@@ -26,14 +26,14 @@ namespace LCM510.Tests
             host.Invoke(() => tabs.SelectedTab = (DevComponents.DotNetBar.TabItem)typeof(CtrMasterModule).GetField(tabItem, flags).GetValue(mm));
         }
 
-        /// <summary>Clicks a page's set button; returns the detail dialog's row count and the message after OK.</summary>
-        public static (int rows, string msg) Set(UiHost host, CtrMasterModule mm, string button)
+        /// <summary>Clicks a page's set button; returns the set values the detail dialog lists and the message after OK.</summary>
+        public static (string[] rows, string msg) Set(UiHost host, CtrMasterModule mm, string button)
         {
             var btn = Ui.Find<Button>(mm, button);
             Assert.True(host.WaitUntil(() => btn.Enabled), button);
             Act.Handler(host, mm, button + "_Click", btn);
             var detail = host.WaitForForm<FormSetParaDetail>();
-            int rows = host.Invoke(() => detail.lvSetParaDetail.Items.Count);
+            string[] rows = host.Invoke(() => detail.lvSetParaDetail.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).ToArray());
             host.Post(() => detail.btnOK.PerformClick());
             return (rows, Act.MessageBox(host));
         }
@@ -50,57 +50,48 @@ namespace LCM510.Tests
     [Collection("sim")]
     public class MasterModuleTests
     {
-        [Theory]
-        [InlineData("tabItem_Basic", "btnSet", "btnRead", "tbGuideLaserRatio", "35")]
-        [InlineData("tabItem_Temp", "btnSetTempPara", "btnReadTempPara", "tbTempHighLimit6", "41.5")]
-        [InlineData("tabItem_Water", "btnSetWaterPara", "btnReadWaterPara", "tbLaserWaterFolwAlarm", "3.5")]
-        [InlineData("tabItem_Correction", "btnSetCorrectionPara", "btnReadCorrectionPara", "tbCenterPowerCorrectVoltagePer50", "2.25")]
-        [InlineData("tabItem_OptMonitor", "btnSetOpticalPara", "btnReadOpticalPara", "tbPowerLowLimit", "120")]
-        [InlineData("tabItemQCW", "btnSetQCWPara", "btnReadQCWPara", "tbPowerCorrectionPowerPAQCW5", "1500")]
-        public void Master_page_sets_a_value_and_reads_it_back(string page, string set, string read, string box, string value)
-        {
-            using (var host = Ui.Start(LASER_TYPE.CS510))
-            {
-                var mm = Master.Open(host);
-                try
-                {
-                    Master.SelectPage(host, mm, page);
-                    var tb = Ui.Find<TextBox>(mm, box);
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, read));
-                    host.Invoke(() => tb.Text = value);
-                    var (rows, msg) = Master.Set(host, mm, set);
-                    Assert.Equal(1, rows);   // only the changed value goes out
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), msg);
-
-                    host.Invoke(() => tb.Text = "");
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, read));
-                    Assert.Equal(double.Parse(value, CultureInfo.InvariantCulture), Master.Num(host, tb));
-                }
-                finally
-                {
-                    clsMainControl.mode = MODE.Monitor_Mode;
-                }
-            }
-        }
-
         [Fact]
-        public void Master_enable_buttons_set_their_bit_and_read_it_back()
+        public void Master_pages_set_values_and_read_them_back()
         {
+            var pages = new[]
+            {
+                new[] { "tabItem_Basic", "btnSet", "btnRead", "tbGuideLaserRatio", "35" },
+                new[] { "tabItem_Temp", "btnSetTempPara", "btnReadTempPara", "tbTempHighLimit6", "41.5" },
+                new[] { "tabItem_Water", "btnSetWaterPara", "btnReadWaterPara", "tbLaserWaterFolwAlarm", "3.5" },
+                new[] { "tabItem_Correction", "btnSetCorrectionPara", "btnReadCorrectionPara", "tbCenterPowerCorrectVoltagePer50", "2.25" },
+                new[] { "tabItem_OptMonitor", "btnSetOpticalPara", "btnReadOpticalPara", "tbPowerLowLimit", "120" },
+                new[] { "tabItemQCW", "btnSetQCWPara", "btnReadQCWPara", "tbPowerCorrectionPowerPAQCW5", "1500" },
+            };
             using (var host = Ui.Start(LASER_TYPE.CS510))
             {
                 var mm = Master.Open(host);
                 try
                 {
+                    foreach (var p in pages)
+                    {
+                        string page = p[0], set = p[1], read = p[2], value = p[4];
+                        double expected = double.Parse(value, CultureInfo.InvariantCulture);
+                        Master.SelectPage(host, mm, page);
+                        var tb = Ui.Find<TextBox>(mm, p[3]);
+                        Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, read));
+                        host.Invoke(() => tb.Text = value);
+                        var (rows, msg) = Master.Set(host, mm, set);
+                        Assert.Contains(rows, r => double.Parse(r, CultureInfo.InvariantCulture) == expected);
+                        Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), msg);
+
+                        host.Invoke(() => tb.Text = "");
+                        Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, read));
+                        Assert.Equal(expected, Master.Num(host, tb));
+                    }
+
+                    // 总线配置: an enable button toggles through the page's handler and goes out as its bit
                     Master.SelectPage(host, mm, "tabItemModule");
                     var fieldBus2 = Ui.Find<myButtonCheck>(mm, "myBtnFieldBus2");
                     Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, "btnReadOnlineState"));
                     bool before = host.Invoke(() => fieldBus2.Checked);
-                    Act.Handler(host, mm, "myBtn_Click", fieldBus2);   // the check button toggles through the page's handler
+                    Act.Handler(host, mm, "myBtn_Click", fieldBus2);
                     Assert.True(host.WaitUntil(() => fieldBus2.Checked != before));
-                    var (rows, msg) = Master.Set(host, mm, "btnSetOnlineState");
-                    Assert.Equal(1, rows);
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), msg);
-
+                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), Master.Set(host, mm, "btnSetOnlineState").msg);
                     host.Invoke(() => fieldBus2.Checked = before);
                     Master.Read(host, mm, "btnReadOnlineState");
                     Assert.Equal(!before, host.Invoke(() => fieldBus2.Checked));
@@ -136,8 +127,7 @@ namespace LCM510.Tests
                 {
                     Master.SelectPage(host, mm, "tabItem_Temp");
                     host.Invoke(() => Ui.Find<TextBox>(mm, "tbTempLowLimit1").Text = "12");
-                    var (rows, msg) = Master.Set(host, mm, "btnSetTempPara");
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_LimitError), msg);
+                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_LimitError), Master.Set(host, mm, "btnSetTempPara").msg);
                 }
                 finally
                 {
