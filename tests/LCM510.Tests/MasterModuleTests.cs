@@ -105,6 +105,49 @@ namespace LCM510.Tests
         }
     }
 
+    [Collection("sim")]
+    public class MasterSystemPageTests
+    {
+        [Fact]
+        public void System_page_sets_model_mqtt_and_wifi_and_reads_them_back()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS510))
+            {
+                var mm = Master.Open(host);
+                try
+                {
+                    Master.SelectPage(host, mm, "tabItem_SystemPara");
+                    string ok = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess);
+                    TextBox Box(string name) => Ui.Find<TextBox>(mm, name);
+                    string Click(string handler) { Act.Handler(host, mm, handler); return Act.MessageBox(host); }
+
+                    host.Invoke(() => Box("tbLaserModel").Text = "CS510-1500W");
+                    Assert.Equal(ok, Click("btnSetLaserModel_Click"));
+                    host.Invoke(() => Box("tbLaserModel").Text = "");
+                    Act.Handler(host, mm, "btnReadLaserModel_Click");
+                    Assert.True(host.WaitUntil(() => Box("tbLaserModel").Text == "CS510-1500W"));
+
+                    host.Invoke(() => { Box("tbMqttServer").Text = "127.0.0.1"; Box("tbMqttPort").Text = "1884"; Box("tbMqttPassword").Text = "mq510"; });
+                    Assert.Equal(ok, Click("btnSetMqttPara_Click"));
+                    host.Invoke(() => { Box("tbMqttServer").Text = ""; Box("tbMqttPort").Text = ""; Box("tbMqttPassword").Text = ""; });
+                    Act.Handler(host, mm, "btnReadMqttPara_Click");
+                    Assert.True(host.WaitUntil(() => Box("tbMqttPort").Text == "1884" && Box("tbMqttPassword").Text == "mq510"), host.Invoke(() => Box("tbMqttPort").Text));
+
+                    host.Invoke(() => { Ui.Find<RadioButton>(mm, "rbtSTAmode").Checked = true; Box("tbWifiName").Text = "lab"; Box("tbWifiPass").Text = "wpa510"; });
+                    Assert.Equal(ok, Click("btnSetWifiPara_Click"));
+                    host.Invoke(() => { Box("tbWifiName").Text = ""; Box("tbWifiPass").Text = ""; });
+                    Act.Handler(host, mm, "btnReadWifiPara_Click");
+                    Assert.True(host.WaitUntil(() => Box("tbWifiName").Text == "lab" && Box("tbWifiPass").Text == "wpa510"));
+                    Assert.True(host.Invoke(() => Ui.Find<RadioButton>(mm, "rbtSTAmode").Checked));
+                }
+                finally
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+        }
+    }
+
     /// <summary>The stand-in refusing parameter writes (0x55), as a laser without the permission does.</summary>
     public class Lcm510RefusingSim : LaserSimFixture
     {
