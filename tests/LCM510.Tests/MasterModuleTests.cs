@@ -148,6 +148,39 @@ namespace LCM510.Tests
         }
     }
 
+    [Collection("sim")]
+    public class MasterCalibrationTests
+    {
+        [Fact]
+        public void Linearity_calibration_starts_after_confirmation_corrects_the_point_and_stops_by_hand()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS510))
+            {
+                var mm = Master.Open(host);
+                try
+                {
+                    Master.SelectPage(host, mm, "tabItem_Correction");
+                    Assert.True(host.WaitUntil(() => clsMainControl.iMaxPower == 3000 && clsMainControl.GetDecimalNumParaValue(62, 0x0600A6) == 2900));
+
+                    Act.Handler(host, mm, "btnStart_Click");
+                    var confirm = host.WaitForForm<FormPowerCalAlarm>();
+                    host.Post(() => confirm.btnOK.PerformClick());
+                    // 10% point: 2900 W measured against 300 W wanted, so its PA current percent goes down step by step
+                    Assert.True(host.WaitUntil(() => clsMainControl.GetDecimalNumParaValue(62, 0x060119) < 0, 30));
+                    Assert.True(host.WaitUntil(() => clsMainControl.GetBitState(0x070081, 62, 15)));
+
+                    Act.Handler(host, mm, "btnStop_Click");
+                    Assert.Equal("校准失败，错误信息：已手动结束校准", Act.MessageBox(host));
+                    Assert.True(host.WaitUntil(() => !clsMainControl.GetBitState(0x070081, 62, 15)));
+                }
+                finally
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+        }
+    }
+
     /// <summary>The stand-in refusing parameter writes (0x55), as a laser without the permission does.</summary>
     public class Lcm510RefusingSim : LaserSimFixture
     {
