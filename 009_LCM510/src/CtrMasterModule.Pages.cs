@@ -90,6 +90,12 @@ namespace LCM510
             tbGuideLaserRatio.ForeColor = System.Drawing.Color.Red;
         }
 
+        /// <summary>whole seconds as hours:minutes:seconds, as CtrMainControl510's tmr_ShowState_Tick shows the running times</summary>
+        static string TimeText(int seconds)
+        {
+            return (seconds / 3600).ToString().PadLeft(2, '0') + ":" + ((seconds / 60) % 60).ToString().PadLeft(2, '0') + ":" + (seconds % 60).ToString().PadLeft(2, '0');
+        }
+
         /// <summary>激光器使用时间(不可清除): entering the group reads the times that cannot be reset</summary>
         private void gbLaserUseTimeUnchange_Enter(object sender, EventArgs e)
         {
@@ -102,9 +108,9 @@ namespace LCM510
                 {
                     if (clsMainControl.bReadParaResultSuccess)
                     {
-                        tbPowerOnTime.Text = clsMainControl.GetParaValue(62, 0x0402A3);
-                        tbLaserOnTime.Text = clsMainControl.GetParaValue(62, 0x0402A4);
-                        tbLaserOnTimeRing.Text = clsMainControl.GetParaValue(62, 0x0482A4);
+                        tbPowerOnTime.Text = TimeText(clsMainControl.GetNumParaValue(62, 0x0402A3));
+                        tbLaserOnTime.Text = TimeText(clsMainControl.GetNumParaValue(62, 0x0402A4));
+                        tbLaserOnTimeRing.Text = TimeText(clsMainControl.GetNumParaValue(62, 0x0482A4));
                     }
                     return;
                 }

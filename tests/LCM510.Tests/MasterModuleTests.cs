@@ -139,6 +139,11 @@ namespace LCM510.Tests
                     Act.Handler(host, mm, "btnReadWifiPara_Click");
                     Assert.True(host.WaitUntil(() => Box("tbWifiName").Text == "lab" && Box("tbWifiPass").Text == "wpa510"));
                     Assert.True(host.Invoke(() => Ui.Find<RadioButton>(mm, "rbtSTAmode").Checked));
+
+                    // entering 激光器使用时间(不可清除) shows the times that cannot be reset (seed: 3725 s powered on)
+                    Act.Handler(host, mm, "gbLaserUseTimeUnchange_Enter");
+                    Assert.True(host.WaitUntil(() => Box("tbPowerOnTime").Text == "01:02:05"), host.Invoke(() => Box("tbPowerOnTime").Text));
+                    Assert.Equal("00:00:00", host.Invoke(() => Box("tbLaserOnTimeRing").Text));
                 }
                 finally
                 {
