@@ -31,22 +31,108 @@ namespace LCM510
             {
                 btn.Enabled = bSet;
             }
-            // 基本信息页: state and alarm bits (LCM510's bit table, clsMainControl.ParaNames.cs)
-            if (tabControlMaster.SelectedTab == tabItem_Basic)
+            // 切换工作模式 (005_LCM4000/src/CtrMasterModule.3.cs tmr_ShowState_Tick)
+            if (clsMainControl.mode == MODE.Debug_Mode || clsMainControl.mode == MODE.Demo_Mode)
             {
-                clsMainControl.SetPicBoxState(pbFPGAReceivesEmon, 62, 0x070281, 23, Color.Gray, Color.Green);
-                clsMainControl.SetPicBoxState(pbEMONR, 62, 0x078081, 3, Color.Gray, Color.Green);
-                clsMainControl.SetPicBoxState(pbFactoryMode, 62, 0x070281, 21, Color.Gray, Color.Green);
+                tabItem_SystemPara.Visible = true;
+                btnSetAllPara.Visible = true;
+                gbMqttPara.Visible = true;
+                gbChangePass.Visible = true;
+                gbExfactoryMode.Visible = true;
+                gbLaserModel.Visible = true;
+                gbLaserUseTime.Visible = true;
+                gbLaserUseTimeUnchange.Visible = true;
+                gbSetLaserTime.Visible = true;
+                btnClearFiberBrokeAlarm.Visible = true;
+            }
+            else if (clsMainControl.mode == MODE.Diagnostics_Mode)
+            {
+                tabItem_SystemPara.Visible = true;
+                btnSetAllPara.Visible = false;
+                gbMqttPara.Visible = false;
+                gbChangePass.Visible = false;
+                gbExfactoryMode.Visible = false;
+                gbLaserModel.Visible = false;
+                gbLaserUseTime.Visible = false;
+                gbLaserUseTimeUnchange.Visible = false;
+                gbSetLaserTime.Visible = false;
+                btnClearFiberBrokeAlarm.Visible = false;
+            }
+            else
+            {
+                tabItem_SystemPara.Visible = false;
+            }
+
+            // 状态与报警 (005_LCM4000/src/CtrMasterModule.3.cs), for the indicators LCM510's page has
+            if (tabControlMaster.SelectedTab == tabItem_Basic || tabControlMaster.SelectedTab == tabItem_Temp)
+            {
                 clsMainControl.SetPicBoxState(pbRegistrationCodeExpired, 62, 0x070081, 0, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbTempHigh, 62, 0x070081, 1, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbHighReflection, 62, 0x070081, 3, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbSlaveCommError, 62, 0x070081, 6, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbLeakSensor1, 62, 0x070081, 13, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbLeakSensor2, 62, 0x070081, 14, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbPowerSupplyException, 62, 0x070081, 17, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbLaserException, 62, 0x070081, 19, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbSurgeProtectFailure, 62, 0x070081, 23, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbTempLow, 62, 0x070081, 24, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbDew, 62, 0x070081, 25, Color.Gray, Color.Red);
                 clsMainControl.SetPicBoxState(pbOpticalException, 62, 0x070081, 29, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbOpticalInterLock, 62, 0x070081, 30, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbRemotePinMainPowerOn, 62, 0x070181, 11, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbFactoryMode, 62, 0x070181, 1, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbRemotePinReset, 62, 0x070181, 12, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbRemotePinLaserEN, 62, 0x070181, 13, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbRemotePinGuideLaser, 62, 0x070181, 14, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbRemotePinMOD, 62, 0x070181, 15, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbADG704OutputEnable, 62, 0x070181, 17, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbFPGAGuideLaserExternalControl, 62, 0x070181, 20, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbFPGAReceivesEmon, 62, 0x070181, 22, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbFPGARecMCUGuideLaserOn, 62, 0x070181, 21, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbMCUReady, 62, 0x070181, 23, Color.Gray, Color.Green);
+                clsMainControl.SetPicBoxState(pbTemperatureSensorFailure, 62, 0x070082, 0, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbLaserRegistrationCodeExpired, 62, 0x070082, 1, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbRTCFailure, 62, 0x070082, 2, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp1High, 62, 0x070082, 3, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp1Low, 62, 0x070082, 4, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp1OpenCircuit, 62, 0x070082, 5, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp1ShortCircuit, 62, 0x070082, 6, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp2High, 62, 0x070082, 7, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp2Low, 62, 0x070082, 8, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp2OpenCircuit, 62, 0x070082, 9, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp2ShortCircuit, 62, 0x070082, 10, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp3High, 62, 0x070082, 11, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp3Low, 62, 0x070082, 12, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp3OpenCircuit, 62, 0x070082, 13, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp3ShortCircuit, 62, 0x070082, 14, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp4High, 62, 0x070082, 15, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp4Low, 62, 0x070082, 16, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp4OpenCircuit, 62, 0x070082, 17, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp4ShortCircuit, 62, 0x070082, 18, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp5High, 62, 0x070082, 19, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp5Low, 62, 0x070082, 20, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp5OpenCircuit, 62, 0x070082, 21, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbTemp5ShortCircuit, 62, 0x070082, 22, Color.Gray, Color.Red);
+                clsMainControl.SetPicBoxState(pbEMONR, 62, 0x078081, 3, Color.Gray, Color.Green);   // LCM510's bit table (clsMainControl.ParaNames.cs)
                 clsMainControl.SetPicBoxState(pbAveragePowerHigh, 62, 0x070081, 31, Color.Gray, Color.Red);
+            }
+            // 温度监控页: temperature and voltage of sensors 1-8 at 0x06n0AD/0x06n0AE (005_LCM4000's tbTemp1-5/tbTempV1-5),
+            // the output fiber as the ninth (0x0608AD, as CtrMainControl510 shows it)
+            if (tabControlMaster.SelectedTab == tabItem_Temp)
+            {
+                Label[] temps = { lblTemp1, lblTemp2, lblTemp3, lblTemp4, lblTemp5, lblTemp6, lblTemp7, lblTemp8, lblFiberTemp };
+                Label[] volts = { lblTempV1, lblTempV2, lblTempV3, lblTempV4, lblTempV5, lblTempV6, lblTempV7, lblTempV8, lblFiberTempV };
+                for (int n = 0; n < temps.Length; n++)
+                {
+                    temps[n].Text = clsMainControl.GetParaValue(62, 0x0600AD + (n << 8));
+                    volts[n].Text = clsMainControl.GetParaValue(62, 0x0600AE + (n << 8));
+                }
+            }
+            // 水流量监控页: the flows the main panel shows
+            if (tabControlMaster.SelectedTab == tabItem_Water)
+            {
+                lblLaserWaterFlowValue.Text = clsMainControl.GetParaValue(62, 0x0600A7);
+                lblFiberWaterFlowValue.Text = clsMainControl.GetParaValue(62, 0x0601A7);
             }
             // 功率校正页: the set and monitor voltages the correction boxes take on double-click; with 自动连接功率计
             // on, the laser's measured power (no power-meter link exists in the program)

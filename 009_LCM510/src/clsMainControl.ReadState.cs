@@ -18,10 +18,17 @@ namespace LCM510
             autoReadList[AUTO_READ_TYPE.TYPE_QD_MONITOR] = new List<byte[]> {
                 GetSingleReadBuffer(54, 0x0600A0), GetSingleReadBuffer(54, 0x0600A1), GetSingleReadBuffer(54, 0x0600A2), GetSingleReadBuffer(54, 0x070081), GetSingleReadBuffer(54, 0x070082)
             };
+            // master module pages (CtrMasterModule tmr_ShowState_Tick): state/alarm words, temperatures
             autoReadList[AUTO_READ_TYPE.TYPE_SYSTEM] = new List<byte[]> {
-                GetSingleReadBuffer(62, 0x070281), GetSingleReadBuffer(62, 0x070282), GetSingleReadBuffer(62, 0x078081)
+                GetSingleReadBuffer(62, 0x070082), GetSingleReadBuffer(62, 0x078081)
             };
             autoReadList[AUTO_READ_TYPE.TYPE_BASIC] = autoReadList[AUTO_READ_TYPE.TYPE_SYSTEM];
+            autoReadList[AUTO_READ_TYPE.TYPE_TEMP] = new List<byte[]> { GetSingleReadBuffer(62, 0x070082) };
+            for (int n = 0; n < 9; n++)
+            {
+                autoReadList[AUTO_READ_TYPE.TYPE_TEMP].Add(GetSingleReadBuffer(62, 0x0600AD + (n << 8)));
+                autoReadList[AUTO_READ_TYPE.TYPE_TEMP].Add(GetSingleReadBuffer(62, 0x0600AE + (n << 8)));
+            }
             autoReadList[AUTO_READ_TYPE.TYPE_RINGSPOT] = new List<byte[]> {
                 
             };

@@ -15,8 +15,9 @@ namespace LCM510.Tests
             var form = (FormMain)host.Form;
             Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
             clsMainControl.mode = MODE.Debug_Mode;
-            host.Post(() => Ui.SelectTab(form, "tabItemMaster"));
-            return form.ctrMasterModule;
+            var mm = form.ctrMasterModule;
+            Assert.True(host.WaitUntil(() => { Ui.SelectTab(form, "tabItemMaster"); return mm.Visible; }));   // the page shows from diagnosis mode on
+            return mm;
         }
 
         public static void SelectPage(UiHost host, CtrMasterModule mm, string tabItem)
@@ -96,6 +97,36 @@ namespace LCM510.Tests
                     Master.Read(host, mm, "btnReadOnlineState");
                     Assert.Equal(!before, host.Invoke(() => fieldBus2.Checked));
                     Assert.Equal(!before, host.Invoke(() => clsMainControl.GetBitState(0x070101, 62, 19)));
+                }
+                finally
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+        }
+    }
+
+    [Collection("sim")]
+    public class MasterStateTests
+    {
+        [Fact]
+        public void Master_pages_show_the_lasers_state_and_hide_writing_groups_below_debug_mode()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS510))
+            {
+                var mm = Master.Open(host);
+                try
+                {
+                    Master.SelectPage(host, mm, "tabItem_Temp");
+                    var temp1 = Ui.Find<Label>(mm, "lblTemp1");
+                    var fiber = Ui.Find<Label>(mm, "lblFiberTemp");
+                    Assert.True(host.WaitUntil(() => temp1.Text.StartsWith("31.5") && fiber.Text.StartsWith("24.5")), host.Invoke(() => temp1.Text + " " + fiber.Text));
+
+                    var changePass = Ui.Find<GroupBox>(mm, "gbChangePass");
+                    Master.SelectPage(host, mm, "tabItem_SystemPara");
+                    Assert.True(host.WaitUntil(() => changePass.Visible));
+                    clsMainControl.mode = MODE.Diagnostics_Mode;
+                    Assert.True(host.WaitUntil(() => !changePass.Visible && !Ui.Find<Button>(mm, "btnSetAllPara").Visible));
                 }
                 finally
                 {
