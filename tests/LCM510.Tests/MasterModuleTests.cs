@@ -52,7 +52,7 @@ namespace LCM510.Tests
     public class MasterModuleTests
     {
         [Fact]
-        public void Master_pages_set_values_and_read_them_back()
+        public void Master_pages_set_values_read_them_back_and_show_the_lasers_state()
         {
             var pages = new[]
             {
@@ -97,56 +97,8 @@ namespace LCM510.Tests
                     Master.Read(host, mm, "btnReadOnlineState");
                     Assert.Equal(!before, host.Invoke(() => fieldBus2.Checked));
                     Assert.Equal(!before, host.Invoke(() => clsMainControl.GetBitState(0x070101, 62, 19)));
-                }
-                finally
-                {
-                    clsMainControl.mode = MODE.Monitor_Mode;
-                }
-            }
-        }
-    }
 
-    [Collection("sim")]
-    public class MasterStateTests
-    {
-        [Fact]
-        public void Master_pages_show_the_lasers_state_and_hide_writing_groups_below_debug_mode()
-        {
-            using (var host = Ui.Start(LASER_TYPE.CS510))
-            {
-                var mm = Master.Open(host);
-                try
-                {
-                    Master.SelectPage(host, mm, "tabItem_Temp");
-                    var temp1 = Ui.Find<Label>(mm, "lblTemp1");
-                    var fiber = Ui.Find<Label>(mm, "lblFiberTemp");
-                    Assert.True(host.WaitUntil(() => temp1.Text.StartsWith("31.5") && fiber.Text.StartsWith("24.5")), host.Invoke(() => temp1.Text + " " + fiber.Text));
-
-                    var changePass = Ui.Find<GroupBox>(mm, "gbChangePass");
-                    Master.SelectPage(host, mm, "tabItem_SystemPara");
-                    Assert.True(host.WaitUntil(() => changePass.Visible));
-                    clsMainControl.mode = MODE.Diagnostics_Mode;
-                    Assert.True(host.WaitUntil(() => !changePass.Visible && !Ui.Find<Button>(mm, "btnSetAllPara").Visible));
-                }
-                finally
-                {
-                    clsMainControl.mode = MODE.Monitor_Mode;
-                }
-            }
-        }
-    }
-
-    [Collection("sim")]
-    public class MasterSystemPageTests
-    {
-        [Fact]
-        public void System_page_sets_model_mqtt_and_wifi_and_reads_them_back()
-        {
-            using (var host = Ui.Start(LASER_TYPE.CS510))
-            {
-                var mm = Master.Open(host);
-                try
-                {
+                    // 系统参数: model, MQTT and WiFi through their own commands
                     Master.SelectPage(host, mm, "tabItem_SystemPara");
                     string ok = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess);
                     TextBox Box(string name) => Ui.Find<TextBox>(mm, name);
@@ -175,6 +127,18 @@ namespace LCM510.Tests
                     Act.Handler(host, mm, "gbLaserUseTimeUnchange_Enter");
                     Assert.True(host.WaitUntil(() => Box("tbPowerOnTime").Text == "01:02:05"), host.Invoke(() => Box("tbPowerOnTime").Text));
                     Assert.Equal("00:00:00", host.Invoke(() => Box("tbLaserOnTimeRing").Text));
+
+                    // live state of the pages, and the writing groups hidden below debug mode
+                    Master.SelectPage(host, mm, "tabItem_Temp");
+                    var temp1 = Ui.Find<Label>(mm, "lblTemp1");
+                    var fiber = Ui.Find<Label>(mm, "lblFiberTemp");
+                    Assert.True(host.WaitUntil(() => temp1.Text.StartsWith("31.5") && fiber.Text.StartsWith("24.5")), host.Invoke(() => temp1.Text + " " + fiber.Text));
+
+                    var changePass = Ui.Find<GroupBox>(mm, "gbChangePass");
+                    Master.SelectPage(host, mm, "tabItem_SystemPara");
+                    Assert.True(host.WaitUntil(() => changePass.Visible));
+                    clsMainControl.mode = MODE.Diagnostics_Mode;
+                    Assert.True(host.WaitUntil(() => !changePass.Visible && !Ui.Find<Button>(mm, "btnSetAllPara").Visible));
                 }
                 finally
                 {
