@@ -167,15 +167,23 @@ namespace LCM510
             { "tbPowerCorrectionCurrentPAQCW10", new[] { 62, 0x060A1B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower10
         };
 
-        /// <summary>check button name -> { module, control id, bit }: LCM510's bit table (clsMainControl.ParaNames.cs
-        /// AddBitParaName) for the same-named bits, as 010_LCM800/src/CtrMasterControl.2.cs/.6.cs read and set them</summary>
+        /// <summary>check button name -> { module, control id, bit }. The detection-enable word 0x070005 and the power
+        /// module's enable words as 005_LCM4000 lays them out (Common.cs MASTER_DETECT_ENABLE1, SLAVE_ID, SLAVE_ACDC_ENABLE,
+        /// SLAVE_DCDC_ENABLE; clsMainControl.3.cs), its slave module being LCM510's power module 0x20 (MODULE_ID.MasterPower,
+        /// the twelve DC/DCs of CtrDCDCModule); bits 005_LCM4000 leaves unnamed from LCM510's bit table
+        /// (clsMainControl.ParaNames.cs), as 010_LCM800/src/CtrMasterControl.2.cs/.6.cs read and set them.</summary>
         public static readonly Dictionary<string, int[]> bitMap = new Dictionary<string, int[]>
         {
-            { "myBtnHumidityDetect", new[] { 62, 0x070005, 1 } },   // 湿度报警使能
-            { "myBtnEnableLaserWaterFlow", new[] { 62, 0x070005, 2 } },   // 激光器水流量计1使能
-            { "myBtnEnableFiberWaterFlow", new[] { 62, 0x070005, 3 } },   // 输出光缆水流量计使能
+            { "myBtnEmissionDetect1", new[] { 62, 0x070005, 0 } },
+            { "myBtnEmissionDetect2", new[] { 62, 0x070005, 1 } },
+            { "myBtnPowerDetect1", new[] { 62, 0x070005, 2 } },
+            { "myBtnPowerDetect2", new[] { 62, 0x070005, 3 } },
             { "myBtnAvgPowerHighDetect", new[] { 62, 0x070005, 11 } },   // QCW模式平均功率过高检测
-            { "myBtnLaserWaterFlowPulse", new[] { 62, 0x070005, 19 } },   // 激光器水流量计1为脉冲式
+            { "myBtnTemp1Detect", new[] { 62, 0x070005, 16 } },
+            { "myBtnTemp2Detect", new[] { 62, 0x070005, 17 } },
+            { "myBtnTemp3Detect", new[] { 62, 0x070005, 18 } },
+            { "myBtnTemp4Detect", new[] { 62, 0x070005, 19 } },
+            { "myBtnTemp5Detect", new[] { 62, 0x070005, 20 } },
             { "myBtnRecordLanguage", new[] { 62, 0x070005, 23 } },   // 故障记录语言
             { "myBtnProgramModeTimeUnit100MicroSecond", new[] { 62, 0x070005, 28 } },   // 编程模式时间单位为0.1ms
             { "myBtnFieldBus1", new[] { 62, 0x070101, 18 } },
@@ -185,6 +193,30 @@ namespace LCM510
             { "myBtnQDMonitor", new[] { 62, 0x070101, 22 } },   // QD监控模块
             { "myBtnSerialPortFieldBus", new[] { 62, 0x070101, 25 } },   // 串口总线
             { "myBtnDehumiditySelf", new[] { 62, 0x070101, 26 } },   // 自制除湿模块
+            { "myBtnDetectACDC1Input", new[] { 32, 0x070001, 0 } },
+            { "myBtnDetectACDC2Input", new[] { 32, 0x070001, 1 } },
+            { "myBtnDetectACDC3Input", new[] { 32, 0x070001, 2 } },
+            { "myBtnDetectACDC4Input", new[] { 32, 0x070001, 3 } },
+            { "myBtnDetectACDC1Output", new[] { 32, 0x070001, 4 } },
+            { "myBtnDetectACDC2Output", new[] { 32, 0x070001, 5 } },
+            { "myBtnDetectACDC3Output", new[] { 32, 0x070001, 6 } },
+            { "myBtnDetectACDC4Output", new[] { 32, 0x070001, 7 } },
+            { "myBtnACDC1Enable", new[] { 32, 0x070002, 0 } },
+            { "myBtnACDC2Enable", new[] { 32, 0x070002, 1 } },
+            { "myBtnACDC3Enable", new[] { 32, 0x070002, 2 } },
+            { "myBtnACDC4Enable", new[] { 32, 0x070002, 3 } },
+            { "myBtnDCDC1Enable", new[] { 32, 0x070003, 0 } },
+            { "myBtnDCDC2Enable", new[] { 32, 0x070003, 1 } },
+            { "myBtnDCDC3Enable", new[] { 32, 0x070003, 2 } },
+            { "myBtnDCDC4Enable", new[] { 32, 0x070003, 3 } },
+            { "myBtnDCDC5Enable", new[] { 32, 0x070003, 4 } },
+            { "myBtnDCDC6Enable", new[] { 32, 0x070003, 5 } },
+            { "myBtnDCDC7Enable", new[] { 32, 0x070003, 6 } },
+            { "myBtnDCDC8Enable", new[] { 32, 0x070003, 7 } },
+            { "myBtnDCDC9Enable", new[] { 32, 0x070003, 8 } },
+            { "myBtnDCDC10Enable", new[] { 32, 0x070003, 9 } },
+            { "myBtnDCDC11Enable", new[] { 32, 0x070003, 10 } },
+            { "myBtnDCDC12Enable", new[] { 32, 0x070003, 11 } },
         };
     }
 

@@ -85,18 +85,21 @@ namespace LCM510.Tests
                         Assert.Equal(expected, Master.Num(host, tb));
                     }
 
-                    // 总线配置: an enable button toggles through the page's handler and goes out as its bit
-                    Master.SelectPage(host, mm, "tabItemModule");
-                    var fieldBus2 = Ui.Find<myButtonCheck>(mm, "myBtnFieldBus2");
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, "btnReadOnlineState"));
-                    bool before = host.Invoke(() => fieldBus2.Checked);
-                    Act.Handler(host, mm, "myBtn_Click", fieldBus2);
-                    Assert.True(host.WaitUntil(() => fieldBus2.Checked != before));
-                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), Master.Set(host, mm, "btnSetOnlineState").msg);
-                    host.Invoke(() => fieldBus2.Checked = before);
-                    Master.Read(host, mm, "btnReadOnlineState");
-                    Assert.Equal(!before, host.Invoke(() => fieldBus2.Checked));
-                    Assert.Equal(!before, host.Invoke(() => clsMainControl.GetBitState(0x070101, 62, 19)));
+                    // enable buttons toggle through the page's handler and go out as their bit (总线配置; 电源监控 on the power module 0x20)
+                    foreach (var b in new[] { ("tabItemModule", "OnlineState", "myBtnFieldBus2", 0x070101, 62, 19), ("tabItem_Power", "PowerPara", "myBtnDCDC3Enable", 0x070003, 32, 2) })
+                    {
+                        Master.SelectPage(host, mm, b.Item1);
+                        var btn = Ui.Find<myButtonCheck>(mm, b.Item3);
+                        Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess), Master.Read(host, mm, "btnRead" + b.Item2));
+                        bool before = host.Invoke(() => btn.Checked);
+                        Act.Handler(host, mm, "myBtn_Click", btn);
+                        Assert.True(host.WaitUntil(() => btn.Checked != before));
+                        Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), Master.Set(host, mm, "btnSet" + b.Item2).msg);
+                        host.Invoke(() => btn.Checked = before);
+                        Master.Read(host, mm, "btnRead" + b.Item2);
+                        Assert.Equal(!before, host.Invoke(() => btn.Checked));
+                        Assert.Equal(!before, host.Invoke(() => clsMainControl.GetBitState(b.Item4, b.Item5, b.Item6)));
+                    }
 
                     // 系统参数: model, MQTT and WiFi through their own commands
                     Master.SelectPage(host, mm, "tabItem_SystemPara");
