@@ -87,7 +87,8 @@ namespace LCM910.Tests
             ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox") && f.Visible)) != null, seconds);
             if (box == null)
                 return null;
-            string text = ui.Invoke(() => string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { box.Text })));
+            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            string text = ui.Invoke(() => (string)field?.GetValue(box) ?? box.Text);
             ui.Invoke(() => box.Close());
             return text;
         }

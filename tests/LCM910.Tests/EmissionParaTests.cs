@@ -1,0 +1,63 @@
+using System.Windows.Forms;
+using LCM910;
+using Xunit;
+
+namespace LCM910.Tests
+{
+    /// <summary>Issue 16 jobs 5 and 6: emission parameters, slow up/down time, program id, clear alarm.</summary>
+    public class EmissionParaTests : IClassFixture<Lcm910Sim>
+    {
+        [Fact]
+        public void Emission_parameters_and_slow_times_are_set_then_read_back()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Control_Mode;
+                Control page = Lcm910.Page();
+                TextBox percent = Lcm910.Find<TextBox>(page, "tbControlPowerPercent"), rate = Lcm910.Find<TextBox>(page, "tbControlFrequency"),
+                        pulse = Lcm910.Find<TextBox>(page, "tbControlPulseWidth"), up = Lcm910.Find<TextBox>(page, "tbSlowUpTime"),
+                        down = Lcm910.Find<TextBox>(page, "tbSlowDownTime");
+                ui.Invoke(() => { percent.Text = "30"; rate.Text = "2000"; pulse.Text = "0.2"; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetPowerPara")));
+                Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Invoke(() => { percent.Text = ""; rate.Text = ""; pulse.Text = ""; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadPowerPara")));
+                Assert.True(ui.WaitUntil(() => percent.Text == "30.0" && rate.Text == "2000" && pulse.Text == "0.2"), "read back: " + percent.Text + " " + rate.Text + " " + pulse.Text);
+
+                ui.Invoke(() => { up.Text = "250"; down.Text = "150"; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetSlowTime")));
+                Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Invoke(() => { up.Text = ""; down.Text = ""; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadSlowTime")));
+                Assert.True(ui.WaitUntil(() => up.Text == "250" && down.Text == "150"), "slow times read back");
+            }
+        }
+
+        [Fact]
+        public void Program_id_is_listed_selected_and_read_and_alarms_are_cleared()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Control_Mode;
+                Control page = Lcm910.Page();
+                ComboBox id = Lcm910.Find<ComboBox>(page, "cbxProgramID");
+                // a laser that holds program 3 (one order): written as the program page does, with 0x77
+                byte[] data = new byte[16 + 12];
+                data[3] = 3; data[7] = 1; data[15] = 1;
+                clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(
+                    clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), CMD_TYPE.CMD_PRO_SET, data, data.Length)));
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadProgramID")));
+                Assert.True(ui.WaitUntil(() => id.Items.Count == 1 && (string)id.Items[0] == "3"), "program list (0x75)");
+                ui.Invoke(() => id.Text = "3");
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetProgramID")));
+                Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Invoke(() => id.Text = "");
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadProgramID")));
+                Assert.True(ui.WaitUntil(() => id.Text == "3"), "SPN stored, RPN reads it");
+
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnClearAlarm")));
+                Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+            }
+        }
+    }
+}
