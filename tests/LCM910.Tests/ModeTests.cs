@@ -1,0 +1,92 @@
+using System.Configuration;
+using System.Linq;
+using System.Windows.Forms;
+using LCM910;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM910.Tests
+{
+    /// <summary>Issue 16 job 7: user mode and passwords (configured and device), laser code and QR code, change password, reset.</summary>
+    public class ModeTests : IClassFixture<Lcm910Sim>
+    {
+        private static FormMode OpenMode(UiHost ui, int mode)
+        {
+            ui.Post(() => Lcm910.Click(Lcm910.Find<PictureBox>(ui.Form, "pbSelectMode")));
+            FormMode form = ui.WaitForForm<FormMode>();
+            ui.Invoke(() => Lcm910.Find<ComboBox>(form, "cbxMode").SelectedIndex = mode);
+            return form;
+        }
+
+        private static string Set(UiHost ui, FormMode form, string password)
+        {
+            ui.Invoke(() => Lcm910.Find<TextBox>(form, "tbPassword").Text = password);
+            ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(form, "btnSet")));
+            return Lcm910.TakeMessageBox(ui);
+        }
+
+        [Fact]
+        public void Control_mode_takes_the_configured_password_and_debug_mode_the_device_password()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+                FormMode form = OpenMode(ui, (int)MODE.Control_Mode);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed), Set(ui, form, "wrong"));
+                Assert.Equal(MODE.Monitor_Mode, clsMainControl.mode);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Set(ui, form, "123456"));
+                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.Control_Mode));
+
+                // Debug: ex-factory laser (bit 21 of 0x70281 clear) shows its laser code (0x41) and its QR code;
+                // its password goes out as the hex digits typed (PassStrToHexByte2)
+                form = OpenMode(ui, (int)MODE.Debug_Mode);
+                Assert.Equal("01234-56789-ABCDE-F0011", ui.Invoke(() => Lcm910.Find<Label>(form, "lblLaserCode").Text));
+                Assert.NotNull(ui.Invoke(() => Lcm910.Find<PictureBox>(form, "pbCode").Image));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed), Set(ui, form, "87654321"));
+                Assert.Equal(MODE.Control_Mode, clsMainControl.mode);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Set(ui, form, "FFFFFFFF12345678"));
+                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.Debug_Mode));
+            }
+        }
+
+        [Fact]
+        public void Password_is_changed_with_the_old_one_and_reset_needs_the_device_password()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                FormMode form = OpenMode(ui, (int)MODE.Control_Mode);
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
+                FormChangePassword change = ui.WaitForForm<FormChangePassword>();
+                string Change(string old, string new1, string new2)
+                {
+                    ui.Invoke(() => { change.tbOldPassword.Text = old; change.tbNewPassword.Text = new1; change.tbNewPasswordAgain.Text = new2; });
+                    ui.Post(() => change.btnOK.PerformClick());
+                    return Lcm910.TakeMessageBox(ui);
+                }
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.PasswordError), Change("wrong", "654321", "654321"));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.TheNewPasswordsEnteredTwiceNotMatch), Change("123456", "654321", "654322"));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("123456", "654321", "654321"));
+                Assert.Equal("654321", clsMainControl.password);
+                Assert.Equal("654321", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Password"].Value);
+                change = null;
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
+                change = ui.WaitForForm<FormChangePassword>();
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("654321", "123456", "123456"));
+
+                ui.Invoke(() => Lcm910.Find<ComboBox>(form, "cbxMode").SelectedIndex = (int)MODE.Debug_Mode);
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblReset")));
+                FormReset reset = ui.WaitForForm<FormReset>();
+                string Reset(string super)
+                {
+                    ui.Invoke(() => reset.tbSuperPassword.Text = super);
+                    ui.Post(() => reset.btnReset.PerformClick());
+                    return Lcm910.TakeMessageBox(ui);
+                }
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_LengthError), Reset("1234"));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed), Reset("0011223344556677"));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Reset("FFFFFFFF12345678"));
+                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.None));
+            }
+        }
+    }
+}
