@@ -353,6 +353,7 @@ namespace LCM910
             resources.ApplyResources(this.pbSelectLanguage, "pbSelectLanguage");
             this.pbSelectLanguage.Name = "pbSelectLanguage";
             this.pbSelectLanguage.TabStop = false;
+            this.pbSelectLanguage.Click += new EventHandler(this.pbSelectLanguage_Click);
             resources.ApplyResources(this.pbMinSize, "pbMinSize");
             this.pbMinSize.Name = "pbMinSize";
             this.pbMinSize.TabStop = false;
