@@ -34,6 +34,24 @@ namespace LCM910.Tests
         }
 
         [Fact]
+        public void Ring_emission_parameters_of_the_CS920_page_are_set_then_read_back()
+        {
+            using (var ui = Lcm910.StartConnected(LASER_TYPE.CS920))
+            {
+                clsMainControl.mode = MODE.Control_Mode;
+                Control page = Lcm910.Page(LASER_TYPE.CS920);
+                TextBox percent = Lcm910.Find<TextBox>(page, "tbControlPowerPercentRing"), rate = Lcm910.Find<TextBox>(page, "tbControlFrequencyRing"),
+                        pulse = Lcm910.Find<TextBox>(page, "tbControlPulseWidthRing");
+                ui.Invoke(() => { percent.Text = "20"; rate.Text = "3000"; pulse.Text = "0.1"; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetPowerParaRing")));
+                Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Invoke(() => { percent.Text = ""; rate.Text = ""; pulse.Text = ""; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadPowerParaRing")));
+                Assert.True(ui.WaitUntil(() => percent.Text == "20.0" && rate.Text == "3000" && pulse.Text == "0.1"), "SRQCW read back: " + percent.Text + " " + rate.Text + " " + pulse.Text);
+            }
+        }
+
+        [Fact]
         public void Program_id_is_listed_selected_and_read_and_alarms_are_cleared()
         {
             using (var ui = Lcm910.StartConnected())
