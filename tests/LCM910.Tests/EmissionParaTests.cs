@@ -52,6 +52,30 @@ namespace LCM910.Tests
         }
 
         [Fact]
+        public void Power_compensation_is_read_and_set_through_the_confirmation_dialog()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Debug_Mode;
+                Button open = Lcm910.Find<Button>(Lcm910.Page(), "btnPowerCompen");
+                // the page hides this button in every mode (CtrMainControl910.cs.cs:343-405); its handler is run directly
+                ui.Post(() => Lcm910.Click(open));
+                FormPowerCompen compen = ui.WaitForForm<FormPowerCompen>();
+                Label factor = Lcm910.Find<Label>(compen, "lblPowerCompenFactor1");
+                Assert.True(ui.WaitUntil(() => factor.Text == "150%"), "read: " + factor.Text);
+                ui.Invoke(() => Lcm910.Find<TrackBar>(compen, "trackBarPowerCompenFactor1").Value = 80);
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(compen, "btnSet")));
+                FormSetParaDetail detail = ui.WaitForForm<FormSetParaDetail>();
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(detail, "btnSet")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(compen, "btnRead")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm910.TakeMessageBox(ui));
+                Assert.Equal("180%", ui.Invoke(() => factor.Text));
+                ui.Invoke(() => compen.Close());
+            }
+        }
+
+        [Fact]
         public void Program_id_is_listed_selected_and_read_and_alarms_are_cleared()
         {
             using (var ui = Lcm910.StartConnected())
