@@ -73,6 +73,30 @@ namespace LCM910.Tests
             return model == LASER_TYPE.CS910 ? (Control)clsMainControl.ctrMainControl910 : clsMainControl.ctrMainControl920;
         }
 
+        /// <summary>Opens the module parameter tab and clicks the module's node in the module tree; returns the page.</summary>
+        public static Control OpenModule(UiHost ui, MODULE_ID module)
+        {
+            var tab = Find<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl");
+            var tree = Find<TreeView>(ui.Form, "treeViewSlaveControl");
+            TreeNode node = null;
+            ui.WaitUntil(() => (node = tree.Nodes[0].Nodes.Cast<TreeNode>().FirstOrDefault(n => (int)n.Tag == (int)module)) != null);
+            ui.Invoke(() =>
+            {
+                tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().First(t => t.Name == "tabItemModulePara");
+                typeof(TreeView).GetMethod("OnNodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            });
+            return ui.Invoke(() => Find<Control>(ui.Form, "Container").Controls[0]);
+        }
+
+        /// <summary>Confirms the program's FormSetParaDetail and returns the message that follows.</summary>
+        public static string ConfirmSet(UiHost ui)
+        {
+            FormSetParaDetail detail = ui.WaitForForm<FormSetParaDetail>();
+            ui.Post(() => Click(Find<Button>(detail, "btnSet")));
+            return TakeMessageBox(ui);
+        }
+
         /// <summary>Clicks a control as the user does (its Click handlers run).</summary>
         public static void Click(Control c)
         {

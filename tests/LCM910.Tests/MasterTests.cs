@@ -1,0 +1,78 @@
+using System.Windows.Forms;
+using LCM910;
+using Xunit;
+
+namespace LCM910.Tests
+{
+    /// <summary>Issue 17 jobs 2, 3 and 5 on the master page (module tree: 主控模块).</summary>
+    public class MasterTests : IClassFixture<Lcm910Sim>
+    {
+        [Fact]
+        public void Wifi_and_mqtt_settings_are_set_then_read_back()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Debug_Mode;
+                Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+                TextBox name = Lcm910.Find<TextBox>(page, "tbWifiName"), pass = Lcm910.Find<TextBox>(page, "tbWifiPass");
+                ui.Invoke(() => { name.Text = "Shop"; pass.Text = "secret99"; Lcm910.Find<RadioButton>(page, "rbtSTAmode").Checked = true; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetWifiPara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadWifiPara")));
+                Assert.Equal("Shop secret99 True", ui.Invoke(() => name.Text + " " + pass.Text + " " + Lcm910.Find<RadioButton>(page, "rbtSTAmode").Checked));
+
+                TextBox server = Lcm910.Find<TextBox>(page, "tbMqttServer"), port = Lcm910.Find<TextBox>(page, "tbMqttPort"), mpass = Lcm910.Find<TextBox>(page, "tbMqttPassword");
+                ui.Invoke(() => { server.Text = "127.0.0.1"; port.Text = "1884"; mpass.Text = "mq"; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetMqttPara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                ui.Invoke(() => { server.Text = ""; port.Text = ""; mpass.Text = ""; Lcm910.Click(Lcm910.Find<Button>(page, "btnReadMqttPara")); });
+                Assert.Equal("127.0.0.1:1884 mq", ui.Invoke(() => server.Text + ":" + port.Text + " " + mpass.Text));
+            }
+        }
+
+        [Fact]
+        public void Module_enable_table_is_read_and_written_through_the_confirmation()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Debug_Mode;
+                Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+                var module1 = Lcm910.Find<myButtonCheck>(page, "myBtnOpticalModule1");
+                var module5 = Lcm910.Find<myButtonCheck>(page, "myBtnOpticalModule5");
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadModuleOnlinePara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm910.TakeMessageBox(ui));
+                Assert.True(ui.Invoke(() => module1.Checked && !module5.Checked), "online word 0x70001 shown");
+
+                ui.Invoke(() => Lcm910.Click(module5));
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetModuleOnlinePara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.ConfirmSet(ui));
+                Assert.True(ui.WaitUntil(() => clsMainControl.GetBitState(62, 0x70001, 5)), "module 5 enabled on the laser");
+                var tree = Lcm910.Find<TreeView>(ui.Form, "treeViewSlaveControl");
+                Assert.True(ui.WaitUntil(() => { foreach (TreeNode n in tree.Nodes[0].Nodes) if ((int)n.Tag == 5) return true; return false; }), "module 5 in the tree");
+            }
+        }
+
+        [Fact]
+        public void Power_linearity_is_initialised_written_and_read_back()
+        {
+            using (var ui = Lcm910.StartConnected())
+            {
+                clsMainControl.mode = MODE.Debug_Mode;
+                Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+                ui.Invoke(() => Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex = 1);
+                ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnInitPowerLinearPara")));
+                TextBox target5 = Lcm910.Find<TextBox>(page, "tbPowerLinearTargetPower5"), set5 = Lcm910.Find<TextBox>(page, "tbPowerLinearSetPower5");
+                Assert.Equal("50 50", ui.Invoke(() => target5.Text + " " + set5.Text));
+                ui.Invoke(() => set5.Text = "52");
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetPowerLinearPara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.ConfirmSet(ui));
+                ui.Invoke(() => { target5.Text = ""; set5.Text = ""; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadPowerLinearPara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm910.TakeMessageBox(ui));
+                Assert.Equal(1, ui.Invoke(() => Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex));
+                Assert.Equal(50d, double.Parse(ui.Invoke(() => target5.Text)));
+                Assert.Equal(52d, double.Parse(ui.Invoke(() => set5.Text)));
+            }
+        }
+    }
+}
