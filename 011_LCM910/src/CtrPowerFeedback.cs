@@ -1,12 +1,11 @@
-// Stand-in: CtrPowerFeedback exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
-using System.Windows.Forms;
-
+// Stand-in: CtrPowerFeedback (FormMain.4.cs) exists nowhere in the tree; the module's register page (ModuleRegisterPage) for MODULE_ID.PowerFeedback.
 namespace LCM910
 {
-    public partial class CtrPowerFeedback : UserControl
+    public partial class CtrPowerFeedback : ModuleRegisterPage
     {
-        public CtrPowerFeedback()
+        public CtrPowerFeedback() : base(MODULE_ID.PowerFeedback)
         {
+            Name = "CtrPowerFeedback";
         }
     }
 }

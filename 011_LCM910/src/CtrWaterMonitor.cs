@@ -1,16 +1,11 @@
-// Stand-in: CtrWaterMonitor exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
-using System.Windows.Forms;
-
+// Stand-in: CtrWaterMonitor (FormMain.4.cs) exists nowhere in the tree; the module's register page (ModuleRegisterPage) for MODULE_ID.WaterMonitor.
 namespace LCM910
 {
-    public partial class CtrWaterMonitor : UserControl
+    public partial class CtrWaterMonitor : ModuleRegisterPage
     {
-        public CtrWaterMonitor()
+        public CtrWaterMonitor() : base(MODULE_ID.WaterMonitor)
         {
-        }
-
-        public void LoadLanguage()
-        {
+            Name = "CtrWaterMonitor";
         }
     }
 }
