@@ -8,8 +8,17 @@ using Xunit;
 namespace LCM910.Tests
 {
     /// <summary>Issue 16 jobs 1 and 7: select laser, licence and lock dates, language, about, window.</summary>
-    public class DialogTests : IClassFixture<Lcm910Sim>
+    [Collection("LCM910")]
+    public class DialogTests
     {
+        private readonly UiHost Ui;
+
+        public DialogTests(Lcm910App app)
+        {
+            Ui = app.Ui;
+            Lcm910.CloseDialogs(Ui);
+        }
+
         private static T Open<T>(UiHost ui, string picture) where T : Form
         {
             ui.Post(() => Lcm910.Click(Lcm910.Find<PictureBox>(ui.Form, picture)));
@@ -19,7 +28,7 @@ namespace LCM910.Tests
         [Fact]
         public void Select_laser_refuses_a_malformed_address_and_connects_to_a_good_one()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 FormSelectLaser select = Open<FormSelectLaser>(ui, "pbSelectLaser");
                 ui.Invoke(() => select.tbLaserIP.Text = "127.0.0.300");
@@ -40,7 +49,7 @@ namespace LCM910.Tests
         [Fact]
         public void Licence_shows_the_lock_dates_and_the_laser_refuses_lock_codes()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 clsMainControl.mode = MODE.Debug_Mode;
                 FormLicense licence = Open<FormLicense>(ui, "pbLicense");
@@ -59,7 +68,7 @@ namespace LCM910.Tests
         [Fact]
         public void Language_about_and_drag()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 FormLanguage language = Open<FormLanguage>(ui, "pbSelectLanguage");
                 ui.Invoke(() => { language.rbEnglish.Checked = true; language.btnOK.PerformClick(); });

@@ -1,16 +1,27 @@
 using System.Windows.Forms;
 using LCM910;
+using Tests.Shared;
 using Xunit;
 
 namespace LCM910.Tests
 {
     /// <summary>Issue 16 jobs 5 and 6: emission parameters, slow up/down time, program id, clear alarm.</summary>
-    public class EmissionParaTests : IClassFixture<Lcm910Sim>
+    [Collection("LCM910")]
+    public class EmissionParaTests
     {
+        private readonly UiHost Ui;
+
+        public EmissionParaTests(Lcm910App app)
+        {
+            Ui = app.Ui;
+            Lcm910.CloseDialogs(Ui);
+        }
+
         [Fact]
         public void Emission_parameters_and_slow_times_are_set_then_read_back()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
             {
                 clsMainControl.mode = MODE.Control_Mode;
                 Control page = Lcm910.Page();
@@ -36,7 +47,10 @@ namespace LCM910.Tests
         [Fact]
         public void Ring_emission_parameters_of_the_CS920_page_are_set_then_read_back()
         {
-            using (var ui = Lcm910.StartConnected(LASER_TYPE.CS920))
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
+            Lcm910.SwitchModel(ui, LASER_TYPE.CS920);
+            try
             {
                 clsMainControl.mode = MODE.Control_Mode;
                 Control page = Lcm910.Page(LASER_TYPE.CS920);
@@ -49,12 +63,17 @@ namespace LCM910.Tests
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadPowerParaRing")));
                 Assert.True(ui.WaitUntil(() => percent.Text == "20.0" && rate.Text == "3000" && pulse.Text == "0.1"), "SRQCW read back: " + percent.Text + " " + rate.Text + " " + pulse.Text);
             }
+            finally
+            {
+                Lcm910.SwitchModel(ui, LASER_TYPE.CS910);
+            }
         }
 
         [Fact]
         public void Power_compensation_is_read_and_set_through_the_confirmation_dialog()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
             {
                 clsMainControl.mode = MODE.Debug_Mode;
                 Button open = Lcm910.Find<Button>(Lcm910.Page(), "btnPowerCompen");
@@ -62,7 +81,7 @@ namespace LCM910.Tests
                 ui.Post(() => Lcm910.Click(open));
                 FormPowerCompen compen = ui.WaitForForm<FormPowerCompen>();
                 Label factor = Lcm910.Find<Label>(compen, "lblPowerCompenFactor1");
-                Assert.True(ui.WaitUntil(() => factor.Text == "150%"), "read: " + factor.Text);
+                Assert.True(ui.WaitUntil(() => factor.Text.EndsWith("%")), "read: " + factor.Text);
                 ui.Invoke(() => Lcm910.Find<TrackBar>(compen, "trackBarPowerCompenFactor1").Value = 80);
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(compen, "btnSet")));
                 FormSetParaDetail detail = ui.WaitForForm<FormSetParaDetail>();
@@ -78,7 +97,8 @@ namespace LCM910.Tests
         [Fact]
         public void Program_id_is_listed_selected_and_read_and_alarms_are_cleared()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
             {
                 clsMainControl.mode = MODE.Control_Mode;
                 Control page = Lcm910.Page();

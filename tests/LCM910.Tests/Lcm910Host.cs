@@ -43,6 +43,31 @@ namespace LCM910.Tests
         }
     }
 
+    /// <summary>
+    /// One program for all tests, as in a run: the stand-in and FormMain started once (127.0.0.1 CS910). The program
+    /// keeps its state in statics and threads of clsMainControl, so a second FormMain in the same process would share
+    /// and race with the first one.
+    /// </summary>
+    public class Lcm910App : IDisposable
+    {
+        public readonly Lcm910Sim Sim = new Lcm910Sim();
+        public readonly UiHost Ui;
+
+        public Lcm910App()
+        {
+            Ui = Lcm910.StartConnected();
+        }
+
+        public void Dispose()
+        {
+            Ui.Dispose();
+            Sim.Dispose();
+        }
+    }
+
+    [Xunit.CollectionDefinition("LCM910")]
+    public class Lcm910Collection : Xunit.ICollectionFixture<Lcm910App> { }
+
     /// <summary>Starts FormMain as Program.Main does with the args "127.0.0.1 MODEL".</summary>
     public static class Lcm910
     {
@@ -66,6 +91,33 @@ namespace LCM910.Tests
             ui.WaitUntil(() => clsMainControl.bCommState && Page(model) != null
                 && Find<TextBox>(Page(model), "tbCurrentInternalControlFrequency").Text != "-", 30);
             return ui;
+        }
+
+        /// <summary>Closes every dialog a previous test left open (a modal dialog keeps the main window disabled).</summary>
+        public static void CloseDialogs(UiHost ui)
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Form open = ui.Invoke(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f != ui.Form));
+                if (open == null)
+                    return;
+                ui.Invoke(() => open.Close());
+                System.Threading.Thread.Sleep(200);
+            }
+        }
+
+        /// <summary>Selects a tab of the main window (the main page refreshes while its tab is shown).</summary>
+        public static void ShowTab(UiHost ui, string tabItem)
+        {
+            var tab = Find<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl");
+            ui.Invoke(() => tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().First(t => t.Name == tabItem));
+        }
+
+        /// <summary>Switches the laser type as the search does; FormMain swaps its pages on the next tick.</summary>
+        public static void SwitchModel(UiHost ui, LASER_TYPE model)
+        {
+            clsMainControl.laserType = model;
+            ui.WaitUntil(() => Page(model)?.Parent != null && Find<TextBox>(Page(model), "tbCurrentInternalControlFrequency").Text != "-", 30);
         }
 
         public static Control Page(LASER_TYPE model = LASER_TYPE.CS910)

@@ -2,17 +2,28 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using LCM910;
+using Tests.Shared;
 using Xunit;
 
 namespace LCM910.Tests
 {
     /// <summary>Issue 16 jobs on the CS910 main page, against the stand-in (seed-lcm910.json).</summary>
-    public class MainPageTests : IClassFixture<Lcm910Sim>
+    [Collection("LCM910")]
+    public class MainPageTests
     {
+        private readonly UiHost Ui;
+
+        public MainPageTests(Lcm910App app)
+        {
+            Ui = app.Ui;
+            Lcm910.CloseDialogs(Ui);
+        }
+
         [Fact]
         public void Live_page_shows_voltages_duty_pulse_water_temperatures_and_times()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
             {
                 Control page = Lcm910.Page();
                 Assert.True(ui.WaitUntil(() =>
@@ -27,7 +38,8 @@ namespace LCM910.Tests
         [Fact]
         public void Emission_starts_only_after_FormAlarm_is_confirmed_and_stops_with_off()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
             {
                 clsMainControl.mode = MODE.Control_Mode;
                 Control page = Lcm910.Page();
@@ -53,7 +65,8 @@ namespace LCM910.Tests
         [Fact]
         public void Main_power_guide_laser_external_control_AD_and_linear_follow_their_buttons()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
+            Lcm910.ShowTab(ui, "tabItemMain");
             {
                 clsMainControl.mode = MODE.Control_Mode;
                 Control page = Lcm910.Page();

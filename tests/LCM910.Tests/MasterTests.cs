@@ -1,16 +1,26 @@
 using System.Windows.Forms;
 using LCM910;
+using Tests.Shared;
 using Xunit;
 
 namespace LCM910.Tests
 {
     /// <summary>Issue 17 jobs 2, 3 and 5 on the master page (module tree: 主控模块).</summary>
-    public class MasterTests : IClassFixture<Lcm910Sim>
+    [Collection("LCM910")]
+    public class MasterTests
     {
+        private readonly UiHost Ui;
+
+        public MasterTests(Lcm910App app)
+        {
+            Ui = app.Ui;
+            Lcm910.CloseDialogs(Ui);
+        }
+
         [Fact]
         public void Wifi_and_mqtt_settings_are_set_then_read_back()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 clsMainControl.mode = MODE.Debug_Mode;
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
@@ -33,7 +43,7 @@ namespace LCM910.Tests
         [Fact]
         public void Module_enable_table_is_read_and_written_through_the_confirmation()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 clsMainControl.mode = MODE.Debug_Mode;
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
@@ -55,7 +65,7 @@ namespace LCM910.Tests
         [Fact]
         public void Power_linearity_is_initialised_written_and_read_back()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 clsMainControl.mode = MODE.Debug_Mode;
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);

@@ -8,8 +8,17 @@ using Xunit;
 namespace LCM910.Tests
 {
     /// <summary>Issue 16 job 7: user mode and passwords (configured and device), laser code and QR code, change password, reset.</summary>
-    public class ModeTests : IClassFixture<Lcm910Sim>
+    [Collection("LCM910")]
+    public class ModeTests
     {
+        private readonly UiHost Ui;
+
+        public ModeTests(Lcm910App app)
+        {
+            Ui = app.Ui;
+            Lcm910.CloseDialogs(Ui);
+        }
+
         private static FormMode OpenMode(UiHost ui, int mode)
         {
             ui.Post(() => Lcm910.Click(Lcm910.Find<PictureBox>(ui.Form, "pbSelectMode")));
@@ -28,7 +37,7 @@ namespace LCM910.Tests
         [Fact]
         public void Control_mode_takes_the_configured_password_and_debug_mode_the_device_password()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
                 clsMainControl.mode = MODE.Monitor_Mode;
                 FormMode form = OpenMode(ui, (int)MODE.Control_Mode);
@@ -52,28 +61,41 @@ namespace LCM910.Tests
         [Fact]
         public void Password_is_changed_with_the_old_one_and_reset_needs_the_device_password()
         {
-            using (var ui = Lcm910.StartConnected())
+            var ui = Ui;
             {
-                FormMode form = OpenMode(ui, (int)MODE.Control_Mode);
-                ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
-                FormChangePassword change = ui.WaitForForm<FormChangePassword>();
-                string Change(string old, string new1, string new2)
+                FormMode form = null;
+                try
                 {
-                    ui.Invoke(() => { change.tbOldPassword.Text = old; change.tbNewPassword.Text = new1; change.tbNewPasswordAgain.Text = new2; });
-                    ui.Post(() => change.btnOK.PerformClick());
-                    return Lcm910.TakeMessageBox(ui);
+                    form = OpenMode(ui, (int)MODE.Control_Mode);
+                    ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
+                    FormChangePassword change = ui.WaitForForm<FormChangePassword>();
+                    string Change(string old, string new1, string new2)
+                    {
+                        ui.Invoke(() => { change.tbOldPassword.Text = old; change.tbNewPassword.Text = new1; change.tbNewPasswordAgain.Text = new2; });
+                        ui.Post(() => change.btnOK.PerformClick());
+                        return Lcm910.TakeMessageBox(ui);
+                    }
+                    Assert.Equal(clsMainControl.GetLang(LANG_NAME.PasswordError), Change("wrong", "654321", "654321"));
+                    Assert.Equal(clsMainControl.GetLang(LANG_NAME.TheNewPasswordsEnteredTwiceNotMatch), Change("123456", "654321", "654322"));
+                    Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("123456", "654321", "654321"));
+                    Assert.Equal("654321", clsMainControl.password);
+                    Assert.Equal("654321", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Password"].Value);
+                    change = null;
+                    ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
+                    change = ui.WaitForForm<FormChangePassword>();
+                    Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("654321", "123456", "123456"));
                 }
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.PasswordError), Change("wrong", "654321", "654321"));
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.TheNewPasswordsEnteredTwiceNotMatch), Change("123456", "654321", "654322"));
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("123456", "654321", "654321"));
-                Assert.Equal("654321", clsMainControl.password);
-                Assert.Equal("654321", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Password"].Value);
-                change = null;
-                ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
-                change = ui.WaitForForm<FormChangePassword>();
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("654321", "123456", "123456"));
+                finally
+                {
+                    // the configured password goes back to the App.config one whatever happened above
+                    var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                    config.AppSettings.Settings["Password"].Value = "123456";
+                    config.Save(ConfigurationSaveMode.Modified);
+                    clsMainControl.password = "123456";
+                }
+                Lcm910.CloseDialogs(ui);
+                form = OpenMode(ui, (int)MODE.Debug_Mode);
 
-                ui.Invoke(() => Lcm910.Find<ComboBox>(form, "cbxMode").SelectedIndex = (int)MODE.Debug_Mode);
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblReset")));
                 FormReset reset = ui.WaitForForm<FormReset>();
                 string Reset(string super)
