@@ -9,43 +9,10 @@ using Xunit;
 
 namespace LCM399.Tests
 {
-    /// <summary>
-    /// The stand-in with LCM399's seed, started once for the collection. (Shared's LaserSimFixture mixes a
-    /// synchronous ReadLine with BeginOutputReadLine, which Mono refuses; this reads its output on a thread.)
-    /// </summary>
-    public class Lcm399Sim : IDisposable
+    /// <summary>The stand-in with LCM399's seed, started once for the collection.</summary>
+    public class Lcm399Sim : LaserSimFixture
     {
-        private readonly System.Diagnostics.Process process;
-
-        public Lcm399Sim()
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm399.json");
-            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\" --seed \"" + seed + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            var ready = new ManualResetEventSlim();
-            var reader = new Thread(() =>
-            {
-                string line;
-                while ((line = process.StandardOutput.ReadLine()) != null)
-                    if (line.StartsWith("LaserSim listening")) ready.Set();
-                ready.Set();
-            });
-            reader.IsBackground = true;
-            reader.Start();
-            if (!ready.Wait(TimeSpan.FromSeconds(30)) || process.HasExited)
-                throw new InvalidOperationException("the device stand-in did not start");
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.Dispose();
-        }
+        public Lcm399Sim() : base("--seed \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm399.json") + "\"") { }
     }
 
     /// <summary>
@@ -79,8 +46,13 @@ namespace LCM399.Tests
         /// <summary>A control (or other field) of a form or user control, by its designer name.</summary>
         public static T Field<T>(object owner, string name)
         {
-            FieldInfo f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return (T)f.GetValue(owner);
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         public T Control<T>(string name) { return Field<T>(Form, name); }
@@ -92,33 +64,87 @@ namespace LCM399.Tests
                 .Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>Raises a control's Click event (as a click does, whether or not its page is shown).</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>
         /// Starts an action on the UI thread and answers the message boxes it shows (OK), returning their
         /// texts once the action is done and no box is left open.
         /// </summary>
         public string[] RunWithMessageBoxes(Action action, int seconds = 20)
         {
+            return RunWithDialogs(action, null, seconds);
+        }
+
+        /// <summary>
+        /// As RunWithMessageBoxes; other dialogs the action opens go to <paramref name="dialog"/>, which
+        /// answers them (returns true) or leaves them (false).
+        /// </summary>
+        public string[] RunWithDialogs(Action action, Func<Form, bool> dialog, int seconds = 20)
+        {
             var texts = new System.Collections.Generic.List<string>();
             var done = new ManualResetEventSlim();
-            Host.Post(() => { try { action(); } finally { done.Set(); } });
+            var handled = new System.Collections.Generic.HashSet<Form>();
+            Exception error = null;
+            Host.Post(() => { try { action(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
             var watch = System.Diagnostics.Stopwatch.StartNew();
             while (watch.Elapsed.TotalSeconds < seconds)
             {
-                Form box = null;
-                Host.Invoke(() => { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible); });
+                Form box = null, other = null;
+                Host.Invoke(() =>
+                {
+                    box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    other = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible && f.GetType().Name != "MessageBoxForm" && !handled.Contains(f));
+                });
                 if (box != null)
                 {
                     Host.Invoke(() => { texts.Add(MessageText(box)); box.Close(); });
+                    continue;
+                }
+                if (other != null && dialog != null)
+                {
+                    handled.Add(other);
+                    Host.Invoke(() => dialog(other));
                     continue;
                 }
                 if (done.IsSet)
                     break;
                 Thread.Sleep(50);
             }
+            if (error != null)
+                throw new InvalidOperationException("the handler failed", error);
             return texts.ToArray();
         }
 
-        static string MessageText(Form box)
+        /// <summary>Waits for a message box the program shows on its own (e.g. from a timer), closes it, returns its text.</summary>
+        public string WaitMessageBox(int seconds)
+        {
+            Form box = null;
+            if (!Host.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds))
+                return null;
+            string text = null;
+            Host.Invoke(() => { text = MessageText(box); box.Close(); });
+            return text;
+        }
+
+        /// <summary>Answers Mono's open/save file dialog with a file name, as typing it and pressing Open/Save does.</summary>
+        public static bool AnswerFileDialog(Form form, string path)
+        {
+            if (form.GetType().Name != "DialogForm")
+                return false;
+            object owner = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Select(f => f.GetValue(form)).OfType<FileDialog>().FirstOrDefault();
+            if (owner == null)
+                return false;
+            Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Field<Button>(owner, "openSaveButton").PerformClick();
+            return true;
+        }
+
+        public static string MessageText(Form box)
         {
             FieldInfo f = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             return f != null ? (string)f.GetValue(box) : box.Text;
