@@ -84,5 +84,35 @@ namespace LCM910.Tests
                 Assert.Equal(52d, double.Parse(ui.Invoke(() => set5.Text)));
             }
         }
+
+        [Fact]
+        public void Model_time_use_time_fibre_break_and_device_password_are_written_to_the_laser()
+        {
+            var ui = Ui;
+            clsMainControl.mode = MODE.Debug_Mode;
+            Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+            string Press(string button)
+            {
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, button)));
+                return Lcm910.TakeMessageBox(ui);
+            }
+            string ok = clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess);
+            TextBox model = Lcm910.Find<TextBox>(page, "tbLaserModel");
+            ui.Invoke(() => model.Text = "CS910-8000W");
+            Assert.Equal(ok, Press("btnSetLaserModel"));
+            ui.Invoke(() => { model.Text = ""; Lcm910.Click(Lcm910.Find<Button>(page, "btnReadLaserModel")); });
+            Assert.Equal("CS910-8000W", ui.Invoke(() => model.Text));
+
+            ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadComputerTime")));
+            Assert.Equal(ok, Press("btnSetLaserTime"));
+            Assert.Equal(ok, Press("btnResetLaserUseTime"));   // zeroes the use times and writes them (0x69)
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_ClearSuccess), Press("btnClearFiberBreakAlarm"));
+
+            TextBox p1 = Lcm910.Find<TextBox>(page, "tbPassword1"), p2 = Lcm910.Find<TextBox>(page, "tbPassword2");
+            ui.Invoke(() => { p1.Text = "1234"; p2.Text = "4321"; });
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_PassError), Press("btnSetPassword"));
+            ui.Invoke(() => { p1.Text = "12345678"; p2.Text = "12345678"; });
+            Assert.Equal(ok, Press("btnSetPassword"));
+        }
     }
 }
