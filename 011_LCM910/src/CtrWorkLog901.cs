@@ -171,7 +171,7 @@ namespace LCM910
         private void btnSaveFaultRecord_Click(object sender, EventArgs e)
         {
             // The time stamp in the name gives each save a new file, e.g. "20240131 154502.txt".
-            LogHelper.UpdateAlarmFolder(Application.StartupPath + @"\Log_" + "LCM910" + @"\Alarm\" + DateTime.Now.ToString("yyyyMMdd HHmmss") + ".txt");
+            LogHelper.UpdateAlarmFolder(Path.Combine(Application.StartupPath, "Log_" + "LCM910", "Alarm", DateTime.Now.ToString("yyyyMMdd HHmmss") + ".txt"));
             for (int i = 0; i < lvFault.Items.Count; i++)
             {
                 String strInfo = "";
@@ -179,7 +179,7 @@ namespace LCM910
                 LogHelper.WriteAlarmLog(strInfo);
             }
             // The folder is opened only if it exists after the rows are written.
-            string tempDllFolder = Application.StartupPath + @"\Log_" + "LCM910" + @"\Alarm\";
+            string tempDllFolder = Path.Combine(Application.StartupPath, "Log_" + "LCM910", "Alarm");
             if (!Directory.Exists(tempDllFolder))
             {
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.NotFountDirectory));
