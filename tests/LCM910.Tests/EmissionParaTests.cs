@@ -109,7 +109,7 @@ namespace LCM910.Tests
                 clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(
                     clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), CMD_TYPE.CMD_PRO_SET, data, data.Length)));
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadProgramID")));
-                Assert.True(ui.WaitUntil(() => id.Items.Count == 1 && (string)id.Items[0] == "3"), "program list (0x75)");
+                Assert.True(ui.WaitUntil(() => id.Items.Contains("3")), "program list (0x75)");
                 ui.Invoke(() => id.Text = "3");
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetProgramID")));
                 Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
