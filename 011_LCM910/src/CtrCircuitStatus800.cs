@@ -1,12 +1,11 @@
-// Stand-in: CtrCircuitStatus800 exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
-using System.Windows.Forms;
-
+// Stand-in: CtrCircuitStatus800 (FormMain.3.cs:128, shown with the safety circuit) exists nowhere in the tree; its status words' lamps (BitLampPage): beam combiner state 0x70081 (poll list Type_CircuitStatus) and the master's interlock word 0x70181.
 namespace LCM910
 {
-    public partial class CtrCircuitStatus800 : UserControl
+    public partial class CtrCircuitStatus800 : BitLampPage
     {
-        public CtrCircuitStatus800()
+        public CtrCircuitStatus800() : base(0, 0x70081, 62, 0x70181)
         {
+            Name = "CtrCircuitStatus800";
         }
     }
 }

@@ -1,12 +1,11 @@
-// Stand-in: CtrCircuitStatus901 exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
-using System.Windows.Forms;
-
+// Stand-in: CtrCircuitStatus901 (FormMain.3.cs:132) exists nowhere in the tree; its status words' lamps (BitLampPage): beam combiner state 0x70081 (poll list Type_CircuitStatus).
 namespace LCM910
 {
-    public partial class CtrCircuitStatus901 : UserControl
+    public partial class CtrCircuitStatus901 : BitLampPage
     {
-        public CtrCircuitStatus901()
+        public CtrCircuitStatus901() : base(0, 0x70081)
         {
+            Name = "CtrCircuitStatus901";
         }
     }
 }

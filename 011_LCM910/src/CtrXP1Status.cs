@@ -1,12 +1,11 @@
-// Stand-in: CtrXP1Status exists nowhere in the tree; declared with the members its callers use (behaviour: later LCM910 issue).
-using System.Windows.Forms;
-
+// Stand-in: CtrXP1Status (FormMain.2.cs:177) exists nowhere in the tree; its status words' lamps (BitLampPage): XP1 inputs and outputs, master words 0x70381 and 0x70481 (poll list Type_XP1Status).
 namespace LCM910
 {
-    public partial class CtrXP1Status : UserControl
+    public partial class CtrXP1Status : BitLampPage
     {
-        public CtrXP1Status()
+        public CtrXP1Status() : base(62, 0x70381, 62, 0x70481)
         {
+            Name = "CtrXP1Status";
         }
     }
 }
