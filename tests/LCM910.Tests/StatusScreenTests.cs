@@ -71,5 +71,34 @@ namespace LCM910.Tests
                 ui.Invoke(() => analysis.cbxEnable.Checked = false);
             }
         }
+
+        private static void WriteOnLaser(uint id, uint value)
+        {
+            // the laser's own state changes (as the unit would raise an alarm): a register write frame (0x32)
+            byte[] data = { (byte)(id >> 24), (byte)(id >> 16), (byte)(id >> 8), (byte)id, (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
+            clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(
+                clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), MSG_LENGTH.MasterWritePara, data, data.Length)));
+        }
+
+        [Fact]
+        public void Alarm_page_lists_the_laser_alarms_while_they_stand()
+        {
+            var ui = Ui;
+            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.ShowTab(ui, "tabItemAlarm");
+            Control alarms = ui.Invoke(() => Lcm910.Find<Control>(ui.Form, "tabCtrAlarm").Controls[0]);
+            bool Listed() => Lcm910.Find<Control>(alarms, "pAlarmContentMaster").Controls.Cast<Control>()
+                .SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).Any(c => c.Text.Contains("高温异常"));
+            try
+            {
+                WriteOnLaser(0x073E0081, 0x00000206);   // state word 1 with bit 1 (high temperature) set
+                Assert.True(ui.WaitUntil(Listed, 20), "high-temperature alarm listed");
+            }
+            finally
+            {
+                WriteOnLaser(0x073E0081, 0x00000204);
+            }
+            Assert.True(ui.WaitUntil(() => !Listed(), 20), "gone once cleared");
+        }
     }
 }
