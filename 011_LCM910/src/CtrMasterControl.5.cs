@@ -397,7 +397,7 @@ namespace LCM910
                     sfd.Title = "Save";
                     sfd.FileName = "SN-" + clsMainControl.GetParaValue(62, 0x40003) + " Date-" + DateTime.Now.ToString("yyyyMMddHHmmss");
                     sfd.Filter = "rlp910文件(.rlp910)|*.rlp910";
-                    sfd.InitialDirectory = Application.StartupPath + @"\Parameter_LCM910";
+                    sfd.InitialDirectory = Path.Combine(Application.StartupPath, "Parameter_LCM910");
                     if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         try
@@ -481,7 +481,7 @@ namespace LCM910
                 ofd.Multiselect = false;
                 ofd.Title = "请选择文件";
                 ofd.Filter = "rlp910文件(.rlp910)|*.rlp910";
-                ofd.InitialDirectory = Application.StartupPath + @"\Parameter_LCM910";
+                ofd.InitialDirectory = Path.Combine(Application.StartupPath, "Parameter_LCM910");
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
                     readLines = File.ReadAllLines(ofd.FileName, Encoding.Default);

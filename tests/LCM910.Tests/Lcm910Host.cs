@@ -106,6 +106,29 @@ namespace LCM910.Tests
             }
         }
 
+        /// <summary>Answers the file dialog the program opened (Mono's own dialog form): types the path and presses Save/Open.</summary>
+        public static string AnswerFileDialog(UiHost ui, string path)
+        {
+            Form dialog = null;
+            ui.WaitUntil(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != ui.Form && f.Visible
+                && f.Controls.Cast<Control>().Any(c => c is ComboBox))) != null);
+            if (dialog == null)
+                return "no file dialog";
+            return ui.Invoke(() =>
+            {
+                var all = new System.Collections.Generic.List<Control>();
+                void Walk(Control c) { foreach (Control k in c.Controls) { all.Add(k); Walk(k); } }
+                Walk(dialog);
+                ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
+                if (name == null || ok == null)
+                    return string.Join(",", all.Select(c => c.GetType().Name + ":" + c.Text));
+                name.Text = path;
+                ok.PerformClick();
+                return "ok";
+            });
+        }
+
         /// <summary>Selects a tab of the main window (the main page refreshes while its tab is shown).</summary>
         public static void ShowTab(UiHost ui, string tabItem)
         {

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using LCM910;
 using Tests.Shared;
@@ -113,6 +114,41 @@ namespace LCM910.Tests
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_PassError), Press("btnSetPassword"));
             ui.Invoke(() => { p1.Text = "12345678"; p2.Text = "12345678"; });
             Assert.Equal(ok, Press("btnSetPassword"));
+        }
+
+        [Fact]
+        public void Parameters_go_to_a_file_and_back_and_are_all_written()
+        {
+            var ui = Ui;
+            clsMainControl.mode = MODE.Debug_Mode;
+            Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lcm910-test.rlp910");
+            System.IO.File.Delete(file);
+            try
+            {
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSaveToFile")));
+                Assert.Equal("ok", Lcm910.AnswerFileDialog(ui, file));
+                string saved = Lcm910.TakeMessageBox(ui, 60);
+                Assert.True(saved != null && saved.StartsWith(clsMainControl.GetLang(LANG_NAME.ReadSuccessSaveCount)), saved);
+                string text = System.IO.File.ReadAllText(file);
+                Assert.True(text.Contains("0x043E0003=000DE2B1"), string.Join(" ", text.Split(new[] { "\n", "\r" }, System.StringSplitOptions.RemoveEmptyEntries).Where(l => l.Contains("3E00")).Take(8)));   // serial number 910001
+
+                // the file's value goes into the page, marked as read from file; write-all then sends it
+                System.IO.File.WriteAllText(file, "0x043E0004=00001964\r\n");                // rated power 6500
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnLoadFromFile")));
+                Assert.Equal("ok", Lcm910.AnswerFileDialog(ui, file));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.LoadSuccess) + "1", Lcm910.TakeMessageBox(ui));
+                Assert.True(clsMainControl.DataBuffer[clsMainControl.GetCompleteID(62, 0x40004)].bReadFromFile);
+                Assert.Equal("6500", clsMainControl.GetParaValue(62, 0x40004));
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetAllPara")));
+                FormSetParaDetail detail = ui.WaitForForm<FormSetParaDetail>(5);
+                Assert.True(detail != null, Lcm910.TakeMessageBox(ui, 1));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.ConfirmSet(ui));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
         }
     }
 }
