@@ -27,7 +27,7 @@ namespace LCM910
             clbPara.Location = new Point(10, 40);
             clbPara.Size = new Size(460, 400);
             clbPara.CheckOnClick = true;
-            foreach (var p in clsMainControl.DataBuffer.Where(v => v.Value.moduleID == MODULE_ID.MasterControl && v.Value.controlID[1] >= 0x80)
+            foreach (var p in ModuleRegisterPage.Snapshot().Where(v => v.Value.moduleID == MODULE_ID.MasterControl && v.Value.controlID[1] >= 0x80)
                                                        .OrderBy(v => v.Key))
             {
                 paraIDs.Add(p.Key);

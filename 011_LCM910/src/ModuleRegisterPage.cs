@@ -24,7 +24,7 @@ namespace LCM910
             this.moduleID = moduleID;
             AutoScroll = true;
             int y = 40;
-            foreach (PARA_INFO p in clsMainControl.DataBuffer.Values.Where(v => v.moduleID == moduleID)
+            foreach (PARA_INFO p in Snapshot().Select(kv => kv.Value).Where(v => v.moduleID == moduleID)
                                         .OrderBy(v => v.controlID[1] >= 0x80).ThenBy(v => ControlID(v)).ToList())
             {
                 Label lbl = new Label();
@@ -72,6 +72,22 @@ namespace LCM910
             tmrRefresh.Interval = 500;
             tmrRefresh.Tick += (s, e) => ShowState();
             tmrRefresh.Enabled = true;
+        }
+
+        /// <summary>A copy of clsMainControl.DataBuffer; the receive threads update its entries while it is copied.</summary>
+        public static List<KeyValuePair<int, PARA_INFO>> Snapshot()
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    return clsMainControl.DataBuffer.ToList();
+                }
+                catch (InvalidOperationException) when (i < 20)
+                {
+                    System.Threading.Thread.Sleep(5);
+                }
+            }
         }
 
         private static int ControlID(PARA_INFO p)

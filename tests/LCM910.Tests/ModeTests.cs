@@ -80,7 +80,7 @@ namespace LCM910.Tests
                     Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("123456", "654321", "654321"));
                     Assert.Equal("654321", clsMainControl.password);
                     Assert.Equal("654321", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Password"].Value);
-                    change = null;
+                    Assert.True(ui.WaitUntil(() => !Application.OpenForms.OfType<FormChangePassword>().Any()), "closed after the change");
                     ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
                     change = ui.WaitForForm<FormChangePassword>();
                     Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Change("654321", "123456", "123456"));
