@@ -134,12 +134,12 @@ namespace LCM910.Tests
                 Assert.True(text.Contains("0x043E0003=000DE2B1"), string.Join(" ", text.Split(new[] { "\n", "\r" }, System.StringSplitOptions.RemoveEmptyEntries).Where(l => l.Contains("3E00")).Take(8)));   // serial number 910001
 
                 // the file's value goes into the page, marked as read from file; write-all then sends it
-                System.IO.File.WriteAllText(file, "0x043E0004=00001964\r\n");                // rated power 6500
+                System.IO.File.WriteAllText(file, "0x043E0002=00000005\r\n");                // laser address 5 (a register the poll does not read)
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnLoadFromFile")));
                 Assert.Equal("ok", Lcm910.AnswerFileDialog(ui, file));
                 Assert.Equal(clsMainControl.GetLang(LANG_NAME.LoadSuccess) + "1", Lcm910.TakeMessageBox(ui));
-                Assert.True(clsMainControl.DataBuffer[clsMainControl.GetCompleteID(62, 0x40004)].bReadFromFile);
-                Assert.Equal("6500", clsMainControl.GetParaValue(62, 0x40004));
+                Assert.True(clsMainControl.DataBuffer[clsMainControl.GetCompleteID(62, 0x40002)].bReadFromFile);
+                Assert.Equal("5", clsMainControl.GetParaValue(62, 0x40002));
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetAllPara")));
                 FormSetParaDetail detail = ui.WaitForForm<FormSetParaDetail>(5);
                 Assert.True(detail != null, Lcm910.TakeMessageBox(ui, 1));
