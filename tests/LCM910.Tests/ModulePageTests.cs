@@ -44,5 +44,21 @@ namespace LCM910.Tests
                 Assert.Equal(160d, double.Parse(ui.Invoke(() => pa.Text)));
             }
         }
+
+        [Fact]
+        public void Qd_beam_switch_water_and_power_feedback_pages_read_their_registers()
+        {
+            var ui = Ui;
+            clsMainControl.mode = MODE.Debug_Mode;
+            foreach (var page in new[] { (MODULE_ID.QDMonitor, "btnRead", LANG_NAME.MasterModule_Msg_ReadSuccess),
+                                         (MODULE_ID.BeamSwitchControl, "btnReadBasicPara", LANG_NAME.Main_Msg_ReadSuccess),
+                                         (MODULE_ID.WaterMonitor, "btnRead", LANG_NAME.Main_Msg_ReadSuccess),
+                                         (MODULE_ID.PowerFeedback, "btnRead", LANG_NAME.Main_Msg_ReadSuccess) })
+            {
+                Control control = Lcm910.OpenModule(ui, page.Item1);
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(control, page.Item2)));
+                Assert.Equal(page.Item1 + " " + clsMainControl.GetLang(page.Item3), page.Item1 + " " + Lcm910.TakeMessageBox(ui));
+            }
+        }
     }
 }
