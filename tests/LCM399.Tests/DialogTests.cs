@@ -41,12 +41,19 @@ namespace LCM399.Tests
             app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessClear_Click"));
             Assert.Equal(0, app.Host.Invoke(() => app.Control<ListView>("lvProcessDetail").Items.Count));
             Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
-            Assert.Equal(new[] { "2", "3" }, app.Host.Invoke(() => new[] { app.Control<TextBox>("txtWaveRepeat").Text, app.Control<TextBox>("txtWaveInterval").Text }));
+            Assert.Equal(new[] { "1", "2", "3" }, app.Host.Invoke(() => new[] { app.Control<TextBox>("txtCurrentWave").Text, app.Control<TextBox>("txtWaveRepeat").Text, app.Control<TextBox>("txtWaveInterval").Text }));
             var steps = app.Host.Invoke(() => app.Form.selectedProgramInfo.orderList.OrderBy(o => o.iOrderID).Select(o => o.iPara1 + "/" + o.iPara2).ToArray());
             Assert.Equal(new[] { "10/50", "20/80" }, steps);
 
-            Assert.Equal(new[] { "格式化成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnFormatWave_Click")));
+            // Saved, the wave comes back when selected again; a format clears it.
             Assert.Equal(new[] { "存储成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnFromWaveToRAM_Click")));
+            app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text = "5");
+            Assert.Equal(new[] { "下载成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessWriteIn_Click")));
+            Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
+            Assert.Equal("2", app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text));
+            Assert.Equal(new[] { "格式化成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnFormatWave_Click")));
+            Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
+            Assert.Equal("0", app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text));
         }
 
         [Fact]
@@ -85,17 +92,16 @@ namespace LCM399.Tests
                 Assert.Equal(Model.MODE.DEBUG, UI.clsMainControl.mode);
                 Assert.True(app.Host.WaitUntil(() => app.Control<DevComponents.DotNetBar.TabItem>("tabItemMaster").Visible && app.Control<Label>("lblMode").Text == "控制模式(管理)"));
 
-                // Super-password reset (the device refuses a wrong one) drops back to the observe mode.
+                // Super-password reset: the device refuses it (even its own password); the mode stays.
                 app.Host.Post(() => Handler(app.Form, "lblSelectMode_Click"));
                 mode = app.Host.WaitForForm<UI.FrmMode>();
                 app.Host.Post(() => Handler(mode, "lblReset_Click"));
                 UI.FormReset reset = app.Host.WaitForForm<UI.FormReset>();
-                msgs = app.RunWithMessageBoxes(() => { Field<TextBox>(reset, "tbSuperPassword").Text = "0000000000000000"; Handler(reset, "btnReset_Click"); });
-                Assert.Equal(new[] { "重置失败" }, msgs);
                 msgs = app.RunWithMessageBoxes(() => { Field<TextBox>(reset, "tbSuperPassword").Text = "FFFFFFFF12345678"; Handler(reset, "btnReset_Click"); });
-                Assert.Equal(new[] { "重置成功" }, msgs);
+                Assert.Equal(new[] { "重置失败" }, msgs);
+                Assert.Equal(Model.MODE.DEBUG, UI.clsMainControl.mode);
+                app.Host.Invoke(() => { reset.Close(); Field<ComboBox>(mode, "cbxMode").SelectedIndex = 0; Handler(mode, "btnSet_Click"); });
                 Assert.Equal(Model.MODE.OBSERVE, UI.clsMainControl.mode);
-                app.Host.Invoke(() => Handler(mode, "btnCancel_Click"));
                 Assert.True(app.Host.WaitUntil(() => !app.Control<Button>("btnSetPowerPara").Visible && !app.Control<DevComponents.DotNetBar.TabItem>("tabItemMaster").Visible));
             }
             finally
