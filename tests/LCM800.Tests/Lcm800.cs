@@ -13,33 +13,10 @@ using Tests.Shared;
 
 namespace LCM800.Tests
 {
-    /// <summary>
-    /// The device stand-in with extra arguments (ports, a seed of the test's own). Started here rather
-    /// than through Tests.Shared.LaserSimFixture, whose BeginOutputReadLine after a synchronous ReadLine
-    /// throws under Mono ("Cannot mix synchronous and asynchronous operation").
-    /// </summary>
-    public class Sim : IDisposable
+    /// <summary>The device stand-in with extra arguments (ports, a seed of the test's own).</summary>
+    public class Sim : LaserSimFixture
     {
-        private readonly Process process;
-
-        public Sim(string arguments)
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(Path.GetDirectoryName(exe), "seed.json");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\" {arguments}")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
-            // a test host that ends without disposing the fixture still ends the stand-in
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => Dispose();
-        }
+        public Sim(string arguments) : base(arguments) { }
 
         /// <summary>A seed like the stand-in's own with the given register values (id as sent, value).</summary>
         public static string Seed(params (string id, string value)[] registers)
@@ -79,11 +56,6 @@ namespace LCM800.Tests
                 var from = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0);
                 return System.Text.Encoding.ASCII.GetString(udp.Receive(ref from)).Trim();
             }
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
         }
     }
 

@@ -11,36 +11,10 @@ using Tests.Shared;
 
 namespace LCM910.Tests
 {
-    /// <summary>
-    /// The device stand-in with the LCM910 seed (CS910/CS920 registers). Started here rather than through
-    /// LaserSimFixture, whose BeginOutputReadLine after ReadLine throws under Mono.
-    /// </summary>
-    public class Lcm910Sim : IDisposable
+    /// <summary>The device stand-in with the LCM910 seed (CS910/CS920 registers).</summary>
+    public class Lcm910Sim : LaserSimFixture
     {
-        private readonly Process process;
-
-        public Lcm910Sim()
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm910.json");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
-        }
-
-        public void Dispose()
-        {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.Dispose();
-        }
+        public Lcm910Sim() : base("--seed \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-lcm910.json") + "\"") { }
     }
 
     /// <summary>

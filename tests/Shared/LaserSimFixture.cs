@@ -11,6 +11,7 @@ namespace Tests.Shared
     public class LaserSimFixture : IDisposable
     {
         private readonly Process process;
+        private bool disposed;
 
         public LaserSimFixture() : this("") { }
 
@@ -30,6 +31,8 @@ namespace Tests.Shared
             if (line == null)
                 throw new InvalidOperationException("the device stand-in did not start");
             new System.Threading.Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            // a test host that ends without disposing the fixture still ends the stand-in
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => Dispose();
         }
 
         public static string RepoRoot
@@ -45,7 +48,10 @@ namespace Tests.Shared
 
         public void Dispose()
         {
-            try { process.Kill(); } catch (InvalidOperationException) { }
+            if (disposed)
+                return;
+            disposed = true;
+            try { process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
             process.Dispose();
         }
     }
