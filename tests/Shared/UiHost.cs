@@ -70,7 +70,7 @@ namespace Tests.Shared
 
         public void Dispose()
         {
-            try { Form.Invoke((Action)(() => Form.Close())); } catch (Exception) { }
+            try { Form.BeginInvoke((Action)(() => Form.Close())); } catch (Exception) { }
             thread.Join(5000);
         }
     }
