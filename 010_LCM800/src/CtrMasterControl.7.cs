@@ -22,7 +22,7 @@ namespace LCM800
             string sPara = "";
             string sFileName = "";
             // The file name is the controller's part-number parameter plus ".rlp800".
-            sFileName = clsMainControl.GetParaValue(clsMainControl.GetCompleteID(262147, 62)) + ".rlp800";  //料号
+            sFileName = clsMainControl.GetParaValue(clsMainControl.GetCompleteID(62, 262147)) + ".rlp800";  //料号
             sPara = sLaserParaDir + sFileName;
 
             //----------读取当前参数------------

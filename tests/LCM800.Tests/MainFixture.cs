@@ -14,10 +14,10 @@ namespace LCM800.Tests
 
         public MainFixture()
         {
-            // power 1234 mW, emission time 125432 ms, master alarm word 62/0x70281 bit 11 set (the main
+            // power 1234 mW, part number 8001 (62/0x40003), emission time 125432 ms, master alarm word 62/0x70281 bit 11 set (the main
             // page's alarm lamp), XP1 input A1 (62/0x70381 bit 0) and the emergency stop (62/0x70181 bit 8)
             // set, the master's high-temperature alarm (62/0x70081 bit 1) on; clearing the alarms (RERR) clears LCM800's alarm-light word (not the XP1 inputs)
-            string seed = Sim.Seed(("063E00A6", "1234"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
+            string seed = Sim.Seed(("063E00A6", "1234"), ("043E0003", "8001"), ("063E00AC", "125432"), ("073E0281", "\"0x00000800\""),
                 ("073E0381", "\"0x00000001\""), ("073E0181", "\"0x00000100\""),
                 ("073E0081", "\"0x00000206\""),
                 // optical modules 1 and 2 online; module 1 with power correction base 200, current 250, maximum 300
