@@ -66,6 +66,9 @@ namespace LCM800.Tests
                 ui.Invoke(() => result.Close());
                 Assert.Equal(new[] { address }, rows);
             }
+            // with the server gone, loading stops at the connection check
+            Lcm.Click(ui, "btnLoadFromServer_Click", clsMainControl.ctrMasterControl);
+            Assert.Equal("Ftp服务器连接失败", Lcm.MessageBoxText(ui, 30));
         }
     }
 }
