@@ -10,7 +10,7 @@ namespace LCM4100
     public partial class FormMain
     {
 
-        private void tmr_ShowState_Tick(object sender, EventArgs e)
+        private void ShowControlTabState()
         {
             // GetBitState and GetBitParaName take the word id first and 62 second, while
             // SetPicBoxState and SetMyBtnState below take 62 first; keep each helper's order when

@@ -16,6 +16,7 @@ namespace LCM4100
     {
         private bool leftFlag;         //左键是否按下
         private Point mouseOff;
+        private int MonitorVoltageDetectCount = 0;
 
         private void FormMain_Load(object sender, EventArgs e)
         {
@@ -482,6 +483,303 @@ namespace LCM4100
 
         private void timerMQTT_Tick(object sender, EventArgs e)
         {
+        }
+
+        // from 006_LCM4000/src/FormMain.3.cs
+        /// <summary>
+        /// Runs on every timer tick and rebuilds the whole display from clsMainControl. It also
+        /// changes the mode when the connection state rules out the current one, and can send EMOFF
+        /// from the voltage check.
+        /// </summary>
+        private void tmr_ShowState_Tick(object sender, EventArgs e)
+        {
+            ShowControlTabState();
+            DisplyInfoForm();
+            lblLaserIPValue.Text = clsMainControl.sLaserIP;
+            //设置连接状态
+            if (clsMainControl.bCommState)
+            {
+                lblConnStateValue.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Connected);
+                lblConnStateValue.ForeColor = Color.LimeGreen;
+                // Once connected, demo mode is left for monitor mode.
+                if (clsMainControl.mode == MODE.Demo_Mode)
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+            else
+            {
+                lblConnStateValue.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_NotConnected);
+                lblConnStateValue.ForeColor = Color.Red;
+                // Without a connection, debug mode falls back to monitor mode. Other modes are
+                // kept.
+                if (clsMainControl.mode == MODE.Debug_Mode)
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+
+            if (clsMainControl.bShowProgram)
+            {
+                tabItemProgram.Visible = true;
+            }
+            else
+            {
+                tabItemProgram.Visible = false;
+            }
+
+            #region 根据模式进行激光器控制
+            // Monitor mode hides the module tabs and disables control. Control mode enables
+            // control without the diagnostic tabs. Diagnostics mode adds the module and log tabs
+            // but not data analysis. Debug and demo modes show everything.
+            switch (clsMainControl.mode)
+            {
+                //监视模式
+                case MODE.Monitor_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Monitor);
+                    tabItemLog.Visible = false;
+                    tabItemMaster.Visible = false;
+                    tabItemACDC.Visible = false;
+                    tabItemDCDC.Visible = false;
+                    tabItemDehumidity.Visible = false;
+                    tabItemDataAnalysis.Visible = false;
+                    btnSetPowerPara.Visible = false;
+                    btnMainPower.Enabled = false;
+                    btnClearAlarm.Enabled = false;
+                    btnAimingBeam.Enabled = false;
+                    btnExternalControlGuideLaser.Enabled = false;
+                    btnSetSlowTime.Enabled = false;
+                    btnCloseProgramMode.Enabled = false;
+                    btnADModule.Enabled = false;
+                    btnExternalControlEmission.Enabled = false;
+                    btnSetProgramID.Enabled = false;
+                    break;
+                //控制模式
+                case MODE.Control_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Control);
+                    tabItemLog.Visible = false;
+                    tabItemMaster.Visible = false;
+                    tabItemACDC.Visible = false;
+                    tabItemDCDC.Visible = false;
+                    tabItemDehumidity.Visible = false;
+                    tabItemDataAnalysis.Visible = false;
+                    btnSetPowerPara.Visible = true;
+                    btnMainPower.Enabled = true;
+                    btnClearAlarm.Enabled = true;
+                    btnAimingBeam.Enabled = true;
+                    btnExternalControlGuideLaser.Enabled = true;
+                    btnSetSlowTime.Enabled = true;
+                    // The program-mode close button is driven by bit 22 of 0x70081, the same bit
+                    // as the program-mode lamp.
+                    clsMainControl.SetBtnEnable(btnCloseProgramMode, 0x70081, (int)MODULE_ID.MasterControl, 22);
+                    btnADModule.Enabled = true;
+                    btnExternalControlEmission.Enabled = true;
+                    btnSetProgramID.Enabled = true;
+                    break;
+
+                //诊断模式
+                case MODE.Diagnostics_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Diagnostics);
+                    tabItemLog.Visible = true;
+                    tabItemMaster.Visible = true;
+                    tabItemACDC.Visible = true;
+                    tabItemDCDC.Visible = true;
+                    tabItemDehumidity.Visible = true;
+                    tabItemDataAnalysis.Visible = false;
+                    btnSetPowerPara.Visible = true;
+                    btnMainPower.Enabled = true;
+                    btnClearAlarm.Enabled = true;
+                    btnAimingBeam.Enabled = true;
+                    btnExternalControlGuideLaser.Enabled = true;
+                    btnSetSlowTime.Enabled = true;
+                    clsMainControl.SetBtnEnable(btnCloseProgramMode, 0x70081, (int)MODULE_ID.MasterControl, 22);
+                    btnADModule.Enabled = true;
+                    btnExternalControlEmission.Enabled = true;
+                    btnSetProgramID.Enabled = true;
+                    break;
+
+                //调试模式
+                case MODE.Debug_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Debug);
+                    tabItemLog.Visible = true;
+                    tabItemMaster.Visible = true;
+                    tabItemACDC.Visible = true;
+                    tabItemDCDC.Visible = true;
+                    tabItemDehumidity.Visible = true;
+                    tabItemDataAnalysis.Visible = true;
+                    btnSetPowerPara.Visible = true;
+                    btnMainPower.Enabled = true;
+                    btnClearAlarm.Enabled = true;
+                    btnAimingBeam.Enabled = true;
+                    btnExternalControlGuideLaser.Enabled = true;
+                    btnSetSlowTime.Enabled = true;
+                    clsMainControl.SetBtnEnable(btnCloseProgramMode, 0x70081, (int)MODULE_ID.MasterControl, 22);
+                    btnADModule.Enabled = true;
+                    btnExternalControlEmission.Enabled = true;
+                    btnSetProgramID.Enabled = true;
+                    break;
+
+                //演示模式
+                case MODE.Demo_Mode:
+                    lblMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Demo);
+                    tabItemLog.Visible = true;
+                    tabItemMaster.Visible = true;
+                    tabItemACDC.Visible = true;
+                    tabItemDCDC.Visible = true;
+                    tabItemDehumidity.Visible = true;
+                    tabItemDataAnalysis.Visible = true;
+                    btnSetPowerPara.Visible = true;
+                    btnMainPower.Enabled = true;
+                    btnClearAlarm.Enabled = true;
+                    btnAimingBeam.Enabled = true;
+                    btnExternalControlGuideLaser.Enabled = true;
+                    btnSetSlowTime.Enabled = true;
+                    clsMainControl.SetBtnEnable(btnCloseProgramMode, 0x70081, (int)MODULE_ID.MasterControl, 22);
+                    btnADModule.Enabled = true;
+                    btnExternalControlEmission.Enabled = true;
+                    btnSetProgramID.Enabled = true;
+                    break;
+            }
+            #endregion
+
+            #region 发射功率显示
+            // Parameter 134 is given in decimal, unlike the hex IDs around it.
+            lblPowerPercentVaule.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 134);
+            int measurpower;
+            if (Int32.TryParse(clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 0x600A6), out measurpower))
+            {
+                // The raw reading is divided by 1000 and shown with two decimals, so 12345 shows
+                // as "12.35". A value that is not an integer is shown as received.
+                lblPowerValue.Text = (measurpower / 1000.0).ToString("f2");
+            }
+            else
+            {
+                lblPowerValue.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 0x600A6);
+            }
+            #endregion
+
+
+            #region 激光器运行信息内容显示
+            lblLaserTempValue.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 0x600AD);
+            //设置主电源开启状态图标
+            clsMainControl.SetPicBoxState(pbPower, 0x70081, (int)MODULE_ID.MasterControl, 11, Color.Gray, Color.Green);
+            //设置激光器准备状态图标
+            clsMainControl.SetPicBoxState(pbReady, 0x70081, (int)MODULE_ID.MasterControl, 9, Color.Gray, Color.Green);
+            //设置激光器报警状态图标
+            clsMainControl.SetPicBoxState(pbAlarm, 0x70081, (int)MODULE_ID.MasterControl, 19, Color.Gray, Color.Yellow);
+            //设置激光器发射状态图标
+            clsMainControl.SetPicBoxState(pbEmissionOn, 0x70081, (int)MODULE_ID.MasterControl, 15, Color.Gray, Color.Red);
+            //显示环境板温度
+            #endregion
+
+            #region 更新报警信息
+            // Alarm rows are rebuilt only when the flag is raised (4100's panels: main control,
+            // master power, QD monitor, dehumidity).
+            if (clsMainControl.bRefreshAlarm)
+            {
+                Panel[] contents = { pAlarmMainControlContent, pAlarmMasterPowerContent, pAlarmQDMonitorContent, pAlarmDehumidityContent };
+                Panel[] panels = { pAlarmMainControl, pAlarmMasterPower, pAlarmQDMonitor, pAlarmDehumidity };
+                MODULE_ID[] modules = { MODULE_ID.MasterControl, MODULE_ID.MasterPower, MODULE_ID.QDMonitor, MODULE_ID.DeHumiditySelf };
+                for (int i = 0; i < contents.Length; i++)
+                {
+                    contents[i].Controls.Clear();
+                    panels[i].Height = 40 * GetAlarmCount((int)modules[i]);
+                }
+                try
+                {
+                    foreach (KeyValuePair<long, BIT_PARA_INFO> alarm in clsMainControl.AlarmBuffer)
+                    {
+                        int moduleID = (int)((alarm.Key >> 24) & 0xFF);
+                        int controlID = (int)((alarm.Key >> 32) & 0xFF) * 65536 + (int)((alarm.Key >> 16) & 0xFF) * 256 + (int)((alarm.Key >> 8) & 0xFF);
+                        int index = (int)(alarm.Key & 0xFF);
+                        int n = Array.IndexOf(modules, (MODULE_ID)moduleID);
+                        if (n >= 0)
+                        {
+                            AddAlarmInfo(contents[n], controlID, moduleID, index);
+                        }
+                    }
+                    clsMainControl.bRefreshAlarm = false;
+                }
+                catch { }
+            }
+            pAlarmMainControl.Visible = pAlarmMainControlContent.Controls.Count != 0;
+            pAlarmMasterPower.Visible = pAlarmMasterPowerContent.Controls.Count != 0;
+            pAlarmQDMonitor.Visible = pAlarmQDMonitorContent.Controls.Count != 0;
+            pAlarmDehumidity.Visible = pAlarmDehumidityContent.Controls.Count != 0;
+            #endregion
+
+            #region 读取监控电压处理
+            // These readings feed the monitor-voltage check below. Bit 15 of status word 0x70081
+            // is the same bit shown by the emission lamp, and bit 21 is the same bit shown by
+            // pbREMMode. Parameter 134 is the commanded power percent that is also shown at the
+            // top of this handler.
+            bool emissionEnable = clsMainControl.GetBitState(0x70081, (int)MODULE_ID.MasterControl, 15, false, true);
+            bool interlockTrig = clsMainControl.GetBitState(0x70081, (int)MODULE_ID.MasterControl, 21, false, true);
+            int controlPowerPercent = clsMainControl.GetNumParaValue((int)MODULE_ID.MasterControl, 134);
+            double actualPower = clsMainControl.GetDecimalNumParaValue((int)MODULE_ID.MasterControl, 0x601A5);
+            double detectVoltage = clsMainControl.GetDecimalNumParaValue((int)MODULE_ID.MasterControl, 0x600A5);
+            //出光状态被改变时，将电压检查计数清零
+            if (!emissionEnable)
+            {
+                MonitorVoltageDetectCount = 0;
+            }
+            //出光监控
+            if (
+                (clsMainControl.MonitorVoltageDetectEnable && (!interlockTrig)) &&
+                (emissionEnable) &&
+                (controlPowerPercent <= 10) && (detectVoltage > actualPower) ||
+                (clsMainControl.MonitorVoltageDetectEnable && (!interlockTrig)) &&
+                (emissionEnable) &&
+                (controlPowerPercent >= clsMainControl.MonitorVoltageDetectValue) && (detectVoltage < actualPower)
+                )
+            {
+                // The count only returns to zero when emission reads off. A tick that fails the
+                // condition leaves it unchanged, so three qualifying ticks trip it even if they
+                // are not consecutive.
+                MonitorVoltageDetectCount = MonitorVoltageDetectCount + 1;
+                // The count is not cleared after tripping. Every further qualifying tick sends
+                // EMOFF again and shows another message box, until emission reads off.
+                if (MonitorVoltageDetectCount >= 3)
+                {
+                    //关闭激光
+                    clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
+                    clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
+                    clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                    // The first message says the laser was switched off. It is shown only when the
+                    // reply check succeeds; otherwise the operator is told only that the voltage
+                    // is abnormal.
+                    if (CheckShortMsgResult(0) == true)
+                    {
+                        MessageBox.Show("检测到监控电压异常，已关闭激光");
+                    }
+                    else
+                    {
+                        MessageBox.Show("检测到监控电压异常");
+                    }
+                }
+            }
+            #endregion
+        }
+
+        /// <summary>
+        /// Counts buffered alarms whose moduleID matches. If enumeration throws, the count reached
+        /// so far is returned.
+        /// </summary>
+        public int GetAlarmCount(int moduleID)
+        {
+            int count = 0;
+            try
+            {
+                foreach (KeyValuePair<long, BIT_PARA_INFO> alarm in clsMainControl.AlarmBuffer)
+                {
+                    if ((int)alarm.Value.moduleID == moduleID)
+                    {
+                        count += 1;
+                    }
+                }
+            }
+            catch { }
+            return count;
         }
     }
 }

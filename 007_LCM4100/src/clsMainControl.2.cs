@@ -24,7 +24,7 @@ namespace LCM4100
        public static string sShortMsgErrCmd = "";
        public static SHORT_MSG_TYPE ShortMsgType = SHORT_MSG_TYPE.ABN;
        public static SHORT_MSG_REC_RESULT ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
-        public static string           sLaserIP = "192.168.0.10";
+        public static string           sLaserIP = System.Configuration.ConfigurationManager.AppSettings["LaserIP"] ?? "192.168.0.10";
         public static int iLaserPort = 8098;
 
         public static AUTO_READ_TYPE autoReadType = AUTO_READ_TYPE.TYPE_MAIN;

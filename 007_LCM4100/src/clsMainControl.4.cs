@@ -20,7 +20,6 @@ namespace LCM4100 {
         /// </summary>
         public static void InitReadStateList() {
             autoReadParaList.Clear();
-            AddAutoReadPara(AUTO_READ_TYPE.TYPE_MAIN, new List<byte[]>());
             List<byte[]> masterList = new List<byte[]>();
             foreach (MASTER_ID m in Enum.GetValues(typeof(MASTER_ID))) {
                 // Only the read-only values (item 0x80 and up) are polled.
@@ -28,6 +27,7 @@ namespace LCM4100 {
                     masterList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)m));
                 }
             }
+            AddAutoReadPara(AUTO_READ_TYPE.TYPE_MAIN, new List<byte[]>(masterList));
             foreach (AUTO_READ_TYPE t in new AUTO_READ_TYPE[] { AUTO_READ_TYPE.TYPE_BASIC, AUTO_READ_TYPE.TYPE_POWER, AUTO_READ_TYPE.TYPE_TEMP, AUTO_READ_TYPE.TYPE_WATER, AUTO_READ_TYPE.TYPE_CORRECTION, AUTO_READ_TYPE.TYPE_OPTMONITOR, AUTO_READ_TYPE.TYPE_SYSTEM, AUTO_READ_TYPE.TYPE_QCW, AUTO_READ_TYPE.TYPE_BUS }) {
                 AddAutoReadPara(t, new List<byte[]>(masterList));
             }
