@@ -36,7 +36,7 @@ namespace LCM4100
                 return;
             }
 
-            string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,(int)RemoteCmd.ExecutePublicCmd_SetLaserLockDate,buffer,buffer.Count());
+            string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,(byte)SEND_ORDER_ID.SetLaserLockDate,buffer,buffer.Count());
             clsMainControl.bRecSetLaserLockDate = false;
 
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(str));
@@ -73,7 +73,7 @@ namespace LCM4100
                 return;
             }
 
-            string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (int)RemoteCmd.ExecutePublicCmd_SetLockDate, buffer, buffer.Count());
+            string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetLockDate, buffer, buffer.Count());
             clsMainControl.bRecSetLockDate = false;
 
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(str));
@@ -96,7 +96,7 @@ namespace LCM4100
         private void FormLicense_Load(object sender, EventArgs e)
         {
             //密码模式时，隐藏评估相关内容
-            if (clsMainControl.mode == MODE.Code_Mode || clsMainControl.mode == MODE.Control_Mode)
+            if (clsMainControl.mode == MODE.Control_Mode)
             {
                 lblLockDate.Visible = false;
                 lblTitleIntegratorLockDate.Visible = false;
@@ -113,13 +113,13 @@ namespace LCM4100
                 lblGetLicenseCode.Visible = true;
                 clsMainControl.ReadLockDate();
                 Thread.Sleep(200);
-                tbMachineCode.Text = clsMainControl.GetParaValue((int)RemoteCmd.ExecutePublicCmd_ReadSerial,MCR2Index.Serial);
+                tbMachineCode.Text = clsMainControl.sMasterSN;
             }
         }
 
         private void tmrShowState_Tick(object sender, EventArgs e)
         {
-            lblMachineCode.Text = clsMainControl.GetParaValue((int)RemoteCmd.ExecutePublicCmd_ReadSerial, MCR2Index.Serial);
+            lblMachineCode.Text = clsMainControl.sMasterSN;
 
             if (clsMainControl.iLockYear == 2000 && clsMainControl.iLockMonth == 0 && clsMainControl.iLockDay == 0)
             {
@@ -171,7 +171,7 @@ namespace LCM4100
                 return;
             }
 
-            string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (int)RemoteCmd.ExecutePublicCmd_SetLockPassword, passwordBufor, passwordBufor.Count());
+            string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetLockPassword, passwordBufor, passwordBufor.Count());
             clsMainControl.bRecSetLockPassword = false;
 
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(str));
@@ -270,8 +270,8 @@ namespace LCM4100
                     return;
                 }
 
-                lblLockPassword.Text = EncryptUtils.myDesEncrypt(sourceBuffer, passwordBufor);
-                tbLockPassword.Text = EncryptUtils.myDesEncrypt(sourceBuffer, passwordBufor);
+                lblLockPassword.Text = DLL.EncryptUtils.myDesEncrypt(sourceBuffer, passwordBufor);
+                tbLockPassword.Text = DLL.EncryptUtils.myDesEncrypt(sourceBuffer, passwordBufor);
 
             }
             catch (Exception ex)

@@ -174,7 +174,8 @@ namespace LCM4100
 
         private void pbSelectMode_Click(object sender, EventArgs e)
         {
-            // FormMode (009_LCM510/src/FormMode.cs) is not in the build yet: see LCM4100.csproj.
+            FormMode formMode = new FormMode();
+            formMode.ShowDialog();
         }
 
         private void pbExit_Click(object sender, EventArgs e)
@@ -311,7 +312,10 @@ namespace LCM4100
 
         private void pbLicense_Click(object sender, EventArgs e)
         {
-            // FormLicense (009_LCM510/src/FormLicense.cs) is not in the build yet: see LCM4100.csproj.
+            // 创建窗体实例
+            FormLicense frmLicense = new FormLicense();
+            // 显示窗体
+            frmLicense.ShowDialog();
         }
 
         private void pbSelectLaser_Click(object sender, EventArgs e)

@@ -149,6 +149,9 @@ namespace LCM4100
         public static bool bEnableEmission = false;
         public static LASER_TYPE laserType = LASER_TYPE.CS4100;
         public static bool bShowModMode = true;
+        public static bool bCheckPasswordFailOverCount = false;
+        /// <summary>Shows a preset debug password in FormMode; off (never read from the config).</summary>
+        public static bool bShowSelectModePassword = false;
         public static bool bWritePara = false;
         public static DateTime dtLastWritePara = DateTime.MinValue;  //故障清除后，允许发射，先发光一次
 

@@ -344,6 +344,8 @@ namespace LCM4100
                                     {
                                         bMasterRecCheckPassword = true;
                                     }
+                                    // 0xCC: too many wrong checks, the laser refuses every check.
+                                    bCheckPasswordFailOverCount = byts[10] == 0xCC;
                                 }
                                 break;
                             case 0xB7:
