@@ -11,8 +11,7 @@ using ZedGraph;
 
 
 using CymeBex;
-using Obvevia_DLL;
-using GalmeBex.oem;
+using DLL;
 
 namespace GalmeBex
 {
@@ -245,6 +244,7 @@ namespace GalmeBex
 
         private void btnProcessWriteIn_Click(object sender, EventArgs e)
         {
+            btnSet_Click(sender, e);
         }
 
         private void lvProcessDetail_SelectedIndexChanged(object sender, EventArgs e)
