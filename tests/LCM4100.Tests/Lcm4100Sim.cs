@@ -40,3 +40,29 @@ namespace LCM4100.Tests
         }
     }
 }
+
+namespace LCM4100.Tests
+{
+    /// <summary>Sets a register of the stand-in as the laser itself would change it (a write frame 0x32 from the test).</summary>
+    public static class SimRegisters
+    {
+        public static void Set(string idHex, uint value)
+        {
+            byte[] data = new byte[8];
+            for (int i = 0; i < 4; i++)
+            {
+                data[i] = Convert.ToByte(idHex.Substring(2 * i, 2), 16);
+                data[4 + i] = (byte)(value >> (24 - 8 * i));
+            }
+            string frame = LCM4100.clsMainControl.GetSendComm(0xFFFF, 0x32, data, data.Length);
+            using (var udp = new System.Net.Sockets.UdpClient("127.0.0.1", 8098))
+            {
+                udp.Client.ReceiveTimeout = 2000;
+                byte[] b = System.Text.Encoding.ASCII.GetBytes(frame);
+                udp.Send(b, b.Length);
+                var from = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0);
+                udp.Receive(ref from);
+            }
+        }
+    }
+}
