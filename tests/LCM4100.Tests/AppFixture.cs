@@ -28,7 +28,14 @@ namespace LCM4100.Tests
         public string Text(string name) => Ui.Invoke(() => Find(name).Text);
 
         /// <summary>Runs a handler of the form (the Click a user gives) on the UI thread and waits for it.</summary>
-        public void Call(string handler) => Ui.Invoke(() => Handler(Form, handler)());
+        public void Call(string handler)
+        {
+            // Not Invoke: a handler that unexpectedly opens a message box would block the test for ever.
+            IAsyncResult r = Form.BeginInvoke(Handler(Form, handler));
+            if (!r.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
+                throw new TimeoutException(handler + " did not return (a dialog open?)");
+            Form.EndInvoke(r);
+        }
 
         /// <summary>Starts a handler that opens a modal dialog, without waiting.</summary>
         public void Post(string handler) => Ui.Post(() => Handler(Form, handler)());

@@ -18,7 +18,8 @@ namespace LCM4100.Tests
         public void FaultLogReadAndClear()
         {
             Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
-            app.Call("btnReadFault_Click");
+            app.Post("btnReadFault_Click");
+            Assert.True(app.CloseMessageBox());   // "read"
             ListView lv = (ListView)app.Find("lvFault");
             Assert.Equal(1, app.Ui.Invoke(() => lv.Items.Count));
             Assert.Contains("water flow low", app.Ui.Invoke(() => string.Join(" ", lv.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
