@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace LCM4100
 {
     // Master-tab handlers written for 4100 (the sibling versions in CtrMasterModule.Handlers.todo.cs do not
-    // fit 4100's controls yet): the read buttons read the master parameters from the laser into DataBuffer,
-    // the toggles switch their own state. The set buttons of these pages and the page refresh are not
-    // ported yet (see the report).
+    // fit 4100's controls): a text box named "tb" + a MASTER_ID member shows that register. The read
+    // buttons read the settable registers from the laser and show them, the set buttons write the boxes
+    // of their page, the state timer refreshes the read-only values; the toggles switch their own state.
     public partial class CtrMasterModule
     {
         private DateTime dtUserIDKeyDown = DateTime.Now;
@@ -22,8 +25,46 @@ namespace LCM4100
             LoadLanguage();
         }
 
+        private Dictionary<MASTER_ID, TextBox> paraBoxes = null;
+
+        /// <summary>
+        /// The text boxes named "tb" + a MASTER_ID member, found once.
+        /// </summary>
+        private Dictionary<MASTER_ID, TextBox> ParaBoxes()
+        {
+            if (paraBoxes == null)
+            {
+                paraBoxes = new Dictionary<MASTER_ID, TextBox>();
+                foreach (MASTER_ID m in Enum.GetValues(typeof(MASTER_ID)))
+                {
+                    Control[] found = this.Controls.Find("tb" + m.ToString(), true);
+                    if (found.Length == 1 && found[0] is TextBox && !paraBoxes.ContainsKey(m))
+                    {
+                        paraBoxes.Add(m, (TextBox)found[0]);
+                    }
+                }
+            }
+            return paraBoxes;
+        }
+
+        private static bool IsSettable(MASTER_ID m)
+        {
+            return ((int)m & 0xFF) < 0x80;
+        }
+
         private void tmr_ShowState_Tick(object sender, EventArgs e)
         {
+            if (!this.Visible)
+            {
+                return;
+            }
+            foreach (KeyValuePair<MASTER_ID, TextBox> p in ParaBoxes())
+            {
+                if (!IsSettable(p.Key))
+                {
+                    p.Value.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)p.Key);
+                }
+            }
         }
 
         /// <summary>
@@ -31,6 +72,75 @@ namespace LCM4100
         /// </summary>
         private void ShowReadResult()
         {
+            foreach (KeyValuePair<MASTER_ID, TextBox> p in ParaBoxes())
+            {
+                if (IsSettable(p.Key))
+                {
+                    string value = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)p.Key);
+                    if (value != "-")
+                    {
+                        p.Value.Text = value;
+                        p.Value.ForeColor = Color.Black;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the settable boxes of the page (tab panel) that holds the clicked button, then reads
+        /// them back.
+        /// </summary>
+        private void SetPagePara(object sender)
+        {
+            Control page = sender as Control;
+            while (page != null && !(page is DevComponents.DotNetBar.TabControlPanel))
+            {
+                page = page.Parent;
+            }
+            if (page == null)
+            {
+                return;
+            }
+            clsMainControl.setParaList = new List<byte[]>();
+            clsMainControl.bSetParaCondition = true;
+            List<int> keys = new List<int>();
+            foreach (KeyValuePair<MASTER_ID, TextBox> p in ParaBoxes())
+            {
+                if (IsSettable(p.Key) && page.Contains(p.Value) && p.Value.Text.Trim() != "" && p.Value.Text.Trim() != "-")
+                {
+                    clsMainControl.SetTextBoxPara(p.Value, (int)MODULE_ID.MasterControl, (int)p.Key);
+                    keys.Add(clsMainControl.GetCompleteID((int)p.Key, (int)MODULE_ID.MasterControl));
+                }
+            }
+            if (!clsMainControl.bSetParaCondition)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
+                return;
+            }
+            if (keys.Count == 0)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
+                return;
+            }
+            clsMainControl.bSetParaPermission = true;
+            clsMainControl.InitSetParaList();
+            clsMainControl.SetPara();
+            bool bDone = false;
+            for (int i = 0; i < 100 && !bDone; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                bDone = keys.All(k => clsMainControl.DataBuffer[k].recSetTime >= clsMainControl.DataBuffer[k].setTime
+                    && (clsMainControl.DataBuffer[k].recSetDataType & 0xF0) == 0);
+            }
+            if (bDone && clsMainControl.bSetParaPermission)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess));
+            }
+            else
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
+            }
+            ReadMasterPara();
         }
 
         private void tmrShowMsg_Tick(object sender, EventArgs e)
@@ -44,6 +154,8 @@ namespace LCM4100
         {
             clsMainControl.InitReadAllPara();
             clsMainControl.ReadPara();
+            System.Threading.Thread.Sleep(300);
+            ShowReadResult();
         }
 
         private void btnReadCorrectionPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
@@ -53,12 +165,12 @@ namespace LCM4100
         private void btnReadQCWPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
         private void btnReadOnlineState_Click(object sender, EventArgs e) { ReadMasterPara(); }
 
-        private void btnSet_Click(object sender, EventArgs e) { }
-        private void btnSetCorrectionPara_Click(object sender, EventArgs e) { }
-        private void btnSetTempPara_Click(object sender, EventArgs e) { }
-        private void btnSetWaterPara_Click(object sender, EventArgs e) { }
-        private void btnSetPowerPara_Click(object sender, EventArgs e) { }
-        private void btnSetQCWPara_Click(object sender, EventArgs e) { }
+        private void btnSet_Click(object sender, EventArgs e) { SetPagePara(sender); }
+        private void btnSetCorrectionPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
+        private void btnSetTempPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
+        private void btnSetWaterPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
+        private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
+        private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetOnlineState_Click(object sender, EventArgs e) { }
         private void btnSetExfactoryMode_Click(object sender, EventArgs e) { }
         private void btnInitPowerCorrectPara_Click(object sender, EventArgs e) { }
@@ -72,7 +184,7 @@ namespace LCM4100
         private void btnSetAllPara_Click(object sender, EventArgs e) { }
         private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
-        private void btnSetOpticalPara_Click(object sender, EventArgs e) { }
+        private void btnSetOpticalPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
 
         /// <summary>
         /// The polled list follows the Master tab's page.
