@@ -45,6 +45,7 @@ namespace LCM4100
                 lblSoftType.Location = new Point(15, 30);
             }
             AddModuleControl(ContainerMaster, clsMainControl.ctrMasterModule = new CtrMasterModule());
+            AddModuleControl(ContainerDehumidity, clsMainControl.ctrDehumidity = new CtrDehumidity());
 
             observerable.AddObserver(this);
             InitControlTab();

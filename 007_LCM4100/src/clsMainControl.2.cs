@@ -252,6 +252,7 @@ namespace LCM4100
             // Every control field and formMain must be assigned before this runs. A null one
             // throws, and the controls after it keep the old language.
             if (ctrMasterModule != null) ctrMasterModule.LoadLanguage();
+            if (ctrDehumidity != null) ctrDehumidity.LoadLanguage();
             if (formMain != null) formMain.LoadLanguage();
         }  
       

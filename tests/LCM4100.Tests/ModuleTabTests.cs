@@ -1,0 +1,40 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using LCM4100;
+using Xunit;
+
+namespace LCM4100.Tests
+{
+    [Collection("app")]
+    public class ModuleTabTests
+    {
+        private readonly AppFixture app;
+        public ModuleTabTests(AppFixture app) { this.app = app; }
+
+        private void SelectTab(string tabItem)
+        {
+            app.Ui.Invoke(() =>
+            {
+                var tabControl = (DevComponents.DotNetBar.TabControl)typeof(FormMain).GetField("tabControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form);
+                tabControl.SelectedTab = (DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField(tabItem, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form);
+                typeof(FormMain).GetMethod("tabControl_SelectedTabChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app.Form, new object[] { tabControl, null });
+            });
+        }
+
+        [Fact]
+        public void DehumidityPageShowsTheModulesValues()
+        {
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            // The module tabs show from the diagnostics mode on (FormMode sets it; see TopBarTests).
+            app.Ui.Invoke(() => clsMainControl.mode = MODE.Diagnostics_Mode);
+            Assert.True(app.Ui.WaitUntil(() => ((DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField("tabItemDehumidity", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form)).Visible));
+            SelectTab("tabItemDehumidity");
+            Control tb = AppFixture.Find(clsMainControl.ctrDehumidity, "tbColdFaceNTCTemp");
+            Assert.True(app.Ui.WaitUntil(() => tb.Text == "12.50"));
+            Assert.True(clsMainControl.GetBitState((int)DEHUMIDITY_SELF_ID.State, (int)MODULE_ID.DeHumiditySelf, (int)DEHUMIDITY_SELF_STATE.Fan1Work));
+            SelectTab("tabItemControl");
+            app.Ui.Invoke(() => clsMainControl.mode = MODE.Monitor_Mode);
+        }
+    }
+}
