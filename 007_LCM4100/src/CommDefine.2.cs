@@ -201,4 +201,12 @@ namespace LCM4100
         public string titleCH;
         public string titleEN;
     }
+
+    // Kind of a set-parameter message (as in 010_LCM800/src/main.cs; FormSetParaDetail takes it).
+    public enum MSG_TYPE
+    {
+        STATE=0x0,
+        PARA=0x1,
+        MASTER=0x2
+    }
 }

@@ -46,6 +46,7 @@ namespace LCM4100
             }
             AddModuleControl(ContainerMaster, clsMainControl.ctrMasterModule = new CtrMasterModule());
             AddModuleControl(ContainerDehumidity, clsMainControl.ctrDehumidity = new CtrDehumidity());
+            AddModuleControl(ContainerQD, clsMainControl.ctrQDMonitor = new CtrQDMonitor());
 
             observerable.AddObserver(this);
             InitControlTab();

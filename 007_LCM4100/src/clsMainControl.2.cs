@@ -253,6 +253,7 @@ namespace LCM4100
             // throws, and the controls after it keep the old language.
             if (ctrMasterModule != null) ctrMasterModule.LoadLanguage();
             if (ctrDehumidity != null) ctrDehumidity.LoadLanguage();
+            if (ctrQDMonitor != null) ctrQDMonitor.LoadLanguage();
             if (formMain != null) formMain.LoadLanguage();
         }  
       

@@ -61,6 +61,11 @@ namespace LCM4100
             {
                 AddPara(d.ToString(), MODULE_ID.DeHumiditySelf, (int)d);
             }
+            // QD monitor (module 54): the registers its page (CtrQDMonitor, from 009_LCM510) reads and sets.
+            foreach (int id in new int[] { 0x070081, 0x070082, 0x070005, 0x060002, 0x060003, 0x060004, 0x060104, 0x0600A0, 0x0600A1, 0x0600A2 })
+            {
+                AddPara("QD_" + id.ToString("X6"), MODULE_ID.QDMonitor, id);
+            }
             foreach (MODULE_ID bus in new MODULE_ID[] { MODULE_ID.FieldBus1, MODULE_ID.FieldBus2, MODULE_ID.FieldBus3, MODULE_ID.FieldBus4 })
             {
                 foreach (FIELDBUS_ID f in Enum.GetValues(typeof(FIELDBUS_ID)))

@@ -36,5 +36,21 @@ namespace LCM4100.Tests
             SelectTab("tabItemControl");
             app.Ui.Invoke(() => clsMainControl.mode = MODE.Monitor_Mode);
         }
+
+        [Fact]
+        public void QdMonitorPageShowsAndReadsTheModulesValues()
+        {
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            app.Ui.Invoke(() => clsMainControl.mode = MODE.Diagnostics_Mode);
+            Assert.True(app.Ui.WaitUntil(() => ((DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField("tabItemQD", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form)).Visible));
+            SelectTab("tabItemQD");
+            CtrQDMonitor qd = clsMainControl.ctrQDMonitor;
+            Assert.True(app.Ui.WaitUntil(() => AppFixture.Find(qd, "lblTemp").Text == "33.25"));
+            app.Ui.Post(() => AppFixture.Handler(qd, "btnRead_Click")());
+            Assert.True(app.CloseMessageBox());
+            Assert.Equal("65.50", app.Ui.Invoke(() => AppFixture.Find(qd, "tbTempHighValue").Text));
+            SelectTab("tabItemControl");
+            app.Ui.Invoke(() => clsMainControl.mode = MODE.Monitor_Mode);
+        }
     }
 }
