@@ -47,6 +47,7 @@ namespace LCM4100
             AddModuleControl(ContainerMaster, clsMainControl.ctrMasterModule = new CtrMasterModule());
             AddModuleControl(ContainerDehumidity, clsMainControl.ctrDehumidity = new CtrDehumidity());
             AddModuleControl(ContainerQD, clsMainControl.ctrQDMonitor = new CtrQDMonitor());
+            AddModuleControl(ContainerFieldBus, clsMainControl.ctrFieldBus = new CtrFieldBus());
 
             observerable.AddObserver(this);
             InitControlTab();

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace LCM4100
 {
-    // SetBitPara and InitReadParaList as in 010_LCM800/src/clsMainControl.8.cs/.7.cs (4100's module
+    // SetBitPara, InitReadParaList and GetReadStateResultByts as in 010_LCM800/src/clsMainControl.8.cs/.7.cs (4100's module
     // pages call them); GetCompleteID takes the control ID first here.
     public partial class clsMainControl
     {
@@ -137,6 +137,24 @@ namespace LCM4100
             {
                 readParaList.Add(paraList[j]);
             }
+        }
+
+        public static Byte[] GetReadStateResultByts(int moduleID, int controlID)
+        {
+            // If the parameter is unknown or stale, four zero bytes are returned. If it is fresh,
+            // the buffer's own readByts array is returned rather than a copy.
+            Byte[] tempByts = new Byte[4];
+            int paraID = GetCompleteID(controlID, moduleID);
+            if (DataBuffer.ContainsKey(paraID))
+            {
+                PARA_INFO tempPara = DataBuffer[paraID];
+                TimeSpan ts = tempPara.recReadTime - tempPara.readTime;
+                if (Math.Abs(ts.TotalMilliseconds) < 1000 && (tempPara.recReadDataType & 0xF0) == 0)
+                {
+                    tempByts = tempPara.readByts;
+                }
+            }
+            return tempByts;
         }
     }
 }

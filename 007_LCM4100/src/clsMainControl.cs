@@ -49,6 +49,7 @@ namespace LCM4100
         public static CtrMasterModule ctrMasterModule;
         public static CtrDehumidity ctrDehumidity;
         public static CtrQDMonitor ctrQDMonitor;
+        public static CtrFieldBus ctrFieldBus;
         /// <summary>
         /// Builds an ASCII command as the type name, a space, comma-separated parameters and a
         /// trailing CR. For example, SQCW with 10.5, 1000 and 2.0 gives "SQCW 10.5,1000,2\r".

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using LCM4100;
@@ -49,6 +50,27 @@ namespace LCM4100.Tests
             app.Ui.Post(() => AppFixture.Handler(qd, "btnRead_Click")());
             Assert.True(app.CloseMessageBox());
             Assert.Equal("65.50", app.Ui.Invoke(() => AppFixture.Find(qd, "tbTempHighValue").Text));
+            SelectTab("tabItemControl");
+            app.Ui.Invoke(() => clsMainControl.mode = MODE.Monitor_Mode);
+        }
+
+        private static bool IsGreen(PictureBox pb)
+        {
+            Color c = ((Bitmap)pb.Image).GetPixel(4, 4);
+            return c.G > 150 && c.R < 100;
+        }
+
+        [Fact]
+        public void FieldBusPageShowsTheBusSignals()
+        {
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            app.Ui.Invoke(() => clsMainControl.mode = MODE.Diagnostics_Mode);
+            Assert.True(app.Ui.WaitUntil(() => ((DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField("tabItemFieldBus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form)).Visible));
+            SelectTab("tabItemFieldBus");
+            PictureBox bit1 = (PictureBox)AppFixture.Find(clsMainControl.ctrFieldBus, "pbBus1RecByte1Bit1");
+            PictureBox bit2 = (PictureBox)AppFixture.Find(clsMainControl.ctrFieldBus, "pbBus1RecByte1Bit2");
+            Assert.True(app.Ui.WaitUntil(() => IsGreen(bit1)));
+            Assert.False(app.Ui.Invoke(() => IsGreen(bit2)));
             SelectTab("tabItemControl");
             app.Ui.Invoke(() => clsMainControl.mode = MODE.Monitor_Mode);
         }
