@@ -277,38 +277,38 @@ namespace LCM4100
                 // value. Any colour that matches no branch leaves the current image in place.
                 if (color1 == Color.Red)
                 {
-                    pb.Image = Resources.circle_red_64px_543521_easyicon_net;
+                    pb.Image = clsMainControl.LampRed;
                 }
                 else if (color1 == Color.Yellow)
                 {
-                    pb.Image = Resources.circle_yellow_64px_543519_easyicon_net;
+                    pb.Image = clsMainControl.LampYellow;
                 }
                 else if (color1 == Color.Green)
                 {
-                    pb.Image = Resources.circle_green_64px_543525_easyicon_net;
+                    pb.Image = clsMainControl.LampGreen;
                 }
                 else if (color1 == Color.Gray)
                 {
-                    pb.Image = Resources.circle_grey_64px_543524_easyicon_net;
+                    pb.Image = clsMainControl.LampGrey;
                 }
             }
             else
             {
                 if (color0 == Color.Red)
                 {
-                    pb.Image = Resources.circle_red_64px_543521_easyicon_net;
+                    pb.Image = clsMainControl.LampRed;
                 }
                 else if (color0 == Color.Yellow)
                 {
-                    pb.Image = Resources.circle_yellow_64px_543519_easyicon_net;
+                    pb.Image = clsMainControl.LampYellow;
                 }
                 else if (color0 == Color.Green)
                 {
-                    pb.Image = Resources.circle_green_64px_543525_easyicon_net;
+                    pb.Image = clsMainControl.LampGreen;
                 }
                 else if (color0 == Color.Gray)
                 {
-                    pb.Image = Resources.circle_grey_64px_543524_easyicon_net;
+                    pb.Image = clsMainControl.LampGrey;
                 }
             }
         }
@@ -356,6 +356,13 @@ namespace LCM4100
 
             return bTemp;
         }
+
+        // The lamp images, loaded once: the pages set them many times a second, and a new bitmap per
+        // call leaves the finalizer to free thousands of them, which Mono's GDI+ does not survive.
+        public static readonly Image LampRed = Resources.circle_red_64px_543521_easyicon_net;
+        public static readonly Image LampYellow = Resources.circle_yellow_64px_543519_easyicon_net;
+        public static readonly Image LampGreen = Resources.circle_green_64px_543525_easyicon_net;
+        public static readonly Image LampGrey = Resources.circle_grey_64px_543524_easyicon_net;
 
         public static bool GetBitState(int controlID, int moduleID, int index)
         {

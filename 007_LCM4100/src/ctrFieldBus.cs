@@ -429,19 +429,19 @@ namespace LCM4100
                 // previous image in place.
                 if (color1 == Color.Red)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_red_64px_543521_easyicon_net;
+                    pb.Image = clsMainControl.LampRed;
                 }
                 else if (color1 == Color.Yellow)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_yellow_64px_543519_easyicon_net;
+                    pb.Image = clsMainControl.LampYellow;
                 }
                 else if (color1 == Color.Green)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_green_64px_543525_easyicon_net;
+                    pb.Image = clsMainControl.LampGreen;
                 }
                 else if (color1 == Color.Gray)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_grey_64px_543524_easyicon_net;
+                    pb.Image = clsMainControl.LampGrey;
                 }
             }
             else
@@ -450,19 +450,19 @@ namespace LCM4100
                 // here.
                 if (color0 == Color.Red)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_red_64px_543521_easyicon_net;
+                    pb.Image = clsMainControl.LampRed;
                 }
                 else if (color0 == Color.Yellow)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_yellow_64px_543519_easyicon_net;
+                    pb.Image = clsMainControl.LampYellow;
                 }
                 else if (color0 == Color.Green)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_green_64px_543525_easyicon_net;
+                    pb.Image = clsMainControl.LampGreen;
                 }
                 else if (color0 == Color.Gray)
                 {
-                    pb.Image = LCM4100.Properties.Resources.circle_grey_64px_543524_easyicon_net;
+                    pb.Image = clsMainControl.LampGrey;
                 }
             }
         }

@@ -50,12 +50,13 @@ namespace LCM4100.Tests
         public bool CloseMessageBox()
         {
             Form box = null;
-            Ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"))) != null, 10);
+            // A result dialog instead of a message box means a failed read/set: close it too, so later tests run.
+            Ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.GetType().Name.Contains("MessageBox") || f is FormReadParaResult || f is FormSetParaResult))) != null, 10);
             if (box == null)
                 return false;
             Ui.Invoke(() => box.Close());
             Ui.WaitUntil(() => !Application.OpenForms.Cast<Form>().Contains(box), 10);
-            return true;
+            return box.GetType().Name.Contains("MessageBox");
         }
 
         public void Dispose()
