@@ -131,15 +131,25 @@ namespace LCM4100
                 // received. If the constructor throws, the error is swallowed and udpClient keeps
                 // its prior value, null on the first call. The receive thread still starts and
                 // waits for a client.
+                // The previous client is closed and the one receive thread is kept: a new
+                // thread per reconnect left several threads reading one socket (and crashed Mono).
+                UdpClient oldClient = udpClient;
                 udpClient = new UdpClient(sLaserIP, iLaserPort);
+                if (oldClient != null)
+                {
+                    oldClient.Close();
+                }
             }
             catch
             {
 
             }
-            udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
-            udpRecThread.IsBackground = true;
-            udpRecThread.Start();
+            if (udpRecThread == null)
+            {
+                udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
+                udpRecThread.IsBackground = true;
+                udpRecThread.Start();
+            }
         }
 
         private static void UdpRecWorkThread()

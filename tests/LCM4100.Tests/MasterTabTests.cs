@@ -12,14 +12,22 @@ namespace LCM4100.Tests
         private readonly AppFixture app;
         public MasterTabTests(AppFixture app) { this.app = app; }
 
+        /// <summary>The page's read button: reads the settable registers and shows them (no dialog).</summary>
+        private void Read(CtrMasterModule master)
+        {
+            Control btnRead = AppFixture.Find(master, "btnRead");
+            MethodInfo read = typeof(CtrMasterModule).GetMethod("btnReadTempPara_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            IAsyncResult r = master.BeginInvoke((Action)(() => read.Invoke(master, new object[] { btnRead, EventArgs.Empty })));
+            Assert.True(r.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)));
+        }
+
         [Fact]
-        public void BasicInfoReadAndSetThroughTheResultDialogs()
+        public void BasicInfoReadAndSetThroughTheConfirmation()
         {
             Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
             CtrMasterModule master = clsMainControl.ctrMasterModule;
             Control tbDewLimit = AppFixture.Find(master, "tbDewLimit");
-            app.Ui.Post(() => AppFixture.Handler(master, "btnRead_Click")());
-            Assert.True(app.CloseMessageBox());
+            Read(master);
             Assert.Equal("18.50", app.Ui.Invoke(() => tbDewLimit.Text));
 
             app.Ui.Invoke(() => tbDewLimit.Text = "20.5");
@@ -28,9 +36,9 @@ namespace LCM4100.Tests
             app.Ui.Post(() => set.Invoke(master, new object[] { btnSet, EventArgs.Empty }));
             Assert.True(app.CloseMessageBox());
             app.Ui.Invoke(() => tbDewLimit.Text = "");
-            app.Ui.Post(() => AppFixture.Handler(master, "btnRead_Click")());
-            Assert.True(app.CloseMessageBox());
+            Read(master);
             Assert.Equal("20.50", app.Ui.Invoke(() => tbDewLimit.Text));
+
         }
     }
 }
