@@ -26,25 +26,30 @@ namespace LCM4100
         }
 
         private Dictionary<MASTER_ID, TextBox> paraBoxes = null;
+        private readonly object paraBoxesLock = new object();
 
         /// <summary>
         /// The text boxes named "tb" + a MASTER_ID member, found once.
         /// </summary>
         private Dictionary<MASTER_ID, TextBox> ParaBoxes()
         {
-            if (paraBoxes == null)
+            lock (paraBoxesLock)
             {
-                paraBoxes = new Dictionary<MASTER_ID, TextBox>();
-                foreach (MASTER_ID m in Enum.GetValues(typeof(MASTER_ID)))
+                if (paraBoxes == null)
                 {
-                    Control[] found = this.Controls.Find("tb" + m.ToString(), true);
-                    if (found.Length == 1 && found[0] is TextBox && !paraBoxes.ContainsKey(m))
+                    Dictionary<MASTER_ID, TextBox> boxes = new Dictionary<MASTER_ID, TextBox>();
+                    foreach (MASTER_ID m in Enum.GetValues(typeof(MASTER_ID)))
                     {
-                        paraBoxes.Add(m, (TextBox)found[0]);
+                        Control[] found = this.Controls.Find("tb" + m.ToString(), true);
+                        if (found.Length == 1 && found[0] is TextBox && !boxes.ContainsKey(m))
+                        {
+                            boxes.Add(m, (TextBox)found[0]);
+                        }
                     }
+                    paraBoxes = boxes;
                 }
+                return paraBoxes;
             }
-            return paraBoxes;
         }
 
         private static bool IsSettable(MASTER_ID m)
@@ -92,11 +97,7 @@ namespace LCM4100
         /// </summary>
         private void SetPagePara(object sender)
         {
-            Control page = sender as Control;
-            while (page != null && !(page is DevComponents.DotNetBar.TabControlPanel))
-            {
-                page = page.Parent;
-            }
+            Control page = PageOf(sender);
             if (page == null)
             {
                 return;
@@ -140,7 +141,7 @@ namespace LCM4100
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
             }
-            ReadMasterPara();
+            ReadPagePara(sender);
         }
 
         private void tmrShowMsg_Tick(object sender, EventArgs e)
@@ -158,12 +159,47 @@ namespace LCM4100
             ShowReadResult();
         }
 
-        private void btnReadCorrectionPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
-        private void btnReadTempPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
-        private void btnReadWaterPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
-        private void btnReadPowerPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
-        private void btnReadQCWPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
-        private void btnReadOnlineState_Click(object sender, EventArgs e) { ReadMasterPara(); }
+        /// <summary>
+        /// Reads the settable registers of the page (tab panel) that holds the clicked button and shows them.
+        /// </summary>
+        private void ReadPagePara(object sender)
+        {
+            Control page = PageOf(sender);
+            if (page == null)
+            {
+                ReadMasterPara();
+                return;
+            }
+            List<byte[]> list = new List<byte[]>();
+            foreach (KeyValuePair<MASTER_ID, TextBox> p in ParaBoxes())
+            {
+                if (IsSettable(p.Key) && page.Contains(p.Value))
+                {
+                    list.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)p.Key));
+                }
+            }
+            clsMainControl.InitReadParaList(list);
+            clsMainControl.ReadPara();
+            System.Threading.Thread.Sleep(300);
+            ShowReadResult();
+        }
+
+        private static Control PageOf(object sender)
+        {
+            Control page = sender as Control;
+            while (page != null && !(page is DevComponents.DotNetBar.TabControlPanel))
+            {
+                page = page.Parent;
+            }
+            return page;
+        }
+
+        private void btnReadCorrectionPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
+        private void btnReadTempPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
+        private void btnReadWaterPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
+        private void btnReadPowerPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
+        private void btnReadQCWPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
+        private void btnReadOnlineState_Click(object sender, EventArgs e) { ReadPagePara(sender); }
 
         private void btnSet_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetCorrectionPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
@@ -183,7 +219,7 @@ namespace LCM4100
         private void btnSaveToFile_Click(object sender, EventArgs e) { }
         private void btnSetAllPara_Click(object sender, EventArgs e) { }
         private void btnSaveToServer_Click(object sender, EventArgs e) { }
-        private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadMasterPara(); }
+        private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnSetOpticalPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
 
         /// <summary>

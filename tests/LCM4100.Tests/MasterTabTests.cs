@@ -17,8 +17,9 @@ namespace LCM4100.Tests
         {
             Control btnRead = AppFixture.Find(master, "btnRead");
             MethodInfo read = typeof(CtrMasterModule).GetMethod("btnReadTempPara_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-            IAsyncResult r = master.BeginInvoke((Action)(() => read.Invoke(master, new object[] { btnRead, EventArgs.Empty })));
+            IAsyncResult r = app.Form.BeginInvoke((Action)(() => read.Invoke(master, new object[] { btnRead, EventArgs.Empty })));
             Assert.True(r.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)));
+            app.Form.EndInvoke(r);
         }
 
         [Fact]
