@@ -59,5 +59,29 @@ namespace LCM4100.Tests
             Assert.Equal("55", app.Text("tbControlPowerPercent"));
             Assert.Equal("2000", app.Text("tbControlFrequency"));
         }
+
+        [Fact]
+        public void SlowRiseFallAndPowerFactorSetAndReadBack()
+        {
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            app.Ui.Invoke(() => { app.Find("tbSlowUpTime").Text = "250"; app.Find("tbSlowDownTime").Text = "300"; });
+            app.Post("btnSetSlowTime_Click");
+            Assert.True(app.CloseMessageBox());
+            app.Ui.Invoke(() => { app.Find("tbSlowUpTime").Text = ""; app.Find("tbSlowDownTime").Text = ""; });
+            app.Call("btnReadSlowTime_Click");
+            Assert.Equal("250", app.Text("tbSlowUpTime"));
+            Assert.Equal("300", app.Text("tbSlowDownTime"));
+
+            // The factor is refused outside 1.0 to 1.1 before anything is sent.
+            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "1.5");
+            app.Post("btnSetPowerFactor_Click");
+            Assert.True(app.CloseMessageBox());
+            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "1.05");
+            app.Post("btnSetPowerFactor_Click");
+            Assert.True(app.CloseMessageBox());
+            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "");
+            app.Call("btnReadPowerFactor_Click");
+            Assert.Equal("1.05", app.Text("tbPowerFactor"));
+        }
     }
 }
