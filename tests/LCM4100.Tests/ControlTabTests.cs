@@ -83,5 +83,21 @@ namespace LCM4100.Tests
             app.Call("btnReadPowerFactor_Click");
             Assert.Equal("1.05", app.Text("tbPowerFactor"));
         }
+
+        [Theory]
+        [InlineData("btnADModule_Click", "btnADModule")]
+        [InlineData("myBtnLinear_Click", "myBtnLinear")]
+        [InlineData("myBtnQCWMode_Click", "myBtnQCWMode")]
+        [InlineData("btnExternalControlEnable_Click", "btnExternalControlEnable")]
+        [InlineData("btnExternalControlGuideLaser_Click", "btnExternalControlGuideLaser")]
+        public void ModeTogglesFollowTheLaser(string handler, string toggle)
+        {
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            bool before = Checked(toggle);
+            app.Call(handler);
+            Assert.True(app.Ui.WaitUntil(() => Checked(toggle) != before));
+            app.Call(handler);
+            Assert.True(app.Ui.WaitUntil(() => Checked(toggle) == before));
+        }
     }
 }
