@@ -652,12 +652,13 @@ namespace LCM4100
             #region 发射功率显示
             // Parameter 134 is given in decimal, unlike the hex IDs around it.
             lblPowerPercentVaule.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 134);
-            int measurpower;
-            if (Int32.TryParse(clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 0x600A6), out measurpower))
+            double measurpower;
+            if (Double.TryParse(clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, 0x600A6), out measurpower))
             {
-                // The raw reading is divided by 1000 and shown with two decimals, so 12345 shows
-                // as "12.35". A value that is not an integer is shown as received.
-                lblPowerValue.Text = (measurpower / 1000.0).ToString("f2");
+                // The reading (W, a float in 4100) is shown in kW with two decimals, so 12345 shows
+                // as "12.35", or in W after a click on the value or its unit.
+                lblPowerValue.Text = bPowerValueInW ? measurpower.ToString("f0") : (measurpower / 1000.0).ToString("f2");
+                lblunit.Text = bPowerValueInW ? "W" : "kW";
             }
             else
             {

@@ -99,5 +99,16 @@ namespace LCM4100.Tests
             app.Call(handler);
             Assert.True(app.Ui.WaitUntil(() => Checked(toggle) == before));
         }
+
+        [Fact]
+        public void OutputPowerInKilowattOrWatt()
+        {
+            Assert.True(app.Ui.WaitUntil(() => app.Find("lblPowerValue").Text == "1.23"));
+            Assert.Equal("kW", app.Text("lblunit"));
+            app.Call("lblunit_Click");
+            Assert.True(app.Ui.WaitUntil(() => app.Find("lblPowerValue").Text == "1234" && app.Find("lblunit").Text == "W"));
+            app.Call("lblPowerValue_Click");
+            Assert.True(app.Ui.WaitUntil(() => app.Find("lblPowerValue").Text == "1.23"));
+        }
     }
 }
