@@ -24,7 +24,7 @@ namespace LCM4100
        public static string sShortMsgErrCmd = "";
        public static SHORT_MSG_TYPE ShortMsgType = SHORT_MSG_TYPE.ABN;
        public static SHORT_MSG_REC_RESULT ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
-        public static string           sLaserIP = "192.168.0.10";
+        public static string           sLaserIP = System.Configuration.ConfigurationManager.AppSettings["LaserIP"] ?? "192.168.0.10";
         public static int iLaserPort = 8098;
 
         public static AUTO_READ_TYPE autoReadType = AUTO_READ_TYPE.TYPE_MAIN;
@@ -149,6 +149,9 @@ namespace LCM4100
         public static bool bEnableEmission = false;
         public static LASER_TYPE laserType = LASER_TYPE.CS4100;
         public static bool bShowModMode = true;
+        public static bool bCheckPasswordFailOverCount = false;
+        /// <summary>Shows a preset debug password in FormMode; off (never read from the config).</summary>
+        public static bool bShowSelectModePassword = false;
         public static bool bWritePara = false;
         public static DateTime dtLastWritePara = DateTime.MinValue;  //故障清除后，允许发射，先发光一次
 
@@ -249,6 +252,8 @@ namespace LCM4100
             // Every control field and formMain must be assigned before this runs. A null one
             // throws, and the controls after it keep the old language.
             if (ctrMasterModule != null) ctrMasterModule.LoadLanguage();
+            if (ctrDehumidity != null) ctrDehumidity.LoadLanguage();
+            if (ctrQDMonitor != null) ctrQDMonitor.LoadLanguage();
             if (formMain != null) formMain.LoadLanguage();
         }  
       
@@ -272,38 +277,38 @@ namespace LCM4100
                 // value. Any colour that matches no branch leaves the current image in place.
                 if (color1 == Color.Red)
                 {
-                    pb.Image = Resources.circle_red_64px_543521_easyicon_net;
+                    pb.Image = clsMainControl.LampRed;
                 }
                 else if (color1 == Color.Yellow)
                 {
-                    pb.Image = Resources.circle_yellow_64px_543519_easyicon_net;
+                    pb.Image = clsMainControl.LampYellow;
                 }
                 else if (color1 == Color.Green)
                 {
-                    pb.Image = Resources.circle_green_64px_543525_easyicon_net;
+                    pb.Image = clsMainControl.LampGreen;
                 }
                 else if (color1 == Color.Gray)
                 {
-                    pb.Image = Resources.circle_grey_64px_543524_easyicon_net;
+                    pb.Image = clsMainControl.LampGrey;
                 }
             }
             else
             {
                 if (color0 == Color.Red)
                 {
-                    pb.Image = Resources.circle_red_64px_543521_easyicon_net;
+                    pb.Image = clsMainControl.LampRed;
                 }
                 else if (color0 == Color.Yellow)
                 {
-                    pb.Image = Resources.circle_yellow_64px_543519_easyicon_net;
+                    pb.Image = clsMainControl.LampYellow;
                 }
                 else if (color0 == Color.Green)
                 {
-                    pb.Image = Resources.circle_green_64px_543525_easyicon_net;
+                    pb.Image = clsMainControl.LampGreen;
                 }
                 else if (color0 == Color.Gray)
                 {
-                    pb.Image = Resources.circle_grey_64px_543524_easyicon_net;
+                    pb.Image = clsMainControl.LampGrey;
                 }
             }
         }
@@ -351,6 +356,13 @@ namespace LCM4100
 
             return bTemp;
         }
+
+        // The lamp images, loaded once: the pages set them many times a second, and a new bitmap per
+        // call leaves the finalizer to free thousands of them, which Mono's GDI+ does not survive.
+        public static readonly Image LampRed = Resources.circle_red_64px_543521_easyicon_net;
+        public static readonly Image LampYellow = Resources.circle_yellow_64px_543519_easyicon_net;
+        public static readonly Image LampGreen = Resources.circle_green_64px_543525_easyicon_net;
+        public static readonly Image LampGrey = Resources.circle_grey_64px_543524_easyicon_net;
 
         public static bool GetBitState(int controlID, int moduleID, int index)
         {
