@@ -51,7 +51,7 @@ namespace LCM910.Tests
         {
             var ui = Ui;
             {
-                clsMainControl.mode = MODE.Debug_Mode;
+                Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 FormLicense licence = Open<FormLicense>(ui, "pbLicense");
                 Assert.True(ui.WaitUntil(() => Lcm910.Find<Label>(licence, "lblLockDate").Text == "2030-12-31"
                     && Lcm910.Find<Label>(licence, "lblLaserLockDate").Text == "2030-12-31"), "lock dates (0x3D, 0x43)");

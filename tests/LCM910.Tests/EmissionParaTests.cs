@@ -23,7 +23,7 @@ namespace LCM910.Tests
             var ui = Ui;
             Lcm910.ShowTab(ui, "tabItemMain");
             {
-                clsMainControl.mode = MODE.Control_Mode;
+                Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page();
                 TextBox percent = Lcm910.Find<TextBox>(page, "tbControlPowerPercent"), rate = Lcm910.Find<TextBox>(page, "tbControlFrequency"),
                         pulse = Lcm910.Find<TextBox>(page, "tbControlPulseWidth"), up = Lcm910.Find<TextBox>(page, "tbSlowUpTime"),
@@ -52,7 +52,7 @@ namespace LCM910.Tests
             Lcm910.SwitchModel(ui, LASER_TYPE.CS920);
             try
             {
-                clsMainControl.mode = MODE.Control_Mode;
+                Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page(LASER_TYPE.CS920);
                 TextBox percent = Lcm910.Find<TextBox>(page, "tbControlPowerPercentRing"), rate = Lcm910.Find<TextBox>(page, "tbControlFrequencyRing"),
                         pulse = Lcm910.Find<TextBox>(page, "tbControlPulseWidthRing");
@@ -75,7 +75,7 @@ namespace LCM910.Tests
             var ui = Ui;
             Lcm910.ShowTab(ui, "tabItemMain");
             {
-                clsMainControl.mode = MODE.Debug_Mode;
+                Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 Button open = Lcm910.Find<Button>(Lcm910.Page(), "btnPowerCompen");
                 // the page hides this button in every mode (CtrMainControl910.cs.cs:343-405); its handler is run directly
                 ui.Post(() => Lcm910.Click(open));
@@ -100,7 +100,7 @@ namespace LCM910.Tests
             var ui = Ui;
             Lcm910.ShowTab(ui, "tabItemMain");
             {
-                clsMainControl.mode = MODE.Control_Mode;
+                Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page();
                 ComboBox id = Lcm910.Find<ComboBox>(page, "cbxProgramID");
                 // a laser that holds program 3 (one order): written as the program page does, with 0x77

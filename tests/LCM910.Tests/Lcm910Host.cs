@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
+using Xunit;
 using LCM910;
 using Tests.Shared;
 
@@ -65,6 +66,20 @@ namespace LCM910.Tests
             ui.WaitUntil(() => clsMainControl.bCommState && Page(model) != null
                 && Find<TextBox>(Page(model), "tbCurrentInternalControlFrequency").Text != "-", 30);
             return ui;
+        }
+
+        /// <summary>Enters a user mode through FormMode: the configured password, for Debug the device's (the laser checks it).</summary>
+        public static void EnterMode(UiHost ui, MODE mode)
+        {
+            if (clsMainControl.mode == mode)
+                return;
+            ui.Post(() => Click(Find<PictureBox>(ui.Form, "pbSelectMode")));
+            FormMode form = ui.WaitForForm<FormMode>();
+            ui.Invoke(() => { Find<ComboBox>(form, "cbxMode").SelectedIndex = (int)mode; Find<TextBox>(form, "tbPassword").Text = mode == MODE.Debug_Mode ? "FFFFFFFF12345678" : clsMainControl.password; });
+            ui.Post(() => Click(Find<Button>(form, "btnSet")));
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), TakeMessageBox(ui));
+            Assert.True(ui.WaitUntil(() => clsMainControl.mode == mode));
+            CloseDialogs(ui);
         }
 
         /// <summary>Closes every dialog a previous test left open (a modal dialog keeps the main window disabled).</summary>

@@ -41,7 +41,7 @@ namespace LCM910.Tests
             var ui = Ui;
             Lcm910.ShowTab(ui, "tabItemMain");
             {
-                clsMainControl.mode = MODE.Control_Mode;
+                Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page();
                 Panel emission = Lcm910.Find<Panel>(page, "pEmission");
                 Button on = Lcm910.Find<Button>(page, "btnEmissionOn");
@@ -68,7 +68,7 @@ namespace LCM910.Tests
             var ui = Ui;
             Lcm910.ShowTab(ui, "tabItemMain");
             {
-                clsMainControl.mode = MODE.Control_Mode;
+                Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page();
                 // the linear mode button is open only while AD mode is on (CtrMainControl910.cs.cs SetLinearEnable)
                 foreach (var step in new[] { "myBtnMainPowerOn 1", "myBtnMainPowerOn 0", "myBtnGuideLaser 1", "myBtnGuideLaser 0",

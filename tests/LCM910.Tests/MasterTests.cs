@@ -23,7 +23,7 @@ namespace LCM910.Tests
         {
             var ui = Ui;
             {
-                clsMainControl.mode = MODE.Debug_Mode;
+                Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
                 TextBox name = Lcm910.Find<TextBox>(page, "tbWifiName"), pass = Lcm910.Find<TextBox>(page, "tbWifiPass");
                 ui.Invoke(() => { name.Text = "Shop"; pass.Text = "secret99"; Lcm910.Find<RadioButton>(page, "rbtSTAmode").Checked = true; });
@@ -46,7 +46,7 @@ namespace LCM910.Tests
         {
             var ui = Ui;
             {
-                clsMainControl.mode = MODE.Debug_Mode;
+                Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
                 var module1 = Lcm910.Find<myButtonCheck>(page, "myBtnOpticalModule1");
                 var module5 = Lcm910.Find<myButtonCheck>(page, "myBtnOpticalModule5");
@@ -68,7 +68,7 @@ namespace LCM910.Tests
         {
             var ui = Ui;
             {
-                clsMainControl.mode = MODE.Debug_Mode;
+                Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
                 ui.Invoke(() => Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex = 1);
                 ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnInitPowerLinearPara")));
@@ -90,7 +90,7 @@ namespace LCM910.Tests
         public void Model_time_use_time_fibre_break_and_device_password_are_written_to_the_laser()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
             string Press(string button)
             {
@@ -120,7 +120,7 @@ namespace LCM910.Tests
         public void Parameters_go_to_a_file_and_back_and_are_all_written()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lcm910-test.rlp910");
             System.IO.File.Delete(file);

@@ -59,7 +59,7 @@ namespace LCM910.Tests
         }
 
         [Fact]
-        public void Password_is_changed_with_the_old_one_and_reset_needs_the_device_password()
+        public void Password_is_changed_with_the_old_one_and_the_laser_refuses_the_super_password_reset()
         {
             var ui = Ui;
             {
@@ -105,9 +105,10 @@ namespace LCM910.Tests
                     return Lcm910.TakeMessageBox(ui);
                 }
                 Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_LengthError), Reset("1234"));
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed), Reset("0011223344556677"));
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), Reset("FFFFFFFF12345678"));
-                Assert.True(ui.WaitUntil(() => clsMainControl.mode == MODE.None));
+                MODE before = clsMainControl.mode;
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed), Reset("FFFFFFFF12345678"));   // the laser refuses the super password
+                Assert.Equal(before, clsMainControl.mode);
+                Lcm910.CloseDialogs(ui);
             }
         }
     }

@@ -22,7 +22,7 @@ namespace LCM910.Tests
         {
             var ui = Ui;
             {
-                clsMainControl.mode = MODE.Debug_Mode;
+                Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 foreach (var page in new[] { (MODULE_ID.BeamCombination, typeof(CtrBeamCombination)), (MODULE_ID.WaterMonitor, typeof(CtrWaterMonitor)),
                                              (MODULE_ID.QDMonitor, typeof(CtrQDMonitor)), (MODULE_ID.PowerFeedback, typeof(CtrPowerFeedback)),
                                              (MODULE_ID.SingleOptocoupler, typeof(CtrSingleOptocoupler)), (MODULE_ID.BeamSwitchControl, typeof(CtrBeamSwitch)),
@@ -49,7 +49,7 @@ namespace LCM910.Tests
         public void Qd_beam_switch_water_and_power_feedback_pages_read_their_registers()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             foreach (var page in new[] { (MODULE_ID.QDMonitor, "btnRead", LANG_NAME.MasterModule_Msg_ReadSuccess),
                                          (MODULE_ID.BeamSwitchControl, "btnReadBasicPara", LANG_NAME.Main_Msg_ReadSuccess),
                                          (MODULE_ID.WaterMonitor, "btnRead", LANG_NAME.Main_Msg_ReadSuccess),

@@ -22,7 +22,7 @@ namespace LCM910.Tests
         public void Ring_spot_power_is_read_and_set_on_the_CS920()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Lcm910.SwitchModel(ui, LASER_TYPE.CS920);
             try
             {
@@ -47,7 +47,7 @@ namespace LCM910.Tests
         public void Field_bus_and_beam_switch_control_monitors_open_with_their_modules_online()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             var tab = Lcm910.Find<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl");
             foreach (var name in new[] { "tabItemFieldBus", "tabItemBeamSwitchControl" })
             {

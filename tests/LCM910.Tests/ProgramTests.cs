@@ -21,7 +21,7 @@ namespace LCM910.Tests
         public void Program_is_edited_written_and_read_back()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Lcm910.ShowTab(ui, "tabItemProgram");
             Control page = clsMainControl.ctrProgram;
             ListView orders = Lcm910.Find<ListView>(page, "lvProcessDetail");

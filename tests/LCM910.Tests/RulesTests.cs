@@ -33,7 +33,7 @@ namespace LCM910.Tests
         public void Guide_laser_of_one_module_is_switched_from_the_module_state_page()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Lcm910.ShowTab(ui, "tabItemModuleState");
             Button on = Lcm910.Find<Button>(ui.Form, "btnGuideLaserOn1"), off = Lcm910.Find<Button>(ui.Form, "btnGuideLaserOff1");
             ui.Invoke(() => Lcm910.Click(on));

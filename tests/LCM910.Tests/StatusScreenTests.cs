@@ -30,7 +30,7 @@ namespace LCM910.Tests
         public void Xp1_and_circuit_screens_show_the_named_bits_of_their_status_words()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Lcm910.ShowTab(ui, "tabItemXP1Status");
             Control xp1 = clsMainControl.ctrXP1Status;
             Assert.True(ui.Invoke(() => xp1.Controls.OfType<Label>().Any(l => l.Text == "A1-激光器请求信号")), "XP1 pin names");
@@ -46,7 +46,7 @@ namespace LCM910.Tests
         public void Data_analysis_records_the_checked_values_in_the_background()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Lcm910.ShowTab(ui, "tabItemDataAnalysis");
             CtrDataAnalysis analysis = clsMainControl.ctrDataAnalysis;
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "LogDataAnalysis");
@@ -84,7 +84,7 @@ namespace LCM910.Tests
         public void Alarm_page_lists_the_laser_alarms_while_they_stand()
         {
             var ui = Ui;
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
             Lcm910.ShowTab(ui, "tabItemAlarm");
             Control alarms = ui.Invoke(() => Lcm910.Find<Control>(ui.Form, "tabCtrAlarm").Controls[0]);
             bool Listed() => Lcm910.Find<Control>(alarms, "pAlarmContentMaster").Controls.Cast<Control>()
