@@ -124,6 +124,19 @@ namespace LCM800.Tests
             });
         }
 
+        /// <summary>Enters a user mode through FormMode: the configured password, for Debug the device's (the laser checks it).</summary>
+        public static void EnterMode(UiHost ui, MODE mode)
+        {
+            if (clsMainControl.mode == mode)
+                return;
+            Click(ui, "pbSelectMode_Click");
+            var dialog = ui.WaitForForm<FormMode>();
+            ui.Invoke(() => { Get<ComboBox>(dialog, "cbxMode").SelectedIndex = (int)mode; Get<TextBox>(dialog, "tbPassword").Text = mode == MODE.Debug_Mode ? "FFFFFFFF12345678" : clsMainControl.password; });
+            Click(ui, "btnSet_Click", dialog);
+            Xunit.Assert.Equal(clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success), MessageBoxText(ui));
+            Xunit.Assert.True(ui.WaitUntil(() => clsMainControl.mode == mode && !dialog.Visible));
+        }
+
         public static void SetText(UiHost ui, object owner, string control, string text)
         {
             ui.Invoke(() => Get<Control>(owner, control).Text = text);

@@ -40,7 +40,7 @@ namespace LCM800.Tests
 
             // setting is offered in debug mode only
             Assert.True(ui.WaitUntil(() => !page.Controls.Find("btnSetPara", true).First().Enabled), "set disabled in monitor mode");
-            clsMainControl.mode = MODE.Debug_Mode;
+            Lcm.EnterMode(ui, MODE.Debug_Mode);
             try
             {
                 Assert.True(ui.WaitUntil(() => page.Controls.Find("btnSetPara", true).First().Enabled), "set enabled in debug mode");

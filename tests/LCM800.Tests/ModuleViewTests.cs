@@ -74,7 +74,7 @@ namespace LCM800.Tests
         public void Field_bus_view_shows_the_received_bits()
         {
             // the field-bus page is offered outside monitor mode while a field bus is online
-            clsMainControl.mode = MODE.Control_Mode;
+            Lcm.EnterMode(ui, MODE.Control_Mode);
             try
             {
             Assert.True(ui.WaitUntil(() => Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemFieldBus").Visible), "field bus page offered");

@@ -23,7 +23,7 @@ namespace LCM800.Tests
                 try
                 {
                     // the log page comes with any mode but Monitor (as FormMode sets it after the password)
-                    clsMainControl.mode = MODE.Control_Mode;
+                    Lcm.EnterMode(ui, MODE.Control_Mode);
                     Assert.True(ui.WaitUntil(() => clsMainControl.ctrWorkLog800 != null && clsMainControl.ctrWorkLog800.Parent != null), "log page");
                     ui.Invoke(() => Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemWorkLog"));
                     var log = clsMainControl.ctrWorkLog800;
