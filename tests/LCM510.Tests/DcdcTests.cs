@@ -18,7 +18,7 @@ namespace LCM510.Tests
                 var tb1 = Ui.Find<TextBox>(dcdc, "tbDCDCOutputVoltage1");
                 clsMainControl.mode = MODE.Monitor_Mode;
                 Assert.True(host.WaitUntil(() => !btnSet.Enabled));
-                clsMainControl.mode = MODE.Debug_Mode;
+                Act.EnterMode(host, MODE.Debug_Mode);
                 try
                 {
                     Assert.True(host.WaitUntil(() => { Ui.SelectTab(form, "tabItemDCDC"); return btnSet.Visible && btnSet.Enabled; }));   // the page shows in debug mode

@@ -36,6 +36,23 @@ namespace LCM510.Tests
             return text;
         }
 
+        /// <summary>Enters a user mode through FormMode: the configured password, for Debug the device's (the laser checks it).</summary>
+        public static void EnterMode(UiHost host, MODE mode)
+        {
+            if (clsMainControl.mode == mode)
+                return;
+            Handler(host, host.Form, "pbSelectMode_Click");
+            var dlg = host.WaitForForm<FormMode>();
+            host.Post(() =>
+            {
+                Ui.Find<ComboBox>(dlg, "cbxMode").SelectedIndex = (int)mode;
+                Ui.Find<TextBox>(dlg, "tbPassword").Text = mode == MODE.Debug_Mode ? "12345678" : clsMainControl.password;
+                Ui.Find<Button>(dlg, "btnSet").PerformClick();
+            });
+            Xunit.Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Mode_Msg_Success), MessageBox(host));
+            Xunit.Assert.True(host.WaitUntil(() => clsMainControl.mode == mode && !dlg.Visible));
+        }
+
         /// <summary>Waits until no handler is busy on the UI thread (a queued call has run).</summary>
         public static void Idle(UiHost host) => host.Invoke(() => 0);
     }

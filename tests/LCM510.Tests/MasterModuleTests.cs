@@ -14,7 +14,7 @@ namespace LCM510.Tests
         {
             var form = (FormMain)host.Form;
             Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
-            clsMainControl.mode = MODE.Debug_Mode;
+            Act.EnterMode(host, MODE.Debug_Mode);
             var mm = form.ctrMasterModule;
             Assert.True(host.WaitUntil(() => { Ui.SelectTab(form, "tabItemMaster"); return mm.Visible; }));   // the page shows from diagnosis mode on
             return mm;
@@ -140,7 +140,7 @@ namespace LCM510.Tests
                     var changePass = Ui.Find<GroupBox>(mm, "gbChangePass");
                     Master.SelectPage(host, mm, "tabItem_SystemPara");
                     Assert.True(host.WaitUntil(() => changePass.Visible));
-                    clsMainControl.mode = MODE.Diagnostics_Mode;
+                    Act.EnterMode(host, MODE.Diagnostics_Mode);
                     Assert.True(host.WaitUntil(() => !changePass.Visible && !Ui.Find<Button>(mm, "btnSetAllPara").Visible));
                 }
                 finally

@@ -24,8 +24,7 @@ namespace LCM510.Tests
                 Assert.Equal(MODE.Monitor_Mode, clsMainControl.mode);
                 SetMode(host, dlg, 3, "12345678");   // the stand-in's device password
                 Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Mode_Msg_Success), Act.MessageBox(host));
-                Assert.Equal(MODE.Debug_Mode, clsMainControl.mode);
-                Assert.True(host.WaitUntil(() => !dlg.Visible));
+                Assert.True(host.WaitUntil(() => clsMainControl.mode == MODE.Debug_Mode && !dlg.Visible));   // set after the message box closes
                 clsMainControl.mode = MODE.Monitor_Mode;
             }
         }

@@ -14,7 +14,7 @@ namespace LCM510.Tests
                 var form = (FormMain)host.Form;
                 var cal = form.ctrPowerCal;
                 Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
-                clsMainControl.mode = MODE.Debug_Mode;   // the calibration page shows in debug mode
+                Act.EnterMode(host, MODE.Debug_Mode);   // the calibration page shows in debug mode
                 try
                 {
                 Assert.True(host.WaitUntil(() => { Ui.SelectTab(form, "tabItemPowerCal"); return cal.Visible; }));

@@ -15,7 +15,7 @@ namespace LCM510.Tests
                 var panel = form.ctrMainControl510;
                 var cbx = Ui.Find<ComboBox>(panel, "cbxProgramID");
                 Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
-                clsMainControl.mode = MODE.Control_Mode;
+                Act.EnterMode(host, MODE.Control_Mode);
                 try
                 {
                     Act.Handler(host, panel, "btnSetProgramID_Click");   // nothing chosen

@@ -20,7 +20,7 @@ namespace LCM510.Tests
 
                 var btnSet = Ui.Find<Button>(qd, "btnSet");
                 var high = Ui.Find<TextBox>(qd, "tbTempHighValue");
-                clsMainControl.mode = MODE.Debug_Mode;
+                Act.EnterMode(host, MODE.Debug_Mode);
                 try
                 {
                     Assert.True(host.WaitUntil(() => btnSet.Enabled));
