@@ -18,14 +18,22 @@ namespace LCM510
             autoReadList[AUTO_READ_TYPE.TYPE_QD_MONITOR] = new List<byte[]> {
                 GetSingleReadBuffer(54, 0x0600A0), GetSingleReadBuffer(54, 0x0600A1), GetSingleReadBuffer(54, 0x0600A2), GetSingleReadBuffer(54, 0x070081), GetSingleReadBuffer(54, 0x070082)
             };
+            // master module pages (CtrMasterModule tmr_ShowState_Tick): state/alarm words, temperatures
             autoReadList[AUTO_READ_TYPE.TYPE_SYSTEM] = new List<byte[]> {
-                
+                GetSingleReadBuffer(62, 0x070082), GetSingleReadBuffer(62, 0x078081)
             };
+            autoReadList[AUTO_READ_TYPE.TYPE_BASIC] = autoReadList[AUTO_READ_TYPE.TYPE_SYSTEM];
+            autoReadList[AUTO_READ_TYPE.TYPE_TEMP] = new List<byte[]> { GetSingleReadBuffer(62, 0x070082) };
+            for (int n = 0; n < 9; n++)
+            {
+                autoReadList[AUTO_READ_TYPE.TYPE_TEMP].Add(GetSingleReadBuffer(62, 0x0600AD + (n << 8)));
+                autoReadList[AUTO_READ_TYPE.TYPE_TEMP].Add(GetSingleReadBuffer(62, 0x0600AE + (n << 8)));
+            }
             autoReadList[AUTO_READ_TYPE.TYPE_RINGSPOT] = new List<byte[]> {
                 
             };
             autoReadList[AUTO_READ_TYPE.TYPE_CORRECTION] = new List<byte[]> {
-                GetSingleReadBuffer(62, 0x0600A6), GetSingleReadBuffer(62, 0x06011D), GetSingleReadBuffer(62, 0x06021D), GetSingleReadBuffer(62, 0x06031D), GetSingleReadBuffer(62, 0x070081)
+                GetSingleReadBuffer(62, 0x0600A5), GetSingleReadBuffer(62, 0x0680A5), GetSingleReadBuffer(62, 0x0600A6), GetSingleReadBuffer(62, 0x06011D), GetSingleReadBuffer(62, 0x06021D), GetSingleReadBuffer(62, 0x06031D), GetSingleReadBuffer(62, 0x070081)
             };
         }
     }

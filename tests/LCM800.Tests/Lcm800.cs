@@ -13,48 +13,49 @@ using Tests.Shared;
 
 namespace LCM800.Tests
 {
-    /// <summary>
-    /// The device stand-in with extra arguments (ports, a seed of the test's own). Started here rather
-    /// than through Tests.Shared.LaserSimFixture, whose BeginOutputReadLine after a synchronous ReadLine
-    /// throws under Mono ("Cannot mix synchronous and asynchronous operation").
-    /// </summary>
-    public class Sim : IDisposable
+    /// <summary>The device stand-in with extra arguments (ports, a seed of the test's own).</summary>
+    public class Sim : LaserSimFixture
     {
-        private readonly Process process;
-
-        public Sim(string arguments)
-        {
-            string exe = Directory.GetFiles(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "bin"), "LaserSim.exe", SearchOption.AllDirectories)
-                .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            string seed = Path.Combine(Path.GetDirectoryName(exe), "seed.json");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --seed \"{seed}\" {arguments}")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("LaserSim listening")) { }
-            if (line == null)
-                throw new InvalidOperationException("the device stand-in did not start");
-            new Thread(() => { while (process.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
-        }
+        public Sim(string arguments) : base(arguments) { }
 
         /// <summary>A seed like the stand-in's own with the given register values (id as sent, value).</summary>
         public static string Seed(params (string id, string value)[] registers)
         {
             string text = File.ReadAllText(Path.Combine(LaserSimFixture.RepoRoot, "stubs", "LaserSim", "seed.json"));
             foreach (var r in registers)
-                text = Regex.Replace(text, "\"" + r.id + "\":\\s*[^,}\\n]+", "\"" + r.id + "\": " + r.value);
+            {
+                if (text.Contains("\"" + r.id + "\""))
+                    text = Regex.Replace(text, "\"" + r.id + "\":\\s*[^,}\\n]+", "\"" + r.id + "\": " + r.value);
+                else
+                    text = text.Replace("\"registers\": {", "\"registers\": {\n    \"" + r.id + "\": " + r.value + ",");
+            }
             string file = Path.Combine(Path.GetTempPath(), "lcm800-seed-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllText(file, text);
             return file;
         }
 
-        public void Dispose()
+        /// <summary>Changes a seed file's text (e.g. a verb's effect) and returns the file.</summary>
+        public static string Edit(string seedFile, string from, string to)
         {
-            try { process.Kill(); } catch (InvalidOperationException) { }
-            process.WaitForExit(5000);
-            process.Dispose();
+            string text = File.ReadAllText(seedFile);
+            if (!text.Contains(from))
+                throw new InvalidOperationException("seed has no " + from);
+            File.WriteAllText(seedFile, text.Replace(from, to));
+            return seedFile;
+        }
+
+        /// <summary>Sends a short text command to the stand-in as another station would (UDP 8098).</summary>
+        public static string Command(string line)
+        {
+            using (var udp = new System.Net.Sockets.UdpClient())
+            {
+                udp.Client.ReceiveTimeout = 3000;
+                udp.Connect("127.0.0.1", 8098);
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(line + "\r");
+                udp.Send(bytes, bytes.Length);
+                var from = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0);
+                return System.Text.Encoding.ASCII.GetString(udp.Receive(ref from)).Trim();
+            }
         }
     }
 
@@ -66,6 +67,8 @@ namespace LCM800.Tests
             clsMainControl.bAutoCheckSoftType = false;
             clsMainControl.sLaserIP = "127.0.0.1";
             clsMainControl.laserType = (LASER_TYPE)Enum.Parse(typeof(LASER_TYPE), model);
+            // a window closed just before on another UI thread can still be winding down under Mono
+            Thread.Sleep(1000);
             return new UiHost(() => clsMainControl.formMain = new FormMain());
         }
 
@@ -82,6 +85,48 @@ namespace LCM800.Tests
                 var image = (System.Drawing.Bitmap)Get<PictureBox>(ui.Form, pictureBox).Image;
                 return image == null ? 0 : image.GetPixel(image.Width / 2, image.Height / 2).ToArgb();
             });
+        }
+
+        /// <summary>Runs a FormMain handler as a click does (posted: it may open a modal dialog).</summary>
+        public static void Click(UiHost ui, string handler, Control form = null)
+        {
+            form = form ?? ui.Form;
+            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            ui.Post(() => m.Invoke(form, new object[] { form, EventArgs.Empty }));
+        }
+
+        /// <summary>Waits for a message box, closes it and returns its text (null if none came).</summary>
+        public static string MessageBoxText(UiHost ui, int seconds = 10)
+        {
+            Form box = null;
+            ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, seconds);
+            if (box == null)
+                return null;
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            ui.Invoke(() => box.Close());
+            ui.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
+        /// <summary>Waits for a file dialog, enters the path and presses its open/save button.</summary>
+        public static void AcceptFileDialog(UiHost ui, string path, int seconds = 20)
+        {
+            Form form = null;
+            ui.WaitUntil(() => (form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null, seconds);
+            if (form == null)
+                throw new InvalidOperationException("no file dialog opened");
+            ui.Invoke(() =>
+            {
+                object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var fields = typeof(FileDialog);
+                ((ComboBox)fields.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)fields.GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            });
+        }
+
+        public static void SetText(UiHost ui, object owner, string control, string text)
+        {
+            ui.Invoke(() => Get<Control>(owner, control).Text = text);
         }
 
         public static string Text(UiHost ui, string control)
