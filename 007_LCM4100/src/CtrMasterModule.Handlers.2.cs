@@ -208,16 +208,12 @@ namespace LCM4100
         private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetOnlineState_Click(object sender, EventArgs e) { }
-        private void btnSetExfactoryMode_Click(object sender, EventArgs e) { }
         private void btnInitPowerCorrectPara_Click(object sender, EventArgs e) { }
         private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStop_Click(object sender, EventArgs e) { }
         private void cbxHighAccuracyPowerCorrect_CheckedChanged(object sender, EventArgs e) { }
         private void tbGuideLaserRatio_TextChanged(object sender, EventArgs e) { }
         private void btnLoadFromServer_Click(object sender, EventArgs e) { }
-        private void btnLoadFromFile_Click(object sender, EventArgs e) { }
-        private void btnSaveToFile_Click(object sender, EventArgs e) { }
-        private void btnSetAllPara_Click(object sender, EventArgs e) { }
         private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnSetOpticalPara_Click(object sender, EventArgs e) { SetPagePara(sender); }

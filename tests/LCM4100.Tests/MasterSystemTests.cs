@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LCM4100;
+using Xunit;
+
+namespace LCM4100.Tests
+{
+    /// <summary>Master tab: parameter sets to a file and back, write all, and the system page's commands.</summary>
+    [Collection("app")]
+    public class MasterSystemTests
+    {
+        private readonly AppFixture app;
+        private readonly CtrMasterModule master;
+        public MasterSystemTests(AppFixture app)
+        {
+            this.app = app;
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            master = clsMainControl.ctrMasterModule;
+        }
+
+        private string Box(string name) => app.Ui.Invoke(() => AppFixture.Find(master, name).Text);
+
+        /// <summary>Runs a handler of the Master tab (sender: the named control) and waits for it.</summary>
+        private void Call(string handler, string sender)
+        {
+            Control c = AppFixture.Find(master, sender);
+            var m = typeof(CtrMasterModule).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            IAsyncResult r = app.Form.BeginInvoke((Action)(() => m.Invoke(master, new object[] { c, EventArgs.Empty })));
+            Assert.True(r.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)), handler);
+            app.Form.EndInvoke(r);
+        }
+
+        private void Post(string handler) => app.Ui.Post(() => AppFixture.Handler(master, handler)());
+
+        /// <summary>Waits for an open form of type T (or Mono's file dialog form by type name).</summary>
+        private Form WaitForm(Func<Form, bool> match)
+        {
+            Form f = null;
+            Assert.True(app.Ui.WaitUntil(() => (f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x))) != null), "dialog");
+            return f;
+        }
+
+        /// <summary>Fills the program's open/save file dialog (Mono's DialogForm) with a path and confirms it.</summary>
+        private void FileDialog(string path)
+        {
+            Form dlg = WaitForm(f => f.GetType().Name == "DialogForm");
+            dlg.Invoke((Action)(() =>
+            {
+                ComboBox name = Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = path;
+                ((Button)dlg.AcceptButton).PerformClick();
+            }));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control d in Descendants(k))
+                    yield return d;
+            }
+        }
+
+        [Fact]
+        public void ParametersAreSavedToAFileLoadedAndWrittenBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "lcm4100-test-" + Guid.NewGuid().ToString("N") + ".rlp4100");
+            string key = clsMainControl.GetCompleteID((int)MASTER_ID.DewLimit, (int)MODULE_ID.MasterControl).ToString("X8");
+            try
+            {
+                Call("btnReadTempPara_Click", "btnRead");
+                string saved = Box("tbDewLimit");
+                Post("btnSaveToFile_Click");
+                FileDialog(file);
+                Assert.True(app.CloseMessageBox());
+                string[] lines = File.ReadAllLines(file);
+                Assert.Contains(lines, l => l.StartsWith("0x" + key + "="));
+                Assert.All(lines, l => Assert.Matches("^0x[0-9A-F]{8}=[0-9A-F]{8}$", l));
+
+                // the laser's value changes; loading the file shows the saved one, writing all sends it back
+                SimRegisters.Set(key, 0);
+                Call("btnReadTempPara_Click", "btnRead");
+                Assert.NotEqual(saved, Box("tbDewLimit"));
+                Post("btnLoadFromFile_Click");
+                FileDialog(file);
+                Assert.True(app.Ui.WaitUntil(() => Box("tbDewLimit") == saved));
+
+                Post("btnSetAllPara_Click");
+                Form detail = WaitForm(f => f is FormSetParaDetail);
+                app.Ui.Post(() => AppFixture.Handler(detail, "btnOK_Click")());
+                Form result = WaitForm(f => f is FormSetParaResult);
+                app.Ui.Invoke(() => result.Close());
+                app.Ui.Invoke(() => AppFixture.Find(master, "tbDewLimit").Text = "");
+                Call("btnReadTempPara_Click", "btnRead");
+                Assert.Equal(saved, Box("tbDewLimit"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
