@@ -113,15 +113,27 @@ namespace LCM4100
                     keys.Add(clsMainControl.GetCompleteID((int)p.Key, (int)MODULE_ID.MasterControl));
                 }
             }
+            if (WriteSetParaList(keys))
+            {
+                ReadPagePara(sender);
+            }
+        }
+
+        /// <summary>
+        /// Writes the queued setParaList (keys: its registers), waits for the replies and says how it went;
+        /// false when nothing could be sent.
+        /// </summary>
+        private bool WriteSetParaList(List<int> keys)
+        {
             if (!clsMainControl.bSetParaCondition)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
-                return;
+                return false;
             }
             if (keys.Count == 0)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
-                return;
+                return false;
             }
             clsMainControl.bSetParaPermission = true;
             clsMainControl.InitSetParaList();
@@ -141,7 +153,7 @@ namespace LCM4100
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
             }
-            ReadPagePara(sender);
+            return true;
         }
 
         private void tmrShowMsg_Tick(object sender, EventArgs e)
@@ -199,7 +211,6 @@ namespace LCM4100
         private void btnReadWaterPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnReadPowerPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnReadQCWPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
-        private void btnReadOnlineState_Click(object sender, EventArgs e) { ReadPagePara(sender); }
 
         private void btnSet_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetCorrectionPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
@@ -207,7 +218,6 @@ namespace LCM4100
         private void btnSetWaterPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
-        private void btnSetOnlineState_Click(object sender, EventArgs e) { }
         private void btnInitPowerCorrectPara_Click(object sender, EventArgs e) { }
         private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStop_Click(object sender, EventArgs e) { }

@@ -64,6 +64,16 @@ namespace LCM4100.Tests
             }
         }
 
+        /// <summary>Waits for the program's message box, returns its text and closes it.</summary>
+        private string MessageText()
+        {
+            Form box = WaitForm(f => f.GetType().Name == "MessageBoxForm");
+            string text = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+            box.Invoke((Action)(() => box.Close()));
+            app.Ui.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
         [Fact]
         public void ParametersAreSavedToAFileLoadedAndWrittenBack()
         {
@@ -101,6 +111,29 @@ namespace LCM4100.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void ExFactoryLockDateIsSentAndTheLockStays()
+        {
+            app.Ui.Invoke(() => ((DateTimePicker)AppFixture.Find(master, "dtpLockDate")).Value = new DateTime(2031, 2, 3));
+            Post("btnSetExfactoryMode_Click");
+            Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess), MessageText());
+        }
+
+        [Fact]
+        public void BusModulesOnlineStateIsSetAndReadBack()
+        {
+            string ok = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess);
+            Func<string, bool> on = n => app.Ui.Invoke(() => ((myButtonCheck)AppFixture.Find(master, n)).Checked);
+            Action<string, bool> set = (n, v) => app.Ui.Invoke(() => ((myButtonCheck)AppFixture.Find(master, n)).Checked = v);
+            Call("btnReadOnlineState_Click", "btnReadOnlineState");
+            set("myBtnFieldBus2", true); set("myBtnSerialPortFieldBus", true); set("myBtnFieldBus3", false);
+            app.Ui.Post(() => AppFixture.Handler(master, "btnSetOnlineState_Click")());
+            Assert.Equal(ok, MessageText());
+            set("myBtnFieldBus2", false); set("myBtnSerialPortFieldBus", false); set("myBtnFieldBus3", true);
+            Call("btnReadOnlineState_Click", "btnReadOnlineState");
+            Assert.True(on("myBtnFieldBus2") && on("myBtnSerialPortFieldBus") && !on("myBtnFieldBus3"));
         }
     }
 }
