@@ -488,10 +488,6 @@ namespace LCM4100
             bPowerValueInW = !bPowerValueInW;
         }
 
-        private void timerMQTT_Tick(object sender, EventArgs e)
-        {
-        }
-
         // from 006_LCM4000/src/FormMain.3.cs
         /// <summary>
         /// Runs on every timer tick and rebuilds the whole display from clsMainControl. It also

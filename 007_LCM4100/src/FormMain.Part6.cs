@@ -1065,6 +1065,7 @@ namespace LCM4100
             ((System.ComponentModel.ISupportInitialize)(this.pbMinSize)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbExit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbLogo)).EndInit();
+            this.InitializeMqttPanel();
         }
     }
 }
