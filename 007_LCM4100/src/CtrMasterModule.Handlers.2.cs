@@ -16,10 +16,6 @@ namespace LCM4100
         private DateTime dtUserIDKeyDown = DateTime.Now;
         private int iUserIDInputMaxTime = 50;
 
-        public void LoadLanguage()
-        {
-        }
-
         private void CtrMasterModule_Load(object sender, EventArgs e)
         {
             LoadLanguage();
@@ -222,7 +218,6 @@ namespace LCM4100
         private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStop_Click(object sender, EventArgs e) { }
         private void cbxHighAccuracyPowerCorrect_CheckedChanged(object sender, EventArgs e) { }
-        private void tbGuideLaserRatio_TextChanged(object sender, EventArgs e) { }
         private void btnLoadFromServer_Click(object sender, EventArgs e) { }
         private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
@@ -245,10 +240,6 @@ namespace LCM4100
             mybtn.Checked = !mybtn.Checked;
         }
 
-        private void tbLaserSN_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
         private void tbLaserSN_KeyDown(object sender, KeyEventArgs e)
         {
             // Records when each key other than Enter went down.
@@ -266,10 +257,6 @@ namespace LCM4100
             {
                 ((TextBox)sender).Clear();
             }
-        }
-
-        private void tbPowerCorrectVoltagePer_DoubleClick(object sender, EventArgs e)
-        {
         }
     }
 }

@@ -135,5 +135,32 @@ namespace LCM4100.Tests
             Call("btnReadOnlineState_Click", "btnReadOnlineState");
             Assert.True(on("myBtnFieldBus2") && on("myBtnSerialPortFieldBus") && !on("myBtnFieldBus3"));
         }
+
+        [Fact]
+        public void SmallHandlersOfTheMasterPages()
+        {
+            // a scanned serial number (14 characters, Enter) keeps its tail with the month code expanded
+            TextBox sn = (TextBox)AppFixture.Find(master, "tbLaserSN");
+            app.Ui.Invoke(() => sn.Text = "ABCDEF12B34567");
+            var keyPress = typeof(CtrMasterModule).GetMethod("tbLaserSN_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            app.Ui.Invoke(() => keyPress.Invoke(master, new object[] { sn, new KeyPressEventArgs((char)13) }));
+            Assert.Equal("121134567", Box("tbLaserSN"));
+
+            // double-click on a voltage box of the correction table takes the monitor voltage shown
+            app.Ui.Invoke(() => AppFixture.Find(master, "lblPowerMonitorVoltagePA").Text = "1.234");
+            Call("tbPowerCorrectVoltagePer_DoubleClick", "tbPowerCorrectVoltagePer50");
+            Assert.Equal("1.234", Box("tbPowerCorrectVoltagePer50"));
+
+            // an edited guide-light ratio is red until read again
+            TextBox ratio = (TextBox)AppFixture.Find(master, "tbGuideLaserRatio");
+            app.Ui.Invoke(() => ratio.Text = "7");
+            Assert.Equal(System.Drawing.Color.Red, app.Ui.Invoke(() => ratio.ForeColor));
+            Call("btnReadTempPara_Click", "tbGuideLaserRatio");
+            Assert.Equal(System.Drawing.Color.Black, app.Ui.Invoke(() => ratio.ForeColor));
+
+            // the parameter titles follow the language
+            app.Ui.Invoke(() => master.LoadLanguage());
+            Assert.Equal(clsMainControl.GetParaName((int)MASTER_ID.GuideLaserRatio, 62), Box("lblTitleGuideLaserRatio"));
+        }
     }
 }
