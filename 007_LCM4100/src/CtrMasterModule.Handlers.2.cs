@@ -19,6 +19,7 @@ namespace LCM4100
         private void CtrMasterModule_Load(object sender, EventArgs e)
         {
             LoadLanguage();
+            cbxHighAccuracyPowerCorrect_CheckedChanged(cbxHighAccuracyPowerCorrect, EventArgs.Empty);
         }
 
         private Dictionary<MASTER_ID, TextBox> paraBoxes = null;
@@ -214,10 +215,8 @@ namespace LCM4100
         private void btnSetWaterPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
-        private void btnInitPowerCorrectPara_Click(object sender, EventArgs e) { }
         private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStop_Click(object sender, EventArgs e) { }
-        private void cbxHighAccuracyPowerCorrect_CheckedChanged(object sender, EventArgs e) { }
         private void btnLoadFromServer_Click(object sender, EventArgs e) { }
         private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }

@@ -162,5 +162,26 @@ namespace LCM4100.Tests
             app.Ui.Invoke(() => master.LoadLanguage());
             Assert.Equal(clsMainControl.GetParaName((int)MASTER_ID.GuideLaserRatio, 62), Box("lblTitleGuideLaserRatio"));
         }
+
+        [Fact]
+        public void HighAccuracyOpensPaPointsAndInitialisingZeroesTheCorrection()
+        {
+            CheckBox high = (CheckBox)AppFixture.Find(master, "cbxHighAccuracyPowerCorrect");
+            Func<string, bool> enabled = n => app.Ui.Invoke(() => AppFixture.Find(master, n).Enabled);
+            app.Ui.Invoke(() => high.Checked = false);
+            Assert.False(enabled("tbPowerCorrectionCurrentPA15"));
+            Assert.True(enabled("tbPowerCorrectionCurrentPA10"));
+            app.Ui.Invoke(() => AppFixture.Find(master, "tbPowerCorrectionCurrentPA15").Text = "5");
+            Call("btnInitPowerCorrectPara_Click", "btnInitPowerCorrectPara");
+            Assert.Equal("0", Box("tbPowerCorrectionCurrentMO3"));
+            Assert.Equal("0", Box("tbPowerCorrectionCurrentPA10"));
+            Assert.Equal("5", Box("tbPowerCorrectionCurrentPA15"));
+            app.Ui.Invoke(() => high.Checked = true);
+            Assert.True(enabled("tbPowerCorrectionCurrentPA15"));
+            Call("btnInitPowerCorrectPara_Click", "btnInitPowerCorrectPara");
+            Assert.Equal("0", Box("tbPowerCorrectionCurrentPA15"));
+            app.Ui.Invoke(() => high.Checked = false);
+            Call("btnReadCorrectionPara_Click", "btnReadCorrectionPara");
+        }
     }
 }
