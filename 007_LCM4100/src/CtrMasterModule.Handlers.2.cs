@@ -153,10 +153,6 @@ namespace LCM4100
             return true;
         }
 
-        private void tmrShowMsg_Tick(object sender, EventArgs e)
-        {
-        }
-
         /// <summary>
         /// Reads every settable master parameter (items below 0x80) from the laser.
         /// </summary>
@@ -215,8 +211,6 @@ namespace LCM4100
         private void btnSetWaterPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
-        private void btnStart_Click(object sender, EventArgs e) { }
-        private void btnStop_Click(object sender, EventArgs e) { }
         private void btnLoadFromServer_Click(object sender, EventArgs e) { }
         private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }

@@ -147,6 +147,7 @@ namespace LCM4100
         public static bool bShowProgram = false;   //10kW使用，为true时使用10种program，为fales时使用radio pulse
 
         public static bool bEnableEmission = false;
+        public static bool bEnablePowerCal = false;      // FormPowerCalAlarm: the automatic power calibration may start
         public static LASER_TYPE laserType = LASER_TYPE.CS4100;
         public static bool bShowModMode = true;
         public static bool bCheckPasswordFailOverCount = false;

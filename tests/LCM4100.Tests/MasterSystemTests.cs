@@ -183,5 +183,29 @@ namespace LCM4100.Tests
             app.Ui.Invoke(() => high.Checked = false);
             Call("btnReadCorrectionPara_Click", "btnReadCorrectionPara");
         }
+
+        [Fact]
+        public void AutomaticCalibrationStartsAfterTheConfirmationAndStops()
+        {
+            string pa0 = clsMainControl.GetCompleteID((int)MASTER_ID.PowerCorrectionCurrentPA0, 62).ToString("X8");
+            SimRegisters.Set(pa0, BitConverter.ToUInt32(BitConverter.GetBytes(7f), 0));
+            Call("btnReadCorrectionPara_Click", "btnReadCorrectionPara");
+            Assert.NotEqual("0.00", Box("tbPowerCorrectionCurrentPA0"));
+
+            Post("btnStart_Click");
+            Form confirm = WaitForm(f => f is FormPowerCalAlarm);
+            app.Ui.Invoke(() => ((Button)AppFixture.Find(confirm, "btnYes")).PerformClick());
+            // the first point's correction is written 0 while the laser runs
+            bool written = false;
+            for (int i = 0; i < 20 && !written; i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                Call("btnReadCorrectionPara_Click", "btnReadCorrectionPara");
+                written = Box("tbPowerCorrectionCurrentPA0") == "0.00";
+            }
+            Assert.True(written, Box("tbPowerCorrectionCurrentPA0") + " " + string.Join("|", app.Ui.Invoke(() => Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text).ToArray())));
+            Call("btnStop_Click", "btnStop");
+            Assert.Contains("已手动结束校准", MessageText());
+        }
     }
 }
