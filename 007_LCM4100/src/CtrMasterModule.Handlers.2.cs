@@ -211,8 +211,6 @@ namespace LCM4100
         private void btnSetWaterPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
-        private void btnLoadFromServer_Click(object sender, EventArgs e) { }
-        private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnSetOpticalPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
 

@@ -207,5 +207,66 @@ namespace LCM4100.Tests
             Call("btnStop_Click", "btnStop");
             Assert.Contains("已手动结束校准", MessageText());
         }
+
+        [Fact]
+        public void ParametersAreSavedToTheFtpServerByPartNumberAndLoadedBack()
+        {
+            using (var ftp = new TestFtpServer())
+            {
+                string key = clsMainControl.GetCompleteID((int)MASTER_ID.DewLimit, (int)MODULE_ID.MasterControl).ToString("X8");
+                Call("btnReadTempPara_Click", "btnRead");
+                string saved = Box("tbDewLimit");
+                app.Ui.Invoke(() => AppFixture.Find(master, "tbPartNumber").Text = "PN4100");
+                Post("btnSaveToServer_Click");
+                Assert.Equal("上传成功", MessageText());
+                string file = Path.Combine(ftp.Dir, "PN4100.rlp4100");
+                Assert.Contains(File.ReadAllLines(file), l => l.StartsWith("0x" + key + "="));
+
+                app.Ui.Invoke(() => AppFixture.Find(master, "tbDewLimit").Text = "");
+                Post("btnLoadFromServer_Click");
+                Assert.Equal("导入成功", MessageText());
+                Assert.Equal(saved, Box("tbDewLimit"));
+
+                app.Ui.Invoke(() => AppFixture.Find(master, "tbPartNumber").Text = "NONE");
+                Post("btnLoadFromServer_Click");
+                Assert.Equal("参数配置文件下载失败", MessageText());
+            }
+        }
+    }
+
+    /// <summary>Debian's vsftpd on 127.0.0.1:2121 with an anonymous, writable LCM4100/ directory (as in the LCM510 tests).</summary>
+    sealed class TestFtpServer : IDisposable
+    {
+        public readonly string Dir;
+        readonly string root;
+        readonly System.Diagnostics.Process process;
+
+        public TestFtpServer()
+        {
+            root = Path.Combine(Path.GetTempPath(), "lcm4100-ftp-" + Guid.NewGuid().ToString("N"));
+            Dir = Path.Combine(root, "root", "LCM4100");
+            Directory.CreateDirectory(Dir);
+            Directory.CreateDirectory(Path.Combine(root, "empty"));
+            System.Diagnostics.Process.Start("chown", "ftp \"" + Dir + "\"").WaitForExit();
+            string conf = Path.Combine(root, "vsftpd.conf");
+            File.WriteAllText(conf, string.Join("\n", "listen=YES", "listen_ipv6=NO", "listen_address=127.0.0.1", "listen_port=2121", "background=NO",
+                "anonymous_enable=YES", "local_enable=NO", "write_enable=YES", "anon_upload_enable=YES", "anon_other_write_enable=YES", "anon_umask=022",
+                "no_anon_password=YES", "anon_root=" + Path.Combine(root, "root"), "secure_chroot_dir=" + Path.Combine(root, "empty"),
+                "pasv_enable=YES", "pasv_address=127.0.0.1", "pasv_min_port=30000", "pasv_max_port=30100", "xferlog_enable=NO", "seccomp_sandbox=NO", ""));
+            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/sbin/vsftpd", conf) { UseShellExecute = false });
+            for (int i = 0; i < 50; i++)
+            {
+                try { using (new System.Net.Sockets.TcpClient("127.0.0.1", 2121)) return; }
+                catch (System.Net.Sockets.SocketException) { System.Threading.Thread.Sleep(100); }
+            }
+            throw new InvalidOperationException("vsftpd did not start");
+        }
+
+        public void Dispose()
+        {
+            try { process.Kill(); } catch (InvalidOperationException) { }
+            process.Dispose();
+            Directory.Delete(root, true);
+        }
     }
 }
