@@ -16,13 +16,10 @@ namespace LCM4100
         private DateTime dtUserIDKeyDown = DateTime.Now;
         private int iUserIDInputMaxTime = 50;
 
-        public void LoadLanguage()
-        {
-        }
-
         private void CtrMasterModule_Load(object sender, EventArgs e)
         {
             LoadLanguage();
+            cbxHighAccuracyPowerCorrect_CheckedChanged(cbxHighAccuracyPowerCorrect, EventArgs.Empty);
         }
 
         private Dictionary<MASTER_ID, TextBox> paraBoxes = null;
@@ -113,15 +110,27 @@ namespace LCM4100
                     keys.Add(clsMainControl.GetCompleteID((int)p.Key, (int)MODULE_ID.MasterControl));
                 }
             }
+            if (WriteSetParaList(keys))
+            {
+                ReadPagePara(sender);
+            }
+        }
+
+        /// <summary>
+        /// Writes the queued setParaList (keys: its registers), waits for the replies and says how it went;
+        /// false when nothing could be sent.
+        /// </summary>
+        private bool WriteSetParaList(List<int> keys)
+        {
             if (!clsMainControl.bSetParaCondition)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
-                return;
+                return false;
             }
             if (keys.Count == 0)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
-                return;
+                return false;
             }
             clsMainControl.bSetParaPermission = true;
             clsMainControl.InitSetParaList();
@@ -141,11 +150,7 @@ namespace LCM4100
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
             }
-            ReadPagePara(sender);
-        }
-
-        private void tmrShowMsg_Tick(object sender, EventArgs e)
-        {
+            return true;
         }
 
         /// <summary>
@@ -199,7 +204,6 @@ namespace LCM4100
         private void btnReadWaterPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnReadPowerPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnReadQCWPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
-        private void btnReadOnlineState_Click(object sender, EventArgs e) { ReadPagePara(sender); }
 
         private void btnSet_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetCorrectionPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
@@ -207,18 +211,6 @@ namespace LCM4100
         private void btnSetWaterPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetPowerPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
         private void btnSetQCWPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
-        private void btnSetOnlineState_Click(object sender, EventArgs e) { }
-        private void btnSetExfactoryMode_Click(object sender, EventArgs e) { }
-        private void btnInitPowerCorrectPara_Click(object sender, EventArgs e) { }
-        private void btnStart_Click(object sender, EventArgs e) { }
-        private void btnStop_Click(object sender, EventArgs e) { }
-        private void cbxHighAccuracyPowerCorrect_CheckedChanged(object sender, EventArgs e) { }
-        private void tbGuideLaserRatio_TextChanged(object sender, EventArgs e) { }
-        private void btnLoadFromServer_Click(object sender, EventArgs e) { }
-        private void btnLoadFromFile_Click(object sender, EventArgs e) { }
-        private void btnSaveToFile_Click(object sender, EventArgs e) { }
-        private void btnSetAllPara_Click(object sender, EventArgs e) { }
-        private void btnSaveToServer_Click(object sender, EventArgs e) { }
         private void btnReadOpticalPara_Click(object sender, EventArgs e) { ReadPagePara(sender); }
         private void btnSetOpticalPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
 
@@ -239,10 +231,6 @@ namespace LCM4100
             mybtn.Checked = !mybtn.Checked;
         }
 
-        private void tbLaserSN_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
         private void tbLaserSN_KeyDown(object sender, KeyEventArgs e)
         {
             // Records when each key other than Enter went down.
@@ -260,10 +248,6 @@ namespace LCM4100
             {
                 ((TextBox)sender).Clear();
             }
-        }
-
-        private void tbPowerCorrectVoltagePer_DoubleClick(object sender, EventArgs e)
-        {
         }
     }
 }
