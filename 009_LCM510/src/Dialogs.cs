@@ -1,8 +1,7 @@
 // Dialogs LCM510's files open but the first commit of 009 lacks, in their plainest working form (laid out
 // in code, no designer): FormSetParaDetail/FormSetParaResult (after 010_LCM800/src/FormSetParaDetail.cs,
 // FormSetParaResult.cs), FormAlarm, FormPowerCalAlarm, FormSelectLaser (after 013_GalmeBex/src/FrmSelectLaser.cs),
-// FormLanguage, FormReset (after 002_UI/src/FormReset.cs), FormChangePassword, FormAbout (after 002_UI/src/FrmAbout.cs),
-// and EncryptUtils.myDesEncrypt as 003_DLL/src/EncryptUtils.cs has it.
+// FormLanguage, FormReset (after 002_UI/src/FormReset.cs), FormChangePassword, FormAbout (after 002_UI/src/FrmAbout.cs).
 using System;
 using System.Configuration;
 using System.Drawing;
@@ -15,26 +14,6 @@ using System.Windows.Forms;
 
 namespace LCM510
 {
-    public static class EncryptUtils
-    {
-        /// <summary>
-        /// DES of one 8-byte block with an 8-byte key; the result as 16 hex characters.
-        /// </summary>
-        public static string myDesEncrypt(byte[] source, byte[] key)
-        {
-            using (DES des = DES.Create())
-            {
-                des.Mode = CipherMode.ECB;
-                des.Padding = PaddingMode.None;
-                byte[] result = des.CreateEncryptor(key, null).TransformFinalBlock(source, 0, 8);
-                StringBuilder sb = new StringBuilder();
-                foreach (byte b in result)
-                    sb.Append(b.ToString("X2"));
-                return sb.ToString();
-            }
-        }
-    }
-
     /// <summary>Common frame of the small dialogs: a title, a content area and OK/Cancel buttons.</summary>
     public class DialogBase : Form
     {

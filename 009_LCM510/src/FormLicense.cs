@@ -1,3 +1,4 @@
+using EncryptUtils = DLL.EncryptUtils;
 using System;
 using System.Linq;
 using System.Text;

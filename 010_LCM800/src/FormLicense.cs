@@ -1,3 +1,4 @@
+using EncryptUtils = DLL.EncryptUtils;
 using System;
 using System.Windows.Forms;
 using System.Threading;

@@ -1,3 +1,4 @@
+using MessageBoxTimeOut = DLL.MessageBoxTimeOut;
 using System;
 using System.Linq;
 using System.Text;
