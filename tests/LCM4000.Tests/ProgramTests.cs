@@ -100,6 +100,8 @@ namespace LCM4000.Tests
             // copy into program 4, paste, and write program 3
             Assert.Null(Click("btnProcessCopy_Click"));
             Assert.Equal(Title(TITLE_NAME.Main_Msg_WriteSuccess), Click("btnProcessWriteIn_Click"));
+            // the write ends by rereading the program list: program 3 now shows as holding steps
+            Assert.True(fx.Ui.WaitUntil(() => F<Control>("tabCtrProgram").Controls.Find("pProcess3", true)[0].BackColor == System.Drawing.Color.Green));
 
             // read back equal
             Assert.Equal(Title(TITLE_NAME.Main_Msg_ReadSuccess), OpenProgram(3));
@@ -117,6 +119,7 @@ namespace LCM4000.Tests
             {
                 Assert.Null(Click("btnAdd_STOP_Click"));
                 Assert.Equal(Title(TITLE_NAME.Main_Msg_WriteSuccess), Click("btnProcessWriteIn_Click"));
+                Assert.True(fx.Ui.WaitUntil(() => F<Control>("tabCtrProgram").Controls.Find("pProcess5", true)[0].BackColor == System.Drawing.Color.Green));
             }
             ComboBox id = F<ComboBox>("cbxProgramID");
             Assert.Null(Click("btnReadProgramID_Click"));
