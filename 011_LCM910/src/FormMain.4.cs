@@ -264,6 +264,18 @@ namespace LCM910
 
         private void pbParaDehumidityModule_Click(object sender, EventArgs e)
         {
+            if (Container.Controls.Count > 0)
+            {
+                for (int i = 0; i < (Container.Controls.Count); i++)
+                {
+                    Container.Controls[i].Dispose();
+                }
+            }
+            clsMainControl.ctrDeHumidity = new CtrDeHumidity();
+            clsMainControl.ctrDeHumidity.Dock = DockStyle.Fill;
+            Container.Controls.Add(clsMainControl.ctrDeHumidity);
+            clsMainControl.autoReadModuleID = MODULE_ID.Dehumidity;
+            tabControl.SelectedTab = tabItemModulePara;
         }
 
         private void pbParaQDMonitor_Click(object sender, EventArgs e)
@@ -337,6 +349,18 @@ namespace LCM910
 
         private void pbParaRingSpot_Click(object sender, EventArgs e)
         {           
+            if (Container.Controls.Count > 0)
+            {
+                for (int i = 0; i < (Container.Controls.Count); i++)
+                {
+                    Container.Controls[i].Dispose();
+                }
+            }
+            clsMainControl.ctrRingSpotPara = new CtrRingSpotPara();
+            clsMainControl.ctrRingSpotPara.Dock = DockStyle.Fill;
+            Container.Controls.Add(clsMainControl.ctrRingSpotPara);
+            clsMainControl.autoReadModuleID = MODULE_ID.RingSpot;
+            tabControl.SelectedTab = tabItemModulePara;
         }
 
         private void pbParaWaterMonitor_Click(object sender, EventArgs e)
@@ -449,7 +473,7 @@ namespace LCM910
                     clsMainControl.ctrOpticalModule.Dock = DockStyle.Fill;
                     Container.Controls.Add(clsMainControl.ctrOpticalModule);
                     break;
-                // For ABN, the ABF entries and RingSpot, the old view has already been disposed
+                // For ABN and the ABF entries, the old view has already been disposed
                 // and nothing replaces it, so the panel is left empty.
                 case (int)MODULE_ID.ABN:
                     break;
@@ -473,6 +497,9 @@ namespace LCM910
                     Container.Controls.Add(clsMainControl.ctrSingleOptocoupler);
                     break;
                 case (int)MODULE_ID.RingSpot:
+                    clsMainControl.ctrRingSpotPara = new CtrRingSpotPara();
+                    clsMainControl.ctrRingSpotPara.Dock = DockStyle.Fill;
+                    Container.Controls.Add(clsMainControl.ctrRingSpotPara);
                     break;
                 case (int)MODULE_ID.BeamSwitchControl:
                     clsMainControl.ctrBeamSwitch = new CtrBeamSwitch();

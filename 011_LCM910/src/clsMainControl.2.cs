@@ -1045,6 +1045,199 @@ namespace LCM910
 
             #endregion
 
+            #region "环形光斑和控温箱"
+            // Ring spot board (55) and dehumidifier (57) parameters, as in 010_LCM800 (MCUVersion 0x40087 and
+            // MainControlVoltage 0x600a0 of device 55 are registered above as POWER_FEEDBACK_ID).
+            // 环形光斑
+            RINGSPOT_ID je;
+
+            // The ring spot uses device address 55. The centre, ring and whole-machine percentages
+            // share the low byte 0x01, at second bytes 0x00 to 0x02.
+            je = RINGSPOT_ID.CenterPowerPercent; AddParaInDictionary(je.ToString(), "中心光功率百分比", "CenterPowerPercent", 55, 0x1, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerPercent; AddParaInDictionary(je.ToString(), "环形光功率百分比", "RingPowerPercent", 55, 0x101, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.MachinePowerPercent; AddParaInDictionary(je.ToString(), "整机功率百分比", "MachinePowerPercent", 55, 0x201, 0, 0, 0, 0, 0);
+
+
+            // By their labels, this factor and MainControlVoltage at the end of the group both
+            // concern the analogue value sent down by the main controller. Both use precision 3.
+            je = RINGSPOT_ID.VoltageCorrectK; AddParaInDictionary(je.ToString(), "主控下发模拟量修正系数", "VoltageCorrectK", 55, 0x60014, 0, 0, 0, 0, 3);
+
+            // 环形光斑：线性功率修正
+            je = RINGSPOT_ID.CenterPowerLinearTargetPowerCount; AddParaInDictionary(je.ToString(), "目标功率值数量", "CenterPowerLinearTargetPowerCount", 55, 0x40115, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPowerCount; AddParaInDictionary(je.ToString(), "Ring目标功率值数量", "RingPowerLinearTargetPowerCount", 55, 0x40215, 0, 0, 0, 0, 0);
+
+            // The ring-spot tables reuse the master's register layout on device 55. The counts are
+            // at 0x40115 and 0x40215, centre targets at the low byte 0x18, centre set values at
+            // 0x19, ring targets at 0x1a and ring set values at 0x1b, each with the slot number in
+            // the second byte. The centre tables thus sit where the master's CW tables are, and
+            // the ring tables where the QCW tables are. For example, ring set value 12 is 0x60c1b
+            // on both devices.
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower0; AddParaInDictionary(je.ToString(), "线性修正表-目标值0", "CenterPowerLinearTargetPower0", 55, 0x40018, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower1; AddParaInDictionary(je.ToString(), "线性修正表-目标值1", "CenterPowerLinearTargetPower1", 55, 0x40118, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower2; AddParaInDictionary(je.ToString(), "线性修正表-目标值2", "CenterPowerLinearTargetPower2", 55, 0x40218, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower3; AddParaInDictionary(je.ToString(), "线性修正表-目标值3", "CenterPowerLinearTargetPower3", 55, 0x40318, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower4; AddParaInDictionary(je.ToString(), "线性修正表-目标值4", "CenterPowerLinearTargetPower4", 55, 0x40418, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower5; AddParaInDictionary(je.ToString(), "线性修正表-目标值5", "CenterPowerLinearTargetPower5", 55, 0x40518, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower6; AddParaInDictionary(je.ToString(), "线性修正表-目标值6", "CenterPowerLinearTargetPower6", 55, 0x40618, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower7; AddParaInDictionary(je.ToString(), "线性修正表-目标值7", "CenterPowerLinearTargetPower7", 55, 0x40718, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower8; AddParaInDictionary(je.ToString(), "线性修正表-目标值8", "CenterPowerLinearTargetPower8", 55, 0x40818, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower9; AddParaInDictionary(je.ToString(), "线性修正表-目标值9", "CenterPowerLinearTargetPower9", 55, 0x40918, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower10; AddParaInDictionary(je.ToString(), "线性修正表-目标值10", "CenterPowerLinearTargetPower10", 55, 0x40a18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower11; AddParaInDictionary(je.ToString(), "线性修正表-目标值11", "CenterPowerLinearTargetPower11", 55, 0x40b18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower12; AddParaInDictionary(je.ToString(), "线性修正表-目标值12", "CenterPowerLinearTargetPower12", 55, 0x40c18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower13; AddParaInDictionary(je.ToString(), "线性修正表-目标值13", "CenterPowerLinearTargetPower13", 55, 0x40d18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower14; AddParaInDictionary(je.ToString(), "线性修正表-目标值14", "CenterPowerLinearTargetPower14", 55, 0x40e18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower15; AddParaInDictionary(je.ToString(), "线性修正表-目标值15", "CenterPowerLinearTargetPower15", 55, 0x40f18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower16; AddParaInDictionary(je.ToString(), "线性修正表-目标值16", "CenterPowerLinearTargetPower16", 55, 0x41018, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower17; AddParaInDictionary(je.ToString(), "线性修正表-目标值17", "CenterPowerLinearTargetPower17", 55, 0x41118, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower18; AddParaInDictionary(je.ToString(), "线性修正表-目标值18", "CenterPowerLinearTargetPower18", 55, 0x41218, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower19; AddParaInDictionary(je.ToString(), "线性修正表-目标值19", "CenterPowerLinearTargetPower19", 55, 0x41318, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower20; AddParaInDictionary(je.ToString(), "线性修正表-目标值20", "CenterPowerLinearTargetPower20", 55, 0x41418, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower21; AddParaInDictionary(je.ToString(), "线性修正表-目标值21", "CenterPowerLinearTargetPower21", 55, 0x41518, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower22; AddParaInDictionary(je.ToString(), "线性修正表-目标值22", "CenterPowerLinearTargetPower22", 55, 0x41618, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower23; AddParaInDictionary(je.ToString(), "线性修正表-目标值23", "CenterPowerLinearTargetPower23", 55, 0x41718, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower24; AddParaInDictionary(je.ToString(), "线性修正表-目标值24", "CenterPowerLinearTargetPower24", 55, 0x41818, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower25; AddParaInDictionary(je.ToString(), "线性修正表-目标值25", "CenterPowerLinearTargetPower25", 55, 0x41918, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower26; AddParaInDictionary(je.ToString(), "线性修正表-目标值26", "CenterPowerLinearTargetPower26", 55, 0x41a18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower27; AddParaInDictionary(je.ToString(), "线性修正表-目标值27", "CenterPowerLinearTargetPower27", 55, 0x41b18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower28; AddParaInDictionary(je.ToString(), "线性修正表-目标值28", "CenterPowerLinearTargetPower28", 55, 0x41c18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower29; AddParaInDictionary(je.ToString(), "线性修正表-目标值29", "CenterPowerLinearTargetPower29", 55, 0x41d18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower30; AddParaInDictionary(je.ToString(), "线性修正表-目标值30", "CenterPowerLinearTargetPower30", 55, 0x41e18, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.CenterPowerLinearTargetPower31; AddParaInDictionary(je.ToString(), "线性修正表-目标值31", "CenterPowerLinearTargetPower31", 55, 0x41f18, 0, 0, 0, 0, 0);
+
+            je = RINGSPOT_ID.CenterPowerLinearSetPower0; AddParaInDictionary(je.ToString(), "线性修正表-设定值0", "CenterPowerLinearSetPower0", 55, 0x60019, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower1; AddParaInDictionary(je.ToString(), "线性修正表-设定值1", "CenterPowerLinearSetPower1", 55, 0x60119, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower2; AddParaInDictionary(je.ToString(), "线性修正表-设定值2", "CenterPowerLinearSetPower2", 55, 0x60219, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower3; AddParaInDictionary(je.ToString(), "线性修正表-设定值3", "CenterPowerLinearSetPower3", 55, 0x60319, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower4; AddParaInDictionary(je.ToString(), "线性修正表-设定值4", "CenterPowerLinearSetPower4", 55, 0x60419, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower5; AddParaInDictionary(je.ToString(), "线性修正表-设定值5", "CenterPowerLinearSetPower5", 55, 0x60519, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower6; AddParaInDictionary(je.ToString(), "线性修正表-设定值6", "CenterPowerLinearSetPower6", 55, 0x60619, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower7; AddParaInDictionary(je.ToString(), "线性修正表-设定值7", "CenterPowerLinearSetPower7", 55, 0x60719, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower8; AddParaInDictionary(je.ToString(), "线性修正表-设定值8", "CenterPowerLinearSetPower8", 55, 0x60819, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower9; AddParaInDictionary(je.ToString(), "线性修正表-设定值9", "CenterPowerLinearSetPower9", 55, 0x60919, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower10; AddParaInDictionary(je.ToString(), "线性修正表-设定值10", "CenterPowerLinearSetPower10", 55, 0x60a19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower11; AddParaInDictionary(je.ToString(), "线性修正表-设定值11", "CenterPowerLinearSetPower11", 55, 0x60b19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower12; AddParaInDictionary(je.ToString(), "线性修正表-设定值12", "CenterPowerLinearSetPower12", 55, 0x60c19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower13; AddParaInDictionary(je.ToString(), "线性修正表-设定值13", "CenterPowerLinearSetPower13", 55, 0x60d19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower14; AddParaInDictionary(je.ToString(), "线性修正表-设定值14", "CenterPowerLinearSetPower14", 55, 0x60e19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower15; AddParaInDictionary(je.ToString(), "线性修正表-设定值15", "CenterPowerLinearSetPower15", 55, 0x60f19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower16; AddParaInDictionary(je.ToString(), "线性修正表-设定值16", "CenterPowerLinearSetPower16", 55, 0x61019, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower17; AddParaInDictionary(je.ToString(), "线性修正表-设定值17", "CenterPowerLinearSetPower17", 55, 0x61119, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower18; AddParaInDictionary(je.ToString(), "线性修正表-设定值18", "CenterPowerLinearSetPower18", 55, 0x61219, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower19; AddParaInDictionary(je.ToString(), "线性修正表-设定值19", "CenterPowerLinearSetPower19", 55, 0x61319, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower20; AddParaInDictionary(je.ToString(), "线性修正表-设定值20", "CenterPowerLinearSetPower20", 55, 0x61419, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower21; AddParaInDictionary(je.ToString(), "线性修正表-设定值21", "CenterPowerLinearSetPower21", 55, 0x61519, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower22; AddParaInDictionary(je.ToString(), "线性修正表-设定值22", "CenterPowerLinearSetPower22", 55, 0x61619, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower23; AddParaInDictionary(je.ToString(), "线性修正表-设定值23", "CenterPowerLinearSetPower23", 55, 0x61719, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower24; AddParaInDictionary(je.ToString(), "线性修正表-设定值24", "CenterPowerLinearSetPower24", 55, 0x61819, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower25; AddParaInDictionary(je.ToString(), "线性修正表-设定值25", "CenterPowerLinearSetPower25", 55, 0x61919, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower26; AddParaInDictionary(je.ToString(), "线性修正表-设定值26", "CenterPowerLinearSetPower26", 55, 0x61a19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower27; AddParaInDictionary(je.ToString(), "线性修正表-设定值27", "CenterPowerLinearSetPower27", 55, 0x61b19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower28; AddParaInDictionary(je.ToString(), "线性修正表-设定值28", "CenterPowerLinearSetPower28", 55, 0x61c19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower29; AddParaInDictionary(je.ToString(), "线性修正表-设定值29", "CenterPowerLinearSetPower29", 55, 0x61d19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower30; AddParaInDictionary(je.ToString(), "线性修正表-设定值30", "CenterPowerLinearSetPower30", 55, 0x61e19, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.CenterPowerLinearSetPower31; AddParaInDictionary(je.ToString(), "线性修正表-设定值31", "CenterPowerLinearSetPower31", 55, 0x61f19, 0, 0, 0, 0, 1);
+
+            je = RINGSPOT_ID.RingPowerLinearTargetPower0; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值0", "RingPowerLinearTargetPower0", 55, 0x4001a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower1; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值1", "RingPowerLinearTargetPower1", 55, 0x4011a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower2; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值2", "RingPowerLinearTargetPower2", 55, 0x4021a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower3; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值3", "RingPowerLinearTargetPower3", 55, 0x4031a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower4; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值4", "RingPowerLinearTargetPower4", 55, 0x4041a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower5; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值5", "RingPowerLinearTargetPower5", 55, 0x4051a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower6; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值6", "RingPowerLinearTargetPower6", 55, 0x4061a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower7; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值7", "RingPowerLinearTargetPower7", 55, 0x4071a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower8; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值8", "RingPowerLinearTargetPower8", 55, 0x4081a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower9; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值9", "RingPowerLinearTargetPower9", 55, 0x4091a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower10; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值10", "RingPowerLinearTargetPower10", 55, 0x40a1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower11; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值11", "RingPowerLinearTargetPower11", 55, 0x40b1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower12; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值12", "RingPowerLinearTargetPower12", 55, 0x40c1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower13; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值13", "RingPowerLinearTargetPower13", 55, 0x40d1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower14; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值14", "RingPowerLinearTargetPower14", 55, 0x40e1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower15; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值15", "RingPowerLinearTargetPower15", 55, 0x40f1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower16; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值16", "RingPowerLinearTargetPower16", 55, 0x4101a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower17; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值17", "RingPowerLinearTargetPower17", 55, 0x4111a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower18; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值18", "RingPowerLinearTargetPower18", 55, 0x4121a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower19; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值19", "RingPowerLinearTargetPower19", 55, 0x4131a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower20; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值20", "RingPowerLinearTargetPower20", 55, 0x4141a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower21; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值21", "RingPowerLinearTargetPower21", 55, 0x4151a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower22; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值22", "RingPowerLinearTargetPower22", 55, 0x4161a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower23; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值23", "RingPowerLinearTargetPower23", 55, 0x4171a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower24; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值24", "RingPowerLinearTargetPower24", 55, 0x4181a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower25; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值25", "RingPowerLinearTargetPower25", 55, 0x4191a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower26; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值26", "RingPowerLinearTargetPower26", 55, 0x41a1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower27; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值27", "RingPowerLinearTargetPower27", 55, 0x41b1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower28; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值28", "RingPowerLinearTargetPower28", 55, 0x41c1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower29; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值29", "RingPowerLinearTargetPower29", 55, 0x41d1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower30; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值30", "RingPowerLinearTargetPower30", 55, 0x41e1a, 0, 0, 0, 0, 0);
+            je = RINGSPOT_ID.RingPowerLinearTargetPower31; AddParaInDictionary(je.ToString(), "Ring线性修正表-目标值31", "RingPowerLinearTargetPower31", 55, 0x41f1a, 0, 0, 0, 0, 0);
+
+            je = RINGSPOT_ID.RingPowerLinearSetPower0; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值0", "RingPowerLinearSetPower0", 55, 0x6001b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower1; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值1", "RingPowerLinearSetPower1", 55, 0x6011b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower2; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值2", "RingPowerLinearSetPower2", 55, 0x6021b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower3; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值3", "RingPowerLinearSetPower3", 55, 0x6031b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower4; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值4", "RingPowerLinearSetPower4", 55, 0x6041b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower5; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值5", "RingPowerLinearSetPower5", 55, 0x6051b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower6; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值6", "RingPowerLinearSetPower6", 55, 0x6061b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower7; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值7", "RingPowerLinearSetPower7", 55, 0x6071b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower8; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值8", "RingPowerLinearSetPower8", 55, 0x6081b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower9; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值9", "RingPowerLinearSetPower9", 55, 0x6091b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower10; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值10", "RingPowerLinearSetPower10", 55, 0x60a1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower11; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值11", "RingPowerLinearSetPower11", 55, 0x60b1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower12; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值12", "RingPowerLinearSetPower12", 55, 0x60c1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower13; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值13", "RingPowerLinearSetPower13", 55, 0x60d1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower14; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值14", "RingPowerLinearSetPower14", 55, 0x60e1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower15; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值15", "RingPowerLinearSetPower15", 55, 0x60f1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower16; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值16", "RingPowerLinearSetPower16", 55, 0x6101b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower17; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值17", "RingPowerLinearSetPower17", 55, 0x6111b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower18; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值18", "RingPowerLinearSetPower18", 55, 0x6121b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower19; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值19", "RingPowerLinearSetPower19", 55, 0x6131b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower20; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值20", "RingPowerLinearSetPower20", 55, 0x6141b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower21; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值21", "RingPowerLinearSetPower21", 55, 0x6151b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower22; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值22", "RingPowerLinearSetPower22", 55, 0x6161b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower23; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值23", "RingPowerLinearSetPower23", 55, 0x6171b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower24; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值24", "RingPowerLinearSetPower24", 55, 0x6181b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower25; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值25", "RingPowerLinearSetPower25", 55, 0x6191b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower26; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值26", "RingPowerLinearSetPower26", 55, 0x61a1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower27; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值27", "RingPowerLinearSetPower27", 55, 0x61b1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower28; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值28", "RingPowerLinearSetPower28", 55, 0x61c1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower29; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值29", "RingPowerLinearSetPower29", 55, 0x61d1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower30; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值30", "RingPowerLinearSetPower30", 55, 0x61e1b, 0, 0, 0, 0, 1);
+            je = RINGSPOT_ID.RingPowerLinearSetPower31; AddParaInDictionary(je.ToString(), "Ring线性修正表-设定值31", "RingPowerLinearSetPower31", 55, 0x61f1b, 0, 0, 0, 0, 1);
+
+            // 控温箱
+            DEHUMIDITY_ID kd;
+            // The climate box uses device address 57. Each setpoint is followed by its backlash in
+            // the next low byte: cooling at 0x01/0x02, heating at 0x03/0x04, dehumidifying at
+            // 0x05/0x06. All settings use precision 1.
+            kd = DEHUMIDITY_ID.ChillerValue; AddParaInDictionary(kd.ToString(), "制冷点", "ChillerValue", 57, 0x60001, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.ChillerBacklash; AddParaInDictionary(kd.ToString(), "制冷回差", "ChillerBacklash", 57, 0x60002, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.HeatValue; AddParaInDictionary(kd.ToString(), "加热点", "HeatValue", 57, 0x60003, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.HeatBacklash; AddParaInDictionary(kd.ToString(), "加热回差", "HeatBacklash", 57, 0x60004, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.DehumidityValue; AddParaInDictionary(kd.ToString(), "除湿点", "DehumidityValue", 57, 0x60005, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.Dehumiditylash; AddParaInDictionary(kd.ToString(), "除湿回差", "Dehumiditylash", 57, 0x60006, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.HighTempValue; AddParaInDictionary(kd.ToString(), "高温点", "HighTempValue", 57, 0x60007, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.LowTempValue; AddParaInDictionary(kd.ToString(), "低温点", "LowTempValue", 57, 0x60008, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.HighHumidityValue; AddParaInDictionary(kd.ToString(), "高湿点", "HighHumidityValue", 57, 0x60009, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.InnerBlowerStopValue; AddParaInDictionary(kd.ToString(), "内风机停止点", "InnerBlowerStopValue", 57, 0x6000a, 0, 0, 0, 0, 1);
+
+            // The status word is at 0x70081, and the two alarm words share the low byte 0x82 at
+            // second bytes 0x00 and 0x01.
+            kd = DEHUMIDITY_ID.CurrentState; AddParaInDictionary(kd.ToString(), "当前状态位", "CurrentState", 57, 0x70081, 0, 0, 0, 0, 0);
+            kd = DEHUMIDITY_ID.CurrentAlarm1; AddParaInDictionary(kd.ToString(), "当前异常位1", "CurrentAlarm1", 57, 0x70082, 0, 0, 0, 0, 0);
+            kd = DEHUMIDITY_ID.CurrentAlarm2; AddParaInDictionary(kd.ToString(), "当前异常位2", "CurrentAlarm2", 57, 0x70182, 0, 0, 0, 0, 0);
+
+            // Readings use the low bytes 0xa0 to 0xa8, all with precision 1.
+            kd = DEHUMIDITY_ID.IndoorTemp; AddParaInDictionary(kd.ToString(), "室内温度", "IndoorTemp", 57, 0x600a0, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.Humidity; AddParaInDictionary(kd.ToString(), "湿度", "Humidity", 57, 0x600a1, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.CondenseTemp; AddParaInDictionary(kd.ToString(), "冷凝温度", "CondenseTemp", 57, 0x601a2, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.TubeTemp; AddParaInDictionary(kd.ToString(), "盘管温度", "TubeTemp", 57, 0x600a3, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.OutdoorTemp; AddParaInDictionary(kd.ToString(), "室外温度", "OutdoorTemp", 57, 0x600a4, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.OutairTemp; AddParaInDictionary(kd.ToString(), "排气温度", "OutairTemp", 57, 0x600a5, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.Current; AddParaInDictionary(kd.ToString(), "电流", "Current", 57, 0x600a6, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.ACVoltage; AddParaInDictionary(kd.ToString(), "交流电压", "ACVoltage", 57, 0x600a7, 0, 0, 0, 0, 1);
+            kd = DEHUMIDITY_ID.DCVoltage; AddParaInDictionary(kd.ToString(), "直流电压", "DCVoltage", 57, 0x600a8, 0, 0, 0, 0, 1);
+            #endregion
+
             #region "光闸模块"
             // Shutter module, number 59.
             maxModuleId = 59;
