@@ -1,5 +1,6 @@
 // Enums the LCM800 files use but the tree does not define. Values: the literal the same control
-// uses in 011_LCM910 (same family), else the same-named member of OPTICAL_ID/MASTER_ID/Enum.cs,
+// uses in 011_LCM910 (same family), else the same-named member of OPTICAL_ID/MASTER_ID/Enum.cs
+// (or that of the control the value fills, e.g. tbStartWorkVoltage1: OPTICAL_ID.StartWorkVoltage1),
 // else the pattern of their neighbours; members marked "not in the tree" have no known value.
 namespace LCM800
 {
@@ -16,7 +17,7 @@ namespace LCM800
         Para_PowerMonitorMCP1 = 0x060001,
         Para_PowerMonitorMCP2 = 0x060002,
         Para_PowerProtectLowValue = 0x000004,
-        Para_PowerSwitch1 = 0x7F000, // not in the tree
+        Para_PowerSwitch1 = (int)OPTICAL_ID.PowerAlarmEnable,
         Para_PowerSwitch2 = 0x70007,
         Para_QueryFlag1 = 0x7F001, // not in the tree
         Para_SetOutputVoltage1 = 0x63E01,
@@ -66,22 +67,22 @@ namespace LCM800
     {
         E_ALARM_1 = 0x70082,
         E_ALARM_2 = 0x70282,
-        E_ALARM_3 = 0x7F002, // not in the tree
+        E_ALARM_3 = (int)OPTICAL_ID.DCDCAlarm,
         E_BASIC_STATE_1 = 0x70081,
         E_BASIC_STATE_3 = 0x701a3,
         E_BASIC_STATE_4 = 0x73e81,
         E_OPTICAL_MODULE_ACDC1_ALARM_TIME = 0x43ea6,
-        E_OPTICAL_MODULE_ACDC1_CURRENT = 0x7F003, // not in the tree
+        E_OPTICAL_MODULE_ACDC1_CURRENT = (int)OPTICAL_ID.ACDC1OutputCurrent,
         E_OPTICAL_MODULE_ACDC1_INPUT_VOLTAGE_A = 0x63ea0,
         E_OPTICAL_MODULE_ACDC1_INPUT_VOLTAGE_B = 0x63ea1,
         E_OPTICAL_MODULE_ACDC1_INPUT_VOLTAGE_C = 0x63ea2,
         E_OPTICAL_MODULE_ACDC1_OUTPUT_CURRENT = 0x63ea4,
         E_OPTICAL_MODULE_ACDC1_OUTPUT_VOLTAGE = 0x63ea3,
-        E_OPTICAL_MODULE_ACDC1_SUPPLIER = 0x7F004, // not in the tree
+        E_OPTICAL_MODULE_ACDC1_SUPPLIER = (int)OPTICAL_ID.ACDCSupplier,
         E_OPTICAL_MODULE_ACDC1_TEMPERATURE = 0x63ea5,
-        E_OPTICAL_MODULE_ACDC1_VOLTAGE = 0x7F005, // not in the tree
-        E_OPTICAL_MODULE_ACDC2_CURRENT = 0x7F006, // not in the tree
-        E_OPTICAL_MODULE_ACDC2_VOLTAGE = 0x7F007, // not in the tree
+        E_OPTICAL_MODULE_ACDC1_VOLTAGE = (int)OPTICAL_ID.ACDC1OutputVoltage,
+        E_OPTICAL_MODULE_ACDC2_CURRENT = (int)OPTICAL_ID.ACDC2OutputCurrent,
+        E_OPTICAL_MODULE_ACDC2_VOLTAGE = (int)OPTICAL_ID.ACDC2OutputVoltage,
         E_OPTICAL_MODULE_DCDC10_GIVEN_VOLTAGE = 0x60aa7,
         E_OPTICAL_MODULE_DCDC10_INPUT_VOLTAGE = 0x60aa4,
         E_OPTICAL_MODULE_DCDC10_OUTPUT_CURRENT = 0x60aa6,
@@ -142,9 +143,9 @@ namespace LCM800
         E_OPTICAL_MODULE_DCDC9_OUTPUT_CURRENT = 0x609a6,
         E_OPTICAL_MODULE_DCDC9_OUTPUT_VOLTAGE = 0x609a5,
         E_OPTICAL_MODULE_DCDC9_TEMPERATURE = 0x609a8,
-        E_OPTICAL_MODULE_EMISSION_ALARM_COUNT = 0x7F008, // not in the tree
-        E_OPTICAL_MODULE_EMISSION_POWER_1 = 0x7F009, // not in the tree
-        E_OPTICAL_MODULE_EMISSION_POWER_2 = 0x7F00A, // not in the tree
+        E_OPTICAL_MODULE_EMISSION_ALARM_COUNT = (int)OPTICAL_ID.EmissionAlarmCount,
+        E_OPTICAL_MODULE_EMISSION_POWER_1 = (int)OPTICAL_ID.EmissionMonitorValue1,
+        E_OPTICAL_MODULE_EMISSION_POWER_2 = (int)OPTICAL_ID.EmissionMonitorValue2,
         E_OPTICAL_MODULE_MONITOR_POWER_1 = 0x600a0,
         E_OPTICAL_MODULE_MONITOR_POWER_2 = 0x601a0,
         E_OPTICAL_MODULE_POWERVOLTAGE = 0x60085,
@@ -158,7 +159,7 @@ namespace LCM800
         E_OPTICAL_MODULE_TEMP_LD2 = 0x601a2,
         E_OPTICAL_MODULE_TEMP_LD3 = 0x602a2,
         E_OPTICAL_MODULE_TEMP_LD4 = 0x603a2,
-        E_WARNING_1 = 0x7F00B, // not in the tree
+        E_WARNING_1 = (int)OPTICAL_ID.CurrentWarning,
     }
 
     public enum LcmVersionParaEnum
@@ -256,10 +257,10 @@ namespace LCM800
         ACDCBCvoltage1 = 0x63ea1,
         ACDCOutputCurrent1 = 0x63ea4,
         ACDCOutputVoltage1 = 0x63ea3,
-        ACDCSupplier1 = 0x7F00E, // not in the tree
+        ACDCSupplier1 = (int)OPTICAL_ID.ACDCSupplier,
         ACDCTemp1 = 0x63ea5,
         ACDCVersion1 = 0x43e87,
-        B1Reg = 0x7F00F, // not in the tree
+        B1Reg = (int)OPTICAL_ID.DCDCAlarm,
         BoardSN = (int)OPTICAL_ID.BoardSN,
         C1Reg = 0x73e81,
         CPLDVersion = 0x40187,
@@ -340,9 +341,9 @@ namespace LCM800
         EmissionMonitor2 = (int)OPTICAL_ENABLE.EmissionMonitor2,
         MCUVersion = 0x40087,
         PowerMonitor1 = 0x600a0,
-        PowerMonitor1Voltage = 0x7F010, // not in the tree
+        PowerMonitor1Voltage = (int)OPTICAL_ID.PowerVoltageValue1,
         PowerMonitor2 = 0x601a0,
-        PowerMonitor2Voltage = 0x7F011, // not in the tree
+        PowerMonitor2Voltage = (int)OPTICAL_ID.PowerVoltageValue2,
         ScatterLightMonitor1 = 0x602a0,
         ScatterLightMonitor2 = 0x603a0,
         ScatterLightMonitor3 = 0x604a0,
@@ -353,7 +354,7 @@ namespace LCM800
         Temp2 = 0x601a2,
         Temp3 = 0x602a2,
         Temp4 = 0x603a2,
-        W1Reg = 0x7F012, // not in the tree
+        W1Reg = (int)OPTICAL_ID.CurrentWarning,
     }
 
     public enum mopaOpticalModuleRegBit
@@ -376,10 +377,10 @@ namespace LCM800
         ACDCTempAlarm = 13,
         AlarmACDC1InputAlarm = 0,
         AlarmACDC1OutputAlarm = 1,
-        AlarmACDC1OutputUnderVoltage = 0x7F013, // not in the tree
-        AlarmACDC2InputAlarm = 0x7F014, // not in the tree
-        AlarmACDC2OutputAlarm = 0x7F015, // not in the tree
-        AlarmACDC2OutputUnderVoltage = 0x7F016, // not in the tree
+        AlarmACDC1OutputUnderVoltage = (int)OPTICAL_ALARM.ACDC1OutputUnderVoltage,
+        AlarmACDC2InputAlarm = (int)OPTICAL_ALARM.ACDC2InputAlarm,
+        AlarmACDC2OutputAlarm = (int)OPTICAL_ALARM.ACDC2OutputAlarm,
+        AlarmACDC2OutputUnderVoltage = (int)OPTICAL_ALARM.ACDC2OutputUnderVoltage,
         AlarmDCDCAlarm = 6,
         AlarmEmissionMonitor1 = 10,
         AlarmEmissionMonitor2 = 11,
@@ -399,7 +400,7 @@ namespace LCM800
         AlarmPowerMonitor1 = 8,
         AlarmPowerMonitor2 = 9,
         AlarmSTM32CommAlarm = 0x16,
-        AlarmSTM8CommAlarm = 0x7F017, // not in the tree
+        AlarmSTM8CommAlarm = (int)OPTICAL_ALARM.STM8CommAlarm,
         AlarmScatterLightAlarm1 = 12,
         AlarmScatterLightAlarm2 = 13,
         AlarmScatterLightAlarm3 = 14,
@@ -437,23 +438,23 @@ namespace LCM800
         DCDCSoftwareEnable = 7,
         StateACDC1Input = 2,
         StateACDC1Output = 3,
-        StateACDC1OutputUnderVoltage = 0x7F018, // not in the tree
-        StateACDC2Input = 0x7F019, // not in the tree
-        StateACDC2Output = 0x7F01A, // not in the tree
-        StateACDC2OutputUnderVoltage = 0x7F01B, // not in the tree
+        StateACDC1OutputUnderVoltage = (int)OPTICAL_STATE.ACDC1OutputUnderVoltage,
+        StateACDC2Input = (int)OPTICAL_STATE.ACDC2Input,
+        StateACDC2Output = (int)OPTICAL_STATE.ACDC2Output,
+        StateACDC2OutputUnderVoltage = (int)OPTICAL_STATE.ACDC2OutputUnderVoltage,
         StateACDCSwitch = 0x16,
         StateAlarm = 1,
-        StateDCDCSignalLineAlarm = 0x7F01C, // not in the tree
+        StateDCDCSignalLineAlarm = (int)OPTICAL_STATE.DCDCSignalLineAlarm,
         StateDCDCState = 0x12,
         StateDCDCSwitch = 0x17,
         StateEmissionMonitor1 = 10,
         StateEmissionMonitor2 = 11,
-        StateEmissionState1 = 0x7F01D, // not in the tree
-        StateEmissionState2 = 0x7F01E, // not in the tree
+        StateEmissionState1 = (int)OPTICAL_STATE.EmissionState1,
+        StateEmissionState2 = (int)OPTICAL_STATE.EmissionState2,
         StateMainPowerOnRx = 0x13,
         StateMainPowerOnTx = 0x1d,
         StateMcuAlarm = 0x19,
-        StateMcuEmissionAlarm = 0x7F01F, // not in the tree
+        StateMcuEmissionAlarm = (int)OPTICAL_STATE.McuEmissionAlarm,
         StateModRx = 20,
         StateModTx = 30,
         StateModuleEnable = 0x18,
@@ -466,34 +467,34 @@ namespace LCM800
         StateScatterMonitor4 = 15,
         StateScatterMonitor5 = 0x10,
         StateScatterMonitor6 = 0x11,
-        StateWarning = 0x7F020, // not in the tree
-        WarningTemp1 = 0x7F021, // not in the tree
-        WarningTemp2 = 0x7F022, // not in the tree
-        WarningTemp3 = 0x7F023, // not in the tree
-        WarningTemp4 = 0x7F024, // not in the tree
+        StateWarning = (int)OPTICAL_STATE.Warning,
+        WarningTemp1 = (int)OPTICAL_WARNING.TempWarning1,
+        WarningTemp2 = (int)OPTICAL_WARNING.TempWarning2,
+        WarningTemp3 = (int)OPTICAL_WARNING.TempWarning3,
+        WarningTemp4 = (int)OPTICAL_WARNING.TempWarning4,
     }
 
     public enum READ_ADDRESS
     {
-        UINT16_LASER_VALUE1_MO = 0x7F025, // not in the tree
-        UINT16_LASER_VALUE1_PA = 0x7F026, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER0_SET = 0x7F027, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER10_SET = 0x7F028, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER1_SET = 0x7F029, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER2_SET = 0x7F02A, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER3_SET = 0x7F02B, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER4_SET = 0x7F02C, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER5_SET = 0x7F02D, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER6_SET = 0x7F02E, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER7_SET = 0x7F02F, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER8_SET = 0x7F030, // not in the tree
-        UINT16_LINEAR_CORRECT_POWER9_SET = 0x7F031, // not in the tree
+        UINT16_LASER_VALUE1_MO = (int)OPTICAL_ID.StartWorkVoltage1,
+        UINT16_LASER_VALUE1_PA = (int)OPTICAL_ID.StartWorkVoltage2,
+        UINT16_LINEAR_CORRECT_POWER0_SET = (int)OPTICAL_ID.LinearCorrectSetPower0,
+        UINT16_LINEAR_CORRECT_POWER10_SET = (int)OPTICAL_ID.LinearCorrectSetPower10,
+        UINT16_LINEAR_CORRECT_POWER1_SET = (int)OPTICAL_ID.LinearCorrectSetPower1,
+        UINT16_LINEAR_CORRECT_POWER2_SET = (int)OPTICAL_ID.LinearCorrectSetPower2,
+        UINT16_LINEAR_CORRECT_POWER3_SET = (int)OPTICAL_ID.LinearCorrectSetPower3,
+        UINT16_LINEAR_CORRECT_POWER4_SET = (int)OPTICAL_ID.LinearCorrectSetPower4,
+        UINT16_LINEAR_CORRECT_POWER5_SET = (int)OPTICAL_ID.LinearCorrectSetPower5,
+        UINT16_LINEAR_CORRECT_POWER6_SET = (int)OPTICAL_ID.LinearCorrectSetPower6,
+        UINT16_LINEAR_CORRECT_POWER7_SET = (int)OPTICAL_ID.LinearCorrectSetPower7,
+        UINT16_LINEAR_CORRECT_POWER8_SET = (int)OPTICAL_ID.LinearCorrectSetPower8,
+        UINT16_LINEAR_CORRECT_POWER9_SET = (int)OPTICAL_ID.LinearCorrectSetPower9,
         UINT16_MIN_INTERVAL_TIME = 0x040060,
-        UINT16_MO_EMISSION_DETECTION_VOLTAGE = 0x7F032, // not in the tree
+        UINT16_MO_EMISSION_DETECTION_VOLTAGE = (int)OPTICAL_ID.EmissionDetectVoltage1,
         UINT16_MO_POWER_DEFAULT = 0x060001,
-        UINT16_OPTICAL_SWITCH_LOW1_ALARM_VOLTAGE = 0x7F033, // not in the tree
-        UINT16_OPTICAL_SWITCH_LOW2_ALARM_VOLTAGE = 0x7F034, // not in the tree
-        UINT16_PA_EMISSION_DETECTION_VOLTAGE = 0x7F035, // not in the tree
+        UINT16_OPTICAL_SWITCH_LOW1_ALARM_VOLTAGE = (int)OPTICAL_ID.PowerProtectLowValue1,
+        UINT16_OPTICAL_SWITCH_LOW2_ALARM_VOLTAGE = (int)OPTICAL_ID.PowerProtectLowValue2,
+        UINT16_PA_EMISSION_DETECTION_VOLTAGE = (int)OPTICAL_ID.EmissionDetectVoltage2,
         UINT16_PA_POWER_DEFAULT = 0x060002,
         UINT16_POWER_TEMP_PROTECT_HIGHVALUE1 = 0x060005,
         UINT16_POWER_TEMP_PROTECT_HIGHVALUE2 = 0x060105,
@@ -503,34 +504,34 @@ namespace LCM800
         UINT16_POWER_TEMP_PROTECT_LOWVALUE2 = 0x060106,
         UINT16_POWER_TEMP_PROTECT_LOWVALUE3 = 0x060206,
         UINT16_POWER_TEMP_PROTECT_LOWVALUE4 = 0x060306,
-        UINT16_POWER_TEMP_WARNING_TIME1 = 0x7F036, // not in the tree
-        UINT16_POWER_TEMP_WARNING_TIME2 = 0x7F037, // not in the tree
-        UINT16_POWER_TEMP_WARNING_TIME3 = 0x7F038, // not in the tree
-        UINT16_POWER_TEMP_WARNING_TIME4 = 0x7F039, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE1 = 0x7F03A, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE2 = 0x7F03B, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE3 = 0x7F03C, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE4 = 0x7F03D, // not in the tree
+        UINT16_POWER_TEMP_WARNING_TIME1 = (int)OPTICAL_ID.WarningTimeTemp1,
+        UINT16_POWER_TEMP_WARNING_TIME2 = (int)OPTICAL_ID.WarningTimeTemp2,
+        UINT16_POWER_TEMP_WARNING_TIME3 = (int)OPTICAL_ID.WarningTimeTemp3,
+        UINT16_POWER_TEMP_WARNING_TIME4 = (int)OPTICAL_ID.WarningTimeTemp4,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE1 = (int)OPTICAL_ID.WarningHighTempValue1,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE2 = (int)OPTICAL_ID.WarningHighTempValue2,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE3 = (int)OPTICAL_ID.WarningHighTempValue3,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE4 = (int)OPTICAL_ID.WarningHighTempValue4,
         UINT16_PROTECT_BITSTATUS = 0x70007,
-        UINT16_PROTECT_BIT_ENABLE = 0x7F03E, // not in the tree
-        UINT32_LASER_BIT_STATUS = 0x7F03F, // not in the tree
+        UINT16_PROTECT_BIT_ENABLE = (int)OPTICAL_ID.PowerAlarmEnable,
+        UINT32_LASER_BIT_STATUS = (int)OPTICAL_ID.StateControl,
         UINT32_MO_POWER_CORRECT_PARA = 0x060100,
         UINT32_PALSERLED_TATO_MONITOR_BIT_STATUS = 0x70008,
-        UINT32_PA_POWER_BASIC_CORRECT_PARA = 0x7F040, // not in the tree
+        UINT32_PA_POWER_BASIC_CORRECT_PARA = (int)OPTICAL_ID.BasicCorrectPA,
         UINT32_PA_POWER_CORRECT_SET = 0x060000,
         UINT32_PA_POWER_MAX_PARA = 0x060200,
     }
 
     public enum WRITE_ADDRESS
     {
-        UINT16_LASER_VALUE1_MO = 0x7F041, // not in the tree
-        UINT16_LASER_VALUE1_PA = 0x7F042, // not in the tree
+        UINT16_LASER_VALUE1_MO = (int)OPTICAL_ID.StartWorkVoltage1,
+        UINT16_LASER_VALUE1_PA = (int)OPTICAL_ID.StartWorkVoltage2,
         UINT16_MIN_INTERVAL_TIME = 0x040060,
-        UINT16_MO_EMISSION_DETECTION_VOLTAGE = 0x7F043, // not in the tree
+        UINT16_MO_EMISSION_DETECTION_VOLTAGE = (int)OPTICAL_ID.EmissionDetectVoltage1,
         UINT16_MO_POWER_DEFAULT = 0x060001,
-        UINT16_OPTICAL_SWITCH_LOW1_ALARM_VOLTAGE = 0x7F044, // not in the tree
-        UINT16_OPTICAL_SWITCH_LOW2_ALARM_VOLTAGE = 0x7F045, // not in the tree
-        UINT16_PA_EMISSION_DETECTION_VOLTAGE = 0x7F046, // not in the tree
+        UINT16_OPTICAL_SWITCH_LOW1_ALARM_VOLTAGE = (int)OPTICAL_ID.PowerProtectLowValue1,
+        UINT16_OPTICAL_SWITCH_LOW2_ALARM_VOLTAGE = (int)OPTICAL_ID.PowerProtectLowValue2,
+        UINT16_PA_EMISSION_DETECTION_VOLTAGE = (int)OPTICAL_ID.EmissionDetectVoltage2,
         UINT16_PA_POWER_DEFAULT = 0x060002,
         UINT16_POWER_TEMP_PROTECT_HIGHVALUE1 = 0x60005,
         UINT16_POWER_TEMP_PROTECT_HIGHVALUE2 = 0x60105,
@@ -540,17 +541,17 @@ namespace LCM800
         UINT16_POWER_TEMP_PROTECT_LOWVALUE2 = 0x60106,
         UINT16_POWER_TEMP_PROTECT_LOWVALUE3 = 0x60206,
         UINT16_POWER_TEMP_PROTECT_LOWVALUE4 = 0x60306,
-        UINT16_POWER_TEMP_WARNING_TIME1 = 0x7F047, // not in the tree
-        UINT16_POWER_TEMP_WARNING_TIME2 = 0x7F048, // not in the tree
-        UINT16_POWER_TEMP_WARNING_TIME3 = 0x7F049, // not in the tree
-        UINT16_POWER_TEMP_WARNING_TIME4 = 0x7F04A, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE1 = 0x7F04B, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE2 = 0x7F04C, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE3 = 0x7F04D, // not in the tree
-        UINT16_POWER_WARNING_TEMP_HIGHVALUE4 = 0x7F04E, // not in the tree
+        UINT16_POWER_TEMP_WARNING_TIME1 = (int)OPTICAL_ID.WarningTimeTemp1,
+        UINT16_POWER_TEMP_WARNING_TIME2 = (int)OPTICAL_ID.WarningTimeTemp2,
+        UINT16_POWER_TEMP_WARNING_TIME3 = (int)OPTICAL_ID.WarningTimeTemp3,
+        UINT16_POWER_TEMP_WARNING_TIME4 = (int)OPTICAL_ID.WarningTimeTemp4,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE1 = (int)OPTICAL_ID.WarningHighTempValue1,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE2 = (int)OPTICAL_ID.WarningHighTempValue2,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE3 = (int)OPTICAL_ID.WarningHighTempValue3,
+        UINT16_POWER_WARNING_TEMP_HIGHVALUE4 = (int)OPTICAL_ID.WarningHighTempValue4,
         UINT32_MO_POWER_CORRECT_PARA = 0x060100,
-        UINT32_PALSERLED_TATO_MONITOR_BIT_CMD = 0x7F04F, // not in the tree
-        UINT32_PA_POWER_BASIC_CORRECT_PARA = 0x7F050, // not in the tree
+        UINT32_PALSERLED_TATO_MONITOR_BIT_CMD = (int)OPTICAL_ID.SlaveControlEnable,
+        UINT32_PA_POWER_BASIC_CORRECT_PARA = (int)OPTICAL_ID.BasicCorrectPA,
         UINT32_PA_POWER_CORRECT_SET = 0x060000,
         UINT32_PA_POWER_MAX_PARA = 0x060200,
     }
@@ -719,9 +720,8 @@ namespace LCM800
 
     public static class No_Laser_Region
     {
-        // not in the tree
         public const int MachineCode_Hign = 0x3E;
-        public const int MachineCode_Low = 0x7F100;
+        public const int MachineCode_Low = (int)MASTER_ID.LaserSN;
     }
 
     public enum MAINCONTROLPCB_TEST_PARA_ID
