@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 5: the program editor: a program read (0x75/0x76), edited and written (0x77).</summary>
+    /// <summary>Issue 20 job 5: the program editor: a program read (0x75/0x76), edited and written (0x77); exported to a .prm file and imported.</summary>
     [Collection("main")]
     public class ProgramEditorTests
     {
@@ -61,6 +61,42 @@ namespace LCM800.Tests
             ui.Invoke(() => steps.Items.Clear());
             Select(editor, panel);
             Assert.True(ui.WaitUntil(() => steps.Items.Count == 1), "program 5 read back");
+        }
+
+        [Fact]
+        public void Program_is_exported_to_a_prm_file_and_imported_into_another_program()
+        {
+            var editor = clsMainControl.ctrProgram;
+            var steps = ui.Invoke(() => Lcm.Get<ListView>(editor, "lvProcessDetail"));
+            Func<string[]> rows = () => ui.Invoke(() => steps.Items.Cast<ListViewItem>()
+                .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lcm800-" + Guid.NewGuid().ToString("N") + ".prm");
+
+            Lcm.Click(ui, "btnReadProcessList_Click", editor);
+            var panel7 = ui.Invoke(() => editor.Controls.Find("pProcess7", false).First());
+            Assert.True(ui.WaitUntil(() => panel7.Enabled), "program list read");
+            Select(editor, panel7);
+            Assert.True(ui.WaitUntil(() => clsMainControl.iMasterSelectedProgramID == 7), "program 7 selected");
+            // a GOTO line 1, 3 times, then STOP
+            Lcm.SetText(ui, editor, "tbGOTO_Line", "1");
+            ui.Invoke(() => Lcm.Get<ComboBox>(editor, "cbxGOTO_Type").SelectedIndex = 2);
+            Lcm.SetText(ui, editor, "tbGOTO_Times", "3");
+            Lcm.Click(ui, "btnAdd_GOTO_Click", editor);
+            Lcm.Click(ui, "btnAdd_STOP_Click", editor);
+            Assert.True(ui.WaitUntil(() => steps.Items.Count == 2), "steps added");
+            string[] edited = rows();
+
+            Lcm.Click(ui, "btnExportProgram_Click", editor);
+            Lcm.AcceptFileDialog(ui, file);
+            Assert.True(ui.WaitUntil(() => System.IO.File.Exists(file) && new System.IO.FileInfo(file).Length > 0), "exported");
+
+            Select(editor, ui.Invoke(() => editor.Controls.Find("pProcess8", false).First()));
+            Assert.True(ui.WaitUntil(() => clsMainControl.iMasterSelectedProgramID == 8 && steps.Items.Count == 0), "program 8 selected");
+            Lcm.Click(ui, "btnImportProgram_Click", editor);
+            Lcm.AcceptFileDialog(ui, file);
+            Assert.True(ui.WaitUntil(() => steps.Items.Count == 2), "imported");
+            Assert.Equal(edited, rows());
+            System.IO.File.Delete(file);
         }
     }
 }
