@@ -56,7 +56,7 @@ namespace LCM800.Tests
             Lcm.Click(ui, "btnProcessWriteIn_Click", editor);
             Assert.Equal("写入成功", Lcm.MessageBoxText(ui));
 
-            Lcm.Click(ui, "btnReadProcessList_Click", editor);
+            // the write ends with the program's own reread of the list
             Assert.True(ui.WaitUntil(() => panel.BackColor == Color.Green), "program 5 holds steps");
             ui.Invoke(() => steps.Items.Clear());
             Select(editor, panel);
