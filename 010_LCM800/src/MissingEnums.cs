@@ -7,7 +7,7 @@ namespace LCM800
     public enum PARA_INDEX
     {
         Para_CanSendInterval = 0x040060,
-        Para_CorrectMO = 0x060100,
+        Para_CorrectMO = (int)OPTICAL_ID.CorrectMO, // 011_LCM910 reads 0x60100, LCM800's own table has BasicCorrectPA there
         Para_CorrectPA = 0x060000,
         Para_EmissionCurrentMO = 0x06010A,
         Para_EmissionDetectVoltage = 0x060103,
@@ -515,7 +515,7 @@ namespace LCM800
         UINT16_PROTECT_BITSTATUS = 0x70007,
         UINT16_PROTECT_BIT_ENABLE = (int)OPTICAL_ID.PowerAlarmEnable,
         UINT32_LASER_BIT_STATUS = (int)OPTICAL_ID.StateControl,
-        UINT32_MO_POWER_CORRECT_PARA = 0x060100,
+        UINT32_MO_POWER_CORRECT_PARA = (int)OPTICAL_ID.CorrectMO,
         UINT32_PALSERLED_TATO_MONITOR_BIT_STATUS = 0x70008,
         UINT32_PA_POWER_BASIC_CORRECT_PARA = (int)OPTICAL_ID.BasicCorrectPA,
         UINT32_PA_POWER_CORRECT_SET = 0x060000,
@@ -549,7 +549,7 @@ namespace LCM800
         UINT16_POWER_WARNING_TEMP_HIGHVALUE2 = (int)OPTICAL_ID.WarningHighTempValue2,
         UINT16_POWER_WARNING_TEMP_HIGHVALUE3 = (int)OPTICAL_ID.WarningHighTempValue3,
         UINT16_POWER_WARNING_TEMP_HIGHVALUE4 = (int)OPTICAL_ID.WarningHighTempValue4,
-        UINT32_MO_POWER_CORRECT_PARA = 0x060100,
+        UINT32_MO_POWER_CORRECT_PARA = (int)OPTICAL_ID.CorrectMO,
         UINT32_PALSERLED_TATO_MONITOR_BIT_CMD = (int)OPTICAL_ID.SlaveControlEnable,
         UINT32_PA_POWER_BASIC_CORRECT_PARA = (int)OPTICAL_ID.BasicCorrectPA,
         UINT32_PA_POWER_CORRECT_SET = 0x060000,
