@@ -165,6 +165,41 @@ namespace LCM510
             { "tbPowerCorrectionCurrentPAQCW9", new[] { 62, 0x06091B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower9
             { "tbPowerCorrectionPowerPAQCW10", new[] { 62, 0x040A1A } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearTargetPower10
             { "tbPowerCorrectionCurrentPAQCW10", new[] { 62, 0x060A1B } },   // 009_LCM510/src/clsMainControl.ParaNames.cs QCWPowerLinearSetPower10
+            // 007_LCM4100/src/Global.cs MASTER_ID for the same-named controls of its master module (LCM510 shares its
+            // DC/DC coefficients 0x06n1D, temperatures 1-8 + fiber and MCP items); not where its id is taken here already
+            { "tbPowerCorrectionPowerMOQCW0", new[] { 62, 0x040020 } },   // PowerCorrectionPowerMOQCW0
+            { "tbPowerCorrectionCurrentMOQCW0", new[] { 62, 0x060021 } },   // PowerCorrectionCurrentMOQCW0
+            { "tbPowerCorrectionPowerMOQCW1", new[] { 62, 0x040120 } },   // PowerCorrectionPowerMOQCW1
+            { "tbPowerCorrectionCurrentMOQCW1", new[] { 62, 0x060121 } },   // PowerCorrectionCurrentMOQCW1
+            { "tbPowerCorrectionPowerMOQCW2", new[] { 62, 0x040220 } },   // PowerCorrectionPowerMOQCW2
+            { "tbPowerCorrectionCurrentMOQCW2", new[] { 62, 0x060221 } },   // PowerCorrectionCurrentMOQCW2
+            { "tbPowerCorrectionPowerMOQCW3", new[] { 62, 0x040320 } },   // PowerCorrectionPowerMOQCW3
+            { "tbPowerCorrectionCurrentMOQCW3", new[] { 62, 0x060321 } },   // PowerCorrectionCurrentMOQCW3
+            { "tbPowerCorrectionPowerMOQCW4", new[] { 62, 0x040420 } },   // PowerCorrectionPowerMOQCW4
+            { "tbPowerCorrectionCurrentMOQCW4", new[] { 62, 0x060421 } },   // PowerCorrectionCurrentMOQCW4
+            { "tbPowerCorrectionPowerMOQCW5", new[] { 62, 0x040520 } },   // PowerCorrectionPowerMOQCW5
+            { "tbPowerCorrectionCurrentMOQCW5", new[] { 62, 0x060521 } },   // PowerCorrectionCurrentMOQCW5
+            { "tbPowerCorrectionPowerMOQCW6", new[] { 62, 0x040620 } },   // PowerCorrectionPowerMOQCW6
+            { "tbPowerCorrectionCurrentMOQCW6", new[] { 62, 0x060621 } },   // PowerCorrectionCurrentMOQCW6
+            { "tbPowerCorrectionPowerMOQCW7", new[] { 62, 0x040720 } },   // PowerCorrectionPowerMOQCW7
+            { "tbPowerCorrectionCurrentMOQCW7", new[] { 62, 0x060721 } },   // PowerCorrectionCurrentMOQCW7
+            { "tbPowerCorrectionPowerMOQCW8", new[] { 62, 0x040820 } },   // PowerCorrectionPowerMOQCW8
+            { "tbPowerCorrectionCurrentMOQCW8", new[] { 62, 0x060821 } },   // PowerCorrectionCurrentMOQCW8
+            { "tbPowerCorrectionPowerMOQCW9", new[] { 62, 0x040920 } },   // PowerCorrectionPowerMOQCW9
+            { "tbPowerCorrectionCurrentMOQCW9", new[] { 62, 0x060921 } },   // PowerCorrectionCurrentMOQCW9
+            { "tbPowerCorrectionPowerMOQCW10", new[] { 62, 0x040A20 } },   // PowerCorrectionPowerMOQCW10
+            { "tbPowerCorrectionCurrentMOQCW10", new[] { 62, 0x060A21 } },   // PowerCorrectionCurrentMOQCW10
+            { "tbEmissionProtectStartVoltage", new[] { 62, 0x06001C } },   // EmissionProtectStartVoltage
+            { "tbPcbCode", new[] { 62, 0x040287 } },   // PCBType
+            { "tbPcbVersion", new[] { 62, 0x040387 } },   // PCBVersion
+            { "tbPowerHealthValue", new[] { 62, 0x060188 } },   // PowerHealthValue
+            { "tbFiberInterlockV", new[] { 62, 0x0609AE } },   // FiberInterlockV
+            { "tbEmissionProtectVoltage1", new[] { 62, 0x060014 } },   // EmissionProtectVoltage1
+            { "tbEmissionProtectVoltage2", new[] { 62, 0x060114 } },   // EmissionProtectVoltage2
+            { "tbReflexAmplifierMCP1", new[] { 62, 0x000212 } },   // ReflexAmplifierMCP1
+            { "tbReflexAmplifierMCP2", new[] { 62, 0x000312 } },   // ReflexAmplifierMCP2
+            { "tbHighReflexProtectTime1", new[] { 62, 0x00001F } },   // HighReflexProtectTime1
+            { "tbHighReflexProtectTime2", new[] { 62, 0x00011F } },   // HighReflexProtectTime2
         };
 
         /// <summary>check button name -> { module, control id, bit }. The detection-enable word 0x070005 and the power
@@ -217,6 +252,31 @@ namespace LCM510
             { "myBtnDCDC10Enable", new[] { 32, 0x070003, 9 } },
             { "myBtnDCDC11Enable", new[] { 32, 0x070003, 10 } },
             { "myBtnDCDC12Enable", new[] { 32, 0x070003, 11 } },
+            // 007_LCM4100/src/Global.cs MASTER_DETECT_ENABLE1 (0x070005) / MASTER_DETECT_ENABLE2 (0x070105), where the bit is free here
+            { "myBtnHighReflexDetect1", new[] { 62, 0x070005, 4 } },
+            { "myBtnHighReflexDetect2", new[] { 62, 0x070005, 5 } },
+            { "myBtnDCDCDetect", new[] { 62, 0x070005, 6 } },
+            { "myBtnScatteredLightDetect1", new[] { 62, 0x070005, 8 } },
+            { "myBtnScatteredLightDetect2", new[] { 62, 0x070005, 9 } },
+            { "myBtnScatteredLightDetect3", new[] { 62, 0x070005, 10 } },
+            { "myBtnScatteredLightDetect5", new[] { 62, 0x070005, 12 } },
+            { "myBtnScatteredLightDetect6", new[] { 62, 0x070005, 13 } },
+            { "myBtnScatteredLightDetect7", new[] { 62, 0x070005, 14 } },
+            { "myBtnScatteredLightDetect8", new[] { 62, 0x070005, 15 } },
+            { "myBtnLaserLeakDetect1", new[] { 62, 0x070005, 24 } },
+            { "myBtnLaserLeakDetect2", new[] { 62, 0x070005, 25 } },
+            { "myBtnDCDCHighEleAlarm", new[] { 62, 0x070005, 29 } },
+            { "myBtnDCDCHighEleStart", new[] { 62, 0x070005, 30 } },
+            { "myBtnTemp6Detect", new[] { 62, 0x070105, 5 } },
+            { "myBtnTemp7Detect", new[] { 62, 0x070105, 6 } },
+            { "myBtnTemp8Detect", new[] { 62, 0x070105, 7 } },
+            { "myBtnHumidityDetect", new[] { 62, 0x070105, 8 } },
+            { "myBtnEnableLaserWaterFlow", new[] { 62, 0x070105, 9 } },
+            { "myBtnEnableFiberWaterFlow", new[] { 62, 0x070105, 10 } },
+            { "myBtnTempFiberDetect", new[] { 62, 0x070105, 11 } },
+            { "myBtnFiberInterlockDetect", new[] { 62, 0x070105, 12 } },
+            { "myBtnLaserWaterFlowPulse", new[] { 62, 0x070105, 13 } },
+            { "myBtnFiberWaterFlowPulse", new[] { 62, 0x070105, 14 } },
         };
     }
 
