@@ -30,6 +30,8 @@ namespace LCM510.Tests
                 Act.Handler(host, form, "btnProcessWriteIn_Click");
                 Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_WriteSuccess), Act.MessageBox(host));
                 Act.Idle(host);
+                // the write ends by rereading the program list: its reply is in before the program is read back
+                Assert.True(host.WaitUntil(() => clsMainControl.bMasterRecReadProgramList));
 
                 // read back from the device
                 Act.Handler(host, form, "pProcess_Click", p1);

@@ -38,6 +38,9 @@ namespace LCM510.Tests
         {
             clsMainControl.sLaserIP = "127.0.0.1";
             clsMainControl.laserType = model;
+            // one window per process, as the program runs: the state poll of the window an earlier test started ends
+            // (left running, their replies pile up past the 1-2 s the program waits for a read or set reply)
+            clsMainControl.readStateThread?.Abort();
             return new UiHost(() => new FormMain());
         }
     }
