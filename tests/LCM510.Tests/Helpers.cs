@@ -17,7 +17,8 @@ namespace LCM510.Tests
             host.Post(() => m.Invoke(target, new object[] { sender, EventArgs.Empty }));
         }
 
-        static bool IsMessageBox(Form f) => f.GetType().Name.Contains("MessageBox");
+        // runs on the host's UI thread: a box an earlier test's window left open belongs to another thread
+        static bool IsMessageBox(Form f) => f.GetType().Name.Contains("MessageBox") && !f.InvokeRequired;
 
         /// <summary>Waits for a message box, returns its text and closes it.</summary>
         public static string MessageBox(UiHost host, int seconds = 15)
