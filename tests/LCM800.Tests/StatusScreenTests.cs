@@ -67,13 +67,12 @@ namespace LCM800.Tests
                 Lcm.Click(ui, "btnAdd_Click", page);
                 Assert.True(ui.WaitUntil(() => clsMainControl.DataAnalysisList.Any(d => d.iParaID == 0x003E0086)), "entry added");
                 ui.Invoke(() => Lcm.Get<CheckBox>(page, "cbxEnable").Checked = true);
-                Thread.Sleep(2000);
-                string log = string.Join("\n", Directory.GetFiles(folder).Select(f =>
+                string log = "";
+                Assert.True(ui.WaitUntil(() => Directory.Exists(folder) && Regex.Matches(log = string.Join("\n", Directory.GetFiles(folder).Select(f =>
                 {
                     using (var s = new FileStream(f, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     using (var r = new StreamReader(s)) return r.ReadToEnd();
-                }));
-                Assert.True(Regex.Matches(log, @"0x003E0086=\d+").Count >= 5, "logged values: " + log.Length);
+                })), @"0x003E0086=\d+").Count >= 5), "logged values: " + log.Length);
             }
             finally
             {
