@@ -48,6 +48,9 @@ namespace LCM4100
             AddModuleControl(ContainerDehumidity, clsMainControl.ctrDehumidity = new CtrDehumidity());
             AddModuleControl(ContainerQD, clsMainControl.ctrQDMonitor = new CtrQDMonitor());
             AddModuleControl(ContainerFieldBus, clsMainControl.ctrFieldBus = new CtrFieldBus());
+            AddModuleControl(ContainerDCDC, clsMainControl.ctrDCDCModule = new CtrDCDCModule());
+            AddModuleControl(ContainerACDC, clsMainControl.ctrACDCModule = new CtrACDCModule());
+            AddModuleControl(ContainerDataAnalysis, clsMainControl.ctrDataAnalysis = new CtrDataAnalysis());
 
             observerable.AddObserver(this);
             InitControlTab();

@@ -255,6 +255,8 @@ namespace LCM4100
             if (ctrMasterModule != null) ctrMasterModule.LoadLanguage();
             if (ctrDehumidity != null) ctrDehumidity.LoadLanguage();
             if (ctrQDMonitor != null) ctrQDMonitor.LoadLanguage();
+            if (ctrDCDCModule != null) ctrDCDCModule.LoadLanguage();
+            if (ctrACDCModule != null) ctrACDCModule.LoadLanguage();
             if (formMain != null) formMain.LoadLanguage();
         }  
       

@@ -32,7 +32,11 @@ namespace LCM4100 {
                 AddAutoReadPara(t, new List<byte[]>(masterList));
             }
             AddAutoReadPara(AUTO_READ_TYPE.TYPE_ACDC, new List<byte[]>(masterList));
-            AddAutoReadPara(AUTO_READ_TYPE.TYPE_DCDC, new List<byte[]>(masterList));
+            List<byte[]> dcdcList = new List<byte[]>();
+            foreach (int id in ModuleParaIDs((int)MODULE_ID.MasterPower)) {
+                dcdcList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterPower, id));
+            }
+            AddAutoReadPara(AUTO_READ_TYPE.TYPE_DCDC, dcdcList);
             List<byte[]> qdList = new List<byte[]>();
             foreach (int id in ModuleParaIDs((int)MODULE_ID.QDMonitor)) {
                 qdList.Add(GetSingleReadBuffer((int)MODULE_ID.QDMonitor, id));

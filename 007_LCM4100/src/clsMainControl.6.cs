@@ -73,6 +73,22 @@ namespace LCM4100
                     AddPara(f.ToString(), bus, (int)f);
                 }
             }
+            // DCDC units 1-12 in the master power box (module 32; CtrDCDCModule from 009_LCM510): unit n under
+            // sub-index 0x80 + n, its state word (DCDC_STATE bits) item 0xA3, values 0xA4-0xA8, supplier 0xAC,
+            // settable output voltage 0x01 and input under-voltage 0x02.
+            for (int n = 1; n <= 12; n++)
+            {
+                int sub = (0x80 + n) << 8;
+                AddPara("DCDC" + n + " State", MODULE_ID.MasterPower, 0x0700A3 | sub);
+                AddPara("InputVoltage", MODULE_ID.MasterPower, 0x0600A4 | sub);
+                AddPara("OutputVoltage", MODULE_ID.MasterPower, 0x0600A5 | sub);
+                AddPara("OutputCurrent", MODULE_ID.MasterPower, 0x0600A6 | sub);
+                AddPara("GivenVoltage", MODULE_ID.MasterPower, 0x0600A7 | sub);
+                AddPara("Temperature", MODULE_ID.MasterPower, 0x0600A8 | sub);
+                AddPara("Supplier", MODULE_ID.MasterPower, 0x0400AC | sub);
+                AddPara("DCDC" + n + " OutputVoltage", MODULE_ID.MasterPower, 0x060001 | sub);
+                AddPara("DCDC" + n + " InputUnderVoltage", MODULE_ID.MasterPower, 0x060002 | sub);
+            }
         }
 
         /// <summary>
@@ -127,6 +143,10 @@ namespace LCM4100
             AddBits(typeof(DEHUMIDITY_SELF_ENABLE), MODULE_ID.DeHumiditySelf, (int)DEHUMIDITY_SELF_ID.Enable, BIT_TYPE.Enable);
             AddBits(typeof(DEHUMIDITY_SELF_STATE), MODULE_ID.DeHumiditySelf, (int)DEHUMIDITY_SELF_ID.State, BIT_TYPE.State);
             AddBits(typeof(DEHUMIDITY_SELF_ALARM), MODULE_ID.DeHumiditySelf, (int)DEHUMIDITY_SELF_ID.Alarm, BIT_TYPE.Alarm);
+            for (int n = 1; n <= 12; n++)
+            {
+                AddBits(typeof(DCDC_STATE), MODULE_ID.MasterPower, 0x0700A3 | ((0x80 + n) << 8), BIT_TYPE.State);
+            }
         }
 
         public static void InitModuleDictionarcy()

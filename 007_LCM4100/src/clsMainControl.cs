@@ -50,6 +50,9 @@ namespace LCM4100
         public static CtrDehumidity ctrDehumidity;
         public static CtrQDMonitor ctrQDMonitor;
         public static CtrFieldBus ctrFieldBus;
+        public static CtrDCDCModule ctrDCDCModule;
+        public static CtrACDCModule ctrACDCModule;
+        public static CtrDataAnalysis ctrDataAnalysis;
         /// <summary>
         /// Builds an ASCII command as the type name, a space, comma-separated parameters and a
         /// trailing CR. For example, SQCW with 10.5, 1000 and 2.0 gives "SQCW 10.5,1000,2\r".
