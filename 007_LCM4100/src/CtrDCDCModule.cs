@@ -1,3 +1,6 @@
+// The DCDC page, copied with its designer parts (CtrDCDCModule.*.cs, .resx, .Fields.cs) from 009_LCM510/src/CtrDCDCModule*.cs:
+// the same twelve units of the master power box (module 32) and DCDC_STATE bits as 4100 has; SetPicBoxState takes
+// (controlID, moduleID) in 4100.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -47,22 +50,22 @@ namespace LCM4100
             // All lamps of a channel read bits of one status word, 491939 for channel 1. Bit 0 is
             // enable, 7 is software enable, 1 to 6 and 8 are faults, 9 is the error state and 31
             // is timeout.
-            clsMainControl.SetPicBoxState(pbEnable1, 32, 491939, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable1, 32, 491939, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable1, 491939, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable1, 491939, 32, 7, Color.Gray, Color.Green);
             // Fault lamps use Red as the second color, and enable-type lamps use Green. Each lamp
             // keeps its own bit index, so reordering these calls does not change what is shown.
-            clsMainControl.SetPicBoxState(pbInputOverVoltage1, 32, 491939, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage1, 32, 491939, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort1, 32, 491939, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent1, 32, 491939, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent1, 32, 491939, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp1, 32, 491939, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage1, 32, 491939, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage1, 491939, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage1, 491939, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort1, 491939, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent1, 491939, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent1, 491939, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp1, 491939, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage1, 491939, 32, 8, Color.Gray, Color.Red);
             // Bit 31 is the top bit of a 32-bit word. Keep it as 31 if the status word's width
             // ever changes in clsMainControl.
-            clsMainControl.SetPicBoxState(pbTimeOut1, 32, 491939, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut1, 491939, 32, 31, Color.Gray, Color.Red);
             // The error state lamp uses Green like the enable lamps, not Red like the faults.
-            clsMainControl.SetPicBoxState(pbErrState1, 32, 491939, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbErrState1, 491939, 32, 9, Color.Gray, Color.Green);
 
             //第2路
             lblInputVoltage2.Text = clsMainControl.GetParaValue(32, 426660);
@@ -76,17 +79,17 @@ namespace LCM4100
 
             // The status word for channel n is 491939 + 256 × (n − 1). The same bit indices are
             // used for every channel.
-            clsMainControl.SetPicBoxState(pbEnable2, 32, 492195, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable2, 32, 492195, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage2, 32, 492195, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage2, 32, 492195, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort2, 32, 492195, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent2, 32, 492195, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent2, 32, 492195, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp2, 32, 492195, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage2, 32, 492195, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut2, 32, 492195, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState2, 32, 492195, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable2, 492195, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable2, 492195, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage2, 492195, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage2, 492195, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort2, 492195, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent2, 492195, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent2, 492195, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp2, 492195, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage2, 492195, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut2, 492195, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState2, 492195, 32, 9, Color.Gray, Color.Green);
 
 
             //第3路
@@ -97,17 +100,17 @@ namespace LCM4100
             lblTemp3.Text = clsMainControl.GetParaValue(32, 426920);
             lblSupplier3.Text = clsMainControl.GetStringParaValue(32, 295852);
 
-            clsMainControl.SetPicBoxState(pbEnable3, 32, 492451, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable3, 32, 492451, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage3, 32, 492451, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage3, 32, 492451, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort3, 32, 492451, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent3, 32, 492451, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent3, 32, 492451, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp3, 32, 492451, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage3, 32, 492451, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut3, 32, 492451, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState3, 32, 492451, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable3, 492451, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable3, 492451, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage3, 492451, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage3, 492451, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort3, 492451, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent3, 492451, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent3, 492451, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp3, 492451, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage3, 492451, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut3, 492451, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState3, 492451, 32, 9, Color.Gray, Color.Green);
 
 
             //第4路
@@ -118,17 +121,17 @@ namespace LCM4100
             lblTemp4.Text = clsMainControl.GetParaValue(32, 427176);
             lblSupplier4.Text = clsMainControl.GetStringParaValue(32, 296108);
 
-            clsMainControl.SetPicBoxState(pbEnable4, 32, 492707, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable4, 32, 492707, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage4, 32, 492707, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage4, 32, 492707, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort4, 32, 492707, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent4, 32, 492707, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent4, 32, 492707, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp4, 32, 492707, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage4, 32, 492707, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut4, 32, 492707, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState4, 32, 492707, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable4, 492707, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable4, 492707, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage4, 492707, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage4, 492707, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort4, 492707, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent4, 492707, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent4, 492707, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp4, 492707, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage4, 492707, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut4, 492707, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState4, 492707, 32, 9, Color.Gray, Color.Green);
 
 
             //第5路
@@ -139,17 +142,17 @@ namespace LCM4100
             lblTemp5.Text = clsMainControl.GetParaValue(32, 427432);
             lblSupplier5.Text = clsMainControl.GetStringParaValue(32, 296364);
 
-            clsMainControl.SetPicBoxState(pbEnable5, 32, 492963, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable5, 32, 492963, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage5, 32, 492963, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage5, 32, 492963, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort5, 32, 492963, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent5, 32, 492963, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent5, 32, 492963, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp5, 32, 492963, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage5, 32, 492963, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut5, 32, 492963, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState5, 32, 492963, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable5, 492963, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable5, 492963, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage5, 492963, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage5, 492963, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort5, 492963, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent5, 492963, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent5, 492963, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp5, 492963, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage5, 492963, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut5, 492963, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState5, 492963, 32, 9, Color.Gray, Color.Green);
 
 
             //第6路
@@ -160,17 +163,17 @@ namespace LCM4100
             lblTemp6.Text = clsMainControl.GetParaValue(32, 427688);
             lblSupplier6.Text = clsMainControl.GetStringParaValue(32, 296620);
 
-            clsMainControl.SetPicBoxState(pbEnable6, 32, 493219, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable6, 32, 493219, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage6, 32, 493219, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage6, 32, 493219, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort6, 32, 493219, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent6, 32, 493219, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent6, 32, 493219, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp6, 32, 493219, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage6, 32, 493219, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut6, 32, 493219, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState6, 32, 493219, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable6, 493219, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable6, 493219, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage6, 493219, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage6, 493219, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort6, 493219, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent6, 493219, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent6, 493219, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp6, 493219, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage6, 493219, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut6, 493219, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState6, 493219, 32, 9, Color.Gray, Color.Green);
 
 
             //第7路
@@ -181,17 +184,17 @@ namespace LCM4100
             lblTemp7.Text = clsMainControl.GetParaValue(32, 427944);
             lblSupplier7.Text = clsMainControl.GetStringParaValue(32, 296876);
 
-            clsMainControl.SetPicBoxState(pbEnable7, 32, 493475, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable7, 32, 493475, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage7, 32, 493475, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage7, 32, 493475, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort7, 32, 493475, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent7, 32, 493475, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent7, 32, 493475, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp7, 32, 493475, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage7, 32, 493475, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut7, 32, 493475, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState7, 32, 493475, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable7, 493475, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable7, 493475, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage7, 493475, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage7, 493475, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort7, 493475, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent7, 493475, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent7, 493475, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp7, 493475, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage7, 493475, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut7, 493475, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState7, 493475, 32, 9, Color.Gray, Color.Green);
 
 
             //第8路
@@ -202,17 +205,17 @@ namespace LCM4100
             lblTemp8.Text = clsMainControl.GetParaValue(32, 428200);
             lblSupplier8.Text = clsMainControl.GetStringParaValue(32, 297132);
 
-            clsMainControl.SetPicBoxState(pbEnable8, 32, 493731, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable8, 32, 493731, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage8, 32, 493731, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage8, 32, 493731, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort8, 32, 493731, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent8, 32, 493731, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent8, 32, 493731, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp8, 32, 493731, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage8, 32, 493731, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut8, 32, 493731, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState8, 32, 493731, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable8, 493731, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable8, 493731, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage8, 493731, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage8, 493731, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort8, 493731, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent8, 493731, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent8, 493731, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp8, 493731, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage8, 493731, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut8, 493731, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState8, 493731, 32, 9, Color.Gray, Color.Green);
 
 
 
@@ -224,17 +227,17 @@ namespace LCM4100
             lblTemp9.Text = clsMainControl.GetParaValue(32, 428456);
             lblSupplier9.Text = clsMainControl.GetStringParaValue(32, 297388);
 
-            clsMainControl.SetPicBoxState(pbEnable9, 32, 493987, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable9, 32, 493987, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage9, 32, 493987, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage9, 32, 493987, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort9, 32, 493987, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent9, 32, 493987, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent9, 32, 493987, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp9, 32, 493987, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage9, 32, 493987, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut9, 32, 493987, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState9, 32, 493987, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable9, 493987, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable9, 493987, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage9, 493987, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage9, 493987, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort9, 493987, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent9, 493987, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent9, 493987, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp9, 493987, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage9, 493987, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut9, 493987, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState9, 493987, 32, 9, Color.Gray, Color.Green);
 
 
             //第10路
@@ -246,17 +249,17 @@ namespace LCM4100
             lblSupplier10.Text = clsMainControl.GetStringParaValue(32, 297644);
 
 
-            clsMainControl.SetPicBoxState(pbEnable10, 32, 494243, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable10, 32, 494243, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage10, 32, 494243, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage10, 32, 494243, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort10, 32, 494243, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent10, 32, 494243, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent10, 32, 494243, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp10, 32, 494243, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage10, 32, 494243, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut10, 32, 494243, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState10, 32, 494243, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable10, 494243, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable10, 494243, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage10, 494243, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage10, 494243, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort10, 494243, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent10, 494243, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent10, 494243, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp10, 494243, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage10, 494243, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut10, 494243, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState10, 494243, 32, 9, Color.Gray, Color.Green);
 
 
 
@@ -268,17 +271,17 @@ namespace LCM4100
             lblTemp11.Text = clsMainControl.GetParaValue(32, 428968);
             lblSupplier11.Text = clsMainControl.GetStringParaValue(32, 297900);
 
-            clsMainControl.SetPicBoxState(pbEnable11, 32, 494499, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable11, 32, 494499, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage11, 32, 494499, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage11, 32, 494499, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort11, 32, 494499, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent11, 32, 494499, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent11, 32, 494499, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp11, 32, 494499, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage11, 32, 494499, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut11, 32, 494499, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState11, 32, 494499, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable11, 494499, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable11, 494499, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage11, 494499, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage11, 494499, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort11, 494499, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent11, 494499, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent11, 494499, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp11, 494499, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage11, 494499, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut11, 494499, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState11, 494499, 32, 9, Color.Gray, Color.Green);
 
 
 
@@ -293,17 +296,17 @@ namespace LCM4100
             lblSupplier12.Text = clsMainControl.GetStringParaValue(32, 298156);
 
             // 491939 + 2816 = 494755 is channel 12's status word.
-            clsMainControl.SetPicBoxState(pbEnable12, 32, 494755, 0, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbSoftwareEnable12, 32, 494755, 7, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInputOverVoltage12, 32, 494755, 1, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbInputUnderVoltage12, 32, 494755, 2, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputShort12, 32, 494755, 3, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputUnderCurrent12, 32, 494755, 4, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverCurrent12, 32, 494755, 5, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOverTemp12, 32, 494755, 6, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbOutputOverVoltage12, 32, 494755, 8, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbTimeOut12, 32, 494755, 31, Color.Gray, Color.Red);
-            clsMainControl.SetPicBoxState(pbErrState12, 32, 494755, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbEnable12, 494755, 32, 0, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSoftwareEnable12, 494755, 32, 7, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbInputOverVoltage12, 494755, 32, 1, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbInputUnderVoltage12, 494755, 32, 2, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputShort12, 494755, 32, 3, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputUnderCurrent12, 494755, 32, 4, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverCurrent12, 494755, 32, 5, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOverTemp12, 494755, 32, 6, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbOutputOverVoltage12, 494755, 32, 8, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbTimeOut12, 494755, 32, 31, Color.Gray, Color.Red);
+            clsMainControl.SetPicBoxState(pbErrState12, 494755, 32, 9, Color.Gray, Color.Green);
         }
 
         /// <summary>
