@@ -729,7 +729,7 @@ namespace LCM4100
                 Thread.Sleep(10);
                 if (i == 99)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Title_EmissionOff) + clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_CommTimeout));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_EmissionOff) + clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_CommTimeout));
                     return false;
                 }
             }
@@ -746,11 +746,11 @@ namespace LCM4100
                 bPowerCalComplete = false;
                 if (bPowerCalSuccess)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Title_CalibrationComplete));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_CorrectComplete));
                 }
                 else
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Title_CalibrationFail) + sPowerCalAlarmMsg);
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_CorrectError) + sPowerCalAlarmMsg);
                 }
             }
         }
@@ -882,7 +882,7 @@ namespace LCM4100
             btnStop.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
             btnStop.Font = new System.Drawing.Font("微软雅黑", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             btnStop.ForeColor = System.Drawing.Color.Black;
-            btnStop.Image = LCM510.Properties.Resources.Stop_red_48px_1186323_easyicon_net;
+            btnStop.Image = LCM4100.Properties.Resources.Stop_red_48px_1186323_easyicon_net;
             btnStop.Location = new System.Drawing.Point(814, 395);
             btnStop.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             btnStop.Name = "btnStop";
@@ -895,7 +895,7 @@ namespace LCM4100
             btnStart.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
             btnStart.Font = new System.Drawing.Font("微软雅黑", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             btnStart.ForeColor = System.Drawing.Color.Black;
-            btnStart.Image = LCM510.Properties.Resources.Start_48px_1186321_easyicon_net;
+            btnStart.Image = LCM4100.Properties.Resources.Start_48px_1186321_easyicon_net;
             btnStart.Location = new System.Drawing.Point(613, 395);
             btnStart.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             btnStart.Name = "btnStart";

@@ -51,6 +51,7 @@ namespace LCM4100
             AddModuleControl(ContainerDCDC, clsMainControl.ctrDCDCModule = new CtrDCDCModule());
             AddModuleControl(ContainerACDC, clsMainControl.ctrACDCModule = new CtrACDCModule());
             AddModuleControl(ContainerDataAnalysis, clsMainControl.ctrDataAnalysis = new CtrDataAnalysis());
+            AddModuleControl(ContainerPowerCal, clsMainControl.ctrPowerCal = new CtrPowerCal());
 
             observerable.AddObserver(this);
             InitControlTab();

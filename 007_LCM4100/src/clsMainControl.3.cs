@@ -276,6 +276,7 @@ namespace LCM4100
                                     }
                                 }
                                 break;
+                            case 0xB3:
                             case 0xB2:
                                 {
                                     //命令执行失败
@@ -803,8 +804,6 @@ namespace LCM4100
                                 }
                                 break;
                             // These commands are recognised but need no handling here.
-                            case 0xB3:
-                                break;
                             case 0xBA:
                                 break;
                             case 0xEA:

@@ -27,7 +27,13 @@ namespace LCM4100 {
                     masterList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)m));
                 }
             }
-            AddAutoReadPara(AUTO_READ_TYPE.TYPE_MAIN, new List<byte[]>(masterList));
+            // The main tab's rated power (FormMain's state tick takes iMaxPower from it) and, for the power calibration
+            // tab, which reads under TYPE_MAIN too, its correction factors (current, basic, max).
+            List<byte[]> mainList = new List<byte[]>(masterList);
+            foreach (MASTER_ID m in new MASTER_ID[] { MASTER_ID.LaserPower, MASTER_ID.CurrentBoardVoltageCoefficientPA, MASTER_ID.CurrentBoardVoltageCoefficientPABasic, MASTER_ID.CurrentBoardVoltageCoefficientPAMax }) {
+                mainList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)m));
+            }
+            AddAutoReadPara(AUTO_READ_TYPE.TYPE_MAIN, mainList);
             foreach (AUTO_READ_TYPE t in new AUTO_READ_TYPE[] { AUTO_READ_TYPE.TYPE_BASIC, AUTO_READ_TYPE.TYPE_POWER, AUTO_READ_TYPE.TYPE_TEMP, AUTO_READ_TYPE.TYPE_WATER, AUTO_READ_TYPE.TYPE_CORRECTION, AUTO_READ_TYPE.TYPE_OPTMONITOR, AUTO_READ_TYPE.TYPE_SYSTEM, AUTO_READ_TYPE.TYPE_QCW, AUTO_READ_TYPE.TYPE_BUS }) {
                 AddAutoReadPara(t, new List<byte[]>(masterList));
             }

@@ -53,6 +53,7 @@ namespace LCM4100
         public static CtrDCDCModule ctrDCDCModule;
         public static CtrACDCModule ctrACDCModule;
         public static CtrDataAnalysis ctrDataAnalysis;
+        public static CtrPowerCal ctrPowerCal;
         /// <summary>
         /// Builds an ASCII command as the type name, a space, comma-separated parameters and a
         /// trailing CR. For example, SQCW with 10.5, 1000 and 2.0 gives "SQCW 10.5,1000,2\r".

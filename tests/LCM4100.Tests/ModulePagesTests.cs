@@ -83,5 +83,54 @@ namespace LCM4100.Tests
             Assert.Equal(stopped, LogLength(dir, line));
             app.Ui.Invoke(() => AppFixture.Handler(page, "btnClear_Click")());
         }
+
+        private string MessageText()
+        {
+            Form box = null;
+            app.Ui.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm")) != null);
+            string text = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+            app.Ui.Invoke(() => box.Close());
+            app.Ui.WaitUntil(() => !box.Visible, 5);
+            return text;
+        }
+
+        private static uint Float(float f) => BitConverter.ToUInt32(BitConverter.GetBytes(f), 0);
+
+        [Fact]
+        public void PowerCalibrationWritesTheFactorWithoutPasswordUntilStopped()
+        {
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
+            CtrPowerCal page = clsMainControl.ctrPowerCal;
+            // The page starts its calibration thread on Load, which comes when its tab is first shown (the tests
+            // keep the module tabs hidden, see ModuleTabTests).
+            app.Ui.Invoke(() => AppFixture.Handler(page, "CtrPowerCal_Load")());
+            int factor = (int)MASTER_ID.CurrentBoardVoltageCoefficientPA, state1 = (int)MASTER_ID.State1;
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.GetDecimalNumParaValue(62, factor) == 1.2f));
+            // measured power 2.5% under the rated 4000 W: every pass raises the factor by 0.1% (command 0x33)
+            SimRegisters.Set("063E00A6", Float(3900f));
+            try
+            {
+                app.Ui.Post(() => AppFixture.Handler(page, "btnStart_Click")());
+                Form confirm = app.Ui.WaitForForm<FormPowerCalAlarm>();
+                app.Ui.Invoke(() => ((Button)AppFixture.Find(confirm, "btnYes")).PerformClick());
+                Assert.True(app.Ui.WaitUntil(() => clsMainControl.GetDecimalNumParaValue(62, factor) > 1.2005f));
+                Assert.True(clsMainControl.GetBitState(state1, 62, 15));
+                // longer than a write's answer may take: a failed write would end the calibration with its message
+                Thread.Sleep(1500);
+                app.Ui.Post(() => AppFixture.Handler(page, "btnStop_Click")());
+                Assert.EndsWith("已手动结束校准", MessageText());
+                Assert.True(app.Ui.WaitUntil(() => !clsMainControl.GetBitState(state1, 62, 15)));
+                // stopped: a factor the laser now reports stays as it is
+                SimRegisters.Set("063E011D", Float(1.3f));
+                Assert.True(app.Ui.WaitUntil(() => clsMainControl.GetDecimalNumParaValue(62, factor) == 1.3f));
+                Thread.Sleep(1000);
+                Assert.Equal(1.3f, clsMainControl.GetDecimalNumParaValue(62, factor));
+            }
+            finally
+            {
+                SimRegisters.Set("063E00A6", Float(1234f));
+                SimRegisters.Set("063E011D", Float(1.2f));
+            }
+        }
     }
 }
