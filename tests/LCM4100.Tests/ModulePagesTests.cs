@@ -130,6 +130,9 @@ namespace LCM4100.Tests
             {
                 SimRegisters.Set("063E00A6", Float(1234f));
                 SimRegisters.Set("063E011D", Float(1.2f));
+                // The page redraws its curve every 30 ms into new bitmaps, fonts and pens it never frees; under Mono
+                // the later tests of this one host do not survive that, so the drawing stops as if the tab closed.
+                app.Ui.Invoke(() => ((System.Windows.Forms.Timer)typeof(CtrPowerCal).GetField("tmrDrawCruve", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(page)).Enabled = false);
             }
         }
     }
