@@ -26,8 +26,7 @@ namespace LCM4100.Tests
         public void ProgramEditedWrittenToTheLaserAndReadBack()
         {
             Assert.True(app.Ui.WaitUntil(() => clsMainControl.bCommState));
-            app.Post("btnReadProcessList_Click");
-            app.CloseMessageBox();
+            app.Call("btnReadProcessList_Click");
             SelectSlot("pProcess3");
             ListView lv = (ListView)app.Find("lvProcessDetail");
             int before = app.Ui.Invoke(() => lv.Items.Count);
