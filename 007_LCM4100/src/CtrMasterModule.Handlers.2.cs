@@ -22,7 +22,10 @@ namespace LCM4100
             cbxHighAccuracyPowerCorrect_CheckedChanged(cbxHighAccuracyPowerCorrect, EventArgs.Empty);
         }
 
-        private Dictionary<MASTER_ID, TextBox> paraBoxes = null;
+        // Kept out of this (very large) control: under Mono 6.8 a reference stored late into it was
+        // seen lost by the collector, leaving a dangling dictionary.
+        private static Dictionary<MASTER_ID, TextBox> paraBoxes = null;
+        private static CtrMasterModule paraBoxesOwner = null;
         private readonly object paraBoxesLock = new object();
 
         /// <summary>
@@ -32,7 +35,7 @@ namespace LCM4100
         {
             lock (paraBoxesLock)
             {
-                if (paraBoxes == null)
+                if (paraBoxes == null || paraBoxesOwner != this)
                 {
                     Dictionary<MASTER_ID, TextBox> boxes = new Dictionary<MASTER_ID, TextBox>();
                     foreach (MASTER_ID m in Enum.GetValues(typeof(MASTER_ID)))
@@ -44,6 +47,7 @@ namespace LCM4100
                         }
                     }
                     paraBoxes = boxes;
+                    paraBoxesOwner = this;
                 }
                 return paraBoxes;
             }
