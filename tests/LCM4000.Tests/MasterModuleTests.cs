@@ -148,8 +148,11 @@ namespace LCM4000.Tests
             Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_PassError), Click("btnSetPassword_Click"));
             Set("tbPasswordAgain", "1234");
             Assert.Equal(ok, Click("btnSetPassword_Click"));
+            // a confirmed set clears both boxes once its message box is closed
+            Assert.True(fx.Ui.WaitUntil(() => F<Control>("tbPassword").Text == ""));
             Set("tbPassword", "12345678"); Set("tbPasswordAgain", "12345678");
             Assert.Equal(ok, Click("btnSetPassword_Click"));
+            Assert.True(fx.Ui.WaitUntil(() => F<Control>("tbPassword").Text == ""));
 
             // PC time, laser time
             Assert.Null(Click("btnReadComputerTime_Click"));
