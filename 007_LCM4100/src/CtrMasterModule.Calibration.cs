@@ -10,7 +10,7 @@ namespace LCM4100
 {
     public partial class CtrMasterModule
     {
-        Thread powerCalThread;
+        static Thread powerCalThread;
         volatile bool bAutoRun = false;
         int iStepPowerCal = 0;
         int iCalPowerIndex = 0;
@@ -18,7 +18,7 @@ namespace LCM4100
         double dPowerCorrectionCurrentPAValue = 0;
         volatile bool bPowerCalComplete = false;
         bool bPowerCalSuccess = false;
-        string sPowerCalAlarmMsg = "";
+        static string sPowerCalAlarmMsg = "";
 
         /// <summary>PA current percent of each 10% point (tbPowerCorrectionCurrentPA0..10)</summary>
         static int CurrentParaID(int index) { return 0x060019 + (index << 8); }

@@ -11,7 +11,7 @@ namespace LCM4100
 {
     public partial class CtrMasterModule
     {
-        public string[] readLines;
+        public static string[] readLines;
         public static StreamWriter writer;
         static string sLaserParaDir = Path.Combine(Application.StartupPath, "Parameter_LCM4100");
 
