@@ -29,7 +29,8 @@ namespace LCM800.Tests
             });
             Assert.True(ui.WaitUntil(() => Lcm.Get<Control>(ui.Form, "Container").Controls.OfType<CtrMasterControl>().Any()), "master page");
 
-            Lcm.Click(ui, "pbParaWaterMonitor_Click");
+            // run on the UI thread as the click runs it (a posted call here at times left the page empty)
+            ui.Invoke(() => ui.Form.GetType().GetMethod("pbParaWaterMonitor_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ui.Form, new object[] { ui.Form, System.EventArgs.Empty }));
             Assert.True(ui.WaitUntil(() => clsMainControl.ctrWaterMonitor != null && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrWaterMonitor)), "water page");
             var page = clsMainControl.ctrWaterMonitor;
             TextBox Box(string name) => (TextBox)page.Controls.Find(name, true).First();
