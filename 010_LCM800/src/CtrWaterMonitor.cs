@@ -157,7 +157,7 @@ namespace LCM800
                 string ch = en;
                 foreach (var lamp in lamps)
                     if (lamp.Value.bitParaName_EN == en) ch = lamp.Value.bitParaName_CH;
-                foreach (PARA_INFO p in clsMainControl.DataBuffer.Values)
+                foreach (PARA_INFO p in clsMainControl.DataBuffer.Values.ToArray())   // a copy: the receive thread updates the buffer
                     if ((int)p.moduleID == ModuleID && p.paraName_EN == en) ch = p.paraName_CH;
                 lbl.Text = clsMainControl.language == LANGUAGE.EN ? en : ch;
             }

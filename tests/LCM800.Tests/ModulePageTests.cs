@@ -29,7 +29,7 @@ namespace LCM800.Tests
             });
             Assert.True(ui.WaitUntil(() => Lcm.Get<Control>(ui.Form, "Container").Controls.OfType<CtrMasterControl>().Any()), "master page");
 
-            // run on the UI thread as the click runs it (a posted call here at times left the page empty)
+            // run on the UI thread as the click runs it; an exception of the handler fails the test here
             ui.Invoke(() => ui.Form.GetType().GetMethod("pbParaWaterMonitor_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ui.Form, new object[] { ui.Form, System.EventArgs.Empty }));
             Assert.True(ui.WaitUntil(() => clsMainControl.ctrWaterMonitor != null && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrWaterMonitor)), "water page");
             var page = clsMainControl.ctrWaterMonitor;
