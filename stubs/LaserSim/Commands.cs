@@ -164,9 +164,16 @@ namespace LaserSim
         byte[] CheckPassword(Frame f)
         {
             if (PasswordTries > 0 && PasswordFails >= PasswordTries) return A(0xCC);
-            if (f.Data.SequenceEqual(Password)) { PasswordFails = 0; return A(OK); }
+            if (f.Data.SequenceEqual(Password) || IsPlainPassword(f.Data)) { PasswordFails = 0; return A(OK); }
             PasswordFails++;
             return A(PasswordTries > 0 && PasswordFails >= PasswordTries ? (byte)0xCC : REFUSED);
+        }
+
+        /// <summary>The password in PassStrToHexByte2's form (LCM399 in user mode): the typed hex digits as they are, '0'-padded to whole bytes.</summary>
+        bool IsPlainPassword(byte[] data)
+        {
+            string hex = BitConverter.ToString(data).Replace("-", ""), padded = BitConverter.ToString(Password).Replace("-", "");
+            return hex.Length > 0 && hex.Length <= 16 && (hex.PadLeft(16, 'F') == padded || hex[0] == '0' && hex.Substring(1).PadLeft(16, 'F') == padded);
         }
 
         // Wave programs of LCM399/GalmeBex (002_UI/src/FrmMain.3.cs btnSet_Click/btnRead_Click): the working wave in the

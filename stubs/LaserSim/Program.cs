@@ -411,6 +411,9 @@ namespace LaserSim
                     {
                         string[] parts = args.Split(',');
                         for (int i = 0; i < reads.Length && i < parts.Length; i++) SetValue(reads[i], parts[i].Trim());
+                        // seed "sqcw_third": "duty" (LCM399, GalmeBex send the duty in %): RPW answers the pulse width in ms
+                        if (verb == "SQCW" && parts.Length > 2 && SeedStr("sqcw_third", "pulse") == "duty")
+                            SetValue("RPW", (10 * double.Parse(parts[2], Inv) / double.Parse(parts[1], Inv)).ToString(Inv));
                     }
                     ApplyVerbBits(verb, args);
                     return args == "" ? verb : verb + " " + args;

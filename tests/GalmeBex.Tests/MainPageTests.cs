@@ -122,6 +122,8 @@ namespace GalmeBex.Tests
             w.Click("btnReadPowerPara");
             Assert.Equal("读取成功", w.Message());
             Assert.Equal("2000", w.Text("tbControlFrequency"));
+            Assert.Equal("0.2", w.Text("tbControlPulseWidth"));   // the duty sent (40 % at 2000 Hz) read back as its pulse width in ms
+            Assert.Equal("40.00", w.Text("tbControlDutyCycle"));
         }
 
         [Fact]

@@ -77,7 +77,9 @@ namespace LCM399.Tests
                 mode = app.Host.WaitForForm<UI.FrmMode>();
                 msgs = app.RunWithMessageBoxes(() => { Field<ComboBox>(mode, "cbxMode").SelectedIndex = 3; Field<TextBox>(mode, "tbPassword").Text = "87654321"; Handler(mode, "btnSet_Click"); });
                 Assert.Equal(new[] { "设置失败" }, msgs);
-                app.Host.Invoke(() => Handler(mode, "btnCancel_Click"));
+                msgs = app.RunWithMessageBoxes(() => { Field<TextBox>(mode, "tbPassword").Text = "12345678"; Handler(mode, "btnSet_Click"); });
+                Assert.Equal(new[] { "设置成功" }, msgs);
+                Assert.Equal(Model.MODE.DEBUG, UI.clsMainControl.mode);
 
                 // Debug mode, factory laser (0x70085 bit 1): the identification code and its QR code, then the device password.
                 SimSetRegister(0x07300085, 0x00000002);

@@ -50,6 +50,9 @@ namespace LCM399.Tests
             Assert.Equal(new[] { "读取成功" }, msgs);
             Assert.Equal("40", app.Host.Invoke(() => app.Control<TextBox>("tbControlPowerPercent").Text));
             Assert.Equal("2000", app.Host.Invoke(() => app.Control<TextBox>("tbControlFrequency").Text));
+            // the duty sent (30 % at 2000 Hz) reads back as its pulse width in ms, and the duty follows from it
+            Assert.Equal("0.15", app.Host.Invoke(() => app.Control<TextBox>("tbControlPulseWidth").Text));
+            Assert.Equal("30.00", app.Host.Invoke(() => app.Control<TextBox>("tbControlDutyCycle").Text));
             Assert.Equal(400, app.Host.Invoke(() => app.Control<DevComponents.DotNetBar.Controls.Slider>("sliderPower").Value));
             // The slider writes the percent and watts back (3000 W maximum from the stand-in).
             app.Host.Invoke(() => app.Control<DevComponents.DotNetBar.Controls.Slider>("sliderPower").Value = 250);
