@@ -228,6 +228,7 @@ namespace UI
                     {
                         SET_PARA_DETAIL setParaDetail = new SET_PARA_DETAIL();
                         setParaDetail.controlID = id;
+                        setParaDetail.paraName = language == LANGUAGE.EN ? dataMsg.EnName : dataMsg.ChName;
                         byte[] bytes = { ManualSetParaList[i][4], ManualSetParaList[i][5], ManualSetParaList[i][6], ManualSetParaList[i][7] };
                         // oldValue is the value currently stored for the id. newValue is decoded
                         // from the four bytes that are about to be sent.
@@ -255,6 +256,7 @@ namespace UI
                     DataMsg dataMsg = CurrentValue[id];
                     SET_PARA_RESULT setParaResult = new SET_PARA_RESULT();
                     setParaResult.controlID = id;
+                    setParaResult.paraName = language == LANGUAGE.EN ? dataMsg.EnName : dataMsg.ChName;
                     // "-" marks a row still waiting for its reply. CheckSetParaResult treats the
                     // batch as incomplete while any row holds it.
                     setParaResult.result = "-";

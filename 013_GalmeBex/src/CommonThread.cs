@@ -124,10 +124,11 @@ namespace GalmeBex
                 if (clsMainControl.CurrentValue.ContainsKey(id))
                 {
                     DataMsg dataMsg = clsMainControl.CurrentValue[id];
-                    if (sendMsg.Order == ORDER.获取激光器命令)
+                    if (sendMsg.Order == ORDER.获取激光器命令 && !dataMsg.bReadFromFile)
                     {
                         // Only read commands touch these timestamps. Write commands leave them as
-                        // they were.
+                        // they were, and so does the poll (the only sender here) for a value loaded
+                        // from a file, whose answer must pass it by.
                         dataMsg.readTime = DateTime.Now;
                         dataMsg.recReadTime = default(DateTime);
                     }
@@ -270,7 +271,9 @@ namespace GalmeBex
                             bytID[3] = recByt[13 + j * 8];
                             int id = bytID[0] * 0x1000000 + bytID[1] * 0x10000 + bytID[2] * 0x100 + bytID[3];
 
-                            if (clsMainControl.CurrentValue.ContainsKey(id))
+                            // A value loaded from a parameter file stays until it is set: the poll's answers pass it
+                            // by; only a read by hand, which clears recReadTime before it sends, replaces it.
+                            if (clsMainControl.CurrentValue.ContainsKey(id) && (!clsMainControl.CurrentValue[id].bReadFromFile || clsMainControl.CurrentValue[id].recReadTime == new DateTime()))
                             {
                                 dataMsg = clsMainControl.CurrentValue[id];
                                 byte[] bytData = new byte[4];

@@ -103,6 +103,8 @@ namespace GalmeBex
                                 value[2] = clsMainControl.ManualSetParaList[j][6];
                                 value[3] = clsMainControl.ManualSetParaList[j][7];
                                 data.readByts = value;
+                                // A value loaded from a file is set now: the poll may read it again.
+                                data.bReadFromFile = false;
                                 // Storing the entry back keeps the change whether DataMsg is a
                                 // class or a struct.
                                 clsMainControl.CurrentValue[paraID] = data;

@@ -59,8 +59,8 @@ namespace GalmeBex.Tests
             var result = w.Dialog<FrmSetParaResult>();
             Assert.True(w.Host.WaitUntil(() => w.Find<ListView>("lvSetParaResult", result).Items.Count > 0));
             var rows = w.Host.Invoke(() => w.Find<ListView>("lvSetParaResult", result).Items.Cast<ListViewItem>()
-                .Select(i => i.SubItems[2].Text + " " + i.SubItems[3].Text).ToArray());
-            Assert.Equal(new[] { "0x00300001 SetError" }, rows.Where(r => !r.EndsWith(" Success")).ToArray());
+                .Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text + " " + i.SubItems[3].Text).ToArray());
+            Assert.Equal(new[] { "GuideLaserRatio 0x00300001 SetError" }, rows.Where(r => !r.EndsWith(" Success")).ToArray());
             w.Click("btnClose", result);
             Press("btnReadParam");
             Assert.Equal("读取成功", w.Message());
@@ -180,15 +180,26 @@ namespace GalmeBex.Tests
             Assert.Equal("保存成功", w.Message(60));
             Assert.Contains("0x00300001=", File.ReadAllText(file));
 
-            File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l.StartsWith("0x00300001=") ? "0x00300001=0000000C" : l));
+            // The rated power (0x04300016) is polled on the main page as well: the poll leaves the file's value alone.
+            File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l.StartsWith("0x00300001=") ? "0x00300001=0000000C" : l.StartsWith("0x04300016=") ? "0x04300016=00000FA0" : l));
             Type("txtRedAdjust", "");
             Press("btnLoadFromFile");
             FileDialogChoose(file);
             Assert.True(w.Host.WaitUntil(() => w.Find<Control>("txtRedAdjust", m).Text == "12"));
+            System.Threading.Thread.Sleep(1500);
+            Assert.Equal(new[] { "4000", "4000" }, new[] { Box("tbLaserPower"), UIHelper.GetParaValue(262166, 48) });
 
             Press("btnSetAllPara");
             var d = w.Dialog<FrmSetParaDetail>();
+            Assert.Contains("LaserPower 4000", w.Host.Invoke(() => w.Find<ListView>("lvSetParaDetail", d).Items.Cast<ListViewItem>()
+                .Select(i => i.SubItems[1].Text + " " + i.SubItems[4].Text).ToArray()));
             Assert.Equal("设置成功", ConfirmDetailOf(d));
+            Press("btnReadParam");
+            Assert.Equal("读取成功", w.Message());
+            Assert.Equal("4000", Box("tbLaserPower"));
+            Type("tbLaserPower", "3000");
+            Press("btnSetParam");
+            Assert.Equal("设置成功", ConfirmDetail());
         }
 
         private string ConfirmDetailOf(FrmSetParaDetail d)

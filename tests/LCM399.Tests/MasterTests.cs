@@ -38,6 +38,9 @@ namespace LCM399.Tests
 
         private T C<T>(string name) { return Field<T>(master, name); }
 
+        /// <summary>The name column of the last set-details dialog.</summary>
+        private string[] detailNames;
+
         /// <summary>Answers the set-details dialog a Set button opens with its own Set button.</summary>
         private string[] SetThroughDetails(string handler)
         {
@@ -50,7 +53,8 @@ namespace LCM399.Tests
                 if (box != null) throw new InvalidOperationException("message: " + Lcm399App.MessageText(box));
                 return (detail = Application.OpenForms.OfType<UI.FrmSetParaDetail>().FirstOrDefault(f => f.Visible)) != null;
             }));
-            Assert.True(app.Host.Invoke(() => Field<ListView>(detail, "lvSetParaDetail").Items.Count) > 0);
+            detailNames = app.Host.Invoke(() => Field<ListView>(detail, "lvSetParaDetail").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray());
+            Assert.NotEmpty(detailNames);
             texts.AddRange(app.RunWithMessageBoxes(() => Handler(detail, "btnSet_Click")));
             return texts.ToArray();
         }
@@ -167,19 +171,24 @@ namespace LCM399.Tests
                 Assert.True(lines.Length > 50);
                 Assert.All(lines, l => Assert.Matches("^0x[0-9A-F]{8}=[0-9A-F]{8}$", l));
 
-                // The threshold current (0x00300004) edited in the file is loaded into its box and set to the laser.
-                File.WriteAllLines(file, lines.Select(l => l.StartsWith("0x00300004=") ? "0x00300004=0000000F" : l));
+                // The threshold current (0x00300004) and the rated power (0x04300016, polled on every page) edited in the
+                // file are loaded into their boxes, kept through the poll and set to the laser.
+                File.WriteAllLines(file, lines.Select(l => l.StartsWith("0x00300004=") ? "0x00300004=0000000F" : l.StartsWith("0x04300016=") ? "0x04300016=00000FA0" : l));
                 app.RunWithDialogs(() => Handler(master, "btnLoadFromFile_Click"), f => AnswerFileDialog(f, file));
                 Assert.Equal("15", app.Host.Invoke(() => C<TextBox>("txtThresholdCurrent").Text));
+                System.Threading.Thread.Sleep(1500);
+                Assert.Equal(new[] { "4000", "4000" }, new[] { app.Host.Invoke(() => C<TextBox>("tbLaserPower").Text), UI.UIHelper.GetParaValue(262166, 48) });
                 Assert.Equal(new[] { "设置参数成功" }, SetThroughDetails("btnSetAllPara_Click"));
+                Assert.Contains("LaserPower", detailNames);
                 Page("tabItem_Basic");
-                app.Host.Invoke(() => C<TextBox>("txtThresholdCurrent").Text = "");
+                app.Host.Invoke(() => { C<TextBox>("txtThresholdCurrent").Text = ""; C<TextBox>("tbLaserPower").Text = ""; });
                 Assert.Equal(new[] { "读取参数成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnReadParam_Click")));
-                Assert.Equal("15", app.Host.Invoke(() => C<TextBox>("txtThresholdCurrent").Text));
+                Assert.Equal(new[] { "15", "4000" }, app.Host.Invoke(() => new[] { C<TextBox>("txtThresholdCurrent").Text, C<TextBox>("tbLaserPower").Text }));
             }
             finally
             {
                 File.Delete(file);
+                SimSetRegister(0x04300016, 3000);
             }
         }
 
