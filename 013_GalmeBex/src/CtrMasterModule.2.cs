@@ -539,12 +539,9 @@ namespace GalmeBex
         }
         private void myBtn_Click(object sender, EventArgs e)
         {
-            // Shared click handler for the toggle buttons. The cast throws InvalidCastException if
-            // it is wired to a control that is not a myButton.
-            myButton btn = (myButton)sender;
-            // Only flips the on-screen state. Nothing reaches the board until the group's set
-            // button is pressed.
-            btn.Checked = !btn.Checked;
+            // Shared click handler for the toggle buttons. myButton flips its on-screen state itself, so
+            // the flip this handler made for 002's button (which does not) is left out. Nothing reaches
+            // the board until the group's set button is pressed.
         }
 
         //界面网络发送前初始化缓冲数据区

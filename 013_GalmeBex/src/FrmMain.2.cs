@@ -556,7 +556,7 @@ namespace GalmeBex
 
         private void btnAimingBeam_Click(object sender, EventArgs e)
         {
-            if (btnAimingBeam.Checked == true)
+            if (btnAimingBeam.Checked == false)
             {
                 //关闭指示光	
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -564,7 +564,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnAimingBeam.Checked == false)
+            else if (btnAimingBeam.Checked == true)
             {
                 //打开指示光
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -576,7 +576,7 @@ namespace GalmeBex
 
         private void btnExternalControlGuideLaser_Click(object sender, EventArgs e)
         {
-            if (btnExternalControlGuideLaser.Checked == true)
+            if (btnExternalControlGuideLaser.Checked == false)
             {
                 //外部控制指示光_关闭
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -584,7 +584,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnExternalControlGuideLaser.Checked == false)
+            else if (btnExternalControlGuideLaser.Checked == true)
             {
                 //外部控制指示光_打开
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -595,7 +595,7 @@ namespace GalmeBex
         }
         private void btnExternalControlEmission_Click(object sender, EventArgs e)
         {
-            if (btnExternalControlEmission.Checked == true)
+            if (btnExternalControlEmission.Checked == false)
             {
                 //外部控制出光_关闭
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -603,7 +603,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnExternalControlEmission.Checked == false)
+            else if (btnExternalControlEmission.Checked == true)
             {
                 //外部控制出光_打开
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -616,9 +616,9 @@ namespace GalmeBex
 
         private void btnLinearCorrection_Click(object sender, EventArgs e)
         {
-            // Unlike the other toggles, the unchecked state sends 开启线性校正 and the checked state
-            // sends 关闭线性校正.
-            if (btnLinearCorrection.Checked == false)
+            // As the other toggles: the checked state the click gave sends 开启线性校正, the unchecked
+            // state 关闭线性校正 (written for a button that does not toggle itself, it sent the reverse).
+            if (btnLinearCorrection.Checked == true)
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
                 clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ELE;
@@ -638,7 +638,7 @@ namespace GalmeBex
         {
             // Leaving AD mode sends no mode message of its own. It resends a linear-correction
             // command: 开启线性校正 when btnLinearCorrection is checked, 关闭线性校正 otherwise.
-            if (btnADModule.Checked == true)
+            if (btnADModule.Checked == false)
             {
                 //设置为主机模式
                 if (btnLinearCorrection.Checked == true)
@@ -660,7 +660,7 @@ namespace GalmeBex
 
 
             }
-            else if (btnADModule.Checked == false)//AD模块
+            else if (btnADModule.Checked == true)//AD模块
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
                 clsMainControl.ShortMsgType = SHORT_MSG_TYPE.ECM;
@@ -672,7 +672,7 @@ namespace GalmeBex
         private void btnInternalModulation_Click(object sender, EventArgs e)
         {
             // This reads btnGate and switches the gate output on or off.
-            if (btnGate.Checked == true)
+            if (btnGate.Checked == false)
             {
                 //关闭门控输出
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -680,7 +680,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnGate.Checked == false)
+            else if (btnGate.Checked == true)
             {
 
                 //打开门控输出
@@ -693,7 +693,7 @@ namespace GalmeBex
 
         private void btnExternalModulation_Click(object sender, EventArgs e)
         {
-            if (btnExternalModulation.Checked == true)
+            if (btnExternalModulation.Checked == false)
             {
                 //关闭外部调制脉冲串
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -701,7 +701,7 @@ namespace GalmeBex
                 UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
                 UIHelper.CheckShortMsgResult(0);
             }
-            else if (btnExternalModulation.Checked == false)
+            else if (btnExternalModulation.Checked == true)
             {
                 //开启外部调制脉冲串
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;
@@ -713,7 +713,7 @@ namespace GalmeBex
 
         private void myBtnWave_Click(object sender, EventArgs e)
         {
-            if (myBtnWave.Checked == true)
+            if (myBtnWave.Checked == false)
             {
                 //关闭双脉冲
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Waitting;

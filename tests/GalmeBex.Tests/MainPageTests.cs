@@ -148,19 +148,21 @@ namespace GalmeBex.Tests
         public void SwitchesSendOnWhenTheButtonGoesOnAndOffWhenItGoesOff()
         {
             w.EnterMode(1, "00000000");
-            foreach (string name in new[] { "btnAimingBeam", "btnExternalControlGuideLaser", "btnExternalControlEmission",
-                "btnLinearCorrection", "btnGate", "btnExternalModulation", "myBtnWave" })
+            // The button toggles itself on click; the stand-in sets its bit of the polled state word (0x70081) only on
+            // the ON word and clears it on the OFF word, and the state poll sets the button from that bit.
+            foreach (var (name, bit) in new[] { ("btnAimingBeam", 8), ("btnExternalControlGuideLaser", 27), ("btnExternalControlEmission", 18),
+                ("btnLinearCorrection", 5), ("btnGate", 16), ("btnExternalModulation", 12), ("myBtnWave", 22) })
             {
                 var b = w.Find<myButton>(name);
                 Assert.False(w.Host.Invoke(() => b.Checked), name);
                 w.Click(b);
-                Assert.True(w.Host.WaitUntil(() => b.Checked), name + " on");
+                Assert.True(w.Host.WaitUntil(() => UIHelper.GetBitState(458881, 48, bit, false, true) && b.Checked), name + " on");
                 w.Click(b);
-                Assert.True(w.Host.WaitUntil(() => !b.Checked), name + " off");
+                Assert.True(w.Host.WaitUntil(() => !UIHelper.GetBitState(458881, 48, bit, false, true) && !b.Checked), name + " off");
             }
             var ad = w.Find<myButton>("btnADModule");
             w.Click(ad);
-            Assert.True(w.Host.WaitUntil(() => ad.Checked), "AD on");
+            Assert.True(w.Host.WaitUntil(() => UIHelper.GetBitState(458881, 48, 4, false, true) && ad.Checked), "AD on");
         }
 
         [Fact]

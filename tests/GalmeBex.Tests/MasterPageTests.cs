@@ -77,6 +77,8 @@ namespace GalmeBex.Tests
             Press("btnReadPower");
             Assert.Equal("读取成功", w.Message());
             Assert.True(w.Host.Invoke(() => w.Find<myButton>("myBtnACDCCAN", m).Checked));
+            w.Click("myBtnACDCCAN", m);   // a master-page switch flips once per click
+            Assert.True(w.Host.WaitUntil(() => !w.Find<myButton>("myBtnACDCCAN", m).Checked));
             Press("btnReadTempPara");
             Assert.Equal("读取成功", w.Message());
             Assert.Equal("60.00", Box("txtHighTemp1"));
