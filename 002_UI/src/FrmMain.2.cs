@@ -651,20 +651,6 @@ namespace UI
 
 		private void myBtnWave_Click(object sender, EventArgs e)
 		{
-			// Double-pulse (wave) mode as the sibling program toggles it; no button of this form
-			// is wired to it.
-			if (((myButton)sender).Checked)
-			{
-				clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.FAIL;
-				clsMainControl.ShortMsgType = SHORT_MSG_TYPE.DWPM;
-				DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
-				UIHelper.CheckShortMsgResult(0, true);
-				return;
-			}
-			clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.FAIL;
-			clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EWPM;
-			DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
-			UIHelper.CheckShortMsgResult(0, true);
 		}
 
 		/// <summary>

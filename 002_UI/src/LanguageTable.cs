@@ -110,7 +110,7 @@ namespace UI
             new string[] { "SYSTEMPARA", "系统参数", "System parameters" },
             new string[] { "STEP_FORMAT", "格式化WAVE波形存储区", "Format wave memory" },
             new string[] { "SOFTWARE_VERSION", "软件版本:", "Software version:" },
-            new string[] { "SN", "低温水低温限值[℃]", "Low water temperature limit[℃]" },
+            new string[] { "SN", "序列号", "Serial No." },
             new string[] { "SET_POWER_TIME", "时间[*100us]", "Time[*100us]" },
             new string[] { "SETTING", "监控使能", "Monitor enable" },
             new string[] { "SEND", "当前温度值[℃]", "Current temperature[℃]" },
