@@ -549,6 +549,7 @@ namespace LCM510
             gbLaserUseTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_LaserUseTime);
             gbGuideLaser.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_GuideLaser);
             gbEmission.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Laser);
+            gbRing.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_ring);
             lblTitleMainPowerOn.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_MainPowerOn);
             lblTitleGuideLaser.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_GuideLaser);
             lblTitleGuideLaserExternalControl.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_GuideLaserExternalControl);

@@ -1,6 +1,7 @@
 // CtrMainControl520's InitializeComponent (called at CtrMainControl520.cs:202, missing in the first commit):
 // generated from CtrMainControl510.Designer.cs without the controls CtrMainControl520 does not declare
-// (slider, QCW), plus the ring-beam controls it declares, in a group of their own.
+// (slider, QCW), plus the ring-beam controls it declares: the ring's settings in gbRing under the laser group, its
+// state values and laser-on times in rows of gbState and gbLaserUseTime.
 namespace LCM510
 {
     partial class CtrMainControl520
@@ -9,33 +10,101 @@ namespace LCM510
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrMainControl510));
-            // ring-beam controls (CS520 only): laid out in a group of their own
-            System.Windows.Forms.GroupBox gbRing = new System.Windows.Forms.GroupBox();
-            System.Windows.Forms.FlowLayoutPanel flpRing = new System.Windows.Forms.FlowLayoutPanel();
-            gbRing.Text = "Ring";
-            gbRing.Dock = System.Windows.Forms.DockStyle.Bottom;
-            gbRing.Height = 150;
-            flpRing.Dock = System.Windows.Forms.DockStyle.Fill;
-            gbRing.Controls.Add(flpRing);
+            // ring-beam controls (CS520 only): the ring's power, frequency, duty and pulse width in a group of their own
+            // under the laser group; its state values and laser-on times join the centre's rows in gbState and gbLaserUseTime
+            this.gbRing = new System.Windows.Forms.GroupBox();
+            this.gbRing.Name = "gbRing";
+            this.gbRing.Location = new System.Drawing.Point(502, 433);
+            this.gbRing.Size = new System.Drawing.Size(504, 79);
+            this.gbRing.Text = "Ring";
+            this.pPowerTitleRing = new System.Windows.Forms.Panel();
+            this.pPowerTitleRing.Name = "pPowerTitleRing";
+            this.pPowerTitleRing.Location = new System.Drawing.Point(4, 18);
+            this.pPowerTitleRing.Size = new System.Drawing.Size(262, 28);
+            this.gbRing.Controls.Add(this.pPowerTitleRing);
+            this.lblTitlePowerPercentRing = new System.Windows.Forms.RadioButton();
+            this.lblTitlePowerPercentRing.Name = "lblTitlePowerPercentRing";
+            this.lblTitlePowerPercentRing.Location = new System.Drawing.Point(2, 2);
+            this.lblTitlePowerPercentRing.Size = new System.Drawing.Size(76, 24);
+            this.lblTitlePowerPercentRing.Checked = true;
+            this.pPowerTitleRing.Controls.Add(this.lblTitlePowerPercentRing);
+            this.tbControlPowerPercentRing = new System.Windows.Forms.TextBox();
+            this.tbControlPowerPercentRing.Name = "tbControlPowerPercentRing";
+            this.tbControlPowerPercentRing.Location = new System.Drawing.Point(78, 1);
+            this.tbControlPowerPercentRing.Size = new System.Drawing.Size(52, 26);
+            this.pPowerTitleRing.Controls.Add(this.tbControlPowerPercentRing);
+            this.lblTitlePowerValueRing = new System.Windows.Forms.RadioButton();
+            this.lblTitlePowerValueRing.Name = "lblTitlePowerValueRing";
+            this.lblTitlePowerValueRing.Location = new System.Drawing.Point(134, 2);
+            this.lblTitlePowerValueRing.Size = new System.Drawing.Size(76, 24);
+            this.pPowerTitleRing.Controls.Add(this.lblTitlePowerValueRing);
+            this.tbControlPowerValueRing = new System.Windows.Forms.TextBox();
+            this.tbControlPowerValueRing.Name = "tbControlPowerValueRing";
+            this.tbControlPowerValueRing.Location = new System.Drawing.Point(210, 1);
+            this.tbControlPowerValueRing.Size = new System.Drawing.Size(52, 26);
+            this.pPowerTitleRing.Controls.Add(this.tbControlPowerValueRing);
             this.btnReadPowerParaRing = new System.Windows.Forms.Button();
             this.btnReadPowerParaRing.Name = "btnReadPowerParaRing";
-            this.btnReadPowerParaRing.Size = new System.Drawing.Size(90, 28);
-            flpRing.Controls.Add(this.btnReadPowerParaRing);
+            this.btnReadPowerParaRing.Location = new System.Drawing.Point(272, 17);
+            this.btnReadPowerParaRing.Size = new System.Drawing.Size(53, 30);
+            this.gbRing.Controls.Add(this.btnReadPowerParaRing);
             this.btnSetPowerParaRing = new System.Windows.Forms.Button();
             this.btnSetPowerParaRing.Name = "btnSetPowerParaRing";
-            this.btnSetPowerParaRing.Size = new System.Drawing.Size(90, 28);
-            flpRing.Controls.Add(this.btnSetPowerParaRing);
-            this.cbxSaveEmissionParaRing = new System.Windows.Forms.CheckBox();
-            this.cbxSaveEmissionParaRing.Name = "cbxSaveEmissionParaRing";
-            flpRing.Controls.Add(this.cbxSaveEmissionParaRing);
-            this.label20 = new System.Windows.Forms.Label();
-            this.label20.Name = "label20";
+            this.btnSetPowerParaRing.Location = new System.Drawing.Point(327, 17);
+            this.btnSetPowerParaRing.Size = new System.Drawing.Size(53, 30);
+            this.gbRing.Controls.Add(this.btnSetPowerParaRing);
+            this.pPowerPercentMaxRing = new System.Windows.Forms.Panel();
+            this.pPowerPercentMaxRing.Name = "pPowerPercentMaxRing";
+            this.pPowerPercentMaxRing.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pPowerPercentMaxRing.Location = new System.Drawing.Point(386, 21);
+            this.pPowerPercentMaxRing.Size = new System.Drawing.Size(112, 22);
+            this.gbRing.Controls.Add(this.pPowerPercentMaxRing);
+            this.pPowerPercentValueRing = new System.Windows.Forms.Panel();
+            this.pPowerPercentValueRing.Name = "pPowerPercentValueRing";
+            this.pPowerPercentValueRing.BackColor = System.Drawing.Color.Red;
+            this.pPowerPercentValueRing.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pPowerPercentValueRing.Size = new System.Drawing.Size(0, 20);
+            this.pPowerPercentMaxRing.Controls.Add(this.pPowerPercentValueRing);
             this.label21 = new System.Windows.Forms.Label();
             this.label21.Name = "label21";
+            this.label21.Location = new System.Drawing.Point(2, 50);
+            this.label21.Size = new System.Drawing.Size(70, 24);
+            this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.gbRing.Controls.Add(this.label21);
+            this.tbControlFrequencyRing = new System.Windows.Forms.TextBox();
+            this.tbControlFrequencyRing.Name = "tbControlFrequencyRing";
+            this.tbControlFrequencyRing.Location = new System.Drawing.Point(72, 49);
+            this.tbControlFrequencyRing.Size = new System.Drawing.Size(46, 26);
+            this.gbRing.Controls.Add(this.tbControlFrequencyRing);
             this.label22 = new System.Windows.Forms.Label();
             this.label22.Name = "label22";
+            this.label22.Location = new System.Drawing.Point(118, 50);
+            this.label22.Size = new System.Drawing.Size(62, 24);
+            this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.gbRing.Controls.Add(this.label22);
+            this.tbControlDutyCycleRing = new System.Windows.Forms.TextBox();
+            this.tbControlDutyCycleRing.Name = "tbControlDutyCycleRing";
+            this.tbControlDutyCycleRing.Location = new System.Drawing.Point(180, 49);
+            this.tbControlDutyCycleRing.Size = new System.Drawing.Size(46, 26);
+            this.gbRing.Controls.Add(this.tbControlDutyCycleRing);
             this.label23 = new System.Windows.Forms.Label();
             this.label23.Name = "label23";
+            this.label23.Location = new System.Drawing.Point(226, 50);
+            this.label23.Size = new System.Drawing.Size(72, 24);
+            this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.gbRing.Controls.Add(this.label23);
+            this.tbControlPulseWidthRing = new System.Windows.Forms.TextBox();
+            this.tbControlPulseWidthRing.Name = "tbControlPulseWidthRing";
+            this.tbControlPulseWidthRing.Location = new System.Drawing.Point(298, 49);
+            this.tbControlPulseWidthRing.Size = new System.Drawing.Size(46, 26);
+            this.gbRing.Controls.Add(this.tbControlPulseWidthRing);
+            this.cbxSaveEmissionParaRing = new System.Windows.Forms.CheckBox();
+            this.cbxSaveEmissionParaRing.Name = "cbxSaveEmissionParaRing";
+            this.cbxSaveEmissionParaRing.AutoSize = true;
+            this.cbxSaveEmissionParaRing.Location = new System.Drawing.Point(348, 51);
+            this.gbRing.Controls.Add(this.cbxSaveEmissionParaRing);
+            this.label20 = new System.Windows.Forms.Label();
+            this.label20.Name = "label20";
             this.label3 = new System.Windows.Forms.Label();
             this.label3.Name = "label3";
             this.label6 = new System.Windows.Forms.Label();
@@ -48,111 +117,40 @@ namespace LCM510
             this.label9.Name = "label9";
             this.lblLaserOnTimeRing = new System.Windows.Forms.Label();
             this.lblLaserOnTimeRing.Name = "lblLaserOnTimeRing";
-            this.lblLaserOnTimeRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblLaserOnTimeRing);
             this.lblLaserOnTimeTodayRing = new System.Windows.Forms.Label();
             this.lblLaserOnTimeTodayRing.Name = "lblLaserOnTimeTodayRing";
-            this.lblLaserOnTimeTodayRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblLaserOnTimeTodayRing);
             this.lblStateAnalogVoltageRing = new System.Windows.Forms.Label();
             this.lblStateAnalogVoltageRing.Name = "lblStateAnalogVoltageRing";
-            this.lblStateAnalogVoltageRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblStateAnalogVoltageRing);
             this.lblStateInternalControlDutyRing = new System.Windows.Forms.Label();
             this.lblStateInternalControlDutyRing.Name = "lblStateInternalControlDutyRing";
-            this.lblStateInternalControlDutyRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblStateInternalControlDutyRing);
             this.lblStateInternalControlFrequencyRing = new System.Windows.Forms.Label();
             this.lblStateInternalControlFrequencyRing.Name = "lblStateInternalControlFrequencyRing";
-            this.lblStateInternalControlFrequencyRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblStateInternalControlFrequencyRing);
             this.lblStateInternalControlPulseWidthRing = new System.Windows.Forms.Label();
             this.lblStateInternalControlPulseWidthRing.Name = "lblStateInternalControlPulseWidthRing";
-            this.lblStateInternalControlPulseWidthRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblStateInternalControlPulseWidthRing);
-            this.lblTitlePowerPercentRing = new System.Windows.Forms.RadioButton();
-            this.lblTitlePowerPercentRing.Name = "lblTitlePowerPercentRing";
-            this.lblTitlePowerPercentRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblTitlePowerPercentRing);
-            this.lblTitlePowerValueRing = new System.Windows.Forms.RadioButton();
-            this.lblTitlePowerValueRing.Name = "lblTitlePowerValueRing";
-            this.lblTitlePowerValueRing.AutoSize = true;
-            flpRing.Controls.Add(this.lblTitlePowerValueRing);
-            this.pPowerPercentMaxRing = new System.Windows.Forms.Panel();
-            this.pPowerPercentMaxRing.Name = "pPowerPercentMaxRing";
-            this.pPowerPercentMaxRing.Size = new System.Drawing.Size(40, 20);
-            flpRing.Controls.Add(this.pPowerPercentMaxRing);
-            this.pPowerPercentValueRing = new System.Windows.Forms.Panel();
-            this.pPowerPercentValueRing.Name = "pPowerPercentValueRing";
-            this.pPowerPercentValueRing.Size = new System.Drawing.Size(40, 20);
-            flpRing.Controls.Add(this.pPowerPercentValueRing);
-            this.pPowerTitleRing = new System.Windows.Forms.Panel();
-            this.pPowerTitleRing.Name = "pPowerTitleRing";
-            this.pPowerTitleRing.Size = new System.Drawing.Size(40, 20);
-            flpRing.Controls.Add(this.pPowerTitleRing);
             this.panel42 = new System.Windows.Forms.Panel();
             this.panel42.Name = "panel42";
-            this.panel42.Size = new System.Drawing.Size(40, 20);
             this.panel43 = new System.Windows.Forms.Panel();
             this.panel43.Name = "panel43";
-            this.panel43.Size = new System.Drawing.Size(40, 20);
             this.panel44 = new System.Windows.Forms.Panel();
             this.panel44.Name = "panel44";
-            this.panel44.Size = new System.Drawing.Size(40, 20);
             this.panel45 = new System.Windows.Forms.Panel();
             this.panel45.Name = "panel45";
-            this.panel45.Size = new System.Drawing.Size(40, 20);
             this.panel46 = new System.Windows.Forms.Panel();
             this.panel46.Name = "panel46";
-            this.panel46.Size = new System.Drawing.Size(40, 20);
             this.tbAnalogVoltage = new System.Windows.Forms.TextBox();
             this.tbAnalogVoltage.Name = "tbAnalogVoltage";
-            this.tbAnalogVoltage.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbAnalogVoltage);
             this.tbAnalogVoltageRing = new System.Windows.Forms.TextBox();
             this.tbAnalogVoltageRing.Name = "tbAnalogVoltageRing";
-            this.tbAnalogVoltageRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbAnalogVoltageRing);
-            this.tbControlDutyCycleRing = new System.Windows.Forms.TextBox();
-            this.tbControlDutyCycleRing.Name = "tbControlDutyCycleRing";
-            this.tbControlDutyCycleRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbControlDutyCycleRing);
-            this.tbControlFrequencyRing = new System.Windows.Forms.TextBox();
-            this.tbControlFrequencyRing.Name = "tbControlFrequencyRing";
-            this.tbControlFrequencyRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbControlFrequencyRing);
-            this.tbControlPowerPercentRing = new System.Windows.Forms.TextBox();
-            this.tbControlPowerPercentRing.Name = "tbControlPowerPercentRing";
-            this.tbControlPowerPercentRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbControlPowerPercentRing);
-            this.tbControlPowerValueRing = new System.Windows.Forms.TextBox();
-            this.tbControlPowerValueRing.Name = "tbControlPowerValueRing";
-            this.tbControlPowerValueRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbControlPowerValueRing);
-            this.tbControlPulseWidthRing = new System.Windows.Forms.TextBox();
-            this.tbControlPulseWidthRing.Name = "tbControlPulseWidthRing";
-            this.tbControlPulseWidthRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbControlPulseWidthRing);
             this.tbInternalControlDutyRing = new System.Windows.Forms.TextBox();
             this.tbInternalControlDutyRing.Name = "tbInternalControlDutyRing";
-            this.tbInternalControlDutyRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbInternalControlDutyRing);
             this.tbInternalControlFrequencyRing = new System.Windows.Forms.TextBox();
             this.tbInternalControlFrequencyRing.Name = "tbInternalControlFrequencyRing";
-            this.tbInternalControlFrequencyRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbInternalControlFrequencyRing);
             this.tbInternalControlPulseWidthRing = new System.Windows.Forms.TextBox();
             this.tbInternalControlPulseWidthRing.Name = "tbInternalControlPulseWidthRing";
-            this.tbInternalControlPulseWidthRing.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbInternalControlPulseWidthRing);
             this.tbRingLaserOnTime = new System.Windows.Forms.TextBox();
             this.tbRingLaserOnTime.Name = "tbRingLaserOnTime";
-            this.tbRingLaserOnTime.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbRingLaserOnTime);
             this.tbRingLaserOnTimeToday = new System.Windows.Forms.TextBox();
             this.tbRingLaserOnTimeToday.Name = "tbRingLaserOnTimeToday";
-            this.tbRingLaserOnTimeToday.Size = new System.Drawing.Size(80, 26);
-            flpRing.Controls.Add(this.tbRingLaserOnTimeToday);
             this.tbControlDutyCycleRing.TextChanged += new System.EventHandler(this.tbControlDutyCycleRing_TextChanged);
             this.tbControlFrequencyRing.TextChanged += new System.EventHandler(this.tbControlFrequencyRing_TextChanged);
             this.tbControlPowerPercentRing.TextChanged += new System.EventHandler(this.tbControlPowerPercentRing_TextChanged);
@@ -352,9 +350,9 @@ namespace LCM510
             this.gbGuideLaser.Controls.Add(this.pAimingBeam2);
             this.gbGuideLaser.Controls.Add(this.pExternalControlGuideLaser1);
             this.gbGuideLaser.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.gbGuideLaser.Location = new System.Drawing.Point(502, 61);
+            this.gbGuideLaser.Location = new System.Drawing.Point(502, 59);
             this.gbGuideLaser.Name = "gbGuideLaser";
-            this.gbGuideLaser.Size = new System.Drawing.Size(503, 64);
+            this.gbGuideLaser.Size = new System.Drawing.Size(503, 60);
             this.gbGuideLaser.TabIndex = 167;
             this.gbGuideLaser.TabStop = false;
             this.gbGuideLaser.Text = "红光";
@@ -364,7 +362,7 @@ namespace LCM510
             this.pExternalControlGuideLaser2.BackColor = System.Drawing.Color.Transparent;
             this.pExternalControlGuideLaser2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pExternalControlGuideLaser2.Controls.Add(this.btnExternalControlGuideLaser);
-            this.pExternalControlGuideLaser2.Location = new System.Drawing.Point(394, 20);
+            this.pExternalControlGuideLaser2.Location = new System.Drawing.Point(394, 18);
             this.pExternalControlGuideLaser2.Name = "pExternalControlGuideLaser2";
             this.pExternalControlGuideLaser2.Size = new System.Drawing.Size(93, 38);
             this.pExternalControlGuideLaser2.TabIndex = 244;
@@ -387,7 +385,7 @@ namespace LCM510
             this.pAimingBeam1.BackColor = System.Drawing.Color.Transparent;
             this.pAimingBeam1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pAimingBeam1.Controls.Add(this.lblTitleGuideLaser);
-            this.pAimingBeam1.Location = new System.Drawing.Point(11, 20);
+            this.pAimingBeam1.Location = new System.Drawing.Point(11, 18);
             this.pAimingBeam1.Name = "pAimingBeam1";
             this.pAimingBeam1.Size = new System.Drawing.Size(138, 38);
             this.pAimingBeam1.TabIndex = 243;
@@ -408,7 +406,7 @@ namespace LCM510
             this.pAimingBeam2.BackColor = System.Drawing.Color.Transparent;
             this.pAimingBeam2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pAimingBeam2.Controls.Add(this.btnAimingBeam);
-            this.pAimingBeam2.Location = new System.Drawing.Point(148, 20);
+            this.pAimingBeam2.Location = new System.Drawing.Point(148, 18);
             this.pAimingBeam2.Name = "pAimingBeam2";
             this.pAimingBeam2.Size = new System.Drawing.Size(93, 38);
             this.pAimingBeam2.TabIndex = 244;
@@ -431,7 +429,7 @@ namespace LCM510
             this.pExternalControlGuideLaser1.BackColor = System.Drawing.Color.Transparent;
             this.pExternalControlGuideLaser1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pExternalControlGuideLaser1.Controls.Add(this.lblTitleGuideLaserExternalControl);
-            this.pExternalControlGuideLaser1.Location = new System.Drawing.Point(257, 20);
+            this.pExternalControlGuideLaser1.Location = new System.Drawing.Point(257, 18);
             this.pExternalControlGuideLaser1.Name = "pExternalControlGuideLaser1";
             this.pExternalControlGuideLaser1.Size = new System.Drawing.Size(138, 38);
             this.pExternalControlGuideLaser1.TabIndex = 243;
@@ -459,6 +457,30 @@ namespace LCM510
             this.gbLaserUseTime.Controls.Add(this.lblLaserOnTimeToday);
             this.gbLaserUseTime.Controls.Add(this.tbLaserOnTime);
             this.gbLaserUseTime.Controls.Add(this.tbPowerOnTime);
+            // the ring's laser-on times (CS520)
+            this.lblLaserOnTimeTodayRing.BackColor = System.Drawing.Color.Transparent;
+            this.lblLaserOnTimeTodayRing.Location = new System.Drawing.Point(-2, 81);
+            this.lblLaserOnTimeTodayRing.Size = new System.Drawing.Size(155, 24);
+            this.lblLaserOnTimeTodayRing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblLaserOnTimeTodayRing.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.tbRingLaserOnTimeToday.Location = new System.Drawing.Point(155, 80);
+            this.tbRingLaserOnTimeToday.Size = new System.Drawing.Size(74, 26);
+            this.tbRingLaserOnTimeToday.ReadOnly = true;
+            this.tbRingLaserOnTimeToday.Text = "--:--:--";
+            this.tbRingLaserOnTimeToday.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.lblLaserOnTimeRing.BackColor = System.Drawing.Color.Transparent;
+            this.lblLaserOnTimeRing.Location = new System.Drawing.Point(241, 81);
+            this.lblLaserOnTimeRing.Size = new System.Drawing.Size(155, 24);
+            this.lblLaserOnTimeRing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tbRingLaserOnTime.Location = new System.Drawing.Point(398, 80);
+            this.tbRingLaserOnTime.Size = new System.Drawing.Size(74, 26);
+            this.tbRingLaserOnTime.ReadOnly = true;
+            this.tbRingLaserOnTime.Text = "--:--:--";
+            this.tbRingLaserOnTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.gbLaserUseTime.Controls.Add(this.lblLaserOnTimeTodayRing);
+            this.gbLaserUseTime.Controls.Add(this.tbRingLaserOnTimeToday);
+            this.gbLaserUseTime.Controls.Add(this.lblLaserOnTimeRing);
+            this.gbLaserUseTime.Controls.Add(this.tbRingLaserOnTime);
             this.gbLaserUseTime.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.gbLaserUseTime.Location = new System.Drawing.Point(7, 400);
             this.gbLaserUseTime.Name = "gbLaserUseTime";
@@ -469,7 +491,7 @@ namespace LCM510
             // 
             // tbLaserOnTimeToday
             // 
-            this.tbLaserOnTimeToday.Location = new System.Drawing.Point(155, 69);
+            this.tbLaserOnTimeToday.Location = new System.Drawing.Point(155, 49);
             this.tbLaserOnTimeToday.Name = "tbLaserOnTimeToday";
             this.tbLaserOnTimeToday.ReadOnly = true;
             this.tbLaserOnTimeToday.Size = new System.Drawing.Size(74, 26);
@@ -479,7 +501,7 @@ namespace LCM510
             // 
             // tbPowerOnTimeToday
             // 
-            this.tbPowerOnTimeToday.Location = new System.Drawing.Point(155, 30);
+            this.tbPowerOnTimeToday.Location = new System.Drawing.Point(155, 18);
             this.tbPowerOnTimeToday.Name = "tbPowerOnTimeToday";
             this.tbPowerOnTimeToday.ReadOnly = true;
             this.tbPowerOnTimeToday.Size = new System.Drawing.Size(74, 26);
@@ -491,7 +513,7 @@ namespace LCM510
             // 
             this.lblPowerOnTime.BackColor = System.Drawing.Color.Transparent;
             this.lblPowerOnTime.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblPowerOnTime.Location = new System.Drawing.Point(241, 31);
+            this.lblPowerOnTime.Location = new System.Drawing.Point(241, 19);
             this.lblPowerOnTime.Name = "lblPowerOnTime";
             this.lblPowerOnTime.Size = new System.Drawing.Size(155, 24);
             this.lblPowerOnTime.TabIndex = 113;
@@ -502,7 +524,7 @@ namespace LCM510
             // 
             this.lblLaserOnTime.BackColor = System.Drawing.Color.Transparent;
             this.lblLaserOnTime.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblLaserOnTime.Location = new System.Drawing.Point(241, 70);
+            this.lblLaserOnTime.Location = new System.Drawing.Point(241, 50);
             this.lblLaserOnTime.Name = "lblLaserOnTime";
             this.lblLaserOnTime.Size = new System.Drawing.Size(155, 24);
             this.lblLaserOnTime.TabIndex = 113;
@@ -513,7 +535,7 @@ namespace LCM510
             // 
             this.lblPowerOnTimeToday.BackColor = System.Drawing.Color.Transparent;
             this.lblPowerOnTimeToday.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblPowerOnTimeToday.Location = new System.Drawing.Point(-2, 31);
+            this.lblPowerOnTimeToday.Location = new System.Drawing.Point(-2, 19);
             this.lblPowerOnTimeToday.Name = "lblPowerOnTimeToday";
             this.lblPowerOnTimeToday.Size = new System.Drawing.Size(155, 24);
             this.lblPowerOnTimeToday.TabIndex = 113;
@@ -524,7 +546,7 @@ namespace LCM510
             // 
             this.lblLaserOnTimeToday.BackColor = System.Drawing.Color.Transparent;
             this.lblLaserOnTimeToday.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblLaserOnTimeToday.Location = new System.Drawing.Point(-2, 70);
+            this.lblLaserOnTimeToday.Location = new System.Drawing.Point(-2, 50);
             this.lblLaserOnTimeToday.Name = "lblLaserOnTimeToday";
             this.lblLaserOnTimeToday.Size = new System.Drawing.Size(155, 24);
             this.lblLaserOnTimeToday.TabIndex = 113;
@@ -533,7 +555,7 @@ namespace LCM510
             // 
             // tbLaserOnTime
             // 
-            this.tbLaserOnTime.Location = new System.Drawing.Point(398, 69);
+            this.tbLaserOnTime.Location = new System.Drawing.Point(398, 49);
             this.tbLaserOnTime.Name = "tbLaserOnTime";
             this.tbLaserOnTime.ReadOnly = true;
             this.tbLaserOnTime.Size = new System.Drawing.Size(74, 26);
@@ -543,7 +565,7 @@ namespace LCM510
             // 
             // tbPowerOnTime
             // 
-            this.tbPowerOnTime.Location = new System.Drawing.Point(398, 30);
+            this.tbPowerOnTime.Location = new System.Drawing.Point(398, 18);
             this.tbPowerOnTime.Name = "tbPowerOnTime";
             this.tbPowerOnTime.ReadOnly = true;
             this.tbPowerOnTime.Size = new System.Drawing.Size(74, 26);
@@ -588,10 +610,11 @@ namespace LCM510
             this.gbEmission.Controls.Add(this.btnSetPowerPara);
             this.gbEmission.Controls.Add(this.btnEmissionOn);
             this.gbEmission.Controls.Add(this.btnReadPowerPara);
+            this.gbEmission.Controls.Add(this.pPowerPercentMax);
             this.gbEmission.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.gbEmission.Location = new System.Drawing.Point(502, 129);
+            this.gbEmission.Location = new System.Drawing.Point(502, 121);
             this.gbEmission.Name = "gbEmission";
-            this.gbEmission.Size = new System.Drawing.Size(504, 383);
+            this.gbEmission.Size = new System.Drawing.Size(504, 309);
             this.gbEmission.TabIndex = 165;
             this.gbEmission.TabStop = false;
             this.gbEmission.Text = "激光";
@@ -611,7 +634,7 @@ namespace LCM510
             // cbxSaveEmissionPara
             // 
             this.cbxSaveEmissionPara.AutoSize = true;
-            this.cbxSaveEmissionPara.Location = new System.Drawing.Point(154, 351);
+            this.cbxSaveEmissionPara.Location = new System.Drawing.Point(287, 266);
             this.cbxSaveEmissionPara.Name = "cbxSaveEmissionPara";
             this.cbxSaveEmissionPara.Size = new System.Drawing.Size(112, 24);
             this.cbxSaveEmissionPara.TabIndex = 249;
@@ -626,9 +649,9 @@ namespace LCM510
             this.pPowerPercentMax.BackColor = System.Drawing.Color.Transparent;
             this.pPowerPercentMax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pPowerPercentMax.Controls.Add(this.pPowerPercentValue);
-            this.pPowerPercentMax.Location = new System.Drawing.Point(2, 2);
+            this.pPowerPercentMax.Location = new System.Drawing.Point(186, 208);
             this.pPowerPercentMax.Name = "pPowerPercentMax";
-            this.pPowerPercentMax.Size = new System.Drawing.Size(312, 31);
+            this.pPowerPercentMax.Size = new System.Drawing.Size(98, 24);
             this.pPowerPercentMax.TabIndex = 244;
             // 
             // pPowerPercentValue
@@ -651,7 +674,7 @@ namespace LCM510
             this.pPulseWidthTitle.BackColor = System.Drawing.Color.Gainsboro;
             this.pPulseWidthTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pPulseWidthTitle.Controls.Add(this.lblTitlePulseWidth);
-            this.pPulseWidthTitle.Location = new System.Drawing.Point(181, 276);
+            this.pPulseWidthTitle.Location = new System.Drawing.Point(181, 236);
             this.pPulseWidthTitle.Name = "pPulseWidthTitle";
             this.pPulseWidthTitle.Size = new System.Drawing.Size(89, 33);
             this.pPulseWidthTitle.TabIndex = 247;
@@ -670,7 +693,7 @@ namespace LCM510
             // tbControlPulseWidth
             // 
             this.tbControlPulseWidth.Font = new System.Drawing.Font("微软雅黑", 14.75F);
-            this.tbControlPulseWidth.Location = new System.Drawing.Point(181, 308);
+            this.tbControlPulseWidth.Location = new System.Drawing.Point(181, 268);
             this.tbControlPulseWidth.Name = "tbControlPulseWidth";
             this.tbControlPulseWidth.Size = new System.Drawing.Size(89, 33);
             this.tbControlPulseWidth.TabIndex = 246;
@@ -839,7 +862,7 @@ namespace LCM510
             this.pEmission.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pEmission.Controls.Add(this.lblTitleEmission);
             this.pEmission.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.pEmission.Location = new System.Drawing.Point(287, 287);
+            this.pEmission.Location = new System.Drawing.Point(287, 172);
             this.pEmission.Name = "pEmission";
             this.pEmission.Size = new System.Drawing.Size(200, 42);
             this.pEmission.TabIndex = 243;
@@ -903,7 +926,7 @@ namespace LCM510
             this.pDutyTitle.BackColor = System.Drawing.Color.Gainsboro;
             this.pDutyTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pDutyTitle.Controls.Add(this.lblTitleDuty);
-            this.pDutyTitle.Location = new System.Drawing.Point(94, 276);
+            this.pDutyTitle.Location = new System.Drawing.Point(94, 236);
             this.pDutyTitle.Name = "pDutyTitle";
             this.pDutyTitle.Size = new System.Drawing.Size(88, 33);
             this.pDutyTitle.TabIndex = 245;
@@ -924,7 +947,7 @@ namespace LCM510
             this.pFreqTitle.BackColor = System.Drawing.Color.Gainsboro;
             this.pFreqTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pFreqTitle.Controls.Add(this.lblTitleFrequency);
-            this.pFreqTitle.Location = new System.Drawing.Point(6, 276);
+            this.pFreqTitle.Location = new System.Drawing.Point(6, 236);
             this.pFreqTitle.Name = "pFreqTitle";
             this.pFreqTitle.Size = new System.Drawing.Size(89, 33);
             this.pFreqTitle.TabIndex = 245;
@@ -946,7 +969,7 @@ namespace LCM510
             this.pPowerTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pPowerTitle.Controls.Add(this.lblTitlePowerValue);
             this.pPowerTitle.Controls.Add(this.lblTitlePowerPercent);
-            this.pPowerTitle.Location = new System.Drawing.Point(6, 212);
+            this.pPowerTitle.Location = new System.Drawing.Point(6, 172);
             this.pPowerTitle.Name = "pPowerTitle";
             this.pPowerTitle.Size = new System.Drawing.Size(89, 65);
             this.pPowerTitle.TabIndex = 245;
@@ -1062,7 +1085,7 @@ namespace LCM510
             // tbControlDutyCycle
             // 
             this.tbControlDutyCycle.Font = new System.Drawing.Font("微软雅黑", 14.75F);
-            this.tbControlDutyCycle.Location = new System.Drawing.Point(94, 308);
+            this.tbControlDutyCycle.Location = new System.Drawing.Point(94, 268);
             this.tbControlDutyCycle.Name = "tbControlDutyCycle";
             this.tbControlDutyCycle.Size = new System.Drawing.Size(89, 33);
             this.tbControlDutyCycle.TabIndex = 114;
@@ -1081,7 +1104,7 @@ namespace LCM510
             // tbControlFrequency
             // 
             this.tbControlFrequency.Font = new System.Drawing.Font("微软雅黑", 14.75F);
-            this.tbControlFrequency.Location = new System.Drawing.Point(6, 308);
+            this.tbControlFrequency.Location = new System.Drawing.Point(6, 268);
             this.tbControlFrequency.Name = "tbControlFrequency";
             this.tbControlFrequency.Size = new System.Drawing.Size(89, 33);
             this.tbControlFrequency.TabIndex = 114;
@@ -1102,7 +1125,7 @@ namespace LCM510
             // tbControlPowerValue
             // 
             this.tbControlPowerValue.Font = new System.Drawing.Font("微软雅黑", 14.75F);
-            this.tbControlPowerValue.Location = new System.Drawing.Point(94, 244);
+            this.tbControlPowerValue.Location = new System.Drawing.Point(94, 204);
             this.tbControlPowerValue.Name = "tbControlPowerValue";
             this.tbControlPowerValue.Size = new System.Drawing.Size(88, 33);
             this.tbControlPowerValue.TabIndex = 114;
@@ -1113,7 +1136,7 @@ namespace LCM510
             // tbControlPowerPercent
             // 
             this.tbControlPowerPercent.Font = new System.Drawing.Font("微软雅黑", 14.75F);
-            this.tbControlPowerPercent.Location = new System.Drawing.Point(94, 212);
+            this.tbControlPowerPercent.Location = new System.Drawing.Point(94, 172);
             this.tbControlPowerPercent.Name = "tbControlPowerPercent";
             this.tbControlPowerPercent.Size = new System.Drawing.Size(88, 33);
             this.tbControlPowerPercent.TabIndex = 114;
@@ -1144,7 +1167,7 @@ namespace LCM510
             this.btnEmissionOff.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnEmissionOff.Font = new System.Drawing.Font("微软雅黑", 20F, System.Drawing.FontStyle.Bold);
             this.btnEmissionOff.ForeColor = System.Drawing.Color.Red;
-            this.btnEmissionOff.Location = new System.Drawing.Point(387, 328);
+            this.btnEmissionOff.Location = new System.Drawing.Point(387, 213);
             this.btnEmissionOff.Name = "btnEmissionOff";
             this.btnEmissionOff.Size = new System.Drawing.Size(100, 45);
             this.btnEmissionOff.TabIndex = 115;
@@ -1155,9 +1178,9 @@ namespace LCM510
             // btnSetPowerPara
             // 
             this.btnSetPowerPara.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.btnSetPowerPara.Location = new System.Drawing.Point(83, 348);
+            this.btnSetPowerPara.Location = new System.Drawing.Point(236, 172);
             this.btnSetPowerPara.Name = "btnSetPowerPara";
-            this.btnSetPowerPara.Size = new System.Drawing.Size(53, 30);
+            this.btnSetPowerPara.Size = new System.Drawing.Size(48, 30);
             this.btnSetPowerPara.TabIndex = 115;
             this.btnSetPowerPara.Text = "设置";
             this.btnSetPowerPara.UseVisualStyleBackColor = true;
@@ -1168,7 +1191,7 @@ namespace LCM510
             this.btnEmissionOn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnEmissionOn.Font = new System.Drawing.Font("微软雅黑", 20F, System.Drawing.FontStyle.Bold);
             this.btnEmissionOn.ForeColor = System.Drawing.Color.Green;
-            this.btnEmissionOn.Location = new System.Drawing.Point(287, 328);
+            this.btnEmissionOn.Location = new System.Drawing.Point(287, 213);
             this.btnEmissionOn.Name = "btnEmissionOn";
             this.btnEmissionOn.Size = new System.Drawing.Size(100, 45);
             this.btnEmissionOn.TabIndex = 115;
@@ -1179,9 +1202,9 @@ namespace LCM510
             // btnReadPowerPara
             // 
             this.btnReadPowerPara.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.btnReadPowerPara.Location = new System.Drawing.Point(17, 348);
+            this.btnReadPowerPara.Location = new System.Drawing.Point(186, 172);
             this.btnReadPowerPara.Name = "btnReadPowerPara";
-            this.btnReadPowerPara.Size = new System.Drawing.Size(53, 30);
+            this.btnReadPowerPara.Size = new System.Drawing.Size(48, 30);
             this.btnReadPowerPara.TabIndex = 115;
             this.btnReadPowerPara.Text = "读取";
             this.btnReadPowerPara.UseVisualStyleBackColor = true;
@@ -1196,7 +1219,7 @@ namespace LCM510
             this.gbControl.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.gbControl.Location = new System.Drawing.Point(502, 1);
             this.gbControl.Name = "gbControl";
-            this.gbControl.Size = new System.Drawing.Size(503, 58);
+            this.gbControl.Size = new System.Drawing.Size(503, 56);
             this.gbControl.TabIndex = 166;
             this.gbControl.TabStop = false;
             this.gbControl.Text = "控制";
@@ -1315,6 +1338,70 @@ namespace LCM510
             this.gbState.Controls.Add(this.lblStateAnalogVoltage);
             this.gbState.Controls.Add(this.lblStateInsideTemp);
             this.gbState.Controls.Add(this.lblStateEmergencyStop);
+            // the centre's analog voltage and the ring's state values (CS520)
+            this.tbAnalogVoltage.Location = new System.Drawing.Point(154, 142);
+            this.tbAnalogVoltage.Size = new System.Drawing.Size(51, 26);
+            this.lblStateAnalogVoltageRing.BackColor = System.Drawing.Color.Transparent;
+            this.lblStateAnalogVoltageRing.Location = new System.Drawing.Point(-21, 288);
+            this.lblStateAnalogVoltageRing.Size = new System.Drawing.Size(174, 24);
+            this.lblStateAnalogVoltageRing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tbAnalogVoltageRing.Location = new System.Drawing.Point(154, 287);
+            this.tbAnalogVoltageRing.Size = new System.Drawing.Size(51, 26);
+            this.label3.AutoSize = true;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
+            this.label3.Location = new System.Drawing.Point(204, 290);
+            this.label3.Size = new System.Drawing.Size(38, 20);
+            this.label3.Text = "[V]";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblStateInternalControlFrequencyRing.BackColor = System.Drawing.Color.Transparent;
+            this.lblStateInternalControlFrequencyRing.Location = new System.Drawing.Point(230, 288);
+            this.lblStateInternalControlFrequencyRing.Size = new System.Drawing.Size(141, 24);
+            this.lblStateInternalControlFrequencyRing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tbInternalControlFrequencyRing.Location = new System.Drawing.Point(372, 287);
+            this.tbInternalControlFrequencyRing.Size = new System.Drawing.Size(51, 26);
+            this.label6.AutoSize = true;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
+            this.label6.Location = new System.Drawing.Point(422, 290);
+            this.label6.Size = new System.Drawing.Size(38, 20);
+            this.label6.Text = "[Hz]";
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblStateInternalControlDutyRing.BackColor = System.Drawing.Color.Transparent;
+            this.lblStateInternalControlDutyRing.Location = new System.Drawing.Point(-21, 317);
+            this.lblStateInternalControlDutyRing.Size = new System.Drawing.Size(174, 24);
+            this.lblStateInternalControlDutyRing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tbInternalControlDutyRing.Location = new System.Drawing.Point(154, 316);
+            this.tbInternalControlDutyRing.Size = new System.Drawing.Size(51, 26);
+            this.label7.AutoSize = true;
+            this.label7.BackColor = System.Drawing.Color.Transparent;
+            this.label7.Location = new System.Drawing.Point(204, 319);
+            this.label7.Size = new System.Drawing.Size(38, 20);
+            this.label7.Text = "[%]";
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblStateInternalControlPulseWidthRing.BackColor = System.Drawing.Color.Transparent;
+            this.lblStateInternalControlPulseWidthRing.Location = new System.Drawing.Point(230, 317);
+            this.lblStateInternalControlPulseWidthRing.Size = new System.Drawing.Size(141, 24);
+            this.lblStateInternalControlPulseWidthRing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tbInternalControlPulseWidthRing.Location = new System.Drawing.Point(372, 316);
+            this.tbInternalControlPulseWidthRing.Size = new System.Drawing.Size(51, 26);
+            this.label8.AutoSize = true;
+            this.label8.BackColor = System.Drawing.Color.Transparent;
+            this.label8.Location = new System.Drawing.Point(422, 319);
+            this.label8.Size = new System.Drawing.Size(38, 20);
+            this.label8.Text = "[ms]";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.gbState.Controls.Add(this.tbAnalogVoltage);
+            this.gbState.Controls.Add(this.lblStateAnalogVoltageRing);
+            this.gbState.Controls.Add(this.tbAnalogVoltageRing);
+            this.gbState.Controls.Add(this.label3);
+            this.gbState.Controls.Add(this.lblStateInternalControlFrequencyRing);
+            this.gbState.Controls.Add(this.tbInternalControlFrequencyRing);
+            this.gbState.Controls.Add(this.label6);
+            this.gbState.Controls.Add(this.lblStateInternalControlDutyRing);
+            this.gbState.Controls.Add(this.tbInternalControlDutyRing);
+            this.gbState.Controls.Add(this.label7);
+            this.gbState.Controls.Add(this.lblStateInternalControlPulseWidthRing);
+            this.gbState.Controls.Add(this.tbInternalControlPulseWidthRing);
+            this.gbState.Controls.Add(this.label8);
             this.gbState.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.gbState.Location = new System.Drawing.Point(7, 1);
             this.gbState.Name = "gbState";
@@ -1331,7 +1418,7 @@ namespace LCM510
             this.pPowerFactor.Controls.Add(this.btnReadPowerFactor);
             this.pPowerFactor.Controls.Add(this.btnSetPowerFactor);
             this.pPowerFactor.Controls.Add(this.lblPowerFactor);
-            this.pPowerFactor.Location = new System.Drawing.Point(36, 345);
+            this.pPowerFactor.Location = new System.Drawing.Point(36, 349);
             this.pPowerFactor.Name = "pPowerFactor";
             this.pPowerFactor.Size = new System.Drawing.Size(414, 43);
             this.pPowerFactor.TabIndex = 251;
@@ -1378,7 +1465,7 @@ namespace LCM510
             // lblStateProgramException
             // 
             this.lblStateProgramException.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateProgramException.Location = new System.Drawing.Point(355, 133);
+            this.lblStateProgramException.Location = new System.Drawing.Point(355, 114);
             this.lblStateProgramException.Name = "lblStateProgramException";
             this.lblStateProgramException.Size = new System.Drawing.Size(130, 24);
             this.lblStateProgramException.TabIndex = 118;
@@ -1388,7 +1475,7 @@ namespace LCM510
             // 
             this.pbProgramException.Image = ((System.Drawing.Image)(resources.GetObject("pbProgramException.Image")));
             this.pbProgramException.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbProgramException.Location = new System.Drawing.Point(330, 133);
+            this.pbProgramException.Location = new System.Drawing.Point(330, 114);
             this.pbProgramException.Name = "pbProgramException";
             this.pbProgramException.Size = new System.Drawing.Size(24, 24);
             this.pbProgramException.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1398,7 +1485,7 @@ namespace LCM510
             // lblStateProgramComplete
             // 
             this.lblStateProgramComplete.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateProgramComplete.Location = new System.Drawing.Point(355, 100);
+            this.lblStateProgramComplete.Location = new System.Drawing.Point(355, 86);
             this.lblStateProgramComplete.Name = "lblStateProgramComplete";
             this.lblStateProgramComplete.Size = new System.Drawing.Size(130, 24);
             this.lblStateProgramComplete.TabIndex = 118;
@@ -1408,7 +1495,7 @@ namespace LCM510
             // 
             this.pbProgramComplete.Image = ((System.Drawing.Image)(resources.GetObject("pbProgramComplete.Image")));
             this.pbProgramComplete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbProgramComplete.Location = new System.Drawing.Point(330, 100);
+            this.pbProgramComplete.Location = new System.Drawing.Point(330, 86);
             this.pbProgramComplete.Name = "pbProgramComplete";
             this.pbProgramComplete.Size = new System.Drawing.Size(24, 24);
             this.pbProgramComplete.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1418,7 +1505,7 @@ namespace LCM510
             // lblStateProgramExecut
             // 
             this.lblStateProgramExecut.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateProgramExecut.Location = new System.Drawing.Point(355, 67);
+            this.lblStateProgramExecut.Location = new System.Drawing.Point(355, 58);
             this.lblStateProgramExecut.Name = "lblStateProgramExecut";
             this.lblStateProgramExecut.Size = new System.Drawing.Size(130, 24);
             this.lblStateProgramExecut.TabIndex = 118;
@@ -1428,7 +1515,7 @@ namespace LCM510
             // 
             this.pbProgramExecut.Image = ((System.Drawing.Image)(resources.GetObject("pbProgramExecut.Image")));
             this.pbProgramExecut.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbProgramExecut.Location = new System.Drawing.Point(330, 67);
+            this.pbProgramExecut.Location = new System.Drawing.Point(330, 58);
             this.pbProgramExecut.Name = "pbProgramExecut";
             this.pbProgramExecut.Size = new System.Drawing.Size(24, 24);
             this.pbProgramExecut.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1440,7 +1527,7 @@ namespace LCM510
             this.pbProgramMode.BackColor = System.Drawing.Color.Transparent;
             this.pbProgramMode.Image = ((System.Drawing.Image)(resources.GetObject("pbProgramMode.Image")));
             this.pbProgramMode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbProgramMode.Location = new System.Drawing.Point(330, 34);
+            this.pbProgramMode.Location = new System.Drawing.Point(330, 30);
             this.pbProgramMode.Name = "pbProgramMode";
             this.pbProgramMode.Size = new System.Drawing.Size(24, 24);
             this.pbProgramMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1451,7 +1538,7 @@ namespace LCM510
             // 
             this.lblStateProgramMode.BackColor = System.Drawing.Color.Transparent;
             this.lblStateProgramMode.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateProgramMode.Location = new System.Drawing.Point(355, 34);
+            this.lblStateProgramMode.Location = new System.Drawing.Point(355, 30);
             this.lblStateProgramMode.Name = "lblStateProgramMode";
             this.lblStateProgramMode.Size = new System.Drawing.Size(130, 24);
             this.lblStateProgramMode.TabIndex = 113;
@@ -1462,7 +1549,7 @@ namespace LCM510
             // 
             this.lblStateInterlock2.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInterlock2.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInterlock2.Location = new System.Drawing.Point(196, 133);
+            this.lblStateInterlock2.Location = new System.Drawing.Point(196, 114);
             this.lblStateInterlock2.Name = "lblStateInterlock2";
             this.lblStateInterlock2.Size = new System.Drawing.Size(130, 24);
             this.lblStateInterlock2.TabIndex = 113;
@@ -1473,7 +1560,7 @@ namespace LCM510
             // 
             this.lblStateInterlock1.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInterlock1.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInterlock1.Location = new System.Drawing.Point(196, 100);
+            this.lblStateInterlock1.Location = new System.Drawing.Point(196, 86);
             this.lblStateInterlock1.Name = "lblStateInterlock1";
             this.lblStateInterlock1.Size = new System.Drawing.Size(130, 24);
             this.lblStateInterlock1.TabIndex = 113;
@@ -1494,7 +1581,7 @@ namespace LCM510
             // 
             this.lblStateInterlockLogic.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInterlockLogic.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInterlockLogic.Location = new System.Drawing.Point(196, 67);
+            this.lblStateInterlockLogic.Location = new System.Drawing.Point(196, 58);
             this.lblStateInterlockLogic.Name = "lblStateInterlockLogic";
             this.lblStateInterlockLogic.Size = new System.Drawing.Size(130, 24);
             this.lblStateInterlockLogic.TabIndex = 213;
@@ -1505,7 +1592,7 @@ namespace LCM510
             // 
             this.lblStateFiberInterlock.BackColor = System.Drawing.Color.Transparent;
             this.lblStateFiberInterlock.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateFiberInterlock.Location = new System.Drawing.Point(196, 34);
+            this.lblStateFiberInterlock.Location = new System.Drawing.Point(196, 30);
             this.lblStateFiberInterlock.Name = "lblStateFiberInterlock";
             this.lblStateFiberInterlock.Size = new System.Drawing.Size(130, 24);
             this.lblStateFiberInterlock.TabIndex = 213;
@@ -1517,7 +1604,7 @@ namespace LCM510
             this.pbFiberInterlock.BackColor = System.Drawing.Color.Transparent;
             this.pbFiberInterlock.Image = ((System.Drawing.Image)(resources.GetObject("pbFiberInterlock.Image")));
             this.pbFiberInterlock.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbFiberInterlock.Location = new System.Drawing.Point(171, 34);
+            this.pbFiberInterlock.Location = new System.Drawing.Point(171, 30);
             this.pbFiberInterlock.Name = "pbFiberInterlock";
             this.pbFiberInterlock.Size = new System.Drawing.Size(24, 24);
             this.pbFiberInterlock.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1529,7 +1616,7 @@ namespace LCM510
             this.pbInterlockLogic.BackColor = System.Drawing.Color.Transparent;
             this.pbInterlockLogic.Image = ((System.Drawing.Image)(resources.GetObject("pbInterlockLogic.Image")));
             this.pbInterlockLogic.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbInterlockLogic.Location = new System.Drawing.Point(171, 67);
+            this.pbInterlockLogic.Location = new System.Drawing.Point(171, 58);
             this.pbInterlockLogic.Name = "pbInterlockLogic";
             this.pbInterlockLogic.Size = new System.Drawing.Size(24, 24);
             this.pbInterlockLogic.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1541,7 +1628,7 @@ namespace LCM510
             this.pbInterlock2.BackColor = System.Drawing.Color.Transparent;
             this.pbInterlock2.Image = ((System.Drawing.Image)(resources.GetObject("pbInterlock2.Image")));
             this.pbInterlock2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbInterlock2.Location = new System.Drawing.Point(171, 133);
+            this.pbInterlock2.Location = new System.Drawing.Point(171, 114);
             this.pbInterlock2.Name = "pbInterlock2";
             this.pbInterlock2.Size = new System.Drawing.Size(24, 24);
             this.pbInterlock2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1553,7 +1640,7 @@ namespace LCM510
             this.pbInterlock1.BackColor = System.Drawing.Color.Transparent;
             this.pbInterlock1.Image = ((System.Drawing.Image)(resources.GetObject("pbInterlock1.Image")));
             this.pbInterlock1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbInterlock1.Location = new System.Drawing.Point(171, 100);
+            this.pbInterlock1.Location = new System.Drawing.Point(171, 86);
             this.pbInterlock1.Name = "pbInterlock1";
             this.pbInterlock1.Size = new System.Drawing.Size(24, 24);
             this.pbInterlock1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1564,7 +1651,7 @@ namespace LCM510
             // 
             this.lblStateREMMode.BackColor = System.Drawing.Color.Transparent;
             this.lblStateREMMode.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateREMMode.Location = new System.Drawing.Point(39, 100);
+            this.lblStateREMMode.Location = new System.Drawing.Point(39, 86);
             this.lblStateREMMode.Name = "lblStateREMMode";
             this.lblStateREMMode.Size = new System.Drawing.Size(130, 24);
             this.lblStateREMMode.TabIndex = 217;
@@ -1576,7 +1663,7 @@ namespace LCM510
             this.pbREMMode.BackColor = System.Drawing.Color.Transparent;
             this.pbREMMode.Image = ((System.Drawing.Image)(resources.GetObject("pbREMMode.Image")));
             this.pbREMMode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbREMMode.Location = new System.Drawing.Point(13, 100);
+            this.pbREMMode.Location = new System.Drawing.Point(13, 86);
             this.pbREMMode.Name = "pbREMMode";
             this.pbREMMode.Size = new System.Drawing.Size(24, 24);
             this.pbREMMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1587,7 +1674,7 @@ namespace LCM510
             // 
             this.lblStateLaserEnable.BackColor = System.Drawing.Color.Transparent;
             this.lblStateLaserEnable.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateLaserEnable.Location = new System.Drawing.Point(38, 67);
+            this.lblStateLaserEnable.Location = new System.Drawing.Point(38, 58);
             this.lblStateLaserEnable.Name = "lblStateLaserEnable";
             this.lblStateLaserEnable.Size = new System.Drawing.Size(130, 24);
             this.lblStateLaserEnable.TabIndex = 215;
@@ -1599,7 +1686,7 @@ namespace LCM510
             this.pbLaserEnable.BackColor = System.Drawing.Color.Transparent;
             this.pbLaserEnable.Image = ((System.Drawing.Image)(resources.GetObject("pbLaserEnable.Image")));
             this.pbLaserEnable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbLaserEnable.Location = new System.Drawing.Point(13, 67);
+            this.pbLaserEnable.Location = new System.Drawing.Point(13, 58);
             this.pbLaserEnable.Name = "pbLaserEnable";
             this.pbLaserEnable.Size = new System.Drawing.Size(24, 24);
             this.pbLaserEnable.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1608,7 +1695,7 @@ namespace LCM510
             // 
             // tbInternalControlPulseWidth
             // 
-            this.tbInternalControlPulseWidth.Location = new System.Drawing.Point(154, 271);
+            this.tbInternalControlPulseWidth.Location = new System.Drawing.Point(154, 229);
             this.tbInternalControlPulseWidth.Name = "tbInternalControlPulseWidth";
             this.tbInternalControlPulseWidth.Size = new System.Drawing.Size(51, 26);
             this.tbInternalControlPulseWidth.TabIndex = 114;
@@ -1618,7 +1705,7 @@ namespace LCM510
             this.pbEmergencyStop.BackColor = System.Drawing.Color.Transparent;
             this.pbEmergencyStop.Image = ((System.Drawing.Image)(resources.GetObject("pbEmergencyStop.Image")));
             this.pbEmergencyStop.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbEmergencyStop.Location = new System.Drawing.Point(13, 34);
+            this.pbEmergencyStop.Location = new System.Drawing.Point(13, 30);
             this.pbEmergencyStop.Name = "pbEmergencyStop";
             this.pbEmergencyStop.Size = new System.Drawing.Size(24, 24);
             this.pbEmergencyStop.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1630,7 +1717,7 @@ namespace LCM510
             this.label196.AutoSize = true;
             this.label196.BackColor = System.Drawing.Color.Transparent;
             this.label196.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label196.Location = new System.Drawing.Point(204, 274);
+            this.label196.Location = new System.Drawing.Point(204, 232);
             this.label196.Name = "label196";
             this.label196.Size = new System.Drawing.Size(38, 20);
             this.label196.TabIndex = 113;
@@ -1639,7 +1726,7 @@ namespace LCM510
             // 
             // tbFiberWaterFlow
             // 
-            this.tbFiberWaterFlow.Location = new System.Drawing.Point(372, 271);
+            this.tbFiberWaterFlow.Location = new System.Drawing.Point(372, 229);
             this.tbFiberWaterFlow.Name = "tbFiberWaterFlow";
             this.tbFiberWaterFlow.Size = new System.Drawing.Size(51, 26);
             this.tbFiberWaterFlow.TabIndex = 114;
@@ -1648,23 +1735,23 @@ namespace LCM510
             // 
             this.lblStateFiberWaterFlow.BackColor = System.Drawing.Color.Transparent;
             this.lblStateFiberWaterFlow.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateFiberWaterFlow.Location = new System.Drawing.Point(230, 274);
+            this.lblStateFiberWaterFlow.Location = new System.Drawing.Point(230, 230);
             this.lblStateFiberWaterFlow.Name = "lblStateFiberWaterFlow";
-            this.lblStateFiberWaterFlow.Size = new System.Drawing.Size(141, 20);
+            this.lblStateFiberWaterFlow.Size = new System.Drawing.Size(141, 24);
             this.lblStateFiberWaterFlow.TabIndex = 113;
             this.lblStateFiberWaterFlow.Text = "输出光缆水流量";
             this.lblStateFiberWaterFlow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbFiberTemp
             // 
-            this.tbFiberTemp.Location = new System.Drawing.Point(154, 306);
+            this.tbFiberTemp.Location = new System.Drawing.Point(154, 258);
             this.tbFiberTemp.Name = "tbFiberTemp";
             this.tbFiberTemp.Size = new System.Drawing.Size(51, 26);
             this.tbFiberTemp.TabIndex = 114;
             // 
             // tbLaserWaterFlow
             // 
-            this.tbLaserWaterFlow.Location = new System.Drawing.Point(372, 306);
+            this.tbLaserWaterFlow.Location = new System.Drawing.Point(372, 258);
             this.tbLaserWaterFlow.Name = "tbLaserWaterFlow";
             this.tbLaserWaterFlow.Size = new System.Drawing.Size(51, 26);
             this.tbLaserWaterFlow.TabIndex = 114;
@@ -1674,7 +1761,7 @@ namespace LCM510
             this.label183.AutoSize = true;
             this.label183.BackColor = System.Drawing.Color.Transparent;
             this.label183.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label183.Location = new System.Drawing.Point(422, 274);
+            this.label183.Location = new System.Drawing.Point(422, 232);
             this.label183.Name = "label183";
             this.label183.Size = new System.Drawing.Size(58, 20);
             this.label183.TabIndex = 113;
@@ -1683,7 +1770,7 @@ namespace LCM510
             // 
             // tbInternalControlDuty
             // 
-            this.tbInternalControlDuty.Location = new System.Drawing.Point(154, 236);
+            this.tbInternalControlDuty.Location = new System.Drawing.Point(154, 200);
             this.tbInternalControlDuty.Name = "tbInternalControlDuty";
             this.tbInternalControlDuty.Size = new System.Drawing.Size(51, 26);
             this.tbInternalControlDuty.TabIndex = 114;
@@ -1693,7 +1780,7 @@ namespace LCM510
             this.label24.AutoSize = true;
             this.label24.BackColor = System.Drawing.Color.Transparent;
             this.label24.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label24.Location = new System.Drawing.Point(204, 309);
+            this.label24.Location = new System.Drawing.Point(204, 261);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(33, 20);
             this.label24.TabIndex = 113;
@@ -1705,7 +1792,7 @@ namespace LCM510
             this.pbSlowControl.BackColor = System.Drawing.Color.Transparent;
             this.pbSlowControl.Image = ((System.Drawing.Image)(resources.GetObject("pbSlowControl.Image")));
             this.pbSlowControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pbSlowControl.Location = new System.Drawing.Point(13, 133);
+            this.pbSlowControl.Location = new System.Drawing.Point(13, 114);
             this.pbSlowControl.Name = "pbSlowControl";
             this.pbSlowControl.Size = new System.Drawing.Size(24, 24);
             this.pbSlowControl.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -1717,7 +1804,7 @@ namespace LCM510
             this.label205.AutoSize = true;
             this.label205.BackColor = System.Drawing.Color.Transparent;
             this.label205.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label205.Location = new System.Drawing.Point(422, 309);
+            this.label205.Location = new System.Drawing.Point(422, 261);
             this.label205.Name = "label205";
             this.label205.Size = new System.Drawing.Size(58, 20);
             this.label205.TabIndex = 113;
@@ -1729,7 +1816,7 @@ namespace LCM510
             this.label194.AutoSize = true;
             this.label194.BackColor = System.Drawing.Color.Transparent;
             this.label194.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label194.Location = new System.Drawing.Point(204, 239);
+            this.label194.Location = new System.Drawing.Point(204, 203);
             this.label194.Name = "label194";
             this.label194.Size = new System.Drawing.Size(31, 20);
             this.label194.TabIndex = 113;
@@ -1738,14 +1825,14 @@ namespace LCM510
             // 
             // tbCurrentDewPoint
             // 
-            this.tbCurrentDewPoint.Location = new System.Drawing.Point(372, 236);
+            this.tbCurrentDewPoint.Location = new System.Drawing.Point(372, 200);
             this.tbCurrentDewPoint.Name = "tbCurrentDewPoint";
             this.tbCurrentDewPoint.Size = new System.Drawing.Size(51, 26);
             this.tbCurrentDewPoint.TabIndex = 114;
             // 
             // tbInternalControlFrequency
             // 
-            this.tbInternalControlFrequency.Location = new System.Drawing.Point(154, 201);
+            this.tbInternalControlFrequency.Location = new System.Drawing.Point(154, 171);
             this.tbInternalControlFrequency.Name = "tbInternalControlFrequency";
             this.tbInternalControlFrequency.Size = new System.Drawing.Size(51, 26);
             this.tbInternalControlFrequency.TabIndex = 114;
@@ -1755,7 +1842,7 @@ namespace LCM510
             this.label204.AutoSize = true;
             this.label204.BackColor = System.Drawing.Color.Transparent;
             this.label204.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label204.Location = new System.Drawing.Point(422, 239);
+            this.label204.Location = new System.Drawing.Point(422, 203);
             this.label204.Name = "label204";
             this.label204.Size = new System.Drawing.Size(33, 20);
             this.label204.TabIndex = 113;
@@ -1766,7 +1853,7 @@ namespace LCM510
             // 
             this.lblStateSlowControl.BackColor = System.Drawing.Color.Transparent;
             this.lblStateSlowControl.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateSlowControl.Location = new System.Drawing.Point(38, 133);
+            this.lblStateSlowControl.Location = new System.Drawing.Point(38, 114);
             this.lblStateSlowControl.Name = "lblStateSlowControl";
             this.lblStateSlowControl.Size = new System.Drawing.Size(130, 24);
             this.lblStateSlowControl.TabIndex = 113;
@@ -1778,7 +1865,7 @@ namespace LCM510
             this.label192.AutoSize = true;
             this.label192.BackColor = System.Drawing.Color.Transparent;
             this.label192.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label192.Location = new System.Drawing.Point(204, 204);
+            this.label192.Location = new System.Drawing.Point(204, 174);
             this.label192.Name = "label192";
             this.label192.Size = new System.Drawing.Size(37, 20);
             this.label192.TabIndex = 113;
@@ -1789,16 +1876,16 @@ namespace LCM510
             // 
             this.lblStateInternalControlPulseWidth.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInternalControlPulseWidth.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInternalControlPulseWidth.Location = new System.Drawing.Point(-21, 274);
+            this.lblStateInternalControlPulseWidth.Location = new System.Drawing.Point(-21, 230);
             this.lblStateInternalControlPulseWidth.Name = "lblStateInternalControlPulseWidth";
-            this.lblStateInternalControlPulseWidth.Size = new System.Drawing.Size(174, 20);
+            this.lblStateInternalControlPulseWidth.Size = new System.Drawing.Size(174, 24);
             this.lblStateInternalControlPulseWidth.TabIndex = 113;
             this.lblStateInternalControlPulseWidth.Text = "出光脉宽";
             this.lblStateInternalControlPulseWidth.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbInsideHumidity
             // 
-            this.tbInsideHumidity.Location = new System.Drawing.Point(372, 201);
+            this.tbInsideHumidity.Location = new System.Drawing.Point(372, 171);
             this.tbInsideHumidity.Name = "tbInsideHumidity";
             this.tbInsideHumidity.Size = new System.Drawing.Size(51, 26);
             this.tbInsideHumidity.TabIndex = 114;
@@ -1807,9 +1894,9 @@ namespace LCM510
             // 
             this.lblStateFiberTemp.BackColor = System.Drawing.Color.Transparent;
             this.lblStateFiberTemp.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateFiberTemp.Location = new System.Drawing.Point(-22, 309);
+            this.lblStateFiberTemp.Location = new System.Drawing.Point(-22, 259);
             this.lblStateFiberTemp.Name = "lblStateFiberTemp";
-            this.lblStateFiberTemp.Size = new System.Drawing.Size(175, 20);
+            this.lblStateFiberTemp.Size = new System.Drawing.Size(175, 24);
             this.lblStateFiberTemp.TabIndex = 113;
             this.lblStateFiberTemp.Text = "输出光缆温度";
             this.lblStateFiberTemp.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1821,9 +1908,9 @@ namespace LCM510
             // 
             this.lblStateLaserWaterFlow.BackColor = System.Drawing.Color.Transparent;
             this.lblStateLaserWaterFlow.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateLaserWaterFlow.Location = new System.Drawing.Point(226, 309);
+            this.lblStateLaserWaterFlow.Location = new System.Drawing.Point(226, 259);
             this.lblStateLaserWaterFlow.Name = "lblStateLaserWaterFlow";
-            this.lblStateLaserWaterFlow.Size = new System.Drawing.Size(145, 20);
+            this.lblStateLaserWaterFlow.Size = new System.Drawing.Size(145, 24);
             this.lblStateLaserWaterFlow.TabIndex = 113;
             this.lblStateLaserWaterFlow.Text = "激光器水流量";
             this.lblStateLaserWaterFlow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1832,9 +1919,9 @@ namespace LCM510
             // 
             this.lblStateInternalControlDuty.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInternalControlDuty.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInternalControlDuty.Location = new System.Drawing.Point(-21, 239);
+            this.lblStateInternalControlDuty.Location = new System.Drawing.Point(-21, 201);
             this.lblStateInternalControlDuty.Name = "lblStateInternalControlDuty";
-            this.lblStateInternalControlDuty.Size = new System.Drawing.Size(174, 20);
+            this.lblStateInternalControlDuty.Size = new System.Drawing.Size(174, 24);
             this.lblStateInternalControlDuty.TabIndex = 113;
             this.lblStateInternalControlDuty.Text = "出光占空比";
             this.lblStateInternalControlDuty.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1844,7 +1931,7 @@ namespace LCM510
             this.label201.AutoSize = true;
             this.label201.BackColor = System.Drawing.Color.Transparent;
             this.label201.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label201.Location = new System.Drawing.Point(422, 204);
+            this.label201.Location = new System.Drawing.Point(422, 174);
             this.label201.Name = "label201";
             this.label201.Size = new System.Drawing.Size(31, 20);
             this.label201.TabIndex = 113;
@@ -1856,7 +1943,7 @@ namespace LCM510
             this.label190.AutoSize = true;
             this.label190.BackColor = System.Drawing.Color.Transparent;
             this.label190.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label190.Location = new System.Drawing.Point(204, 169);
+            this.label190.Location = new System.Drawing.Point(204, 145);
             this.label190.Name = "label190";
             this.label190.Size = new System.Drawing.Size(28, 20);
             this.label190.TabIndex = 113;
@@ -1867,9 +1954,9 @@ namespace LCM510
             // 
             this.lblStateCurrentDewPoint.BackColor = System.Drawing.Color.Transparent;
             this.lblStateCurrentDewPoint.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateCurrentDewPoint.Location = new System.Drawing.Point(245, 239);
+            this.lblStateCurrentDewPoint.Location = new System.Drawing.Point(245, 201);
             this.lblStateCurrentDewPoint.Name = "lblStateCurrentDewPoint";
-            this.lblStateCurrentDewPoint.Size = new System.Drawing.Size(126, 20);
+            this.lblStateCurrentDewPoint.Size = new System.Drawing.Size(126, 24);
             this.lblStateCurrentDewPoint.TabIndex = 113;
             this.lblStateCurrentDewPoint.Text = "露点";
             this.lblStateCurrentDewPoint.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1878,16 +1965,16 @@ namespace LCM510
             // 
             this.lblStateInternalControlFrequency.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInternalControlFrequency.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInternalControlFrequency.Location = new System.Drawing.Point(-21, 204);
+            this.lblStateInternalControlFrequency.Location = new System.Drawing.Point(-21, 172);
             this.lblStateInternalControlFrequency.Name = "lblStateInternalControlFrequency";
-            this.lblStateInternalControlFrequency.Size = new System.Drawing.Size(174, 20);
+            this.lblStateInternalControlFrequency.Size = new System.Drawing.Size(174, 24);
             this.lblStateInternalControlFrequency.TabIndex = 113;
             this.lblStateInternalControlFrequency.Text = "出光频率";
             this.lblStateInternalControlFrequency.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbInsideTemp
             // 
-            this.tbInsideTemp.Location = new System.Drawing.Point(372, 166);
+            this.tbInsideTemp.Location = new System.Drawing.Point(372, 142);
             this.tbInsideTemp.Name = "tbInsideTemp";
             this.tbInsideTemp.Size = new System.Drawing.Size(51, 26);
             this.tbInsideTemp.TabIndex = 114;
@@ -1896,9 +1983,9 @@ namespace LCM510
             // 
             this.lblStateInsideHumidity.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInsideHumidity.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInsideHumidity.Location = new System.Drawing.Point(230, 204);
+            this.lblStateInsideHumidity.Location = new System.Drawing.Point(230, 172);
             this.lblStateInsideHumidity.Name = "lblStateInsideHumidity";
-            this.lblStateInsideHumidity.Size = new System.Drawing.Size(141, 20);
+            this.lblStateInsideHumidity.Size = new System.Drawing.Size(141, 24);
             this.lblStateInsideHumidity.TabIndex = 113;
             this.lblStateInsideHumidity.Text = "机内环境湿度";
             this.lblStateInsideHumidity.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1908,7 +1995,7 @@ namespace LCM510
             this.label198.AutoSize = true;
             this.label198.BackColor = System.Drawing.Color.Transparent;
             this.label198.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.label198.Location = new System.Drawing.Point(422, 169);
+            this.label198.Location = new System.Drawing.Point(422, 145);
             this.label198.Name = "label198";
             this.label198.Size = new System.Drawing.Size(33, 20);
             this.label198.TabIndex = 113;
@@ -1919,9 +2006,9 @@ namespace LCM510
             // 
             this.lblStateAnalogVoltage.BackColor = System.Drawing.Color.Transparent;
             this.lblStateAnalogVoltage.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateAnalogVoltage.Location = new System.Drawing.Point(-21, 169);
+            this.lblStateAnalogVoltage.Location = new System.Drawing.Point(-21, 143);
             this.lblStateAnalogVoltage.Name = "lblStateAnalogVoltage";
-            this.lblStateAnalogVoltage.Size = new System.Drawing.Size(174, 20);
+            this.lblStateAnalogVoltage.Size = new System.Drawing.Size(174, 24);
             this.lblStateAnalogVoltage.TabIndex = 113;
             this.lblStateAnalogVoltage.Text = "外部0-10V";
             this.lblStateAnalogVoltage.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1930,9 +2017,9 @@ namespace LCM510
             // 
             this.lblStateInsideTemp.BackColor = System.Drawing.Color.Transparent;
             this.lblStateInsideTemp.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateInsideTemp.Location = new System.Drawing.Point(234, 169);
+            this.lblStateInsideTemp.Location = new System.Drawing.Point(234, 143);
             this.lblStateInsideTemp.Name = "lblStateInsideTemp";
-            this.lblStateInsideTemp.Size = new System.Drawing.Size(137, 20);
+            this.lblStateInsideTemp.Size = new System.Drawing.Size(137, 24);
             this.lblStateInsideTemp.TabIndex = 113;
             this.lblStateInsideTemp.Text = "机内环境温度";
             this.lblStateInsideTemp.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1941,7 +2028,7 @@ namespace LCM510
             // 
             this.lblStateEmergencyStop.BackColor = System.Drawing.Color.Transparent;
             this.lblStateEmergencyStop.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-            this.lblStateEmergencyStop.Location = new System.Drawing.Point(38, 34);
+            this.lblStateEmergencyStop.Location = new System.Drawing.Point(38, 30);
             this.lblStateEmergencyStop.Name = "lblStateEmergencyStop";
             this.lblStateEmergencyStop.Size = new System.Drawing.Size(130, 24);
             this.lblStateEmergencyStop.TabIndex = 113;
@@ -2012,7 +2099,7 @@ namespace LCM510
             ((System.ComponentModel.ISupportInitialize)(this.pbLaserEnable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbEmergencyStop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbSlowControl)).EndInit();
-            this.Controls.Add(gbRing);
+            this.Controls.Add(this.gbRing);
             this.ResumeLayout(false);
         
         }

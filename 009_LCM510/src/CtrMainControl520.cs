@@ -189,6 +189,7 @@ namespace LCM510
         private Label lblLaserOnTimeRing;
         private Label lblLaserOnTimeTodayRing;
         private TextBox tbRingLaserOnTime;
+        private GroupBox gbRing;
         private Panel pPowerFactor;
         private TextBox tbPowerFactor;
         private Button btnReadPowerFactor;

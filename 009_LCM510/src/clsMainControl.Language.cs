@@ -416,7 +416,7 @@ namespace LCM510
             AddLanguage(TITLE_NAME.MasterModule_Title_TempSwitchProtect, "温控开关保护", "Temp Switch Protect");
             AddLanguage(TITLE_NAME.Main_Title_DehumidityModule, "除湿模块", "Dehumidity module");
             AddLanguage(TITLE_NAME.Main_center, "2", "center");
-            AddLanguage(TITLE_NAME.Main_ring, "高温保护", "ring");
+            AddLanguage(TITLE_NAME.Main_ring, "环形光", "ring");
             AddLanguage(TITLE_NAME.RingSpot_center, "中心功率", "center");
             AddLanguage(TITLE_NAME.RingSpot_ring, "环形功率", "ring");
             AddLanguage(TITLE_NAME.RingSpot_PowerDistribution, "环形光斑功率分布", "Power Distribution");
