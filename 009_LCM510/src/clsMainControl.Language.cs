@@ -472,10 +472,10 @@ namespace LCM510
             AddLanguage(TITLE_NAME.Title_ReadError, "Read Error", "Read Error");
             AddLanguage(TITLE_NAME.Title_StartCal, "开始校准", "Start Cal");
             AddLanguage(TITLE_NAME.Title_StopCal, "停止校准", "Stop Cal");
-            AddLanguage(TITLE_NAME.Power_SetPower, "高温报警", "Set Power");
-            AddLanguage(TITLE_NAME.Power_Current, "低温阈值", "Current");
-            AddLanguage(TITLE_NAME.Power_Deviation, "通信使能", "Deviation");
-            AddLanguage(TITLE_NAME.Power_Modifier, "当前温度[℃]", "Modifier");
+            AddLanguage(TITLE_NAME.Power_SetPower, "设定功率", "Set Power");
+            AddLanguage(TITLE_NAME.Power_Current, "当前功率", "Current");
+            AddLanguage(TITLE_NAME.Power_Deviation, "偏差", "Deviation");
+            AddLanguage(TITLE_NAME.Power_Modifier, "修正系数", "Modifier");
         }
     }
 }
