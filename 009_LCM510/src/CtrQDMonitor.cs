@@ -147,7 +147,7 @@ namespace LCM510
         public void LoadLanguage()
         {
             label18.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_State);
-            label11.Text = clsMainControl.GetBitParaName(458881, 58, 0);
+            label11.Text = clsMainControl.GetBitParaName(458881, 54, 0);   // the QD module's own Ready bit, which pbStateReady shows (58 named the dehumidifier)
             label13.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_ThermostatClose);
             label14.Text = clsMainControl.GetBitParaName(458881, 54, 5);
             label12.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_State);

@@ -1,5 +1,7 @@
 // Parameter and bit names of the master (62), QD monitor (0x36) and dehumidifier (0x3A) registers, taken from
-// the siblings' parameter tables (010_LCM800/src/clsMainControl.2.cs/.3.cs, 011_LCM910/src/clsMainControl.2.cs/.3.cs).
+// the siblings' parameter tables (010_LCM800/src/clsMainControl.2.cs/.3.cs, 011_LCM910/src/clsMainControl.2.cs/.3.cs);
+// the DCDC units of the master power box (32) from 005_LCM4000's DCDC table (clsMainControl.2.cs/.3.cs, DCDC_ID and
+// DCDC_STATE) and 010_LCM800's (clsMainControl.2.cs:417-440).
 namespace LCM510
 {
     public partial class clsMainControl
@@ -669,6 +671,32 @@ namespace LCM510
             AddBitParaName(62, 0x078081, 1, "ModRTx", "ModRTx");
             AddBitParaName(62, 0x078081, 2, "ModRRx", "ModRRx");
             AddBitParaName(62, 0x078081, 3, "EMONR", "EMONR");
+            AddParaName(62, 0x0608AD, "输出光缆温度", "FiberTemp", 2);   // MASTER_ID.FiberTemp (007_LCM4100), the panel's own caption
+            // DCDC unit n under sub-index 0x80 + n: state word 0xA3, values 0xA4-0xA8, supplier 0xAC, output voltage 0x01,
+            // input under-voltage 0x02
+            for (int n = 1; n <= 12; n++)
+            {
+                int sub = (0x80 + n) << 8;
+                AddParaName(32, 0x0600A4 | sub, "输入电压值[V]", "Input voltage[V]", 2);
+                AddParaName(32, 0x0600A5 | sub, "输出电压值[V]", "Output voltage[V]", 2);
+                AddParaName(32, 0x0600A6 | sub, "输出电流值[A]", "Output current[A]", 2);
+                AddParaName(32, 0x0600A7 | sub, "给定电压值[V]", "Set voltage[V]", 2);
+                AddParaName(32, 0x0600A8 | sub, "温度[℃]", "Temperature[℃]", 2);
+                AddParaName(32, 0x0400AC | sub, "类型", "Type", 0);
+                AddParaName(32, 0x060001 | sub, "DCDC" + n + "输出Buck电压[V]", "DCDC_OutputVoltage" + n, 2);
+                AddParaName(32, 0x060002 | sub, "DCDC" + n + "输入欠压值[V]", "DCDC_InputUnderVoltage" + n, 2);
+                AddBitParaName(32, 0x0700A3 | sub, 0, "硬件使能", "Hardware enable");
+                AddBitParaName(32, 0x0700A3 | sub, 1, "输入过压", "Input over voltage");
+                AddBitParaName(32, 0x0700A3 | sub, 2, "输入欠压", "Input under voltage");
+                AddBitParaName(32, 0x0700A3 | sub, 3, "输出短路", "Output short circuit");
+                AddBitParaName(32, 0x0700A3 | sub, 4, "输出欠流", "Output under current");
+                AddBitParaName(32, 0x0700A3 | sub, 5, "输出过流", "Output over current");
+                AddBitParaName(32, 0x0700A3 | sub, 6, "过温", "High temperature");
+                AddBitParaName(32, 0x0700A3 | sub, 7, "软件使能", "Software enable");
+                AddBitParaName(32, 0x0700A3 | sub, 8, "输出过压", "Output over voltage");
+                AddBitParaName(32, 0x0700A3 | sub, 9, "Ready", "Ready");
+                AddBitParaName(32, 0x0700A3 | sub, 31, "通信超时", "Communication timeout");   // DCDC_STATE.DCDCCommException
+            }
         }
     }
 }
