@@ -682,7 +682,8 @@ namespace LCM510
                 mycrptostream.Write(bysensitive, 0, bysensitive.Length);
                 mycrptostream.FlushFinalBlock();
             }
-            catch (CryptographicException e)
+            // Mono throws ArgumentException here, not CryptographicException, for a file whose length is no multiple of 8
+            catch (Exception e) when (e is CryptographicException || e is ArgumentException)
             {
                 string strErr = e.ToString();
                 set = null;
