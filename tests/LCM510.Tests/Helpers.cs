@@ -54,6 +54,33 @@ namespace LCM510.Tests
             Xunit.Assert.True(host.WaitUntil(() => clsMainControl.mode == mode && !dlg.Visible));
         }
 
+        /// <summary>Answers Mono's open/save file dialog (its DialogForm) with a path, as typing it and pressing Open does.</summary>
+        public static void FileDialog(UiHost host, string path)
+        {
+            Form dlg = null;
+            Xunit.Assert.True(host.WaitUntil(() => (dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null));
+            host.Invoke(() =>
+            {
+                object owner = dlg.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
+                FieldInfo Field(string name) => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                ((ComboBox)Field("fileNameComboBox").GetValue(owner)).Text = path;
+                ((Button)Field("openSaveButton").GetValue(owner)).PerformClick();
+            });
+        }
+
+        /// <summary>The control a real click at the middle of a control lands on: the topmost one at that point.</summary>
+        public static Control ControlAt(Control root, Control target)
+        {
+            System.Drawing.Point p = root.PointToClient(target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2)));
+            Control c = root, child;
+            while ((child = c.GetChildAtPoint(p)) != null)
+            {
+                p = child.PointToClient(c.PointToScreen(p));
+                c = child;
+            }
+            return c;
+        }
+
         /// <summary>Waits until no handler is busy on the UI thread (a queued call has run).</summary>
         public static void Idle(UiHost host) => host.Invoke(() => 0);
     }

@@ -52,6 +52,39 @@ namespace LCM510.Tests
         }
 
         [Fact]
+        public void CS520_ring_set_sends_SRQCW_from_the_ring_groups_own_controls_which_a_click_reaches()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS520))
+            {
+                var panel = ((FormMain)host.Form).ctrMainControl520;
+                var ring = Ui.Find<GroupBox>(panel, "gbRing");
+                var set = Ui.Find<Button>(ring, "btnSetPowerParaRing");
+                var percent = Ui.Find<TextBox>(ring, "tbControlPowerPercentRing");
+                var freq = Ui.Find<TextBox>(ring, "tbControlFrequencyRing");
+                var pulse = Ui.Find<TextBox>(ring, "tbControlPulseWidthRing");
+                Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
+                Act.EnterMode(host, MODE.Control_Mode);   // the set buttons show outside monitor mode
+                try
+                {
+                    Assert.True(host.WaitUntil(() => set.Visible));
+                    // no other group lies over the ring group: a click at its Set button lands on the button
+                    Assert.Same(set, host.Invoke(() => Act.ControlAt(panel, set)));
+                    host.Post(() => { percent.Text = "45"; freq.Text = "2000"; pulse.Text = "0.5"; set.PerformClick(); });
+                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SetSuccess), Act.MessageBox(host));
+                    // the stand-in keeps what SRQCW carried and answers RRCS/RRPRR/RRPW with it
+                    host.Post(() => { percent.Text = ""; freq.Text = ""; pulse.Text = ""; });
+                    Act.Handler(host, panel, "btnReadPowerParaRing_Click");
+                    Assert.True(host.WaitUntil(() => percent.Text == "45" && freq.Text == "2000" && pulse.Text == "0.5"),
+                        host.Invoke(() => percent.Text + "/" + freq.Text + "/" + pulse.Text));
+                }
+                finally
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+        }
+
+        [Fact]
         public void Main_power_switch_follows_the_device_and_sets_power_percent()
         {
             using (var host = Ui.Start(LASER_TYPE.CS510))

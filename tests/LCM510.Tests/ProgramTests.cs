@@ -49,5 +49,26 @@ namespace LCM510.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void A_damaged_prm_file_is_refused_with_the_read_error_and_the_window_stays_open()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS510))
+            {
+                var form = (FormMain)host.Form;
+                Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
+                Act.Handler(host, form, "btnReadProcessList_Click");
+                Act.Handler(host, form, "pProcess_Click", Ui.Find<Panel>(form, "pProcess1"));
+                Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ReadSuccess), Act.MessageBox(host));
+
+                string file = Path.Combine(Path.GetTempPath(), "lcm510-damaged.prm");
+                File.WriteAllBytes(file, new byte[13]);   // cut short: not a whole number of DES blocks
+                Act.Handler(host, form, "btnImportProgram_Click");
+                Act.FileDialog(host, file);
+                Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Title_ReadError), Act.MessageBox(host));
+                Assert.True(host.Invoke(() => form.Visible && !form.IsDisposed));
+                File.Delete(file);
+            }
+        }
     }
 }
