@@ -17,6 +17,7 @@ namespace LCM4100
         private bool leftFlag;         //左键是否按下
         private Point mouseOff;
         private int MonitorVoltageDetectCount = 0;
+        private bool bLastCommState = false;
 
         private void FormMain_Load(object sender, EventArgs e)
         {
@@ -508,6 +509,13 @@ namespace LCM4100
             {
                 lblConnStateValue.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Connected);
                 lblConnStateValue.ForeColor = Color.LimeGreen;
+                // Each time the link comes up the laser's date, model, SN and system information are read
+                // (About, licence); ReadInfo sends nothing while the link is down.
+                if (!bLastCommState)
+                {
+                    clsMainControl.ReadInfo();
+                }
+                bLastCommState = true;
                 // Once connected, demo mode is left for monitor mode.
                 if (clsMainControl.mode == MODE.Demo_Mode)
                 {
@@ -518,6 +526,7 @@ namespace LCM4100
             {
                 lblConnStateValue.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_NotConnected);
                 lblConnStateValue.ForeColor = Color.Red;
+                bLastCommState = false;
                 // Without a connection, debug mode falls back to monitor mode. Other modes are
                 // kept.
                 if (clsMainControl.mode == MODE.Debug_Mode)
