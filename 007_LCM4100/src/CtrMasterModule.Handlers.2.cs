@@ -8,9 +8,10 @@ using System.Windows.Forms;
 namespace LCM4100
 {
     // Master-tab handlers written for 4100 (the sibling versions in CtrMasterModule.Handlers.todo.cs do not
-    // fit 4100's controls): a text box named "tb" + a MASTER_ID member shows that register. The read
-    // buttons read the settable registers from the laser and show them, the set buttons write the boxes
-    // of their page, the state timer refreshes the read-only values; the toggles switch their own state.
+    // fit 4100's controls): a text box named "tb" + a MASTER_ID member shows that register, a switch or lamp the
+    // bit CtrMasterModule.Bits.cs gives it. The read buttons read the settable registers from the laser and show
+    // them, the set buttons write the boxes and switches of their page, the state timer refreshes the read-only
+    // values and the lamps; a toggle click switches it on screen, its page's set button writes it.
     public partial class CtrMasterModule
     {
         private DateTime dtUserIDKeyDown = DateTime.Now;
@@ -71,10 +72,18 @@ namespace LCM4100
                     p.Value.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)p.Key);
                 }
             }
+            foreach (KeyValuePair<PictureBox, int[]> p in StateLamps())
+            {
+                clsMainControl.SetPicBoxState(p.Key, p.Value[0], (int)MODULE_ID.MasterControl, p.Value[1], Color.Gray, Color.Green);
+            }
+            foreach (KeyValuePair<PictureBox, int[]> p in AlarmLamps())
+            {
+                clsMainControl.SetPicBoxState(p.Key, p.Value[0], (int)MODULE_ID.MasterControl, p.Value[1], Color.Gray, Color.Red);
+            }
         }
 
         /// <summary>
-        /// Shows the values just read on the pages (005_LCM4000/src/CtrMasterModule.2.cs); not ported yet.
+        /// Shows the values just read on the pages (005_LCM4000/src/CtrMasterModule.2.cs): the boxes and the switches.
         /// </summary>
         private void ShowReadResult()
         {
@@ -90,11 +99,15 @@ namespace LCM4100
                     }
                 }
             }
+            foreach (KeyValuePair<myButtonCheck, int[]> p in SwitchBits())
+            {
+                clsMainControl.SetMyBtnState(p.Key, p.Value[1], p.Value[0], p.Value[2]);
+            }
         }
 
         /// <summary>
-        /// Writes the settable boxes of the page (tab panel) that holds the clicked button, then reads
-        /// them back.
+        /// Writes the settable boxes and the switches of the page (tab panel) that holds the clicked button, then
+        /// reads them back.
         /// </summary>
         private void SetPagePara(object sender)
         {
@@ -114,7 +127,12 @@ namespace LCM4100
                     keys.Add(clsMainControl.GetCompleteID((int)p.Key, (int)MODULE_ID.MasterControl));
                 }
             }
-            if (WriteSetParaList(keys))
+            foreach (KeyValuePair<myButtonCheck, int[]> p in SwitchBits().Where(b => page.Contains(b.Key)))
+            {
+                clsMainControl.SetBitPara(p.Key.Checked, p.Value[0], p.Value[1], p.Value[2]);
+                keys.Add(clsMainControl.GetCompleteID(p.Value[1], p.Value[0]));
+            }
+            if (WriteSetParaList(keys.Distinct().ToList()))
             {
                 ReadPagePara(sender);
             }
@@ -169,7 +187,8 @@ namespace LCM4100
         }
 
         /// <summary>
-        /// Reads the settable registers of the page (tab panel) that holds the clicked button and shows them.
+        /// Reads the settable registers (boxes and switches) of the page (tab panel) that holds the clicked button and
+        /// shows them.
         /// </summary>
         private void ReadPagePara(object sender)
         {
@@ -186,6 +205,10 @@ namespace LCM4100
                 {
                     list.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)p.Key));
                 }
+            }
+            foreach (int id in SwitchBits().Where(b => page.Contains(b.Key)).Select(b => b.Value[0] << 24 | b.Value[1]).Distinct())
+            {
+                list.Add(clsMainControl.GetSingleReadBuffer(id >> 24, id & 0xFFFFFF));
             }
             clsMainControl.InitReadParaList(list);
             clsMainControl.ReadPara();

@@ -89,6 +89,9 @@ namespace LCM4100
                 AddPara("DCDC" + n + " OutputVoltage", MODULE_ID.MasterPower, 0x060001 | sub);
                 AddPara("DCDC" + n + " InputUnderVoltage", MODULE_ID.MasterPower, 0x060002 | sub);
             }
+            // The power box's ACDC and DCDC enable words (the Master tab's power page switches; CtrMasterModule.Bits.cs).
+            AddPara("ACDCEnable", MODULE_ID.MasterPower, CtrMasterModule.ACDCEnable);
+            AddPara("DCDCEnable", MODULE_ID.MasterPower, CtrMasterModule.DCDCEnable);
         }
 
         /// <summary>
