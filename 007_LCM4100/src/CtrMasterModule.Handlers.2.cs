@@ -242,6 +242,16 @@ namespace LCM4100
         private void btnSetOpticalPara_Click(object sender, EventArgs e) { SetPagePara(sender); }
 
         /// <summary>
+        /// The debug pages of the tab: the bus configuration page and the automatic calibration's start/stop buttons.
+        /// </summary>
+        public void ShowDebugPages(bool bShow)
+        {
+            tabItemModule.Visible = bShow;
+            btnStart.Visible = bShow;
+            btnStop.Visible = bShow;
+        }
+
+        /// <summary>
         /// The polled list follows the Master tab's page.
         /// </summary>
         private void tabControlMaster_SelectedTabChanged(object sender, DevComponents.DotNetBar.TabStripTabChangedEventArgs e)

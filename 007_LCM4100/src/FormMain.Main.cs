@@ -656,6 +656,10 @@ namespace LCM4100
                     btnSetProgramID.Enabled = true;
                     break;
             }
+            // The debug pages (power calibration tab, the master tab's bus configuration page and automatic
+            // calibration buttons) show with the data analysis tab, in debug and demo mode.
+            tabItemPowerCal.Visible = tabItemDataAnalysis.Visible;
+            clsMainControl.ctrMasterModule.ShowDebugPages(tabItemDataAnalysis.Visible);
             #endregion
 
             #region 发射功率显示
