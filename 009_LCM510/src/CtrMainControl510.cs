@@ -1379,7 +1379,7 @@ namespace LCM510
             }
 
             // Factors below 1.0 or above 1.1 are refused before anything is sent.
-            if (clsMainControl.SendShortMsgPara.fPowerFactor > 1.1 || clsMainControl.SendShortMsgPara.fPowerFactor < 1.0)
+            if (clsMainControl.SendShortMsgPara.fPowerFactor > 1.1f || clsMainControl.SendShortMsgPara.fPowerFactor < 1.0)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ParaInvalid));
                 return;

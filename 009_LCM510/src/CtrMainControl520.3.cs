@@ -130,7 +130,7 @@ namespace LCM510 {
                 return;
             }
             // Accepted range is 1 to 1.1 inclusive.
-            if (clsMainControl.SendShortMsgPara.fPowerFactor > 1.1 || clsMainControl.SendShortMsgPara.fPowerFactor < 1) {
+            if (clsMainControl.SendShortMsgPara.fPowerFactor > 1.1f || clsMainControl.SendShortMsgPara.fPowerFactor < 1) {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ParaInvalid));
                 return;
             }
