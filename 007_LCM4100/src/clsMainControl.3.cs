@@ -135,6 +135,8 @@ namespace LCM4100
                 // thread per reconnect left several threads reading one socket (and crashed Mono).
                 UdpClient oldClient = udpClient;
                 udpClient = new UdpClient(sLaserIP, iLaserPort);
+                // The MQTT relay (003_DLL mqttHelpler) sends the commands it receives through UDPHelper: this link.
+                DLL.UDPHelper.udpClient = udpClient;
                 if (oldClient != null)
                 {
                     oldClient.Close();
@@ -192,6 +194,11 @@ namespace LCM4100
         private static void ReadData(byte[] recByts)
         {
             string sData = Encoding.ASCII.GetString(recByts);
+            // The laser's answers go on to the MQTT relay's remote station (a local station, as 010_LCM800 does).
+            if (!DLL.mqttHelpler.IsServer())
+            {
+                DLL.mqttHelpler.Publish(sData);
+            }
             // Text held in sTempRecData is put in front, so a line split across datagrams can be
             // rejoined. It is used once and cleared.
             if (sTempRecData != "")
