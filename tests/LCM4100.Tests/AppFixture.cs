@@ -19,6 +19,8 @@ namespace LCM4100.Tests
         {
             clsMainControl.sLaserIP = "127.0.0.1";
             Ui = new UiHost(() => clsMainControl.formMain = new FormMain());
+            // The laser's information, read once the link is up (its parameter read shares the pages' read list).
+            Ui.WaitUntil(() => clsMainControl.sSystemInfo != "-", 30);
         }
 
         public Control Find(string name) => Find(Form, name);

@@ -72,16 +72,16 @@ namespace LCM4100.Tests
             Assert.Equal("250", app.Text("tbSlowUpTime"));
             Assert.Equal("300", app.Text("tbSlowDownTime"));
 
-            // The factor is refused outside 1.0 to 1.1 before anything is sent.
-            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "1.5");
+            // The factor is taken from 1.0 to 1.1 inclusive and refused outside before anything is sent.
+            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "1.1");
             app.Post("btnSetPowerFactor_Click");
             Assert.True(app.CloseMessageBox());
-            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "1.05");
+            app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "1.11");
             app.Post("btnSetPowerFactor_Click");
             Assert.True(app.CloseMessageBox());
             app.Ui.Invoke(() => app.Find("tbPowerFactor").Text = "");
             app.Call("btnReadPowerFactor_Click");
-            Assert.Equal("1.05", app.Text("tbPowerFactor"));
+            Assert.Equal("1.1", app.Text("tbPowerFactor"));
         }
 
         [Theory]

@@ -41,9 +41,14 @@ namespace LCM4100.Tests
             Assert.Equal("Control", app.Ui.Invoke(() => ((DevComponents.DotNetBar.TabItem)typeof(FormMain).GetField("tabItemControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form)).Text));
             app.Ui.Invoke(() => { clsMainControl.language = LANGUAGE.CH; clsMainControl.LoadLanguage(); });
 
+            // The laser's model and SN (the stand-in's seed), read when the link came up.
+            Assert.True(app.Ui.WaitUntil(() => clsMainControl.sMasterSN != "-"));
             app.Post("pbAbout_Click");
             FormAbout about = app.Ui.WaitForForm<FormAbout>();
-            Assert.Contains("V1.35", app.Ui.Invoke(() => AppFixture.Find(about, "lblInfo").Text));
+            string info = app.Ui.Invoke(() => AppFixture.Find(about, "lblInfo").Text);
+            Assert.Contains("V1.35", info);
+            Assert.Contains("CS4100-4000W", info);
+            Assert.Contains("4C53494D3431303030303031", info);
             app.Ui.Invoke(() => about.Close());
 
             // Drag: the grabbed point stays under the cursor.

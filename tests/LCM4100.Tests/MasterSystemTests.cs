@@ -74,6 +74,19 @@ namespace LCM4100.Tests
             return text;
         }
 
+        /// <summary>Writes all (confirmed in the detail dialog) and reads the dew limit back from the laser.</summary>
+        private string WriteAllAndReadDewLimit()
+        {
+            Post("btnSetAllPara_Click");
+            Form detail = WaitForm(f => f is FormSetParaDetail);
+            app.Ui.Post(() => AppFixture.Handler(detail, "btnOK_Click")());
+            Form result = WaitForm(f => f is FormSetParaResult);
+            app.Ui.Invoke(() => result.Close());
+            app.Ui.Invoke(() => AppFixture.Find(master, "tbDewLimit").Text = "");
+            Call("btnReadTempPara_Click", "btnRead");
+            return Box("tbDewLimit");
+        }
+
         [Fact]
         public void ParametersAreSavedToAFileLoadedAndWrittenBack()
         {
@@ -98,14 +111,7 @@ namespace LCM4100.Tests
                 FileDialog(file);
                 Assert.True(app.Ui.WaitUntil(() => Box("tbDewLimit") == saved));
 
-                Post("btnSetAllPara_Click");
-                Form detail = WaitForm(f => f is FormSetParaDetail);
-                app.Ui.Post(() => AppFixture.Handler(detail, "btnOK_Click")());
-                Form result = WaitForm(f => f is FormSetParaResult);
-                app.Ui.Invoke(() => result.Close());
-                app.Ui.Invoke(() => AppFixture.Find(master, "tbDewLimit").Text = "");
-                Call("btnReadTempPara_Click", "btnRead");
-                Assert.Equal(saved, Box("tbDewLimit"));
+                Assert.Equal(saved, WriteAllAndReadDewLimit());
             }
             finally
             {
@@ -230,6 +236,24 @@ namespace LCM4100.Tests
                 app.Ui.Invoke(() => AppFixture.Find(master, "tbPartNumber").Text = "NONE");
                 Post("btnLoadFromServer_Click");
                 Assert.Equal("参数配置文件下载失败", MessageText());
+            }
+        }
+
+        [Fact]
+        public void ASetLoadedFromTheFtpServerIsWrittenByWriteAll()
+        {
+            using (var ftp = new TestFtpServer())
+            {
+                string key = clsMainControl.GetCompleteID((int)MASTER_ID.DewLimit, (int)MODULE_ID.MasterControl).ToString("X8");
+                Func<float, uint> raw = f => BitConverter.ToUInt32(BitConverter.GetBytes(f), 0);
+                Call("btnReadTempPara_Click", "btnRead");
+                float laser = float.Parse(Box("tbDewLimit"), System.Globalization.CultureInfo.InvariantCulture);
+                File.WriteAllText(Path.Combine(ftp.Dir, "PN31.rlp4100"), "0x" + key + "=" + raw(21.5f).ToString("X8") + "\r\n");
+                app.Ui.Invoke(() => AppFixture.Find(master, "tbPartNumber").Text = "PN31");
+                Post("btnLoadFromServer_Click");
+                Assert.Equal("导入成功", MessageText());
+                Assert.Equal("21.50", WriteAllAndReadDewLimit());
+                SimRegisters.Set(key, raw(laser));
             }
         }
     }
