@@ -113,7 +113,9 @@ namespace LCM4100
                 lblGetLicenseCode.Visible = true;
                 clsMainControl.ReadLockDate();
                 Thread.Sleep(200);
-                tbMachineCode.Text = clsMainControl.sMasterSN;
+                // The code is built from the laser's SN register (a number, as 005_LCM4000's dialog takes it), read
+                // with the laser's information when the link came up.
+                tbMachineCode.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserSN);
             }
         }
 

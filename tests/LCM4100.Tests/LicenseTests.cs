@@ -20,6 +20,7 @@ namespace LCM4100.Tests
             FormLicense dlg = app.Ui.WaitForForm<FormLicense>();
             // The laser's lock dates (seed 2030-12-31 and 2031-06-30) as read by the dialog.
             Assert.True(app.Ui.WaitUntil(() => AppFixture.Find(dlg, "lblLockDate").Text == "2030-12-31" && AppFixture.Find(dlg, "lblLaserLockDate").Text == "2031-06-30"));
+            Assert.Equal("41000001", app.Ui.Invoke(() => AppFixture.Find(dlg, "tbMachineCode").Text));
 
             app.Ui.Invoke(() => AppFixture.Find(dlg, "tbLockPassword").Text = "0123456789ABCDEF");
             app.Ui.Post(() => AppFixture.Handler(dlg, "btnLock_Click")());
