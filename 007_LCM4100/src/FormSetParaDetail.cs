@@ -19,9 +19,9 @@ namespace LCM4100
         public FormSetParaDetail()
         {
             lvSetParaDetail = new ListView { Name = "lvSetParaDetail", View = View.Details, FullRowSelect = true, GridLines = true, Location = new Point(8, 8), Size = new Size(520, 240) };
-            lvSetParaDetail.Columns.Add("", 220);
-            lvSetParaDetail.Columns.Add("", 140);
-            lvSetParaDetail.Columns.Add("", 140);
+            lvSetParaDetail.Columns.Add(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Title_HeadName), 220);
+            lvSetParaDetail.Columns.Add(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Title_HeadCurrentValue), 140);
+            lvSetParaDetail.Columns.Add(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Title_HeadSetValue), 140);
             btnOK = new Button { Name = "btnOK", Location = new Point(150, 258), Size = new Size(100, 30) };
             btnCancel = new Button { Name = "btnCancel", Location = new Point(290, 258), Size = new Size(100, 30) };
             btnOK.Click += new EventHandler(btnOK_Click);
