@@ -733,6 +733,7 @@ namespace LCM510
                             PARA_INFO info = clsMainControl.DataBuffer[key];
                             info.readTime = DateTime.Now;
                             info.recReadTime = DateTime.Now;
+                            info.bReadFromFile = true;
                             byte[] buff = new byte[4];
                             // The four value bytes are stored most significant first: "0000012C"
                             // becomes 00 00 01 2C. Values of 0x80000000 and up parse as negative
@@ -847,7 +848,9 @@ namespace LCM510
                 byte[] buff = clsMainControl.readParaList[i];
                 int key = buff[0] * 0x01000000 + buff[1] * 0x00010000
                     + buff[2] * 0x00000100 + buff[3];
-                if (clsMainControl.DataBuffer.ContainsKey(key)) //含有对应参数
+                // Only values loaded from a file or the server are added: any other entry's readByts is
+                // what the laser holds, or nothing yet if it was never read.
+                if (clsMainControl.DataBuffer.ContainsKey(key) && clsMainControl.DataBuffer[key].bReadFromFile) //含有对应参数
                 {
                     PARA_INFO info = clsMainControl.DataBuffer[key];
                     // Each set entry is 8 bytes: the key big-endian, then the four buffered value
@@ -861,8 +864,8 @@ namespace LCM510
                     buffset[5] = info.readByts[1];
                     buffset[6] = info.readByts[2];
                     buffset[7] = info.readByts[3];
-                    // No comparison is made here. Every parameter found in DataBuffer is added,
-                    // and the list is rebuilt from empty on each click.
+                    // No value comparison is made here (a loaded entry counts as changed until it is
+                    // set), and the list is rebuilt from empty on each click.
                     clsMainControl.setParaList.Add(buffset);  //符合设置条件加入设置列表
                 }
             }

@@ -146,6 +146,7 @@ namespace LCM510
                         PARA_INFO info = clsMainControl.DataBuffer[key];
                         info.readTime = DateTime.Now;
                         info.recReadTime = DateTime.Now;
+                        info.bReadFromFile = true;
                         int value = Convert.ToInt32(strs[1], 16);
                         info.readByts = new[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
                         info.recReadDataType = (byte)(key >> 24);

@@ -103,6 +103,7 @@ namespace LCM510
         public DateTime recReadTime;
         public DateTime setTime;
         public DateTime recSetTime;
+        public bool bReadFromFile;
     }
 
     public struct READ_PARA_RESULT

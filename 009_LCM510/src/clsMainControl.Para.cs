@@ -283,8 +283,9 @@ namespace LCM510
                 {
                     int id = (DI[0] << 24) | (DI[1] << 16) | (DI[2] << 8) | DI[3];
                     PARA_INFO para = GetParaInfo(id);
-                    // a reply still outstanding keeps its request time, so a dead link turns the value stale
-                    if (para.recReadTime >= para.readTime || (DateTime.Now - para.readTime).TotalMilliseconds > iAutoReadParaTimeOut)
+                    // a reply still outstanding keeps its request time, so a dead link turns the value stale;
+                    // a value loaded from a file keeps its times until it is set (its answer passes it by)
+                    if (!para.bReadFromFile && (para.recReadTime >= para.readTime || (DateTime.Now - para.readTime).TotalMilliseconds > iAutoReadParaTimeOut))
                         para.readTime = DateTime.Now;
                     DataBuffer[id] = para;
                 }
@@ -455,7 +456,7 @@ namespace LCM510
                     para.setByts = new byte[] { record[4], record[5], record[6], record[7] };
                     DataBuffer[id] = para;
                 }
-                if (!bOnlyChanged || !IsValid(para) || !para.readByts.SequenceEqual(para.setByts))
+                if (!bOnlyChanged || !IsValid(para) || !para.readByts.SequenceEqual(para.setByts) || para.bReadFromFile)
                 {
                     SET_PARA_DETAIL detail = new SET_PARA_DETAIL();
                     detail.paraName = ParaName(para);
@@ -537,6 +538,7 @@ namespace LCM510
                             para.readByts = (byte[])para.setByts.Clone();
                             para.recReadDataType = para.recSetDataType;
                             para.readTime = para.recReadTime = DateTime.Now;
+                            para.bReadFromFile = false;
                             DataBuffer[result.controlID] = para;
                         }
                     }

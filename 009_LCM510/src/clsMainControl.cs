@@ -261,6 +261,11 @@ namespace LCM510
                         lock (DataBuffer)
                         {
                             PARA_INFO pra = GetParaInfo(reg);
+                            // a value loaded from a file stays until it is set: the poll's answers pass it by;
+                            // only a read by hand, which clears recReadTime before it sends, replaces it
+                            if (pra.bReadFromFile && pra.recReadTime != new DateTime())
+                                continue;
+                            pra.bReadFromFile = false;
                             pra.readByts = new byte[] { frameByts[14 + j * 8], frameByts[15 + j * 8], frameByts[16 + j * 8], frameByts[17 + j * 8] };
                             pra.recReadDataType = frameByts[10 + j * 8];
                             pra.recReadTime = DateTime.Now;

@@ -76,6 +76,16 @@ namespace LCM510.Tests
                     Assert.Equal("导入成功", Act.MessageBox(host));
                     Assert.Equal(20, Master.Num(host, low2));
 
+                    // write all sends the loaded set (its rows count as changed until set): the laser then holds 20
+                    var (rows, msg) = Master.Set(host, mm, "btnSetAllPara");
+                    Assert.Contains("20.00", rows);
+                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success), msg);
+                    Master.SelectPage(host, mm, "tabItem_Temp");
+                    host.Invoke(() => low2.Text = "");
+                    Master.Read(host, mm, "btnReadTempPara");
+                    Assert.Equal(20, Master.Num(host, low2));
+                    Master.SelectPage(host, mm, "tabItem_SystemPara");
+
                     host.Invoke(() => Ui.Find<TextBox>(mm, "tbPartNumber").Text = "NONE");
                     Act.Handler(host, mm, "btnLoadFromServer_Click");
                     Assert.Equal("参数配置文件下载失败", Act.MessageBox(host));
