@@ -752,8 +752,8 @@ namespace LCM800
         /// </summary>
         private void CtrOpticalModule_Load(object sender, EventArgs e)
         {
-            // Reads one QueryFlag1 bit from the cached module-find info. The last two arguments
-            // are passed to GetBitState as true and false.
+            // Reads bit 21 of the master's cached 62/0x70281 (a clear bit gives true). The last two
+            // arguments are passed to GetBitState as true and false.
             bool enble = clsMainControl.GetBitState((int)(FUNCTION_INDEX.InfoMasterSlaveOpticalModuleFind), (int)PARA_INDEX.Para_QueryFlag1, (int)QueryFlag1.EnablePanelover3510ReflectProtectBIndex, true, false);
 
             if (enble == true)

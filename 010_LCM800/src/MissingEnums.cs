@@ -19,7 +19,7 @@ namespace LCM800
         Para_PowerProtectLowValue = 0x000004,
         Para_PowerSwitch1 = (int)OPTICAL_ID.PowerAlarmEnable,
         Para_PowerSwitch2 = 0x70007,
-        Para_QueryFlag1 = 0x7F001, // not in the tree
+        Para_QueryFlag1 = 0x70281, // 011_LCM910's CtrOpticalModule_Load reads 62/0x70281 bit 21
         Para_SetOutputVoltage1 = 0x63E01,
         Para_TempProtectHighValue = (int)OPTICAL_ID.TempProtectHighValue,
         Para_TempProtectLowValue = (int)OPTICAL_ID.TempProtectLowValue,
@@ -234,12 +234,12 @@ namespace LCM800
 
     public enum QueryFlag1
     {
-        EnablePanelover3510ReflectProtectBIndex = 0x7F00C, // not in the tree
+        EnablePanelover3510ReflectProtectBIndex = 21, // 011_LCM910's CtrOpticalModule_Load: bit 21 of 62/0x70281
     }
 
     public enum FUNCTION_INDEX
     {
-        InfoMasterSlaveOpticalModuleFind = 0x7F00D, // not in the tree
+        InfoMasterSlaveOpticalModuleFind = (int)MODULE_ID.MasterControl, // 011_LCM910's CtrOpticalModule_Load reads module 62
     }
 
     public enum mopaOpticalModuleRegLocation

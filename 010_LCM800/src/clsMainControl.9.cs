@@ -607,6 +607,21 @@ namespace LCM800
             newLanguage.sEN = "Unable to verify password, the number of password errors has exceeded the maximum limit";
             languageList.Add(newLanguage);
 
+            newLanguage.langName = LANG_NAME.Title_PasswordError;
+            newLanguage.sCH = "密码错误";
+            newLanguage.sEN = "Password error";
+            languageList.Add(newLanguage);
+
+            newLanguage.langName = LANG_NAME.Title_PasswordDiff;
+            newLanguage.sCH = "两次输入的密码不一致";
+            newLanguage.sEN = "The password is inconsistent";
+            languageList.Add(newLanguage);
+
+            newLanguage.langName = LANG_NAME.Title_PasswordCannotBeNull;
+            newLanguage.sCH = "密码不能为空";
+            newLanguage.sEN = "Password cannot be empty";
+            languageList.Add(newLanguage);
+
             newLanguage.langName = LANG_NAME.SelectLaser_Msg_FormatError;
             newLanguage.sCH = "请输入正确的IP地址";
             newLanguage.sEN = "Incorrect IP address";

@@ -27,6 +27,8 @@ namespace LCM800.Tests
             Assert.True(ui.WaitUntil(() => !master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "alarm gone");
             Sim.Command("EWPM");
             Assert.True(ui.WaitUntil(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "master alarm listed: " + highTemp);
+            // issue 32: the row shows inside the page, not below it
+            Assert.True(ui.Invoke(() => Lcm.InView(master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).First(l => l.Text == highTemp))), "alarm row in view");
             Assert.False(ui.Invoke(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == clsMainControl.GetBitParaName(62, 0x70081, 3))));
         }
     }

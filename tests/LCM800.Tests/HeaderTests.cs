@@ -145,5 +145,21 @@ namespace LCM800.Tests
             Assert.True(ui.WaitUntil(() => Lcm.Get<Label>(licence, "lblLockPassword").Text != code), "step 148");
             ui.Invoke(() => licence.Close());
         }
+
+        /// <summary>Issue 32: the password dialog's messages have their texts.</summary>
+        [Fact]
+        public void Change_password_with_two_different_new_ones_says_so()
+        {
+            Lcm.Click(ui, "pbSelectMode_Click");
+            var mode = ui.WaitForForm<FormMode>();
+            Lcm.Click(ui, "lblChangePassword_Click", mode);
+            var change = ui.WaitForForm<FormChangePassword>();
+            Lcm.SetText(ui, change, "tbOldPassword", clsMainControl.password);
+            Lcm.SetText(ui, change, "tbNewPassword1", "111111");
+            Lcm.SetText(ui, change, "tbNewPassword2", "222222");
+            Lcm.Click(ui, "btnOk_Click", change);
+            Assert.Equal("两次输入的密码不一致", Lcm.MessageBoxText(ui));
+            ui.Invoke(() => { change.Close(); mode.Close(); });
+        }
     }
 }

@@ -137,6 +137,16 @@ namespace LCM800.Tests
             Xunit.Assert.True(ui.WaitUntil(() => clsMainControl.mode == mode && !dialog.Visible));
         }
 
+        /// <summary>Whether the control is visible and lies whole inside each of its parents' client areas (not clipped off).</summary>
+        public static bool InView(Control control)
+        {
+            var r = control.RectangleToScreen(control.ClientRectangle);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+                if (!parent.RectangleToScreen(parent.ClientRectangle).Contains(r))
+                    return false;
+            return control.Visible;
+        }
+
         public static void SetText(UiHost ui, object owner, string control, string text)
         {
             ui.Invoke(() => Get<Control>(owner, control).Text = text);

@@ -89,6 +89,37 @@ namespace LCM800.Tests
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
         }
     
+        /// <summary>Issue 32: an optical module page opened from the tree brings up no message box and shows its values in the tab.</summary>
+        [Fact]
+        public void Optical_module_page_opens_from_the_tree_quietly_and_in_view()
+        {
+            Lcm.EnterMode(ui, MODE.Diagnostics_Mode);
+            try
+            {
+                Assert.True(ui.WaitUntil(() => Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemModulePara").Visible), "module tab");
+                ui.Invoke(() =>
+                {
+                    Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemModulePara");
+                    var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                    TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "1");
+                    ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+                });
+                Assert.True(ui.WaitUntil(() => clsMainControl.ctrOpticalModule != null && clsMainControl.ctrOpticalModule.Visible
+                    && clsMainControl.ctrOpticalModule.opticalModuleID == MODULE_ID.OpticalModule1), "optical module 1 page");
+                Assert.Null(Lcm.MessageBoxText(ui, 3));
+                var page = clsMainControl.ctrOpticalModule;
+                Lcm.Click(ui, "btnReadBasicPara_Click", page);
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
+                var box = ui.Invoke(() => page.Controls.Find("tbCorrectPA", true).First());
+                Assert.True(ui.WaitUntil(() => box.Text == "250.000" && Lcm.InView(box)), "value in view: " + ui.Invoke(() => box.Text));
+            }
+            finally
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+            }
+        }
+
         [Fact]
         public void Industrial_computer_page_reads_its_settings_and_the_mqtt_password()
         {
