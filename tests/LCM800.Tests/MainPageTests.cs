@@ -159,5 +159,31 @@ namespace LCM800.Tests
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm.MessageBoxText(ui));
             Assert.Equal("RPN 0", Sim.Command("RPN"));
         }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>Issue 33: captions name their values from the parameter table, stand beside them, and none shows a control's name.</summary>
+        [Fact]
+        public void Main_page_captions_stand_beside_the_values_they_name()
+        {
+            ui.Invoke(() =>
+            {
+                foreach (var (caption, value, module, id) in new[] { ("lblLaserTemp", "lblLaserTempValue", 0, 0x600A2), ("lblPower", "lblPowerValue", 62, 0x600A6) })
+                {
+                    Control c = Lcm.Get<Control>(ui.Form, caption), v = Lcm.Get<Control>(ui.Form, value);
+                    Assert.Equal(clsMainControl.GetParaName(module, id), c.Text);
+                    Rectangle rc = c.RectangleToScreen(c.ClientRectangle), rv = v.RectangleToScreen(v.ClientRectangle);
+                    Assert.True(rc.Top == rv.Top && rc.Right <= rv.Left && rv.Left - rc.Right < 10, caption + " " + rc + " beside " + value + " " + rv);
+                }
+                // the title bar's picture buttons keep their short names
+                var titleBar = new[] { "lblExit", "lblMinSize", "lblAbout", "lblLicense", "lblSelectLanguage", "lblSelectMode", "lblSelectLaser" };
+                var named = All(ui.Form).Where(x => x.Visible && !(x is TextBoxBase) && !(x is ComboBox) && !titleBar.Contains(x.Name) && x.Text.Replace("_", "") != ""
+                    && x.Name.ToLowerInvariant().EndsWith(x.Text.Replace("_", "").ToLowerInvariant())).Select(x => x.Name + "=" + x.Text);
+                Assert.Empty(named);
+            });
+        }
     }
 }

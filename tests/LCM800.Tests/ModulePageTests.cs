@@ -112,7 +112,8 @@ namespace LCM800.Tests
                 Lcm.Click(ui, "btnReadBasicPara_Click", page);
                 Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
                 var box = ui.Invoke(() => page.Controls.Find("tbCorrectPA", true).First());
-                Assert.True(ui.WaitUntil(() => box.Text == "250.000" && Lcm.InView(box)), "value in view: " + ui.Invoke(() => box.Text));
+                // the value read (a power compensation test may have changed it from the seed's 250)
+                Assert.True(ui.WaitUntil(() => box.Text == clsMainControl.GetParaValue(1, 0x60000) && box.Text.EndsWith(".000") && Lcm.InView(box)), "value in view: " + ui.Invoke(() => box.Text));
             }
             finally
             {
