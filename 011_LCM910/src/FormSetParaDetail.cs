@@ -65,7 +65,7 @@ namespace LCM910
         }
 
         /// <summary>
-        /// Appends the buffer to Log_LCM800\SetParaLog.txt under the startup folder. StreamWriter
+        /// Appends the buffer to Log_LCM910\SetParaLog.txt under the startup folder. StreamWriter
         /// does not create the folder.
         /// </summary>
         public static void SaveLog()
@@ -74,7 +74,7 @@ namespace LCM910
             // written again on the next call.
             try
             {
-                string fileName = Application.StartupPath + "\\Log_LCM800\\SetParaLog.txt";
+                string fileName = Application.StartupPath + "\\Log_" + "LCM910" + "\\SetParaLog.txt";
                 writer = new StreamWriter(fileName, true);
 
                 for (int i = 0; i < logList.Count(); i++)

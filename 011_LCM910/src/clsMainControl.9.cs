@@ -484,6 +484,22 @@ namespace LCM910
 
             switch ((byte)(controlID >> 16))
             {
+                case (byte)DATA_TYPE.U8:
+                    byte u8Value = 0;
+                    if (!byte.TryParse(tb.Text.Replace(',', '.'), out u8Value))
+                    {
+                        tb.ForeColor = Color.Red;
+                        clsMainControl.bSetParaCondition = false;
+                        return;
+                    }
+                    if ((paraInfo.maxValue != 0 || paraInfo.minValue != 0) && (u8Value > paraInfo.maxValue || u8Value < paraInfo.minValue))
+                    {
+                        tb.ForeColor = Color.Red;
+                        clsMainControl.bSetParaCondition = false;
+                        return;
+                    }
+                    value = BitConverter.GetBytes((int)u8Value);
+                    break;
                 case (byte)DATA_TYPE.S8:
                     int iValue = 0;
                     if (!int.TryParse(tb.Text.Replace(',', '.'), out iValue))

@@ -1,6 +1,7 @@
 // LaserSim handlers for LCM800 (seed "program": "LCM800"): the shutter (beam switch) module 0x3B
 // reports the channel it stands on in its state word 59/0x70081 bits 6-9, as LCM800's beam-switch
-// test reads it back after SBSC (010_LCM800/src/FormMain.6.cs, step 3).
+// test reads it back after SBSC (010_LCM800/src/FormMain.6.cs, step 3); so does LCM910's (011_LCM910/src/FormMain.5.cs,
+// seed "program": "LCM910").
 namespace LaserSim
 {
     public partial class Sim
@@ -13,7 +14,7 @@ namespace LaserSim
             {
                 string reply = baseSbsc(verb, args);
                 int channel;
-                if (Program == "LCM800" && int.TryParse(args.Split(',')[0].Trim(), out channel))
+                if ((Program == "LCM800" || Program == "LCM910") && int.TryParse(args.Split(',')[0].Trim(), out channel))
                 {
                     const uint state = 0x073B0081;
                     Registers[state] = (GetReg(state) & ~0x3C0u) | (((uint)channel & 0xF) << 6);

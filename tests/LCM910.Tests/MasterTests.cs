@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 jobs 2, 3 and 5 on the master page (module tree: 主控模块).</summary>
+    /// <summary>Issue 17 jobs 2, 3 and 5, issue 34 job 1 on the master page (module tree: 主控模块).</summary>
     [Collection("LCM910")]
     public class MasterTests
     {
@@ -70,9 +70,18 @@ namespace LCM910.Tests
             {
                 Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+                TextBox target5 = Lcm910.Find<TextBox>(page, "tbPowerLinearTargetPower5"), set5 = Lcm910.Find<TextBox>(page, "tbPowerLinearSetPower5");
+                // issue 34 job 1: an 8-band value (U8 register 62/0x507) is written and reads back (before the 11-band count is set)
+                ui.Invoke(() => { Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex = 0; set5.Text = "55"; });
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetPowerLinearPara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.ConfirmSet(ui));
+                ui.Invoke(() => set5.Text = "");
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadPowerLinearPara")));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm910.TakeMessageBox(ui));
+                Assert.Equal("0 55", ui.Invoke(() => Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex + " " + set5.Text));
+
                 ui.Invoke(() => Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex = 1);
                 ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnInitPowerLinearPara")));
-                TextBox target5 = Lcm910.Find<TextBox>(page, "tbPowerLinearTargetPower5"), set5 = Lcm910.Find<TextBox>(page, "tbPowerLinearSetPower5");
                 Assert.Equal("50 50", ui.Invoke(() => target5.Text + " " + set5.Text));
                 ui.Invoke(() => set5.Text = "52");
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetPowerLinearPara")));

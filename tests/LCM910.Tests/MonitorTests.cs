@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 8: ring spot power (CS920), field-bus and beam-switch control monitors.</summary>
+    /// <summary>Issue 17 job 8, issue 34 job 3: ring spot power (CS920), field-bus and beam-switch control monitors.</summary>
     [Collection("LCM910")]
     public class MonitorTests
     {
@@ -34,8 +34,18 @@ namespace LCM910.Tests
                 Control ring = clsMainControl.ctrRingSpot;
                 Assert.Equal("3000 2000 1500 800", ui.Invoke(() => string.Join(" ", new[] { "tbRingParaCenterMaxPower", "tbRingParaRingMaxPower", "tbRingParaCenterCurPower", "tbRingParaRingCurPower" }
                     .Select(n => Lcm910.Find<TextBox>(ring, n).Text))));
-                ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(ring, "btnSetRingPara")));
-                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                // issue 34 job 3: the new powers are stored (SABP) and read back
+                TextBox center = Lcm910.Find<TextBox>(ring, "tbRingParaCenterCurPower"), edge = Lcm910.Find<TextBox>(ring, "tbRingParaRingCurPower");
+                foreach (var powers in new[] { new[] { "1700", "650" }, new[] { "1500", "800" } })
+                {
+                    ui.Invoke(() => { center.Text = powers[0]; edge.Text = powers[1]; });
+                    ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(ring, "btnSetRingPara")));
+                    Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.TakeMessageBox(ui));
+                    ui.Invoke(() => { center.Text = ""; edge.Text = ""; });
+                    ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(ring, "btnGetRingPara")));
+                    Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm910.TakeMessageBox(ui));
+                    Assert.Equal(powers[0] + " " + powers[1], ui.Invoke(() => center.Text + " " + edge.Text));
+                }
             }
             finally
             {
