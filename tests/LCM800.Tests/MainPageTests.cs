@@ -178,12 +178,26 @@ namespace LCM800.Tests
                     Rectangle rc = c.RectangleToScreen(c.ClientRectangle), rv = v.RectangleToScreen(v.ClientRectangle);
                     Assert.True(rc.Top == rv.Top && rc.Right <= rv.Left && rv.Left - rc.Right < 10, caption + " " + rc + " beside " + value + " " + rv);
                 }
+                // captions the first commit gives the same-named controls of 009_LCM510's main control, each beside its box
+                foreach (var (caption, value, text) in new[] { ("lblTitleFrequency", "tbControlFrequency", "频率[Hz]"), ("lblTitleDuty", "tbControlDutyCycle", "占空比[%]"), ("lblTitlePulseWidth", "tbControlPulseWidth", "脉宽[ms]") })
+                {
+                    Control c = Lcm.Get<Control>(ui.Form, caption), v = Lcm.Get<Control>(ui.Form, value);
+                    Rectangle rc = c.RectangleToScreen(c.ClientRectangle), rv = v.RectangleToScreen(v.ClientRectangle);
+                    Assert.True(c.Text == text && rc.Right <= rv.Left && rv.Left - rc.Right < 20 && rc.Top < rv.Bottom && rv.Top < rc.Bottom, caption + " " + c.Text + rc + " beside " + value + " " + rv);
+                }
+                Assert.Equal("读取", Lcm.Get<Control>(ui.Form, "btnReadPowerPara").Text);
                 // the title bar's picture buttons keep their short names
                 var titleBar = new[] { "lblExit", "lblMinSize", "lblAbout", "lblLicense", "lblSelectLanguage", "lblSelectMode", "lblSelectLaser" };
                 var named = All(ui.Form).Where(x => x.Visible && !(x is TextBoxBase) && !(x is ComboBox) && !titleBar.Contains(x.Name) && x.Text.Replace("_", "") != ""
                     && x.Name.ToLowerInvariant().EndsWith(x.Text.Replace("_", "").ToLowerInvariant())).Select(x => x.Name + "=" + x.Text);
                 Assert.Empty(named);
             });
+            // the master page's write-all button, its text whole
+            Lcm.Click(ui, "pbParaMasterControl_Click");
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrMasterControl != null && Lcm.Get<Control>(ui.Form, "Container").Controls.Contains(clsMainControl.ctrMasterControl)), "master page");
+            var writeAll = Lcm.Get<Button>(clsMainControl.ctrMasterControl, "btnSetAllPara");
+            Assert.Equal("写入激光器所有参数", ui.Invoke(() => writeAll.Text));
+            Assert.True(ui.Invoke(() => TextRenderer.MeasureText(writeAll.Text, writeAll.Font).Width < writeAll.Width), "text fits the button");
         }
     }
 }
