@@ -54,6 +54,11 @@ namespace LCM910.Tests
             {
                 Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page(LASER_TYPE.CS920);
+                // issue 33: the centre pulse width's caption stands just left of the centre value, the ring value after it
+                Control caption = Lcm910.Find<Label>(page, "lbl_063E00AC"), centre = Lcm910.Find<TextBox>(page, "tbCurrentInternalControlPulseWidth"),
+                        ring = Lcm910.Find<TextBox>(page, "tbCurrentInternalControlPulseWidthRing");
+                Assert.True(ui.Invoke(() => caption.Top == centre.Top && centre.Left - caption.Right >= 0 && centre.Left - caption.Right < 10
+                    && ring.Top == centre.Top && ring.Left > centre.Right), "pulse width caption beside the centre value");
                 TextBox percent = Lcm910.Find<TextBox>(page, "tbControlPowerPercentRing"), rate = Lcm910.Find<TextBox>(page, "tbControlFrequencyRing"),
                         pulse = Lcm910.Find<TextBox>(page, "tbControlPulseWidthRing");
                 ui.Invoke(() => { percent.Text = "20"; rate.Text = "3000"; pulse.Text = "0.1"; });

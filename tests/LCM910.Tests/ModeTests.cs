@@ -67,6 +67,9 @@ namespace LCM910.Tests
                 try
                 {
                     form = OpenMode(ui, (int)MODE.Control_Mode);
+                    // captions of 009_LCM510's FormMode (issue 33)
+                    Assert.Equal("修改密码", ui.Invoke(() => Lcm910.Find<Label>(form, "lblChangePassword").Text));
+                    Assert.Equal("取消", ui.Invoke(() => Lcm910.Find<Button>(form, "btnCancel").Text));
                     ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));
                     FormChangePassword change = ui.WaitForForm<FormChangePassword>();
                     string Change(string old, string new1, string new2)
@@ -95,7 +98,7 @@ namespace LCM910.Tests
                 }
                 Lcm910.CloseDialogs(ui);
                 form = OpenMode(ui, (int)MODE.Debug_Mode);
-
+                Assert.Equal("忘记密码", ui.Invoke(() => Lcm910.Find<Label>(form, "lblReset").Text));
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblReset")));
                 FormReset reset = ui.WaitForForm<FormReset>();
                 string Reset(string super)
