@@ -137,11 +137,12 @@ namespace DLL
         //发送数据
         public static void Publish(string message)
         {
-            message = mqttEncyptUtils.mqttEncrypt(message);
             if (_publishTitle == null || _publishTitle.Length < 3)
                 return;
             if (mqtt == null || !mqtt.IsConnected)
                 return;
+            // encrypted only when it is sent: the programs hand every laser answer here, connected or not
+            message = mqttEncyptUtils.mqttEncrypt(message);
             try
             {
                 mqtt.Publish(_publishTitle, System.Text.Encoding.Default.GetBytes(message));
@@ -154,11 +155,12 @@ namespace DLL
         //发送数据
         public static void Publish(string publishTitle,string message)
         {
-            message = mqttEncyptUtils.mqttEncrypt(message);
             if (publishTitle == null || publishTitle.Length < 3)
                 return;
             if (mqtt == null || !mqtt.IsConnected)
                 return;
+            // encrypted only when it is sent: the programs hand every laser answer here, connected or not
+            message = mqttEncyptUtils.mqttEncrypt(message);
             try
             {
                 mqtt.Publish(publishTitle, System.Text.Encoding.Default.GetBytes(message));

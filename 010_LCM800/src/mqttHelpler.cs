@@ -222,12 +222,13 @@ namespace LCM800
 
         public static void Publish(string message)
         {
-            message = mqttEncyptUtils.mqttEncrypt(message);
             if (_publishTitle == null|| _publishTitle.Length < 3)
                 return;
 
             if (mqtt == null || !mqtt.IsConnected)
                 return;
+            // encrypted only when it is sent: every laser answer is handed here, connected or not
+            message = mqttEncyptUtils.mqttEncrypt(message);
             try
             {
                 mqtt.Publish(_publishTitle, System.Text.Encoding.Default.GetBytes(message));
@@ -242,11 +243,11 @@ namespace LCM800
 
         public static void Publish(string publishTitle, string message)
         {
-            message = mqttEncyptUtils.mqttEncrypt(message);
             if (publishTitle == null || publishTitle.Length < 3)
                 return;
             if (mqtt == null || !mqtt.IsConnected)
                 return;
+            message = mqttEncyptUtils.mqttEncrypt(message);
             try
             {
                 mqtt.Publish(publishTitle, System.Text.Encoding.Default.GetBytes(message));
