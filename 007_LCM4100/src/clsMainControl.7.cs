@@ -176,10 +176,10 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.MasterModule_Title_QCW, "QCW", "QCW");
             AddLanguage(TITLE_NAME.MasterModule_Title_Basic, "Basic", "Basic");
             AddLanguage(TITLE_NAME.MasterModule_Title_Power, "Power", "Power");
-            AddLanguage(TITLE_NAME.MasterModule_Title_Temp, "Temp", "Temp");
+            AddLanguage(TITLE_NAME.MasterModule_Title_Temp, "温度监控", "Temp");
             AddLanguage(TITLE_NAME.MasterModule_Title_Water, "Water", "Water");
             AddLanguage(TITLE_NAME.MasterModule_Title_Correction, "Correction", "Correction");
-            AddLanguage(TITLE_NAME.MasterModule_Title_OpticalMonitor, "Optical Monitor", "Optical Monitor");
+            AddLanguage(TITLE_NAME.MasterModule_Title_OpticalMonitor, "光监控", "Optical Monitor");
             AddLanguage(TITLE_NAME.MasterModule_Title_MaterialNo, "Material No", "Material No");
             AddLanguage(TITLE_NAME.MasterModule_Title_LoadFromServer, "Load From Server", "Load From Server");
             AddLanguage(TITLE_NAME.MasterModule_Title_SaveToServer, "Save To Server", "Save To Server");
@@ -220,10 +220,10 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.MasterModule_Title_DCDCPinShortDetect, "DCDCPin Short Detect", "DCDCPin Short Detect");
             AddLanguage(TITLE_NAME.MasterModule_Title_DCDCAlarm, "DCDCAlarm", "DCDCAlarm");
             AddLanguage(TITLE_NAME.MasterModule_Title_DCDCStateOpen, "DCDCState Open", "DCDCState Open");
-            AddLanguage(TITLE_NAME.MasterModule_Title_CurrentTemp, "Current Temp", "Current Temp");
+            AddLanguage(TITLE_NAME.MasterModule_Title_CurrentTemp, "当前温度[℃]", "Current Temp");
             AddLanguage(TITLE_NAME.MasterModule_Title_CurrentV, "Current V", "Current V");
-            AddLanguage(TITLE_NAME.MasterModule_Title_MicrothermAlarm, "Microtherm Alarm", "Microtherm Alarm");
-            AddLanguage(TITLE_NAME.MasterModule_Title_HighAlarm, "High Alarm", "High Alarm");
+            AddLanguage(TITLE_NAME.MasterModule_Title_MicrothermAlarm, "低温报警", "Microtherm Alarm");
+            AddLanguage(TITLE_NAME.MasterModule_Title_HighAlarm, "高温报警", "High Alarm");
             AddLanguage(TITLE_NAME.MasterModule_Title_OpenAlarm, "Open Alarm", "Open Alarm");
             AddLanguage(TITLE_NAME.MasterModule_Title_ShortAlarm, "Short Alarm", "Short Alarm");
             AddLanguage(TITLE_NAME.MasterModule_Title_LowValue, "Low Value", "Low Value");
@@ -284,7 +284,7 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.Main_Title_Log, "日志", "Log");
             AddLanguage(TITLE_NAME.Main_Title_Program, "程序设置", "Program");
             AddLanguage(TITLE_NAME.Main_Title_MasterModule, "主控模块", "Master module");
-            AddLanguage(TITLE_NAME.Main_Title_QDMonitor, "QDMonitor", "QDMonitor");
+            AddLanguage(TITLE_NAME.Main_Title_QDMonitor, "QD监控", "QDMonitor");
             AddLanguage(TITLE_NAME.Main_Title_ACDCModule, "ACDC模块", "ACDC module");
             AddLanguage(TITLE_NAME.Main_Title_DCDCModule, "DCDC模块", "DCDC module");
             AddLanguage(TITLE_NAME.Main_Title_SoftName, "激光器控制软件", "Fiber Laser Control");
@@ -320,14 +320,14 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.Main_Title_ADMode, "AD模式", "Analog control");
             AddLanguage(TITLE_NAME.Main_Title_Linear, "Linear", "Linear");
             AddLanguage(TITLE_NAME.Main_Title_ExternalEnable, "外部使能", "External enable");
-            AddLanguage(TITLE_NAME.Main_Title_ExternalEmission, "External Emission", "External Emission");
+            AddLanguage(TITLE_NAME.Main_Title_ExternalEmission, "外部出光", "External Emission");
             AddLanguage(TITLE_NAME.Main_Title_ExternalModulation, "外部调制", "External modulation");
             AddLanguage(TITLE_NAME.Main_Title_InternalModulation, "内部调制", "Internal modulation");
             AddLanguage(TITLE_NAME.Main_Title_ControlPowerPercent, "功率[%]", "Power[%]");
             AddLanguage(TITLE_NAME.Main_Title_ControlPowerValue, "功率[W]", "Power[W]");
             AddLanguage(TITLE_NAME.Main_Msg_ReadFailure, "读取失败", "Read failure");
             AddLanguage(TITLE_NAME.Main_Title_Param, "Param", "Param");
-            AddLanguage(TITLE_NAME.Main_Title_visiblelight, "visiblelight", "visiblelight");
+            AddLanguage(TITLE_NAME.Main_Title_visiblelight, "可见光", "visiblelight");
             AddLanguage(TITLE_NAME.Main_Title_REMMode, "REMMode", "REMMode");
             AddLanguage(TITLE_NAME.Main_Log_No, "序号", "No");
             AddLanguage(TITLE_NAME.Main_Log_Time, "时间", "Time");
@@ -375,7 +375,7 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.MasterModule_Title_DCDCgivenvoltage1, "DCDCgivenvoltage1", "DCDCgivenvoltage1");
             AddLanguage(TITLE_NAME.MasterModule_Title_DCDCgivenvoltage2, "DCDCgivenvoltage2", "DCDCgivenvoltage2");
             AddLanguage(TITLE_NAME.MasterModule_Title_Electricpower, "Electricpower", "Electricpower");
-            AddLanguage(TITLE_NAME.MasterModule_Title_DetectVoltage, "Detect Voltage", "Detect Voltage");
+            AddLanguage(TITLE_NAME.MasterModule_Title_DetectVoltage, "监控电压[V]", "Detect Voltage");
             AddLanguage(TITLE_NAME.MasterModule_Title_MCP, "MCP", "MCP");
             AddLanguage(TITLE_NAME.MasterModule_Title_Primarypower, "Primarypower", "Primarypower");
             AddLanguage(TITLE_NAME.MasterModule_Title_Secondarypower, "Secondarypower", "Secondarypower");
@@ -404,19 +404,19 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.MasterModule_Title_KeyVerson, "Key Verson", "Key Verson");
             AddLanguage(TITLE_NAME.MasterModule_Title_Key, "Key", "Key");
             AddLanguage(TITLE_NAME.MasterModule_Title_Parameterconfiguration, "Parameterconfiguration", "Parameterconfiguration");
-            AddLanguage(TITLE_NAME.MasterModule_Title_ThermostatClose, "Thermostat Close", "Thermostat Close");
+            AddLanguage(TITLE_NAME.MasterModule_Title_ThermostatClose, "温控开关闭合", "Thermostat Close");
             AddLanguage(TITLE_NAME.MasterModule_Title_HighAccuracy, "High Accuracy", "High Accuracy");
             AddLanguage(TITLE_NAME.MasterModule_Title_Init, "Init", "Init");
-            AddLanguage(TITLE_NAME.MasterModule_Title_AlarmThreshold, "Alarm Threshold", "Alarm Threshold");
-            AddLanguage(TITLE_NAME.MasterModule_Title_Cryogenicthresholdd, "Cryogenicthresholdd", "Cryogenicthresholdd");
-            AddLanguage(TITLE_NAME.MasterModule_Title_Highthreshold, "Highthreshold", "Highthreshold");
-            AddLanguage(TITLE_NAME.MasterModule_Title_CryogenicProtect, "Cryogenic Protect", "Cryogenic Protect");
-            AddLanguage(TITLE_NAME.MasterModule_Title_HighProtect, "High Protect", "High Protect");
-            AddLanguage(TITLE_NAME.MasterModule_Title_TempSwitchProtect, "Temp Switch Protect", "Temp Switch Protect");
+            AddLanguage(TITLE_NAME.MasterModule_Title_AlarmThreshold, "报警阈值电压", "Alarm Threshold");
+            AddLanguage(TITLE_NAME.MasterModule_Title_Cryogenicthresholdd, "低温阈值", "Cryogenicthresholdd");
+            AddLanguage(TITLE_NAME.MasterModule_Title_Highthreshold, "高温阈值", "Highthreshold");
+            AddLanguage(TITLE_NAME.MasterModule_Title_CryogenicProtect, "低温保护", "Cryogenic Protect");
+            AddLanguage(TITLE_NAME.MasterModule_Title_HighProtect, "高温保护", "High Protect");
+            AddLanguage(TITLE_NAME.MasterModule_Title_TempSwitchProtect, "温控开关保护", "Temp Switch Protect");
             AddLanguage(TITLE_NAME.Main_Title_DehumidityModule, "除湿模块", "Dehumidity module");
             AddLanguage(TITLE_NAME.Main_Title_FieldBusModule, "Field Bus Module", "Field Bus Module");
             AddLanguage(TITLE_NAME.Main_Title_Healthy, "Healthy", "Healthy");
-            AddLanguage(TITLE_NAME.MasterModule_Title_PowerCal, "Power Cal", "Power Cal");
+            AddLanguage(TITLE_NAME.MasterModule_Title_PowerCal, "功率校准", "Power Cal");
             AddLanguage(TITLE_NAME.Msg_LoadFileError, "Load File Error", "Load File Error");
             AddLanguage(TITLE_NAME.Msg_FileUploadFail, "File Upload Fail", "File Upload Fail");
             AddLanguage(TITLE_NAME.Msg_UploadSuccess, "Upload Success", "Upload Success");
@@ -489,12 +489,12 @@ namespace LCM4100
             AddLanguage(TITLE_NAME.Fible_OutputPower, "Output Power", "Output Power");
             AddLanguage(TITLE_NAME.Fible_ChoosePro, "Choose Pro", "Choose Pro");
             AddLanguage(TITLE_NAME.Fible_SelectShutter, "Select Shutter", "Select Shutter");
-            AddLanguage(TITLE_NAME.Title_StartCal, "Start Cal", "Start Cal");
-            AddLanguage(TITLE_NAME.Title_StopCal, "Stop Cal", "Stop Cal");
-            AddLanguage(TITLE_NAME.Power_SetPower, "Set Power", "Set Power");
-            AddLanguage(TITLE_NAME.Power_Current, "Current", "Current");
-            AddLanguage(TITLE_NAME.Power_Deviation, "Deviation", "Deviation");
-            AddLanguage(TITLE_NAME.Power_Modifier, "Modifier", "Modifier");
+            AddLanguage(TITLE_NAME.Title_StartCal, "开始校准", "Start Cal");
+            AddLanguage(TITLE_NAME.Title_StopCal, "停止校准", "Stop Cal");
+            AddLanguage(TITLE_NAME.Power_SetPower, "设定功率", "Set Power");
+            AddLanguage(TITLE_NAME.Power_Current, "当前功率", "Current");
+            AddLanguage(TITLE_NAME.Power_Deviation, "偏差", "Deviation");
+            AddLanguage(TITLE_NAME.Power_Modifier, "修正系数", "Modifier");
         }
 
         private static void AddLanguage(TITLE_NAME titleName, string titleCH, string titleEN)
