@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LCM4100;
@@ -59,6 +60,21 @@ namespace LCM4100.Tests
             Assert.True(app.Ui.WaitUntil(() => IsGreen(bit1)));
             Assert.False(app.Ui.Invoke(() => IsGreen(bit2)));
             app.Ui.Invoke(() => clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_MAIN);
+        }
+
+        [Fact]
+        public void FieldBusLampIsCaptionedByItsRegistersName()
+        {
+            app.Ui.Invoke(() =>
+            {
+                Control lamp = AppFixture.Find(clsMainControl.ctrFieldBus, "pbBus2RecByte1Bit1");
+                Label caption = lamp.Parent.Controls.OfType<Label>().Where(l => l.Top < lamp.Bottom && l.Bottom > lamp.Top && l.Right <= lamp.Left)
+                    .OrderBy(l => lamp.Left - l.Right).First();
+                // LCM4100's bit table names no field-bus bit, so the lamp's register (bus 2 = module 51, RecData1) names it.
+                Assert.Equal("", clsMainControl.GetBitParaName((int)FIELDBUS_ID.RecData1, (int)MODULE_ID.FieldBus2, 0));
+                Assert.Equal(clsMainControl.GetParaName((int)FIELDBUS_ID.RecData1, (int)MODULE_ID.FieldBus2), caption.Text);
+                Assert.True(lamp.Left - caption.Right < 10, caption.Bounds + " beside " + lamp.Bounds);
+            });
         }
     }
 }
