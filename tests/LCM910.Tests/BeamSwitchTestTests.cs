@@ -18,7 +18,7 @@ namespace LCM910.Tests
             Lcm910.CloseDialogs(Ui);
         }
 
-        private static void Verb(SHORT_MSG_TYPE verb)
+        internal static void Verb(SHORT_MSG_TYPE verb)
         {
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
             clsMainControl.ShortMsgType = verb;

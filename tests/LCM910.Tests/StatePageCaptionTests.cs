@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LCM910;
@@ -20,19 +19,6 @@ namespace LCM910.Tests
             Lcm910.CloseDialogs(Ui);
         }
 
-        private static bool Green(PictureBox pb)
-        {
-            return pb.Image is Bitmap b && b.GetPixel(b.Width / 2, b.Height / 2).G > 150 && b.GetPixel(b.Width / 2, b.Height / 2).R < 100;
-        }
-
-        private static void Verb(SHORT_MSG_TYPE verb)
-        {
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
-            clsMainControl.ShortMsgType = verb;
-            clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(verb));
-            clsMainControl.CheckShortMsgResult(3, false);
-        }
-
         [Fact]
         public void Main_power_lamp_of_the_master_state_page_has_its_bit_name_and_follows_the_bit()
         {
@@ -47,14 +33,14 @@ namespace LCM910.Tests
             bool on = clsMainControl.GetBitState(62, 0x70081, 11);
             try
             {
-                Verb(on ? SHORT_MSG_TYPE.MPWROFF : SHORT_MSG_TYPE.MPWRON);
-                Assert.True(ui.WaitUntil(() => Green(lamp) == !on), "lamp follows the bit once switched");
-                Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
-                Assert.True(ui.WaitUntil(() => Green(lamp) == on), "and back");
+                BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWROFF : SHORT_MSG_TYPE.MPWRON);
+                Assert.True(ui.WaitUntil(() => StatusScreenTests.Green(lamp) == !on), "lamp follows the bit once switched");
+                BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
+                Assert.True(ui.WaitUntil(() => StatusScreenTests.Green(lamp) == on), "and back");
             }
             finally
             {
-                Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
+                BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
             }
         }
     }

@@ -21,7 +21,7 @@ namespace LCM910.Tests
             Lcm910.CloseDialogs(Ui);
         }
 
-        private static bool Green(PictureBox pb)
+        internal static bool Green(PictureBox pb)
         {
             return pb.Image is Bitmap b && b.GetPixel(b.Width / 2, b.Height / 2).G > 150 && b.GetPixel(b.Width / 2, b.Height / 2).R < 100;
         }
