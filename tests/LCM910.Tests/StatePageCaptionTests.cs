@@ -1,0 +1,47 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LCM910;
+using Tests.Shared;
+using Xunit;
+
+namespace LCM910.Tests
+{
+    /// <summary>Issue 40 job 3: a lamp of the master module's state page has its bit's dictionary name beside it and follows the bit.</summary>
+    [Collection("LCM910")]
+    public class StatePageCaptionTests
+    {
+        private readonly UiHost Ui;
+
+        public StatePageCaptionTests(Lcm910App app)
+        {
+            Ui = app.Ui;
+            Lcm910.CloseDialogs(Ui);
+        }
+
+        [Fact]
+        public void Main_power_lamp_of_the_master_state_page_has_its_bit_name_and_follows_the_bit()
+        {
+            var ui = Ui;
+            Control master = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+            PictureBox lamp = Lcm910.Find<PictureBox>(master, "pbStateMainPowerOn");
+            string caption = ui.Invoke(() => lamp.Parent.Controls.OfType<Label>()
+                .Single(l => l.Left == lamp.Right + 2 && Math.Abs(l.Top - lamp.Top) <= 4 && l.Width > 0).Text);
+            string name = clsMainControl.BitDataBuffer.Values.Single(b => b.moduleID == MODULE_ID.MasterControl && b.controlID == 0x70081 && b.index == 11).bitParaName_CH;
+            Assert.Equal("主电源上电", name);
+            Assert.Equal(name, caption);
+            bool on = clsMainControl.GetBitState(62, 0x70081, 11);
+            try
+            {
+                BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWROFF : SHORT_MSG_TYPE.MPWRON);
+                Assert.True(ui.WaitUntil(() => StatusScreenTests.Green(lamp) == !on), "lamp follows the bit once switched");
+                BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
+                Assert.True(ui.WaitUntil(() => StatusScreenTests.Green(lamp) == on), "and back");
+            }
+            finally
+            {
+                BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
+            }
+        }
+    }
+}
