@@ -281,6 +281,7 @@ namespace LCM910
 
         private void btnShowPowerLinearCruve_Click(object sender, EventArgs e)
         {
+            ShowPowerLinearCurve();
         }
     }
 }

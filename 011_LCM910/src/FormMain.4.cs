@@ -92,20 +92,19 @@ namespace LCM910
                 clsMainControl.GetBitState(62, 0x70001, 20))
             {
                 //显示大于10个模组时的显示Setting
-                this.pModuleList1.Location = new Point(9, this.pModuleList1.Location.Y);
-                // This branch runs when any of bits 11 to 20 of 0x70001 is set. Three lists then
-                // share the width, so the first two move left to x 9 and 181 and the third is
-                // shown.
-                this.pModuleList2.Location = new Point(181, this.pModuleList2.Location.Y);
+                this.pModuleList1.Location = new Point(6, this.pModuleList1.Location.Y);
+                // This branch runs when any of bits 11 to 20 of 0x70001 is set. The lists stand
+                // one below the other (FormMain.resx), their panels four to a row, at x 6; the
+                // third is shown.
+                this.pModuleList2.Location = new Point(6, this.pModuleList2.Location.Y);
                 this.pModuleList3.Visible = true;
             }
             else
             {
                 //隐藏大于10个模组时的显示Setting
-                this.pModuleList1.Location = new Point(150, this.pModuleList1.Location.Y);
-                // With bits 11 to 20 all clear, only two lists show, and they are spread out to x
-                // 150 and 400.
-                this.pModuleList2.Location = new Point(400, this.pModuleList2.Location.Y);
+                this.pModuleList1.Location = new Point(6, this.pModuleList1.Location.Y);
+                // With bits 11 to 20 all clear, only the first two lists show, at the same x 6.
+                this.pModuleList2.Location = new Point(6, this.pModuleList2.Location.Y);
                 this.pModuleList3.Visible = false;
             }
         }
