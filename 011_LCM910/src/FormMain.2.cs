@@ -103,6 +103,8 @@ namespace LCM910
         public FormMain()
         {
             InitializeComponent();
+            // A module page fills the container beside the module tree; one taller than the tab scrolls.
+            Container.ControlAdded += (s, e) => { if (e.Control is ScrollableControl page) page.AutoScroll = true; };
         }
 
         private void FormMain_Load(object sender, EventArgs e)

@@ -95,6 +95,32 @@ namespace LCM910.Tests
             }
         }
 
+        /// <summary>Issue 40 job 4: the show-curve button draws the points set on the page (set power blue, target red).</summary>
+        [Fact]
+        public void Power_linearity_curve_shows_the_points_on_the_page()
+        {
+            var ui = Ui;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
+            Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
+            ui.Invoke(() =>
+            {
+                foreach (string prefix in new[] { "tbPowerLinearSetPower", "tbPowerLinearTargetPower", "tbPowerLinearSetPowerRing" })
+                    for (int i = 0; i < 32; i++)
+                        Lcm910.Find<TextBox>(page, prefix + i).Text = "";
+                Lcm910.Find<TextBox>(page, "tbPowerLinearSetPower1").Text = "50";
+                Lcm910.Find<TextBox>(page, "tbPowerLinearSetPower2").Text = "100";
+                Lcm910.Find<TextBox>(page, "tbPowerLinearTargetPower1").Text = "100";
+            });
+            ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnShowPowerLinearCruve")));
+            Form curve = null;
+            Assert.True(ui.WaitUntil(() => (curve = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "FormPowerLinearCurve")) != null), "curve shown");
+            // 640x400 bitmap, 40 px margin, x to point 2 and y to 100: point 1 at (335, 185) set, (335, 10) target
+            var bmp = (System.Drawing.Bitmap)ui.Invoke(() => Lcm910.Find<PictureBox>(curve, "pbCurve").Image);
+            System.Drawing.Color set = bmp.GetPixel(335, 185), target = bmp.GetPixel(335, 10);
+            ui.Invoke(() => curve.Close());
+            Assert.True(set.B > 200 && set.R < 100 && target.R > 200 && target.B < 100, set + " " + target);
+        }
+
         [Fact]
         public void Model_time_use_time_fibre_break_and_device_password_are_written_to_the_laser()
         {
