@@ -1,7 +1,7 @@
 // LCM910's copy of 010_LCM800/src/CtrMasterControl.PowerLinearCurve.cs for its own master page (each program is
-// its own assembly): btnShowPowerLinearCruve_Click draws the page's point boxes, set power (tbPowerLinearSetPower0-31)
-// blue, target power (tbPowerLinearTargetPower0-31) red and ring set power (tbPowerLinearSetPowerRing0-31) green,
-// each against its point number.
+// its own assembly): btnShowPowerLinearCruve_Click draws the page's point boxes, set power (tbPowerLinearSetPower)
+// blue, target power (tbPowerLinearTargetPower) red and ring set power (tbPowerLinearSetPowerRing) green, each against
+// its point number: boxes 0-10, or 0-31 where cbxPowerLinearMode is on its 32-point item (as ShowReadPowerLinearResult).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,7 +14,7 @@ namespace LCM910
         private List<PointF> PowerLinearPoints(string prefix)
         {
             List<PointF> points = new List<PointF>();
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < (cbxPowerLinearMode.SelectedIndex == 2 ? 32 : 11); i++)
             {
                 Control[] found = this.Controls.Find(prefix + i, true);
                 float value;
