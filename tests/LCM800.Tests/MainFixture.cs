@@ -31,6 +31,8 @@ namespace LCM800.Tests
             // two verbs LCM800 never sends switch the master's high-temperature alarm, as the laser would
             Sim.Edit(seed, "\"RERR\": [", "\"EWPM\": [ \"073E0081 1 1\" ], \"DWPM\": [ \"073E0081 1 0\" ],\n    \"RERR\": [");
             Sim.Edit(seed, "\"RERR\": [ \"073E0381 * 0\" ]", "\"RERR\": [ \"073E0281 * 0\" ]");
+            // two more verbs LCM800 never sends switch optical module 1's ACDC1 input (1/0x70081 bit 2)
+            Sim.Edit(seed, "\"RERR\": [", "\"ECOE\": [ \"07010081 2 1\" ], \"ECOD\": [ \"07010081 2 0\" ],\n    \"RERR\": [");
             // registers the seed does not list read as 0 (the module pages' settings)
             Sim.Edit(seed, "\"unknown_registers\": \"nopara\"", "\"unknown_registers\": \"zero\"");
             // the industrial computer's servers in the Linux form: main and backup host and port
