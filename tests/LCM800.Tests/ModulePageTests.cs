@@ -89,24 +89,31 @@ namespace LCM800.Tests
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm.MessageBoxText(ui));
         }
     
+        /// <summary>Opens optical module 1's page from the module tree in diagnostics mode (the caller sets the mode back).</summary>
+        private CtrOpticalModule OpenOpticalModule1()
+        {
+            Lcm.EnterMode(ui, MODE.Diagnostics_Mode);
+            Assert.True(ui.WaitUntil(() => Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemModulePara").Visible), "module tab");
+            ui.Invoke(() =>
+            {
+                Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemModulePara");
+                var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "1");
+                ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            });
+            Assert.True(ui.WaitUntil(() => clsMainControl.ctrOpticalModule != null && clsMainControl.ctrOpticalModule.Visible
+                && clsMainControl.ctrOpticalModule.opticalModuleID == MODULE_ID.OpticalModule1), "optical module 1 page");
+            return clsMainControl.ctrOpticalModule;
+        }
+
         /// <summary>Issue 32: an optical module page opened from the tree brings up no message box and shows its values in the tab.</summary>
         [Fact]
         public void Optical_module_page_opens_from_the_tree_quietly_and_in_view()
         {
-            Lcm.EnterMode(ui, MODE.Diagnostics_Mode);
             try
             {
-                Assert.True(ui.WaitUntil(() => Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemModulePara").Visible), "module tab");
-                ui.Invoke(() =>
-                {
-                    Lcm.Get<DevComponents.DotNetBar.TabControl>(ui.Form, "tabControl").SelectedTab = Lcm.Get<DevComponents.DotNetBar.TabItem>(ui.Form, "tabItemModulePara");
-                    var tree = Lcm.Get<TreeView>(ui.Form, "treeViewSlaveControl");
-                    TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Tag != null && n.Tag.ToString() == "1");
-                    ui.Form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(ui.Form, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
-                });
-                Assert.True(ui.WaitUntil(() => clsMainControl.ctrOpticalModule != null && clsMainControl.ctrOpticalModule.Visible
-                    && clsMainControl.ctrOpticalModule.opticalModuleID == MODULE_ID.OpticalModule1), "optical module 1 page");
+                OpenOpticalModule1();
                 Assert.Null(Lcm.MessageBoxText(ui, 3));
                 var page = clsMainControl.ctrOpticalModule;
                 Lcm.Click(ui, "btnReadBasicPara_Click", page);
@@ -114,6 +121,50 @@ namespace LCM800.Tests
                 var box = ui.Invoke(() => page.Controls.Find("tbCorrectPA", true).First());
                 // the value read (a power compensation test may have changed it from the seed's 250)
                 Assert.True(ui.WaitUntil(() => box.Text == clsMainControl.GetParaValue(1, 0x60000) && box.Text.EndsWith(".000") && Lcm.InView(box)), "value in view: " + ui.Invoke(() => box.Text));
+            }
+            finally
+            {
+                clsMainControl.mode = MODE.Monitor_Mode;
+            }
+        }
+
+        /// <summary>Issue 39 item 1: a lamp and a box of optical module 1's page carry their register's (bit's) dictionary name beside them; the lamp follows its bit.</summary>
+        [Fact]
+        public void Optical_module_lamp_and_box_show_their_dictionary_names_and_the_lamp_follows_its_bit()
+        {
+            try
+            {
+                var page = OpenOpticalModule1();
+                Label Caption(Control control, string name) => ui.Invoke(() => control.Parent.Controls.OfType<Label>().FirstOrDefault(l => l.Text == name));
+
+                // the lamp lit from 1/0x70081 bit 2 (CtrOpticalModule.3.cs): its bit's name to its right on its row
+                var lamp = Lcm.Get<PictureBox>(page, "pbStateACDC1Input");
+                string bitName = clsMainControl.BitDataBuffer[clsMainControl.GetBitCompleteID(1, 0x70081, 2)].bitParaName_CH;
+                Assert.Equal("AC/DC1输入", bitName);
+                Label lampCaption = Caption(lamp, bitName);
+                Assert.NotNull(lampCaption);
+                ui.Invoke(() =>
+                {
+                    Assert.InRange(lampCaption.Left - lamp.Right, 0, 8);
+                    Assert.InRange(lampCaption.Top + lampCaption.Height / 2, lamp.Top, lamp.Bottom);
+                });
+
+                // the box filled from and set to 1/0x6010A (CtrOpticalModule.4.cs): its register's name to its left
+                var box = Lcm.Get<TextBox>(page, "tbEmissionCurrentMO");
+                Label boxCaption = Caption(box, clsMainControl.DataBuffer[clsMainControl.GetCompleteID(1, 0x6010A)].paraName_CH);
+                Assert.NotNull(boxCaption);
+                ui.Invoke(() =>
+                {
+                    Assert.InRange(box.Left - boxCaption.Right, 0, 8);
+                    Assert.InRange(boxCaption.Top + boxCaption.Height / 2, box.Top, box.Bottom);
+                });
+
+                // the lamp follows its bit in the laser (the stand-in's verbs ECOE/ECOD switch 1/0x70081 bit 2)
+                System.Func<int> colour = () => ui.Invoke(() => lamp.Image == null ? 0 : ((System.Drawing.Bitmap)lamp.Image).GetPixel(lamp.Image.Width / 2, lamp.Image.Height / 2).ToArgb());
+                Sim.Command("ECOE");
+                Assert.True(ui.WaitUntil(() => colour() == System.Drawing.Color.Green.ToArgb()), "lamp on with its bit");
+                Sim.Command("ECOD");
+                Assert.True(ui.WaitUntil(() => colour() == System.Drawing.Color.Gray.ToArgb()), "lamp off with its bit");
             }
             finally
             {
