@@ -475,8 +475,8 @@ namespace LCM800
             this.groupBox5.Controls.Add(this.label36);
             this.groupBox5.Controls.Add(this.label44);
             this.groupBox5.Controls.Add(this.label26);
-            this.groupBox5.Controls.Add(this.label43);
-            this.groupBox5.Controls.Add(this.label14);
+            this.groupBox1.Controls.Add(this.label43);
+            this.groupBox1.Controls.Add(this.label14);
             this.groupBox4.Controls.Add(this.pbStateRealChannel3);
             this.groupBox4.Controls.Add(this.pbStateSetChannel3);
             this.groupBox4.Controls.Add(this.pbStateRealChannel6);
@@ -707,10 +707,10 @@ namespace LCM800
             this.groupBox20.Controls.Add(this.label147);
             this.groupBox20.Controls.Add(this.label148);
             this.tabControlPanel5.Controls.Add(this.groupBox1);
-            this.groupBox20.Controls.Add(this.label39);
-            this.groupBox20.Controls.Add(this.label38);
-            this.groupBox20.Controls.Add(this.label2);
-            this.groupBox20.Controls.Add(this.label100);
+            this.groupBox1.Controls.Add(this.label39);
+            this.groupBox1.Controls.Add(this.label38);
+            this.groupBox10.Controls.Add(this.label2);
+            this.groupBox10.Controls.Add(this.label100);
             this.groupBox3.Controls.Add(this.pbAlarmCommunicationAlarm);
             this.groupBox3.Controls.Add(this.pbAlarmModBusAlarm);
             this.groupBox3.Controls.Add(this.pbAlarmAbsorberTemp);
@@ -720,9 +720,9 @@ namespace LCM800
             this.groupBox3.Controls.Add(this.label1);
             this.groupBox3.Controls.Add(this.label16);
             this.groupBox3.Controls.Add(this.label27);
-            this.groupBox3.Controls.Add(this.label29);
-            this.groupBox3.Controls.Add(this.label34);
-            this.groupBox3.Controls.Add(this.label37);
+            this.groupBox1.Controls.Add(this.label29);
+            this.groupBox1.Controls.Add(this.label34);
+            this.groupBox1.Controls.Add(this.label37);
             this.groupBox1.Controls.Add(this.tbPCBVersion);
             this.groupBox1.Controls.Add(this.label66);
             this.groupBox1.Controls.Add(this.pbStateReady);
