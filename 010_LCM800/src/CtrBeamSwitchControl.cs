@@ -227,7 +227,7 @@ namespace LCM800
             clsMainControl.SetPicBoxState(pbFastBreak1, 59, 459137, 6, Color.Gray, Color.Red);
             clsMainControl.SetPicBoxState(pbMotorSignal1, 59, 459137, 7, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbInternalGuideLight1, 59, 459137, 8, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInternalGuideLight1, 59, 459137, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSafeDoor1, 59, 459137, 9, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableA1, 59, 459137, 10, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableB1, 59, 459137, 11, Color.Gray, Color.Green);
 
@@ -241,7 +241,7 @@ namespace LCM800
             clsMainControl.SetPicBoxState(pbFastBreak2, 59, 459393, 6, Color.Gray, Color.Red);
             clsMainControl.SetPicBoxState(pbMotorSignal2, 59, 459393, 7, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbInternalGuideLight2, 59, 459393, 8, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInternalGuideLight2, 59, 459393, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSafeDoor2, 59, 459393, 9, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableA2, 59, 459393, 10, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableB2, 59, 459393, 11, Color.Gray, Color.Green);
 
@@ -255,7 +255,7 @@ namespace LCM800
             clsMainControl.SetPicBoxState(pbFastBreak3, 59, 459649, 6, Color.Gray, Color.Red);
             clsMainControl.SetPicBoxState(pbMotorSignal3, 59, 459649, 7, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbInternalGuideLight3, 59, 459649, 8, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInternalGuideLight3, 59, 459649, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSafeDoor3, 59, 459649, 9, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableA3, 59, 459649, 10, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableB3, 59, 459649, 11, Color.Gray, Color.Green);
 
@@ -269,7 +269,7 @@ namespace LCM800
             clsMainControl.SetPicBoxState(pbFastBreak4, 59, 459905, 6, Color.Gray, Color.Red);
             clsMainControl.SetPicBoxState(pbMotorSignal4, 59, 459905, 7, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbInternalGuideLight4, 59, 459905, 8, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInternalGuideLight4, 59, 459905, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSafeDoor4, 59, 459905, 9, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableA4, 59, 459905, 10, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableB4, 59, 459905, 11, Color.Gray, Color.Green);
 
@@ -283,7 +283,7 @@ namespace LCM800
             clsMainControl.SetPicBoxState(pbFastBreak5, 59, 460161, 6, Color.Gray, Color.Red);
             clsMainControl.SetPicBoxState(pbMotorSignal5, 59, 460161, 7, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbInternalGuideLight5, 59, 460161, 8, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInternalGuideLight5, 59, 460161, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSafeDoor5, 59, 460161, 9, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableA5, 59, 460161, 10, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableB5, 59, 460161, 11, Color.Gray, Color.Green);
 
@@ -297,7 +297,7 @@ namespace LCM800
             clsMainControl.SetPicBoxState(pbFastBreak6, 59, 460417, 6, Color.Gray, Color.Red);
             clsMainControl.SetPicBoxState(pbMotorSignal6, 59, 460417, 7, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbInternalGuideLight6, 59, 460417, 8, Color.Gray, Color.Green);
-            clsMainControl.SetPicBoxState(pbInternalGuideLight6, 59, 460417, 9, Color.Gray, Color.Green);
+            clsMainControl.SetPicBoxState(pbSafeDoor6, 59, 460417, 9, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableA6, 59, 460417, 10, Color.Gray, Color.Green);
             clsMainControl.SetPicBoxState(pbLaserEnableB6, 59, 460417, 11, Color.Gray, Color.Green);
         }
