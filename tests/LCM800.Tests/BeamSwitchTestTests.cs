@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Tests.Shared;
@@ -15,6 +16,26 @@ namespace LCM800.Tests
         public BeamSwitchTestTests(MainFixture fixture)
         {
             ui = fixture.Ui;
+        }
+
+        [Fact]
+        public void Test_page_lays_its_channel_rows_log_curve_and_buttons_within_the_tab()
+        {
+            // issue 39 job 4: channel check boxes 光闸通道一…四, nothing off the page or overlapping
+            var page = ui.Invoke(() => Lcm.Get<Control>(ui.Form, "tabControlPanel2"));
+            Assert.Equal(new[] { "光闸通道一", "光闸通道二", "光闸通道三", "光闸通道四" },
+                ui.Invoke(() => new[] { 1, 2, 3, 4 }.Select(i => Lcm.Get<CheckBox>(ui.Form, "cbxBeamSwitchTest_Channel" + i).Text).ToArray()));
+            ui.Invoke(() =>
+            {
+                var all = page.Controls.Cast<Control>().ToList();
+                foreach (var c in all)
+                {
+                    Assert.True(page.ClientRectangle.Contains(c.Bounds), c.Name + " " + c.Bounds + " outside " + page.ClientRectangle);
+                    Assert.DoesNotContain(all, o => o != c && o.Bounds.IntersectsWith(c.Bounds));
+                }
+                var tab = Lcm.Get<Control>(ui.Form, "tabControl1");
+                Assert.True(tab.Parent.ClientRectangle.Contains(tab.Bounds), "tabControl1 " + tab.Bounds + " in " + tab.Parent.ClientRectangle);
+            });
         }
 
         [Fact]

@@ -34,6 +34,9 @@ namespace LCM800.Tests
                 // control mode: the program's password (LCM800.exe.config "Password")
                 Lcm.Click(ui, "pbSelectMode_Click");
                 var mode = ui.WaitForForm<FormMode>();
+                // issue 39 jobs 2-3: the title bar and the mode dialog show 002's and 009's captions, not control names
+                Assert.Equal("选择激光器|模式|选择语言|授权|关于|最小化|退出", string.Join("|", new[] { "lblSelectLaser", "lblSelectMode", "lblSelectLanguage", "lblLicense", "lblAbout", "lblMinSize", "lblExit" }.Select(n => Lcm.Text(ui, n))));
+                Assert.Equal("确定|取消|修改密码", ui.Invoke(() => string.Join("|", new[] { "btnSet", "btnCancel", "lblChangePassword" }.Select(n => Lcm.Get<Control>(mode, n).Text))));
                 ChooseMode(mode, MODE.Control_Mode, "000000");
                 Assert.Equal(failed, Lcm.MessageBoxText(ui));
                 Assert.Equal(MODE.Monitor_Mode, clsMainControl.mode);
