@@ -37,6 +37,29 @@ namespace LCM800.Tests
         }
 
         [Fact]
+        public void Module_state_rows_and_status_boxes_carry_their_register_names()
+        {
+            // issue 39 job 1 (FormMain's pages): names from the parameter/bit tables beside the values and lamps
+            ui.Invoke(() =>
+            {
+                string Left(string name)
+                {
+                    var c = Lcm.Get<Control>(ui.Form, name);
+                    return c.Parent.Controls.OfType<Label>().Where(l => l.Right <= c.Left && l.Top < c.Bottom && l.Bottom > c.Top)
+                        .OrderBy(l => c.Left - l.Right).First().Text;
+                }
+                Assert.Equal("冷却水温度监控1温度值[℃]", Left("tbWaterTempMonitor1"));
+                Assert.Equal("激光器当前水流量3", Left("tbLaserCurrentWaterFlow3"));
+                Assert.Equal("B10-程序执行完成", Left("pbStateB10"));
+                // module state tab: each optical row its module's name, the header cell above the alarm lamps 模块异常
+                Assert.Equal("光学模块1", Lcm.Get<Label>(ui.Form, "label270").Text);
+                var cell = Lcm.Get<Control>(ui.Form, "pbAlarmOpticalModule1").Parent;
+                var header = Lcm.Get<Control>(ui.Form, "panel340").Controls.Cast<Control>().Single(h => h.Location == cell.Location);
+                Assert.Equal("模块异常", header.Controls[0].Text);
+            });
+        }
+
+        [Fact]
         public void Fault_log_is_read_and_cleared()
         {
             var log = ui.Invoke(() => new CtrWorkLog901());
