@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 40 job 3: a lamp of the master module's state page has its bit's dictionary name beside it and follows the bit.</summary>
+    /// <summary>Issue 40 job 3: a lamp of the master module's state page has its bit's dictionary name beside it and follows the bit; the module state tab names its rows and its header cells.</summary>
     [Collection("LCM910")]
     public class StatePageCaptionTests
     {
@@ -42,6 +42,26 @@ namespace LCM910.Tests
             {
                 BeamSwitchTestTests.Verb(on ? SHORT_MSG_TYPE.MPWRON : SHORT_MSG_TYPE.MPWROFF);
             }
+        }
+
+        [Fact]
+        public void Optical_row_carries_its_module_name_and_the_header_cell_level_with_the_alarm_lamp_its_bit_name()
+        {
+            var ui = Ui;
+            ui.Invoke(() =>
+            {
+                // other pages reuse the designer's names (label270, panel340): look inside this tab only
+                Control tab = Lcm910.Find<Control>(ui.Form, "tabCtrModuleState");
+                Assert.Equal("光学模块1", clsMainControl.ModuleBuffer[(int)MODULE_ID.OpticalModule1].moduleName_CH);
+                Assert.Equal("光学模块1", Lcm910.Find<Label>(Lcm910.Find<Control>(tab, "pOpticalModule1"), "label270").Text);
+                // the timer lights pbAlarmOpticalModuleN from bit 1 of 0x70081; the header cell on its row and column names that bit
+                Control cell = Lcm910.Find<Control>(tab, "pbAlarmOpticalModule1").Parent;
+                Control header = Lcm910.Find<Control>(tab, "panel340").Controls.Cast<Control>()
+                    .Single(h => h.Top == cell.Top && h.Left < cell.Left + cell.Width / 2 && h.Right > cell.Left + cell.Width / 2);
+                string name = clsMainControl.BitDataBuffer.Values.Single(b => b.moduleID == MODULE_ID.OpticalModule1 && b.controlID == 0x70081 && b.index == 1).bitParaName_CH;
+                Assert.Equal("模块异常", name);
+                Assert.Equal(name, header.Controls[0].Text);
+            });
         }
     }
 }
