@@ -692,7 +692,7 @@ namespace LCM910
         State = OPTICAL_STATE.ModTx;
         AddBitParaInDictionary(State.ToString(), "MOD TX", "ModTx", (MODULE_ID)i, 0x70081, 30, BIT_TYPE.State);
         State = OPTICAL_STATE.GuideLaser;
-        AddBitParaInDictionary(State.ToString(), "GuideLaser", "红光", (MODULE_ID)i, 0x70081, 31, BIT_TYPE.State);
+        AddBitParaInDictionary(State.ToString(), "红光", "GuideLaser", (MODULE_ID)i, 0x70081, 31, BIT_TYPE.State);
         
 
         // 异常
