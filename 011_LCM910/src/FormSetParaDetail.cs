@@ -74,7 +74,7 @@ namespace LCM910
             // written again on the next call.
             try
             {
-                string fileName = Application.StartupPath + "\\Log_" + "LCM910" + "\\SetParaLog.txt";
+                string fileName = Application.StartupPath + "\\Log_LCM910\\SetParaLog.txt";
                 writer = new StreamWriter(fileName, true);
 
                 for (int i = 0; i < logList.Count(); i++)
