@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace LCM4000
@@ -126,7 +127,7 @@ namespace LCM4000
                 return;
             }
             int moduleID = moduleIDs[cbxModule.SelectedIndex];
-            foreach (KeyValuePair<int, PARA_INFO> kv in clsMainControl.DataBuffer)
+            foreach (KeyValuePair<int, PARA_INFO> kv in clsMainControl.DataBuffer.ToArray())   // a copy: the receive thread updates the buffer
             {
                 if ((int)kv.Value.moduleID == moduleID)
                 {

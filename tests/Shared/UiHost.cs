@@ -36,8 +36,12 @@ namespace Tests.Shared
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
+            var watch = Stopwatch.StartNew();
             if (!ready.Wait(TimeSpan.FromSeconds(60)) || error != null)
                 throw new InvalidOperationException("the form did not open", error);
+            // Invoke needs the form's window handle; Shown alone has been seen before it on a slow machine.
+            while (!Form.IsHandleCreated && watch.Elapsed.TotalSeconds < 60)
+                Thread.Sleep(50);
         }
 
         public T Invoke<T>(Func<T> func) => (T)Form.Invoke(func);
