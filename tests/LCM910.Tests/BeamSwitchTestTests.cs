@@ -67,7 +67,7 @@ namespace LCM910.Tests
             {
                 ui.Invoke(() => Lcm910.Click(start));
                 Assert.True(ui.WaitUntil(() => Logged("光闸通道二切换成功") >= 2, 40), "two laps over channels 1 and 2: " + ui.Invoke(() => Lcm910.Find<TextBox>(form, "tbBeamSwitchTest_Alarm").Text));
-                Assert.True(Logged("光闸通道一切换成功") >= 2 && ui.Invoke(() => int.Parse(Lcm910.Find<TextBox>(form, "tbBeamSwitchTest_EmissionCount").Text)) >= 3, "emissions counted");
+                Assert.True(ui.WaitUntil(() => Logged("光闸通道一切换成功") >= 2 && int.Parse(Lcm910.Find<TextBox>(form, "tbBeamSwitchTest_EmissionCount").Text) >= 3, 10), "emissions counted");
                 Assert.NotNull(ui.Invoke(() => Lcm910.Find<PictureBox>(form, "m_pic_tempCruve").BackgroundImage));
             }
             finally
