@@ -79,6 +79,9 @@ namespace LCM910
             clsMainControl.SetTreeNodeVisible(this.treeViewSlaveControl, 62, 0x70101, (int)MODULE_ID.WaterMonitor - 32);
             clsMainControl.SetTreeNodeVisible(this.treeViewSlaveControl, 62, 0x70101, (int)MODULE_ID.MasterControl - 32, true);//这个判断参数表示如果有false则不显示，true则不操作
 
+            // The lists stand one below the other (FormMain.resx), their panels four to a row, at x 6.
+            this.pModuleList1.Location = new Point(6, this.pModuleList1.Location.Y);
+            this.pModuleList2.Location = new Point(6, this.pModuleList2.Location.Y);
             //曝光模组数目
             if (clsMainControl.GetBitState(62, 0x70001, 11) ||
                 clsMainControl.GetBitState(62, 0x70001, 12) ||
@@ -92,19 +95,13 @@ namespace LCM910
                 clsMainControl.GetBitState(62, 0x70001, 20))
             {
                 //显示大于10个模组时的显示Setting
-                this.pModuleList1.Location = new Point(6, this.pModuleList1.Location.Y);
-                // This branch runs when any of bits 11 to 20 of 0x70001 is set. The lists stand
-                // one below the other (FormMain.resx), their panels four to a row, at x 6; the
-                // third is shown.
-                this.pModuleList2.Location = new Point(6, this.pModuleList2.Location.Y);
+                // This branch runs when any of bits 11 to 20 of 0x70001 is set: the third list is shown.
                 this.pModuleList3.Visible = true;
             }
             else
             {
                 //隐藏大于10个模组时的显示Setting
-                this.pModuleList1.Location = new Point(6, this.pModuleList1.Location.Y);
-                // With bits 11 to 20 all clear, only the first two lists show, at the same x 6.
-                this.pModuleList2.Location = new Point(6, this.pModuleList2.Location.Y);
+                // With bits 11 to 20 all clear, only the first two lists show.
                 this.pModuleList3.Visible = false;
             }
         }
