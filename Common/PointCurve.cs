@@ -70,6 +70,7 @@ namespace Common
             pb.Image = Draw(640, 400, series, pens);
             form.Controls.Add(pb);
             form.ShowDialog();
+            form.Dispose();
         }
     }
 }
