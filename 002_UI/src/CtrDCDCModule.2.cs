@@ -173,6 +173,7 @@ namespace UI
                     {
                         FrmReadParaResult read = new FrmReadParaResult();
                         read.ShowDialog();
+                        read.Dispose();
                     }
                     break;
                 }
@@ -288,6 +289,7 @@ namespace UI
                 {
                     FrmSetParaDetail set = new FrmSetParaDetail();
                     set.ShowDialog();
+                    set.Dispose();
                 }
             }
             else

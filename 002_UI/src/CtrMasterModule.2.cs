@@ -119,6 +119,7 @@ namespace UI
                     // The dialog is modal, so this handler continues only after it closes.
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -223,6 +224,7 @@ namespace UI
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                     }
                     break;
                 }
@@ -294,6 +296,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -323,6 +326,7 @@ namespace UI
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                     }
                     break;
                 }
@@ -357,6 +361,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -413,6 +418,7 @@ namespace UI
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                     }
                     break;
                 }
@@ -499,6 +505,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -528,6 +535,7 @@ namespace UI
                         {
                             FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                             frmReadParaResult.ShowDialog();
+                            frmReadParaResult.Dispose();
                         }
                         break;
                     }

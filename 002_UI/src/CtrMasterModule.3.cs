@@ -158,6 +158,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else

@@ -123,6 +123,7 @@ namespace UI
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                         return;
                     }
                 }
@@ -169,6 +170,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -640,6 +642,7 @@ namespace UI
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                         return;
                     }
                 }
@@ -698,6 +701,7 @@ namespace UI
             {
                 FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                 frmSetParaDetail.ShowDialog();
+                frmSetParaDetail.Dispose();
             }
         }
 

@@ -165,6 +165,7 @@ namespace UI
             // can start.
             FormPowerCalAlarm frm = new FormPowerCalAlarm("校准自动校准不支持MOPA结构，校准过程中会使用10%-100%功率持续出光30-90秒，是否开始校准？");
             frm.ShowDialog();
+            frm.Dispose();
 
             // Only one worker thread is ever created. Background status lets the process exit
             // while the thread is still looping.
@@ -615,6 +616,7 @@ namespace UI
                     {
                         FrmReadParaResult frm = new FrmReadParaResult();
                         frm.ShowDialog();
+                        frm.Dispose();
 
                     }
                     break;

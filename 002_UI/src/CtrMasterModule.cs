@@ -540,6 +540,7 @@ namespace UI
                         // fields are filled only after that dialog closes.
                         FrmReadParaResult myFrmReadParaResult = new FrmReadParaResult();
                         myFrmReadParaResult.ShowDialog();
+                        myFrmReadParaResult.Dispose();
                         ShowReadSuccessResult();
                     }
                     // The loop stops after the first completed check, whether the read succeeded

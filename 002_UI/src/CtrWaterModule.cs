@@ -162,6 +162,7 @@ namespace UI
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                         break;
                     }
                 }
@@ -295,6 +296,7 @@ namespace UI
                 {
                     FrmSetParaDetail frm = new FrmSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else

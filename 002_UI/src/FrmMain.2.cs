@@ -666,6 +666,7 @@ namespace UI
 			}
 			FrmAlarm frmAlarm = new FrmAlarm();
 			frmAlarm.ShowDialog();
+			frmAlarm.Dispose();
 			if (clsMainControl.bEnableEmission)
 			{
 				clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.FAIL;
@@ -835,18 +836,21 @@ namespace UI
 		{
 			FrmAbout frmAbout = new FrmAbout();
 			frmAbout.ShowDialog();
+			frmAbout.Dispose();
 		}
 
 		private void lblLicense_Click(object sender, EventArgs e)
 		{
 			FrmLicense frmLicense = new FrmLicense();
 			frmLicense.ShowDialog();
+			frmLicense.Dispose();
 		}
 
 		private void lblSelectMode_Click(object sender, EventArgs e)
 		{
 			FrmMode frmMode = new FrmMode();
 			frmMode.ShowDialog();
+			frmMode.Dispose();
 		}
 	}
 }

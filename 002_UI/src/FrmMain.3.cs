@@ -981,6 +981,7 @@ namespace UI
                                 // anything.
                                 FrmReadParaResult frm = new FrmReadParaResult();
                                 frm.ShowDialog();
+                                frm.Dispose();
                                 return;
                             }
                         }

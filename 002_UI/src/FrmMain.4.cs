@@ -177,6 +177,7 @@ namespace UI
         {
             FormLanguage languageForm = new FormLanguage();
             languageForm.ShowDialog();
+            languageForm.Dispose();
         }
 		
 		public void LoadLanguage()

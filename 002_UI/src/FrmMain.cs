@@ -710,6 +710,7 @@ namespace UI
         {
             FrmSelectLaser p_frmSelectLaser = new FrmSelectLaser();
             p_frmSelectLaser.ShowDialog();
+            p_frmSelectLaser.Dispose();
         }
 
         #region 定时显示数据

@@ -127,12 +127,14 @@ namespace UI
 
             FormChangePassword form = new FormChangePassword();
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void lblReset_Click(object sender, EventArgs e)
         {
             FormReset form = new FormReset();
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void tbPassword_KeyDown(object sender, KeyEventArgs e)
