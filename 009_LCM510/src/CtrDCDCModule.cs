@@ -417,6 +417,7 @@ namespace LCM510
                         // ShowDialog is modal and returns only when the operator closes the result
                         // form.
                         f.ShowDialog();
+                        f.Dispose();
                        
                     }
                     break;

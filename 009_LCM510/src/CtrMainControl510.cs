@@ -767,6 +767,7 @@ namespace LCM510
             }
             FormAlarm frmAlarm = new FormAlarm();
             frmAlarm.ShowDialog();
+            frmAlarm.Dispose();
             if (clsMainControl.bEnableEmission == true)
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;

@@ -158,6 +158,7 @@ namespace LCM510
 
             FormAlarm fAlarm = new FormAlarm();
             fAlarm.ShowDialog();
+            fAlarm.Dispose();
             // The flag is read only after the modal alarm dialog has closed. If it is false, EMON
             // is not sent.
             if (clsMainControl.bEnableEmission)

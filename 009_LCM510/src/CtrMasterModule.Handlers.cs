@@ -828,6 +828,7 @@ namespace LCM510
                         // instead.
                         FormReadParaResult fpr = new FormReadParaResult();
                         fpr.ShowDialog();
+                        fpr.Dispose();
                     }
                     break;
                 }
@@ -879,6 +880,7 @@ namespace LCM510
             }
             FormSetParaDetail fsp = new FormSetParaDetail();
             fsp.ShowDialog();
+            fsp.Dispose();
         }
 
         private void tbLaserSN_KeyPress(object sender, KeyPressEventArgs e)

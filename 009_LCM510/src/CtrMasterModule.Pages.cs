@@ -280,6 +280,7 @@ namespace LCM510
                     {
                         FormReadParaResult frm = new FormReadParaResult();
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     return;
                 }
@@ -313,6 +314,7 @@ namespace LCM510
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else

@@ -265,6 +265,7 @@ namespace LCM510
                         ShowReadResult();
                         FormReadParaResult form = new FormReadParaResult();
                         form.ShowDialog();                       
+                        form.Dispose();
                         return;
                     }                  
                 }
@@ -327,6 +328,7 @@ namespace LCM510
                     // The dialog is modal, so this handler waits until it closes.
                     FormSetParaDetail form = new FormSetParaDetail();
                     form.ShowDialog();
+                    form.Dispose();
                 }
             }
             else

@@ -246,6 +246,7 @@ namespace LCM510
                         {
                             FormReadParaResult myFormReadParaResult = new FormReadParaResult();
                             myFormReadParaResult.ShowDialog();
+                            myFormReadParaResult.Dispose();
                         }
                     }
                     return;

@@ -121,6 +121,7 @@ namespace LCM510
             {
                 FormSetParaResult setParaResultFrm = new FormSetParaResult();
                 setParaResultFrm.ShowDialog();
+                setParaResultFrm.Dispose();
             }
             Close();
         }

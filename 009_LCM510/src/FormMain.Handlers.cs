@@ -49,6 +49,7 @@ namespace LCM510
         {
             FormMode formMode = new FormMode();
             formMode.ShowDialog();
+            formMode.Dispose();
         }
 
         private void pbExit_Click(object sender, EventArgs e)
@@ -154,6 +155,7 @@ namespace LCM510
             FormAbout frmAbout = new FormAbout();
             // 显示窗体
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
 
         private void pbLicense_Click(object sender, EventArgs e)
@@ -162,6 +164,7 @@ namespace LCM510
             FormLicense frmLicense = new FormLicense();
             // 显示窗体
             frmLicense.ShowDialog();
+            frmLicense.Dispose();
         }
 
         /// <summary>

@@ -426,6 +426,7 @@ namespace LCM510
         {
             FormSelectLaser formList = new FormSelectLaser();
             formList.ShowDialog();
+            formList.Dispose();
         }
 
         // 切换语言
@@ -433,6 +434,7 @@ namespace LCM510
         {
             FormLanguage formLanguage = new FormLanguage();
             formLanguage.ShowDialog();
+            formLanguage.Dispose();
         }
 
 

@@ -62,6 +62,7 @@ namespace GalmeBex
                 {
                     FrmSetParaDetail fd = new FrmSetParaDetail();
                     fd.ShowDialog();
+                    fd.Dispose();
                 }
             }
             else
@@ -109,6 +110,7 @@ namespace GalmeBex
                     {
                         FrmReadParaResult fd = new FrmReadParaResult();
                         fd.ShowDialog();
+                        fd.Dispose();
                     }
                     break;
                 }
@@ -147,6 +149,7 @@ namespace GalmeBex
                 {
                     FrmSetParaDetail fd = new FrmSetParaDetail();
                     fd.ShowDialog();
+                    fd.Dispose();
                 }
             }
             else
@@ -232,6 +235,7 @@ namespace GalmeBex
                     {
                         FrmReadParaResult fd = new FrmReadParaResult();
                         fd.ShowDialog();
+                        fd.Dispose();
                     }
                     break;
                 }
@@ -326,6 +330,7 @@ namespace GalmeBex
                 {
                     FrmSetParaDetail fd = new FrmSetParaDetail();
                     fd.ShowDialog();
+                    fd.Dispose();
                 }
             }
             else
@@ -362,6 +367,7 @@ namespace GalmeBex
                         {
                             FrmReadParaResult fd = new FrmReadParaResult();
                             fd.ShowDialog();
+                            fd.Dispose();
                         }
                         break;
                     }
@@ -530,6 +536,7 @@ namespace GalmeBex
                 {
                     FrmSetParaDetail fd = new FrmSetParaDetail();
                     fd.ShowDialog();
+                    fd.Dispose();
                 }
             }
             else

@@ -410,6 +410,7 @@ namespace GalmeBex
                     {
                         FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                         frmReadParaResult.ShowDialog();
+                        frmReadParaResult.Dispose();
                         return;
                     }
                 }
@@ -444,6 +445,7 @@ namespace GalmeBex
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else

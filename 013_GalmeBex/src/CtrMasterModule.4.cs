@@ -77,6 +77,7 @@ namespace GalmeBex
                     {
                         FrmReadParaResult fr = new FrmReadParaResult();
                         fr.ShowDialog();
+                        fr.Dispose();
                     }
                     // Stops polling after the first passing check, whether the file was saved, the
                     // dialog was cancelled or the failure form was shown.
@@ -124,6 +125,7 @@ namespace GalmeBex
             {
             FrmSetParaDetail fr = new FrmSetParaDetail();
             fr.ShowDialog();
+            fr.Dispose();
             }          
         }
         private void tbPowerCorrectVoltagePer0_DoubleClick(object sender, EventArgs e)

@@ -471,6 +471,7 @@ namespace GalmeBex
                     {
                         FrmReadParaResult frm = new FrmReadParaResult();
                         frm.ShowDialog();
+                        frm.Dispose();
                         // Runs only after the modal result dialog has been closed. The fields are
                         // then filled as ShowReadSuccessResult allows.
                         ShowReadSuccessResult();
@@ -574,6 +575,7 @@ namespace GalmeBex
                     // setParaDetailList holds at least one entry by this point.
                     FrmSetParaDetail frm = new FrmSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -663,6 +665,7 @@ namespace GalmeBex
                     {
                         FrmReadParaResult frm = new FrmReadParaResult();
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
 
                     break;

@@ -738,6 +738,7 @@ namespace GalmeBex
             // true after the dialog closes.
             FrmAlarm frm = new FrmAlarm();
             frm.ShowDialog();
+            frm.Dispose();
             if (clsMainControl.bEnableEmission==true)
             {
                 //发送出光使能
@@ -921,6 +922,7 @@ namespace GalmeBex
         {
             FrmAbout frm = new FrmAbout();
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// 菜单…许可
@@ -929,6 +931,7 @@ namespace GalmeBex
         {
             FrmLicense frm = new FrmLicense();
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// 菜单…模式
@@ -937,6 +940,7 @@ namespace GalmeBex
         {
             FrmMode frm = new FrmMode();
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }

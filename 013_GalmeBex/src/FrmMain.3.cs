@@ -1082,6 +1082,7 @@ namespace GalmeBex
                                 // result dialog is shown instead of the values.
                                 FrmReadParaResult frmReadParaResult = new FrmReadParaResult();
                                 frmReadParaResult.ShowDialog();
+                                frmReadParaResult.Dispose();
                                 return;
                             }
                             Thread.Sleep(100);

@@ -646,6 +646,7 @@ namespace GalmeBex
         {
             FrmSelectLaser frm = new FrmSelectLaser();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #endregion

@@ -326,12 +326,14 @@ namespace GalmeBex
         {
             FormChangePassword formChangePassword = new FormChangePassword();
             formChangePassword.ShowDialog();
+            formChangePassword.Dispose();
         }
 
         private void lblReset_Click(object sender, EventArgs e)
         {
             FormReset formReset = new FormReset();
             formReset.ShowDialog();
+            formReset.Dispose();
         }
 
         public void LoadLanguage()

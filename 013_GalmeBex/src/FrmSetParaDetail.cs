@@ -117,6 +117,7 @@ namespace GalmeBex
                     // On a failed set, the result form is shown modally before this form closes.
                     FrmSetParaResult formSetResult = new FrmSetParaResult();
                     formSetResult.ShowDialog();
+                    formSetResult.Dispose();
                     this.Close();
                     return;
                 }

@@ -275,6 +275,7 @@ namespace GalmeBex
             FormLanguage frmLanguage = new FormLanguage();
             // Modal, so this window waits until the language dialog closes.
             frmLanguage.ShowDialog();
+            frmLanguage.Dispose();
         }
 
         protected override void Dispose(bool disposing)
