@@ -232,6 +232,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
                     // Leaves the loop after the first finished result. The remaining iterations
@@ -354,6 +355,7 @@ namespace LCM800
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else
@@ -394,6 +396,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
                     break;
@@ -443,6 +446,7 @@ namespace LCM800
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else
@@ -481,6 +485,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
                     break;
@@ -569,6 +574,7 @@ namespace LCM800
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else

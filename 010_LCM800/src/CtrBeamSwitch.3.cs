@@ -82,6 +82,7 @@ namespace LCM800
                         ShowReadBasicResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -125,6 +126,7 @@ namespace LCM800
                     // sends nothing.
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -162,6 +164,7 @@ namespace LCM800
                         ShowReadWaterResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -224,6 +227,7 @@ namespace LCM800
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -299,6 +303,7 @@ namespace LCM800
                         ShowReadOptoResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -364,6 +369,7 @@ namespace LCM800
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -442,6 +448,7 @@ namespace LCM800
                         ShowReadTempResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -501,6 +508,7 @@ namespace LCM800
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else

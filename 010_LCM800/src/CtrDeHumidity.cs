@@ -259,6 +259,7 @@ namespace LCM800
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else
@@ -323,6 +324,7 @@ namespace LCM800
                         {
                             FormReadParaResult readParaResult = new FormReadParaResult();
                             readParaResult.ShowDialog();
+                            readParaResult.Dispose();
                         }
                     }
                     // If CheckReadParaResult never returns true, the loop just ends. The text

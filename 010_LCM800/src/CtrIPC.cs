@@ -215,6 +215,7 @@ namespace LCM800
 					{
 						FormReadParaResult formReadParaResult = new FormReadParaResult();
 						formReadParaResult.ShowDialog();
+						formReadParaResult.Dispose();
 					}
 					return;
 				}
@@ -422,6 +423,7 @@ namespace LCM800
 					{
 						FormSetParaDetail formSetParaDetail = new FormSetParaDetail(MSG_TYPE.MASTER);
 						formSetParaDetail.ShowDialog();
+						formSetParaDetail.Dispose();
 						return;
 					}
 				}

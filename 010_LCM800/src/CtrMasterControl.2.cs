@@ -291,6 +291,7 @@ namespace LCM800
                         {
                             FormReadParaResult frmReadResult = new FormReadParaResult();
                             frmReadResult.ShowDialog();
+                            frmReadResult.Dispose();
                         }
                     }
                     break;
@@ -453,6 +454,7 @@ namespace LCM800
                 {
                     FormSetParaDetail frmSetParaDetail = new FormSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                     if (clsMainControl.ctrProgram != null)
                     {
                         // The program screen may not exist. When it does, it reloads its time
@@ -536,6 +538,7 @@ namespace LCM800
                         {
                             FormReadParaResult frmReadResult = new FormReadParaResult();
                             frmReadResult.ShowDialog();
+                            frmReadResult.Dispose();
                         }
                     }
                     break;

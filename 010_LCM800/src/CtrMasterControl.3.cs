@@ -92,6 +92,7 @@ namespace LCM800
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -171,6 +172,7 @@ namespace LCM800
                         {
                             FormReadParaResult frm = new FormReadParaResult();
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     return;
@@ -261,6 +263,7 @@ namespace LCM800
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -481,6 +484,7 @@ namespace LCM800
                     // call it.
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                     clsMainControl.ClearInitPara();
                 }
             }

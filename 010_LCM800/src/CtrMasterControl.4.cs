@@ -286,6 +286,7 @@ namespace LCM800
                             // the dialog.
                             FormReadParaResult frrp = new FormReadParaResult();
                             frrp.ShowDialog();
+                            frrp.Dispose();
                         }
                     }
                     // The loop ends on the first completed result, whether it succeeded or failed,

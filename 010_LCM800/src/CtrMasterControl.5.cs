@@ -419,6 +419,7 @@ namespace LCM800
                         {
                             FormReadParaResult frmReadParaResult = new FormReadParaResult();
                             frmReadParaResult.ShowDialog();
+                            frmReadParaResult.Dispose();
                         }
                         return;
                     }

@@ -104,6 +104,7 @@ namespace LCM800
                 {
                     FormSetParaDetail fPD = new FormSetParaDetail();
                     fPD.ShowDialog();
+                    fPD.Dispose();
                 }
             }
             else
@@ -479,6 +480,7 @@ namespace LCM800
             {
                 FormSetParaDetail fPD = new FormSetParaDetail();
                 fPD.ShowDialog();
+                fPD.Dispose();
             }
         }
 
@@ -571,6 +573,7 @@ namespace LCM800
                     {
                         FormReadParaResult fRPR = new FormReadParaResult();
                         fRPR.ShowDialog();
+                        fRPR.Dispose();
                     }
                     break;
                 }

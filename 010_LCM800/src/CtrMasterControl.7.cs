@@ -94,6 +94,7 @@ namespace LCM800
                             {
                                 FormReadParaResult frmReadParaResult = new FormReadParaResult();
                                 frmReadParaResult.ShowDialog();
+                                frmReadParaResult.Dispose();
                                 return;
                             }
                             // Answering Yes leaves the loop and uploads the file with the readable

@@ -97,7 +97,7 @@ namespace LCM800
                             {
                                 if (MessageBox.Show("读取异常,读取成功参数数量=" + successCount.ToString() + "，读取失败参数数量=" + failCount.ToString() + "，是否继续对比？", "提示", MessageBoxButtons.YesNo) == DialogResult.No)
                                 {
-                                    new FormReadParaResult().ShowDialog();
+                                    using (FormReadParaResult f = new FormReadParaResult()) f.ShowDialog();
                                     return;
                                 }
                                 // Leaves the polling loop so that a partial read is not read
@@ -418,7 +418,7 @@ namespace LCM800
                             }
                         }
                         LogHelper.WriteInfoLog("FTP参数对比完成成功");
-                        new FormParaCompareResult().ShowDialog();
+                        using (FormParaCompareResult f = new FormParaCompareResult()) f.ShowDialog();
                     }
                 }
                 else
@@ -478,7 +478,7 @@ namespace LCM800
                         {
                             if (MessageBox.Show("读取异常,读取成功参数数量=" + successCount.ToString() + "，读取失败参数数量=" + failCount.ToString() + "，是否继续对比？", "提示", MessageBoxButtons.YesNo) == DialogResult.No)
                             {
-                                new FormReadParaResult().ShowDialog();
+                                using (FormReadParaResult f = new FormReadParaResult()) f.ShowDialog();
                                 return;
                             }
                             break;
@@ -616,7 +616,7 @@ namespace LCM800
                 }
             }
             LogHelper.WriteInfoLog("FTP参数对比完成成功");
-            new FormParaCompareResult().ShowDialog();
+            using (FormParaCompareResult f = new FormParaCompareResult()) f.ShowDialog();
         }
 
         private void tbLaserSN_KeyDown(object sender, KeyEventArgs e)

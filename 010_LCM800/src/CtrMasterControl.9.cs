@@ -45,6 +45,7 @@ namespace LCM800
               FormReadParaResult f = new FormReadParaResult();
               DialogResult result = new DialogResult();
               result = f.ShowDialog();
+              f.Dispose();
             }
             return;
           }
@@ -87,6 +88,7 @@ namespace LCM800
         {
           FormSetParaDetail f = new FormSetParaDetail(false);
           DialogResult dr = f.ShowDialog();
+          f.Dispose();
         }
       }
       else
@@ -130,6 +132,7 @@ namespace LCM800
               FormReadParaResult f = new FormReadParaResult();
               DialogResult result = new DialogResult();
               result = f.ShowDialog();
+              f.Dispose();
             }
             return;
           }
@@ -167,6 +170,7 @@ namespace LCM800
         {
           FormSetParaDetail f = new FormSetParaDetail(false);
           DialogResult dr = f.ShowDialog();
+          f.Dispose();
         }
       }
       else

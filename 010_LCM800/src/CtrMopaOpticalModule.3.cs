@@ -70,6 +70,7 @@ namespace LCM800
                             //显示错误
                             FormReadParaResult FRP = new FormReadParaResult();
                             FRP.ShowDialog();
+                            FRP.Dispose();
                         }
                     }
                     // Stops polling as soon as a result is in, so a fast reply does not wait out
@@ -147,9 +148,10 @@ namespace LCM800
                 else
                 {
                     // Changes are shown in a modal dialog before anything else happens. This
-                    // handler does nothing after the dialog closes.
+                    // handler only disposes the dialog after it closes.
                     FormSetParaDetail FSPD = new FormSetParaDetail();
                     FSPD.ShowDialog();
+                    FSPD.Dispose();
                 }
             }
             else
@@ -213,6 +215,7 @@ namespace LCM800
                             //显示错误
                             FormReadParaResult FRP = new FormReadParaResult();
                             FRP.ShowDialog();
+                            FRP.Dispose();
                         }
                     }
                     break;
@@ -296,6 +299,7 @@ namespace LCM800
                 {
                     FormSetParaDetail FSPD = new FormSetParaDetail();
                     FSPD.ShowDialog();
+                    FSPD.Dispose();
                 }
             }
             else
@@ -370,6 +374,7 @@ namespace LCM800
                             //显示错误
                             FormReadParaResult FRP = new FormReadParaResult();
                             FRP.ShowDialog();
+                            FRP.Dispose();
                         }
                     }
                     break;
@@ -512,6 +517,7 @@ namespace LCM800
                 {
                     FormSetParaDetail FSPD = new FormSetParaDetail();
                     FSPD.ShowDialog();
+                    FSPD.Dispose();
                 }
             }
             else
@@ -572,6 +578,7 @@ namespace LCM800
                             //显示错误
                             FormReadParaResult FRP = new FormReadParaResult();
                             FRP.ShowDialog();
+                            FRP.Dispose();
                         }
                     }
                     break;

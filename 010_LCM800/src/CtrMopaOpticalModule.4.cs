@@ -90,6 +90,7 @@ namespace LCM800
                 }
                 FormSetParaDetail form = new FormSetParaDetail();
                 form.ShowDialog();
+                form.Dispose();
             }
             else
             {
@@ -172,6 +173,7 @@ namespace LCM800
                         {
                             FormReadParaResult form = new FormReadParaResult();
                             form.ShowDialog();
+                            form.Dispose();
                         }
                     }
                     return;
@@ -204,6 +206,7 @@ namespace LCM800
                 }
                 FormSetParaDetail form = new FormSetParaDetail();
                 form.ShowDialog();
+                form.Dispose();
             }
             else
             {
@@ -283,6 +286,7 @@ namespace LCM800
                         clsMainControl.iManualReadParaTimeOut = 1000;
                         FormReadParaResult form = new FormReadParaResult();
                         form.ShowDialog();
+                        form.Dispose();
                     }
                     return;
                 }
@@ -327,6 +331,7 @@ namespace LCM800
                 }
                 FormSetParaDetail form = new FormSetParaDetail();
                 form.ShowDialog();
+                form.Dispose();
             }
             else
             {
@@ -403,6 +408,7 @@ namespace LCM800
                         clsMainControl.iManualReadParaTimeOut = 1000;
                         FormReadParaResult form = new FormReadParaResult();
                         form.ShowDialog();
+                        form.Dispose();
                     }
                     return;
                 }
@@ -441,6 +447,7 @@ namespace LCM800
                 }
                 FormSetParaDetail form = new FormSetParaDetail();
                 form.ShowDialog();
+                form.Dispose();
             }
             else
             {

@@ -70,6 +70,7 @@ namespace LCM800
                         {
                             FormReadParaResult fReadResult = new FormReadParaResult();
                             fReadResult.ShowDialog();
+                            fReadResult.Dispose();
                         }
                     }
 
@@ -138,6 +139,7 @@ namespace LCM800
                     // confirmed or cancelled the write.
                     FormSetParaDetail fSetParaDetail = new FormSetParaDetail();
                     fSetParaDetail.ShowDialog();
+                    fSetParaDetail.Dispose();
                 }
             }
             else
@@ -195,6 +197,7 @@ namespace LCM800
                         {
                             FormReadParaResult fReadResult = new FormReadParaResult();
                             fReadResult.ShowDialog();
+                            fReadResult.Dispose();
                         }
                     }
 
@@ -306,6 +309,7 @@ namespace LCM800
                 {
                     FormSetParaDetail fSetParaDetail = new FormSetParaDetail();
                     fSetParaDetail.ShowDialog();
+                    fSetParaDetail.Dispose();
                 }
             }
             else
@@ -363,6 +367,7 @@ namespace LCM800
                         {
                             FormReadParaResult fReadResult = new FormReadParaResult();
                             fReadResult.ShowDialog();
+                            fReadResult.Dispose();
                         }
                     }
 
@@ -492,6 +497,7 @@ namespace LCM800
                 {
                     FormSetParaDetail fSetParaDetail = new FormSetParaDetail();
                     fSetParaDetail.ShowDialog();
+                    fSetParaDetail.Dispose();
                 }
             }
             else
@@ -542,6 +548,7 @@ namespace LCM800
                         {
                             FormReadParaResult fReadResult = new FormReadParaResult();
                             fReadResult.ShowDialog();
+                            fReadResult.Dispose();
                         }
                     }
 
@@ -733,6 +740,7 @@ namespace LCM800
                 {
                     FormSetParaDetail fSetParaDetail = new FormSetParaDetail();
                     fSetParaDetail.ShowDialog();
+                    fSetParaDetail.Dispose();
                 }
             }
             else
@@ -816,6 +824,7 @@ namespace LCM800
                         {
                             FormReadParaResult fReadResult = new FormReadParaResult();
                             fReadResult.ShowDialog();
+                            fReadResult.Dispose();
                         }
                     }
 

@@ -36,6 +36,7 @@ namespace LCM800
 
                 FormSetParaDetail frm = new FormSetParaDetail();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
@@ -131,6 +132,7 @@ namespace LCM800
                         clsMainControl.iManualReadParaTimeOut = 1000;
                         FormReadParaResult frm = new FormReadParaResult();
                         frm.ShowDialog();
+                        frm.Dispose();
                         return;
                     }
                 }
@@ -178,6 +180,7 @@ namespace LCM800
 
                 FormSetParaDetail frm = new FormSetParaDetail();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
@@ -270,6 +273,7 @@ namespace LCM800
                         clsMainControl.iManualReadParaTimeOut = 1000;
                         FormReadParaResult frm = new FormReadParaResult();
                         frm.ShowDialog();
+                        frm.Dispose();
                         return;
                     }
                 }
@@ -318,6 +322,7 @@ namespace LCM800
 
                 FormSetParaDetail frm = new FormSetParaDetail();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {

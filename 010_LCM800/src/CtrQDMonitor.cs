@@ -244,6 +244,7 @@ namespace LCM800
                         ShowReadResult();
                         FormReadParaResult form = new FormReadParaResult();
                         form.ShowDialog();                       
+                        form.Dispose();
                         return;
                     }                  
                 }
@@ -305,6 +306,7 @@ namespace LCM800
                     // The dialog is modal, so this handler waits until it closes.
                     FormSetParaDetail form = new FormSetParaDetail();
                     form.ShowDialog();
+                    form.Dispose();
                 }
             }
             else

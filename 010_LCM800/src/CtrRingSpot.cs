@@ -277,6 +277,7 @@ namespace LCM800
                         {
                             FormReadParaResult frmReadPara = new FormReadParaResult();
                             frmReadPara.ShowDialog();
+                            frmReadPara.Dispose();
                         }
                         return;
                     }

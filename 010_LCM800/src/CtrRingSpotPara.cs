@@ -404,6 +404,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                         return;
                     }
@@ -746,6 +747,7 @@ namespace LCM800
             // The set ends by showing FormSetParaDetail modally over the detail list built above.
             FormSetParaDetail FormSetParaDetail = new FormSetParaDetail();
             FormSetParaDetail.ShowDialog();
+            FormSetParaDetail.Dispose();
         }
         private void btnRead_Click(object sender, EventArgs e)
         {
@@ -784,6 +786,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                         return;
                     }
@@ -832,6 +835,7 @@ namespace LCM800
 
             FormSetParaDetail FormSetParaDetail = new FormSetParaDetail();
             FormSetParaDetail.ShowDialog();
+            FormSetParaDetail.Dispose();
         }
         //load回读功率
         private void CtrRingSpotPara_Load(object sender, EventArgs e)

@@ -74,6 +74,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
                     return;
@@ -152,6 +153,7 @@ namespace LCM800
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else

@@ -210,6 +210,7 @@ namespace LCM800
                         {
                             FormReadParaResult readParaResult = new FormReadParaResult();
                             readParaResult.ShowDialog();
+                            readParaResult.Dispose();
                         }
                     }
                     break;
@@ -242,6 +243,7 @@ namespace LCM800
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else

@@ -156,6 +156,7 @@ namespace LCM800
             }
             FormAlarm frmAlarmDialog = new FormAlarm();
             frmAlarmDialog.ShowDialog();
+            frmAlarmDialog.Dispose();
             // EMON is sent only if bEnableEmission is true after the modal FormAlarm has closed.
             if (clsMainControl.bEnableEmission)
             {
@@ -296,24 +297,28 @@ namespace LCM800
         {
             FormSelectLaser frmSelectLaserDialog = new FormSelectLaser();
             frmSelectLaserDialog.ShowDialog();
+            frmSelectLaserDialog.Dispose();
         }
 
         private void pbSelectLanguage_Click(object sender, EventArgs e)
         {
             FormLanguage frmLanguagDialog = new FormLanguage();
             frmLanguagDialog.ShowDialog();
+            frmLanguagDialog.Dispose();
         }
 
         private void pbAbout_Click(object sender, EventArgs e)
         {
             FormAbout frmAboutDialog = new FormAbout();
             frmAboutDialog.ShowDialog();
+            frmAboutDialog.Dispose();
         }
 
         private void pbLicense_Click(object sender, EventArgs e)
         {
             FormLicense frmFormLicense = new FormLicense();
             frmFormLicense.ShowDialog();
+            frmFormLicense.Dispose();
         }
 
         private void pbSelectMode_Click(object sender, EventArgs e)
@@ -322,11 +327,13 @@ namespace LCM800
             {
                 FormUserALDETOR frmcatluser = new FormUserALDETOR();
                 frmcatluser.ShowDialog();
+                frmcatluser.Dispose();
             }
             else
             {
                 FormMode frmFormModeDialog = new FormMode();
                 frmFormModeDialog.ShowDialog();
+                frmFormModeDialog.Dispose();
             }
         }
 

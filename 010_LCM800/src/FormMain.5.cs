@@ -410,6 +410,7 @@ namespace LCM800
         {
             FormPowerCompen dlg = new FormPowerCompen();
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
 

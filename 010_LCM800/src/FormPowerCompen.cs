@@ -219,6 +219,7 @@ namespace LCM800
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
 
@@ -385,6 +386,7 @@ namespace LCM800
             // Opened modally, so this handler waits here until the review is closed.
             FormSetParaDetail myForm = new FormSetParaDetail();
             myForm.ShowDialog();
+            myForm.Dispose();
         }
 
         private void btnRead_Click(object sender, EventArgs e)

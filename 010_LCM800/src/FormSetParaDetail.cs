@@ -209,6 +209,7 @@ namespace LCM800
                         // anything is logged or the dialog closes.
                         FormSetParaResult formSetParaResult = new FormSetParaResult();
                         formSetParaResult.ShowDialog();
+                        formSetParaResult.Dispose();
 
                         for (int i = 0; i < clsMainControl.setParaDetailList.Count(); i++)
                         {
