@@ -223,6 +223,7 @@ namespace LCM910
                         {
                             FormReadParaResult resultForm = new FormReadParaResult();
                             resultForm.ShowDialog();
+                            resultForm.Dispose();
                         }
                     }
                     // If no result arrives before the polls run out, the method returns with no
@@ -257,6 +258,7 @@ namespace LCM910
             {
                 FormSetParaDetail detailForm = new FormSetParaDetail();
                 detailForm.ShowDialog();
+                detailForm.Dispose();
             }
         }
 

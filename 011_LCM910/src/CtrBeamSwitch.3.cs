@@ -83,6 +83,7 @@ namespace LCM910
                         ShowReadBasicResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -126,6 +127,7 @@ namespace LCM910
                     // sends nothing.
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -163,6 +165,7 @@ namespace LCM910
                         ShowReadWaterResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -225,6 +228,7 @@ namespace LCM910
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -300,6 +304,7 @@ namespace LCM910
                         ShowReadOptoResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -365,6 +370,7 @@ namespace LCM910
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -443,6 +449,7 @@ namespace LCM910
                         ShowReadTempResult();
                         FormReadParaResult frm1 = new FormReadParaResult();
                         frm1.ShowDialog();
+                        frm1.Dispose();
                         return;
                     }
                 }
@@ -502,6 +509,7 @@ namespace LCM910
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else

@@ -260,6 +260,7 @@ namespace LCM910
                 {
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else
@@ -324,6 +325,7 @@ namespace LCM910
                         {
                             FormReadParaResult readParaResult = new FormReadParaResult();
                             readParaResult.ShowDialog();
+                            readParaResult.Dispose();
                         }
                     }
                     // If CheckReadParaResult never returns true, the loop just ends. The text

@@ -926,7 +926,7 @@ namespace LCM910
         {
             // The dialog is modal. Emission is requested only if bEnableEmission is true after the
             // dialog closes.
-            new FormAlarm().ShowDialog();
+            using (FormAlarm f = new FormAlarm()) f.ShowDialog();
 
             if(clsMainControl.bEnableEmission)
             {
@@ -1064,7 +1064,7 @@ namespace LCM910
 
         private void btnPowerCompen_Click(object sender, EventArgs e)
         {
-            new FormPowerCompen().ShowDialog();
+            using (FormPowerCompen f = new FormPowerCompen()) f.ShowDialog();
         }
 
         // 允许输入 正数

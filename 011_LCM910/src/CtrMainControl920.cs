@@ -1028,6 +1028,7 @@ namespace LCM910
             // closes. Emission off below has no such confirmation.
             FormAlarm frmAlarm = new FormAlarm();
             frmAlarm.ShowDialog();
+            frmAlarm.Dispose();
             if (clsMainControl.bEnableEmission)
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
@@ -1221,6 +1222,7 @@ namespace LCM910
         {
             FormPowerCompen frmPowerCompen = new FormPowerCompen();
             frmPowerCompen.ShowDialog();
+            frmPowerCompen.Dispose();
         }
         #endregion 发射类按钮
 

@@ -284,6 +284,7 @@ namespace LCM910
                         {
                             FormReadParaResult frm = new FormReadParaResult();
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         return;
                     }
@@ -449,6 +450,7 @@ namespace LCM910
                 //显示设置参数的详细列表
                 FormSetParaDetail frm = new FormSetParaDetail();                
                 frm.ShowDialog();
+                frm.Dispose();
                 //下发，就立即刷新running界面
                 if (clsMainControl.ctrProgram != null)
                 {
@@ -519,6 +521,7 @@ namespace LCM910
                         {
                             FormReadParaResult frm = new FormReadParaResult();
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         return;
                     }

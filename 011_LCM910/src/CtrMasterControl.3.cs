@@ -280,6 +280,7 @@ namespace LCM910
                 // The dialog result is not checked. ClearInitPara runs after the form closes
                 // whether the user confirmed or cancelled.
                 frm.ShowDialog();
+                frm.Dispose();
 
                 // 最后变更的初始参数清除
                 clsMainControl.ClearInitPara();

@@ -235,6 +235,7 @@ namespace LCM910
                 {
                     var frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else

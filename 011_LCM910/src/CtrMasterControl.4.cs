@@ -462,6 +462,7 @@ namespace LCM910
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
 
@@ -632,6 +633,7 @@ namespace LCM910
                     // Modal: this handler returns only after the dialog is closed.
                     FormSetParaDetail formSetParaDetail = new FormSetParaDetail();
                     formSetParaDetail.ShowDialog();
+                    formSetParaDetail.Dispose();
                 }
             }
             else

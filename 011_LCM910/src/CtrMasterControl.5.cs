@@ -373,6 +373,7 @@ namespace LCM910
             {
                 FormSetParaDetail setParaDetail = new FormSetParaDetail();
                 setParaDetail.ShowDialog();
+                setParaDetail.Dispose();
             }
         }
 
@@ -462,6 +463,7 @@ namespace LCM910
                     {
                         FormReadParaResult readParaResult = new FormReadParaResult();
                         readParaResult.ShowDialog();
+                        readParaResult.Dispose();
                     }
                     return;
                 }

@@ -37,6 +37,7 @@ namespace LCM910
                         {
                             FormReadParaResult frmResult = new FormReadParaResult();
                             frmResult.ShowDialog();
+                            frmResult.Dispose();
                         }
                     }
                     return;

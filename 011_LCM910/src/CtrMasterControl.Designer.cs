@@ -61,6 +61,7 @@ namespace LCM910
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -146,6 +147,7 @@ namespace LCM910
                         {
                             FormReadParaResult frm = new FormReadParaResult();
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     return;
@@ -271,6 +273,7 @@ namespace LCM910
                 {
                     FormSetParaDetail frm = new FormSetParaDetail();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else

@@ -35,6 +35,7 @@ namespace LCM910
                         {
                             FormReadParaResult frmResult = new FormReadParaResult();
                             frmResult.ShowDialog();
+                            frmResult.Dispose();
                         }
                     }
                     return;

@@ -117,6 +117,7 @@ namespace LCM910
                         {
                             FormReadParaResult frmReadParaResult = new FormReadParaResult();
                             frmReadParaResult.ShowDialog();
+                            frmReadParaResult.Dispose();
                         }
                     }
                     break;
@@ -289,6 +290,7 @@ namespace LCM910
                     // that dialog, not from here.
                     FormSetParaDetail frmSetParaDetail = new FormSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -342,6 +344,7 @@ namespace LCM910
                         {
                             FormReadParaResult frmReadParaResult = new FormReadParaResult();
                             frmReadParaResult.ShowDialog();
+                            frmReadParaResult.Dispose();
                         }
                     }
                     break;
@@ -417,6 +420,7 @@ namespace LCM910
                 {
                     FormSetParaDetail frmSetParaDetail = new FormSetParaDetail();
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
             else
@@ -472,6 +476,7 @@ namespace LCM910
                         {
                             FormReadParaResult frmReadParaResult = new FormReadParaResult();
                             frmReadParaResult.ShowDialog();
+                            frmReadParaResult.Dispose();
                         }
                     }
                     break;

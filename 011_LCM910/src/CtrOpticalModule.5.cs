@@ -51,6 +51,7 @@ namespace LCM910
                     FormSetParaDetail FormSetPara = new FormSetParaDetail();
            
                     FormSetPara.ShowDialog();
+                    FormSetPara.Dispose();
                 }
             }
             else
@@ -118,6 +119,7 @@ namespace LCM910
                             FormReadParaResult FormSetPara = new FormReadParaResult();
 
                             FormSetPara.ShowDialog();
+                            FormSetPara.Dispose();
                         }
                     }
 
@@ -211,6 +213,7 @@ namespace LCM910
                     FormSetParaDetail FormSetPara = new FormSetParaDetail();
 
                     FormSetPara.ShowDialog();
+                    FormSetPara.Dispose();
                 }
             }
             else
@@ -289,6 +292,7 @@ namespace LCM910
                             FormReadParaResult FormSetPara = new FormReadParaResult();
 
                             FormSetPara.ShowDialog();
+                            FormSetPara.Dispose();
                         }
                     }
 
@@ -325,6 +329,7 @@ namespace LCM910
                     FormSetParaDetail FormSetPara = new FormSetParaDetail();
 
                     FormSetPara.ShowDialog();
+                    FormSetPara.Dispose();
                 }
             }
             else
@@ -446,6 +451,7 @@ namespace LCM910
                             FormReadParaResult FormSetPara = new FormReadParaResult();
 
                             FormSetPara.ShowDialog();
+                            FormSetPara.Dispose();
                             return;
                         }
                     }
@@ -538,6 +544,7 @@ namespace LCM910
                         FormReadParaResult FormSetPara = new FormReadParaResult();
 
                         FormSetPara.ShowDialog();
+                        FormSetPara.Dispose();
                     }
 
                     return;
@@ -580,6 +587,7 @@ namespace LCM910
                     FormSetParaDetail FormSetPara = new FormSetParaDetail();
 
                     FormSetPara.ShowDialog();
+                    FormSetPara.Dispose();
                 }
             }
             else
@@ -660,6 +668,7 @@ namespace LCM910
                         FormReadParaResult FormSetPara = new FormReadParaResult();
 
                         FormSetPara.ShowDialog();
+                        FormSetPara.Dispose();
                     }
 
                     return;
@@ -700,6 +709,7 @@ namespace LCM910
                     FormSetParaDetail FormSetPara = new FormSetParaDetail();
 
                     FormSetPara.ShowDialog();
+                    FormSetPara.Dispose();
                 }
             }
             else

@@ -311,6 +311,7 @@ namespace LCM910
                         {
                             FormReadParaResult frmReadParaResult = new FormReadParaResult();
                             frmReadParaResult.ShowDialog();
+                            frmReadParaResult.Dispose();
                         }
                     }
 

@@ -405,6 +405,7 @@ namespace LCM910
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                         return;
                     }
@@ -747,6 +748,7 @@ namespace LCM910
             // The set ends by showing FormSetParaDetail modally over the detail list built above.
             FormSetParaDetail FormSetParaDetail = new FormSetParaDetail();
             FormSetParaDetail.ShowDialog();
+            FormSetParaDetail.Dispose();
         }
         private void btnRead_Click(object sender, EventArgs e)
         {
@@ -785,6 +787,7 @@ namespace LCM910
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                         return;
                     }
@@ -833,6 +836,7 @@ namespace LCM910
 
             FormSetParaDetail FormSetParaDetail = new FormSetParaDetail();
             FormSetParaDetail.ShowDialog();
+            FormSetParaDetail.Dispose();
         }
         //load回读功率
         private void CtrRingSpotPara_Load(object sender, EventArgs e)

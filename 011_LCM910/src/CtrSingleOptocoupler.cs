@@ -187,6 +187,7 @@ namespace LCM910
                         {
                             FormReadParaResult fReadParaResult = new FormReadParaResult();
                             fReadParaResult.ShowDialog();
+                            fReadParaResult.Dispose();
                         }
                         return;
                     }
@@ -272,6 +273,7 @@ namespace LCM910
 
                 FormSetParaDetail fSetParaDetail = new FormSetParaDetail();
                 fSetParaDetail.ShowDialog();
+                fSetParaDetail.Dispose();
             }
             else
             {

@@ -364,30 +364,35 @@ namespace LCM910
         {
             FormSelectLaser f = new FormSelectLaser();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void pbSelectLanguage_Click(object sender, EventArgs e)
         {
             FormLanguage f = new FormLanguage();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void pbAbout_Click(object sender, EventArgs e)
         {
             FormAbout formAboout = new FormAbout();
             formAboout.ShowDialog();
+            formAboout.Dispose();
         }
 
         private void pbLicense_Click(object sender, EventArgs e)
         {
             FormLicense formLicense = new FormLicense();
             formLicense.ShowDialog();
+            formLicense.Dispose();
         }
 
         private void pbSelectMode_Click(object sender, EventArgs e)
         {
             FormMode formMode = new FormMode();
             formMode.ShowDialog();
+            formMode.Dispose();
         }
 
         private void pbExit_Click(object sender, EventArgs e)

@@ -28,6 +28,7 @@ namespace LCM910
             FormLanguage fl = new FormLanguage();
             // ShowDialog blocks this form until the language window is closed.
             fl.ShowDialog();
+            fl.Dispose();
         }
 
         /// <summary>

@@ -135,12 +135,14 @@ namespace LCM910
         {
             FormChangePassword pm = new FormChangePassword();
             pm.ShowDialog();
+            pm.Dispose();
         }
 
         private void lblReset_Click(object sender, EventArgs e)
         {
             FormReset pm = new FormReset();
             pm.ShowDialog();
+            pm.Dispose();
         }
 
         private void tbPassword_KeyDown(object sender, KeyEventArgs e)

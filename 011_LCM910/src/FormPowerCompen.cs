@@ -220,6 +220,7 @@ namespace LCM910
                         {
                             FormReadParaResult formReadParaResult = new FormReadParaResult();
                             formReadParaResult.ShowDialog();
+                            formReadParaResult.Dispose();
                         }
                     }
 
@@ -386,6 +387,7 @@ namespace LCM910
             // Opened modally, so this handler waits here until the review is closed.
             FormSetParaDetail myForm = new FormSetParaDetail();
             myForm.ShowDialog();
+            myForm.Dispose();
         }
 
         private void btnRead_Click(object sender, EventArgs e)

@@ -210,6 +210,7 @@ namespace LCM910
                         // anything is logged or the dialog closes.
                         FormSetParaResult formSetParaResult = new FormSetParaResult();
                         formSetParaResult.ShowDialog();
+                        formSetParaResult.Dispose();
 
                         for (int i = 0; i < clsMainControl.setParaDetailList.Count(); i++)
                         {

@@ -149,7 +149,7 @@ namespace LCM910
                     }
                     else
                     {
-                        new FormReadParaResult().ShowDialog();
+                        using (FormReadParaResult f = new FormReadParaResult()) f.ShowDialog();
                     }
                     return;
                 }
@@ -176,7 +176,7 @@ namespace LCM910
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_NoChange));
                 return;
             }
-            new FormSetParaDetail().ShowDialog();
+            using (FormSetParaDetail f = new FormSetParaDetail()) f.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
