@@ -246,6 +246,7 @@ namespace LCM4000
                 {
                     FormSetParaDetail form_SetParaDetail = new FormSetParaDetail();
                     form_SetParaDetail.ShowDialog();
+                    form_SetParaDetail.Dispose();
                 }
             }
             else
@@ -327,6 +328,7 @@ namespace LCM4000
                 {
                     FormSetParaDetail form_SetParaDetail = new FormSetParaDetail();
                     form_SetParaDetail.ShowDialog();
+                    form_SetParaDetail.Dispose();
                 }
             }
             else

@@ -460,6 +460,7 @@ namespace LCM4000
                         // instead.
                         FormReadParaResult fpr = new FormReadParaResult();
                         fpr.ShowDialog();
+                        fpr.Dispose();
                     }
                     break;
                 }
@@ -509,6 +510,7 @@ namespace LCM4000
             }
             FormSetParaDetail fsp = new FormSetParaDetail();
             fsp.ShowDialog();
+            fsp.Dispose();
         }
 
         private void tbLaserSN_KeyPress(object sender, KeyPressEventArgs e)

@@ -528,6 +528,7 @@ namespace LCM4000
                         // The dialog is modal, so the handler returns only after the user closes
                         // it.
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     // Leaving the loop once a result is in means success or failure is reported
                     // exactly once per click.
@@ -582,6 +583,7 @@ namespace LCM4000
                         // The dialog is modal, so the loop does not continue while it is open, and
                         // the break below follows once it closes.
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     // Ends polling after the first completed result, so a reply is never shown
                     // twice.

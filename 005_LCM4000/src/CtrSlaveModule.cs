@@ -167,6 +167,7 @@ namespace LCM4000
                     //读取参数成功但是有误
                     FormReadParaResult f = new FormReadParaResult();
                     f.ShowDialog();
+                    f.Dispose();
                     return;
                 }
                 // This sleeps on the UI thread, so the control does not repaint or react to input
@@ -347,6 +348,7 @@ namespace LCM4000
                     // Modal, so this handler returns only after the review dialog is closed.
                     FormSetParaDetail f = new FormSetParaDetail();
                     f.ShowDialog();
+                    f.Dispose();
                 }
 
             }

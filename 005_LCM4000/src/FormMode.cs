@@ -124,12 +124,14 @@ namespace LCM4000
         {
             FormReset frmReset = new FormReset();
             frmReset.ShowDialog();
+            frmReset.Dispose();
         }
 
         private void lblChangePassword_Click(object sender, EventArgs e)
         {
             FormChangePassword frm = new FormChangePassword();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void tbPassword_KeyDown(object sender, KeyEventArgs e)

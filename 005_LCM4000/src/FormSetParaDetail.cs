@@ -46,6 +46,7 @@ namespace LCM4000
                     {
                         FormSetParaResult formSetParaResult = new FormSetParaResult();
                         formSetParaResult.ShowDialog();
+                        formSetParaResult.Dispose();
                     }
                     this.Close();
                     return;

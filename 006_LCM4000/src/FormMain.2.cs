@@ -637,6 +637,7 @@ namespace LCM4000
             // bEnableEmission is true once the dialog has closed.
             FormAlarm formalarm = new FormAlarm();
             formalarm.ShowDialog();
+            formalarm.Dispose();
             if (clsMainControl.bEnableEmission)
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;

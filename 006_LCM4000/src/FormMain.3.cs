@@ -834,6 +834,7 @@ namespace LCM4000
         {
             FormMode formMode = new FormMode();
             formMode.ShowDialog();
+            formMode.Dispose();
         }
 
         private void pbExit_Click(object sender, EventArgs e)

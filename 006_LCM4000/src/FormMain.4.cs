@@ -110,6 +110,7 @@ namespace LCM4000
             FormAbout frmAbout = new FormAbout();
             // 显示窗体
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
 
         private void pbLicense_Click(object sender, EventArgs e)
@@ -118,6 +119,7 @@ namespace LCM4000
             FormLicense frmLicense = new FormLicense();
             // 显示窗体
             frmLicense.ShowDialog();
+            frmLicense.Dispose();
         }
 
         /// <summary>

@@ -812,11 +812,13 @@ namespace LCM4000
         {
             FormSelectLaser selectlaser = new FormSelectLaser();
             selectlaser.ShowDialog();
+            selectlaser.Dispose();
         }
         private void pbSelectLanguage_Click(object sender, EventArgs e)
         {
             FormLanguage LanguageForm = new FormLanguage();
             LanguageForm.ShowDialog();
+            LanguageForm.Dispose();
         }    
   }
 }

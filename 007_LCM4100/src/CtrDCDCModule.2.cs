@@ -62,6 +62,7 @@ namespace LCM4100
                 {
                     FormSetParaDetail setParaDetailFrm = new FormSetParaDetail();
                     setParaDetailFrm.ShowDialog();
+                    setParaDetailFrm.Dispose();
                 }
             }
             else
@@ -131,6 +132,7 @@ namespace LCM4100
                         clsMainControl.iReadParaTimeOut = 1000;
                         FormReadParaResult readParaResultFrm = new FormReadParaResult();
                         readParaResultFrm.ShowDialog();
+                        readParaResultFrm.Dispose();
                     }
 
                     break;
@@ -192,6 +194,7 @@ namespace LCM4100
                 {
                     FormSetParaDetail setParaDetailFrm = new FormSetParaDetail();
                     setParaDetailFrm.ShowDialog();
+                    setParaDetailFrm.Dispose();
                 }
             }
             else

@@ -420,6 +420,7 @@ namespace LCM4100
                         // ShowDialog is modal and returns only when the operator closes the result
                         // form.
                         f.ShowDialog();
+                        f.Dispose();
                        
                     }
                     break;

@@ -27,6 +27,7 @@ namespace LCM4100
         {
             FormPowerCalAlarm frm = new FormPowerCalAlarm("校准自动校准不支持MOPA结构，校准过程中会使用10%-100%功率持续出光30-90秒，是否开始校准？");
             frm.ShowDialog();
+            frm.Dispose();
 
             if (powerCalThread == null)
             {

@@ -118,6 +118,7 @@ namespace LCM4100
                     {
                         FormReadParaResult fpr = new FormReadParaResult();
                         fpr.ShowDialog();
+                        fpr.Dispose();
                     }
                     break;
                 }
@@ -159,6 +160,7 @@ namespace LCM4100
             }
             FormSetParaDetail fsp = new FormSetParaDetail();
             fsp.ShowDialog();
+            fsp.Dispose();
         }
 
         /// <summary>

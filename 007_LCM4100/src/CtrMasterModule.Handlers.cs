@@ -400,6 +400,7 @@ namespace LCM4100
                         // The dialog is modal, so the handler returns only after the user closes
                         // it.
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     // Leaving the loop once a result is in means success or failure is reported
                     // exactly once per click.

@@ -54,6 +54,7 @@ namespace LCM4100
             {
                 FormReadParaResult frmReadParaResult = new FormReadParaResult();
                 frmReadParaResult.ShowDialog();
+                frmReadParaResult.Dispose();
                 return;
             }
             try

@@ -675,6 +675,7 @@ namespace LCM4100
         {
             FormPowerCalAlarm formPowerCalAlarm = new FormPowerCalAlarm("校准过程中会使用100%功率持续出光30-90秒，是否开始校准？");
             formPowerCalAlarm.ShowDialog();
+            formPowerCalAlarm.Dispose();
             // Calibration starts only if clsMainControl.bEnablePowerCal is true once the
             // confirmation dialog has closed.
             if (clsMainControl.bEnablePowerCal)

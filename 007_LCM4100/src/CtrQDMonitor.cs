@@ -266,6 +266,7 @@ namespace LCM4100
                         ShowReadResult();
                         FormReadParaResult form = new FormReadParaResult();
                         form.ShowDialog();                       
+                        form.Dispose();
                         return;
                     }                  
                 }
@@ -328,6 +329,7 @@ namespace LCM4100
                     // The dialog is modal, so this handler waits until it closes.
                     FormSetParaDetail form = new FormSetParaDetail();
                     form.ShowDialog();
+                    form.Dispose();
                 }
             }
             else

@@ -752,6 +752,7 @@ namespace LCM4100
         {
             FormAlarm frmAlarm = new FormAlarm();
             frmAlarm.ShowDialog();
+            frmAlarm.Dispose();
             if (clsMainControl.bEnableEmission == true)
             {
                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;

@@ -184,6 +184,7 @@ namespace LCM4100
         {
             FormMode formMode = new FormMode();
             formMode.ShowDialog();
+            formMode.Dispose();
         }
 
         private void pbExit_Click(object sender, EventArgs e)
@@ -316,6 +317,7 @@ namespace LCM4100
             FormAbout frmAbout = new FormAbout();
             // 显示窗体
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
 
         private void pbLicense_Click(object sender, EventArgs e)
@@ -324,18 +326,21 @@ namespace LCM4100
             FormLicense frmLicense = new FormLicense();
             // 显示窗体
             frmLicense.ShowDialog();
+            frmLicense.Dispose();
         }
 
         private void pbSelectLaser_Click(object sender, EventArgs e)
         {
             FormSelectLaser selectlaser = new FormSelectLaser();
             selectlaser.ShowDialog();
+            selectlaser.Dispose();
         }
 
         private void pbSelectLanguage_Click(object sender, EventArgs e)
         {
             FormLanguage LanguageForm = new FormLanguage();
             LanguageForm.ShowDialog();
+            LanguageForm.Dispose();
         }    
 
         /// <summary>

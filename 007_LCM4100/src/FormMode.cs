@@ -142,6 +142,7 @@ namespace LCM4100
         {
             FormReset frmReset = new FormReset();
             frmReset.ShowDialog();
+            frmReset.Dispose();
         }
 
         private void tbPassword_KeyDown(object sender, KeyEventArgs e)
@@ -265,6 +266,7 @@ namespace LCM4100
         {
             FormChangePassword frm = new FormChangePassword();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

@@ -64,6 +64,7 @@ namespace LCM4100
             Close();
             FormSetParaResult frm = new FormSetParaResult();
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }
