@@ -622,6 +622,11 @@ namespace LCM800
             newLanguage.sEN = "Password cannot be empty";
             languageList.Add(newLanguage);
 
+            newLanguage.langName = LANG_NAME.Title_PasswordLengthError;
+            newLanguage.sCH = "密码长度不正确";
+            newLanguage.sEN = "Incorrect password length";
+            languageList.Add(newLanguage);
+
             newLanguage.langName = LANG_NAME.SelectLaser_Msg_FormatError;
             newLanguage.sCH = "请输入正确的IP地址";
             newLanguage.sEN = "Incorrect IP address";
