@@ -730,9 +730,16 @@ namespace UI
                 return;
             }
             // Total seconds. For example, 1 h 2 m 5 s gives 3725. Fields may exceed 59 and are
-            // simply added. A negative total makes Convert.ToUInt32 throw OverflowException.
-            Int32 PowerOnTime = hoursOfPowerOn * 3600 + minutesOfPowerOn * 60 + secondsOfPowerOn;
-            Int32 EmissionOnTime = hoursOfEmissionOn * 3600 + minutesOfEmissionOn * 60 + secondsOfEmissionOn;
+            // simply added. A negative or too large total is refused as a parameter error.
+            long lPowerOnTime = (long)hoursOfPowerOn * 3600 + (long)minutesOfPowerOn * 60 + secondsOfPowerOn;
+            long lEmissionOnTime = (long)hoursOfEmissionOn * 3600 + (long)minutesOfEmissionOn * 60 + secondsOfEmissionOn;
+            if (lPowerOnTime < 0 || lPowerOnTime > Int32.MaxValue || lEmissionOnTime < 0 || lEmissionOnTime > Int32.MaxValue)
+            {
+                System.Windows.Forms.MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_ERROR));
+                return;
+            }
+            Int32 PowerOnTime = (Int32)lPowerOnTime;
+            Int32 EmissionOnTime = (Int32)lEmissionOnTime;
 
             byte[] bBuff = new byte[8];
             byte[] Btmp = new byte[4];
