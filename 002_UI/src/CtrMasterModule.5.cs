@@ -530,6 +530,7 @@ namespace UI
                                 // values 1 to 10 here, so setPowerParaArray and currentParaArray
                                 // must each have at least 11 entries.
                                 iCalPowerIndex += 1;
+                                iPowerSteadyCount = 0;
                                 // Each point starts correcting from its stored value in
                                 // setPowerParaArray, not from the result of the previous point.
                                 dPowerCorrectionCurrentPAValue = setPowerParaArray[iCalPowerIndex];
