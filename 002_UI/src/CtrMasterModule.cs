@@ -583,12 +583,13 @@ namespace UI
 
                     //设置激光类型 内置指引、外置指引
                     int iPowerType;
-                    if (int.TryParse(UIHelper.GetParaValue(51, 48), out iPowerType))
+                    if (int.TryParse(UIHelper.GetParaValue(51, 48), out iPowerType)
+                        && iPowerType >= -1 && iPowerType < cmbPowerType.Items.Count)
                     {
-                        // The device value goes straight in as the index, so it must be between -1
-                        // and Items.Count - 1. A larger or more negative number makes the
-                        // SelectedIndex setter throw, and unlike the guide-light list below,
-                        // nothing here checks the range first.
+                        // The device value goes in as the index, so it must be between -1
+                        // and Items.Count - 1. A larger or more negative number would make the
+                        // SelectedIndex setter throw, so the range is checked first and any
+                        // other value clears the selection below.
                         cmbPowerType.SelectedIndex = iPowerType;
                     }
                     else
