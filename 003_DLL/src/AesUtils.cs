@@ -66,7 +66,7 @@ namespace DLL
             ICryptoTransform cTransform = rm.CreateDecryptor();
             byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
 
-            return Encoding.UTF8.GetString(resultArray);
+            return Encoding.UTF8.GetString(resultArray).TrimEnd('\0');
         }
 
 
@@ -111,7 +111,7 @@ namespace DLL
                     byte[] bSource = Convert.FromBase64String(source);
                     byte[] toEncryptArray = transform.TransformFinalBlock(bSource, 0, bSource.Length);
                     aes.Clear();
-                    return Encoding.UTF8.GetString(toEncryptArray);
+                    return Encoding.UTF8.GetString(toEncryptArray).TrimEnd('\0');
                 }
             }
         }
