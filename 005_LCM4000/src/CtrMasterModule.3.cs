@@ -439,8 +439,13 @@ namespace LCM4000
             {
                 // Both counters are sent as total seconds. For example, 2 h 3 min 4 s = 7200 + 180
                 // + 4 = 7384.
-                int iPowerOnTime = iPowerOnHours * 3600 + iPowerOnMinutes * 60 + iPowerOnSeconds;
-                int iEmissionOnHour = iEmissionOnHours * 3600 + iEmissionOnMinutes * 60 + iEmissionOnSeconds;
+                long iPowerOnTime = (long)iPowerOnHours * 3600 + (long)iPowerOnMinutes * 60 + iPowerOnSeconds;
+                long iEmissionOnHour = (long)iEmissionOnHours * 3600 + (long)iEmissionOnMinutes * 60 + iEmissionOnSeconds;
+                if (iPowerOnTime < 0 || iPowerOnTime > uint.MaxValue || iEmissionOnHour < 0 || iEmissionOnHour > uint.MaxValue)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_InvalidTime));
+                    return;
+                }
 
 
                 byte[] sendDataArray = new byte[8];
