@@ -464,8 +464,12 @@ namespace LCM4000
                 {
                     // The bounds check above turns a selection index at or past the end of the
                     // list into the failure message rather than an exception from RemoveAt.
-                    // iSelectedOrderIndex is not changed by the removal.
+                    // iSelectedOrderIndex is reset when the removal leaves it past the end.
                     selectedProgramInfo.orderList.RemoveAt(iSelectedOrderIndex); //删除命令
+                    if (iSelectedOrderIndex >= selectedProgramInfo.orderList.Count())
+                    {
+                        iSelectedOrderIndex = -1;
+                    }
                     ClearOrderPara();
                     UpdateOrderList();
                 }
