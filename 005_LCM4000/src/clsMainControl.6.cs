@@ -303,7 +303,7 @@ namespace LCM4000
                         bSetParaCondition = false;
                         return;
                     }
-                    data = BitConverter.GetBytes(iValue2);
+                    data = BitConverter.GetBytes((UInt32)iValue2);
                     break;
                 case 0x03:
                     Int16 iValue3 = 0;
@@ -320,7 +320,7 @@ namespace LCM4000
                         bSetParaCondition = false;
                         return;
                     }
-                    data = BitConverter.GetBytes(iValue3);
+                    data = BitConverter.GetBytes((Int32)iValue3);
                     break;
                 case 0x04:
                     UInt32 iValue4 = 0;
@@ -463,7 +463,7 @@ namespace LCM4000
                         bSetParaCondition = false;
                         return;
                     }
-                    data = BitConverter.GetBytes(iValue2);
+                    data = BitConverter.GetBytes((UInt32)iValue2);
                     break;
                 case 0x03:
                     Int16 iValue3 = 0;
@@ -478,7 +478,7 @@ namespace LCM4000
                         bSetParaCondition = false;
                         return;
                     }
-                    data = BitConverter.GetBytes(iValue3);
+                    data = BitConverter.GetBytes((Int32)iValue3);
                     break;
                 case 0x04:
                     UInt32 iValue4 = 0;
@@ -814,7 +814,7 @@ namespace LCM4000
                         }
                         sPowerMeterValue = "-";
                         List<string> comList = AutoGetCOM();
-                        for (int i = 0; i < comList.Count(); i++)
+                        for (int i = 0; comList != null && i < comList.Count(); i++)
                         {
                             // Each port is probed at 9600 baud, 8 data bits, no parity, one stop
                             // bit.
