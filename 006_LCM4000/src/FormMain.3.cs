@@ -410,6 +410,11 @@ namespace LCM4000
             if (clsMainControl.bRefreshAlarm)
             {
                 #region 初始化控件
+                DisposeAlarmRows(pAlarmMainControlContent, pAlarmSlaveControlContent,
+                    pAlarmACDCContent1, pAlarmACDCContent2, pAlarmACDCContent3, pAlarmACDCContent4,
+                    pAlarmDCDCContent1, pAlarmDCDCContent2, pAlarmDCDCContent3, pAlarmDCDCContent4,
+                    pAlarmDCDCContent5, pAlarmDCDCContent6, pAlarmDCDCContent7, pAlarmDCDCContent8,
+                    pAlarmDCDCContent9, pAlarmDCDCContent10, pAlarmDCDCContent11, pAlarmDCDCContent12);
                 this.pAlarmMainControlContent.Controls.Clear();
                 // Each panel is sized to 40 px per alarm, matching the 40 px row built in
                 // AddAlarmInfo. The count comes from Value.moduleID, while rows are routed by byte
@@ -800,6 +805,17 @@ namespace LCM4000
             // panels.
             alarmPanel.Size = new System.Drawing.Size(865, 40);
             parentPanel.Controls.Add(alarmPanel);
+        }
+
+        private void DisposeAlarmRows(params Panel[] panels)
+        {
+            foreach (Panel panel in panels)
+            {
+                for (int i = panel.Controls.Count - 1; i >= 0; i--)
+                {
+                    panel.Controls[i].Dispose();
+                }
+            }
         }
         #endregion
         /// <summary>
