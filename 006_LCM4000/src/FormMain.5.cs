@@ -402,6 +402,7 @@ namespace LCM4000
             if (iSelectedOrderIndex < selectedProgramInfo.orderList.Count())
             {
                 selectedProgramInfo.orderList.RemoveAt(iSelectedOrderIndex);
+                iSelectedOrderIndex = -1;
 
                 ClearOrderPara();
                 UpdateOrderList();
@@ -451,7 +452,7 @@ namespace LCM4000
                 return;
             }
             selectedProgramInfo.iOrderCount = tempProgramInfo.iOrderCount;
-            selectedProgramInfo.orderList = tempProgramInfo.orderList;
+            selectedProgramInfo.orderList = tempProgramInfo.orderList?.ToList();
 
             ClearOrderPara();
             UpdateOrderList();
@@ -534,11 +535,11 @@ namespace LCM4000
                     Array.Copy(clsMainControl.GetOrderByts(selectedProgramInfo.orderList[50 * i + k]),0, iProgID, 16 + k * 8, 8);
                 }
 
+                clsMainControl.bMasterRecSetProgram = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,
                     119, iProgID, iProgID.Count())));
                 // The acknowledgement flag is set elsewhere when the device answers, and the loop
                 // below polls it.
-                clsMainControl.bMasterRecSetProgram = false;
 
                 // This waits up to 100 × 10 ms, about one second, per frame on the UI thread. A
                 // timeout ends the write, so frames already sent stay on the device and the
@@ -667,9 +668,9 @@ namespace LCM4000
                 Array.Copy(clsMainControl.GetOrderByts(selectedProgramInfo.orderList[i]), 0, iProgID, 16 + i*8, 8);                                
             }
 
+            clsMainControl.bMasterRecSetProgram = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,
                     119, iProgID, iProgID.Count())));
-            clsMainControl.bMasterRecSetProgram = false;
 
             // Uses the same one-second acknowledgement wait as the block write. On success the
             // editor is reset and the program list reread.
