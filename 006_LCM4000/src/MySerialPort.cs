@@ -247,11 +247,14 @@ namespace LCM4000
         {
             try
             {
-                for (int i = sendDataList.Count() - 1; i >= 0; i--)
+                lock (sendDataList)
                 {
-                    sp.Write(sendDataList[i].sendByts, 0, sendDataList[i].sendByts.Count());
-                    sendByteCount += sendDataList[i].sendByts.Count();
-                    sendDataList.RemoveAt(i);
+                    while (sendDataList.Count() > 0)
+                    {
+                        sp.Write(sendDataList[0].sendByts, 0, sendDataList[0].sendByts.Count());
+                        sendByteCount += sendDataList[0].sendByts.Count();
+                        sendDataList.RemoveAt(0);
+                    }
                 }
             }
             catch
@@ -270,7 +273,10 @@ namespace LCM4000
             }
             SendData sendData = new SendData();
             sendData.sendByts = sendByts;
-            sendDataList.Add(sendData);
+            lock (sendDataList)
+            {
+                sendDataList.Add(sendData);
+            }
         }
         #endregion
 
