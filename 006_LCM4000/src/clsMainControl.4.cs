@@ -17,6 +17,8 @@ namespace LCM4000
         /// </summary>
         public static void InitReadStateList()
         {
+            lock (autoReadParaList)
+            {
             autoReadParaList.Clear();
             struct_AutoReadPara asr = new struct_AutoReadPara();
             List<byte[]> paralist = new List<byte[]> { };
@@ -235,6 +237,7 @@ namespace LCM4000
             asr.paraList = paralist;
             autoReadParaList.Add(asr);
             #endregion
+            }
 
         }
 
@@ -322,6 +325,8 @@ namespace LCM4000
                     }
                 }
                 //判断读取的页面类型，根据不同的页面类型 发起对应的读取命令
+                lock (autoReadParaList)
+                {
                 for (int i = 0; i < autoReadParaList.Count(); i++)
                 {
                     if (autoReadType == autoReadParaList[i].autoReadType)
@@ -367,6 +372,7 @@ namespace LCM4000
                             SendDataByClient(System.Text.Encoding.UTF7.GetBytes(str));
                         }
                     }
+                }
                 }
                 // This pause sets the pass rate. A page that needs several batches also waits 200
                 // ms between batches, so such a pass takes longer.
