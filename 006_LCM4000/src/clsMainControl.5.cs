@@ -10,6 +10,7 @@ using Spire.Xls;
 using System.Management;
 using log4net;
 using System.Drawing;
+using System.Globalization;
 namespace LCM4000
 {
     public partial class clsMainControl
@@ -867,7 +868,15 @@ namespace LCM4000
                                 {
                                     byteArray[j] = spMeter.recByteList[j];
                                 }
-                                sPowerMeterValue = Convert.ToDouble(Encoding.Default.GetString(byteArray).Substring(1).Trim()).ToString("f0");
+                                double dPower;
+                                if (double.TryParse(Encoding.Default.GetString(byteArray).Substring(1).Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out dPower))
+                                {
+                                    sPowerMeterValue = dPower.ToString("f0");
+                                }
+                                else
+                                {
+                                    sPowerMeterValue = "-";
+                                }
                                 spMeter.recByteList.Clear();
                                 bPowerMeterConnected = true;
                             }
@@ -904,7 +913,7 @@ namespace LCM4000
                         }
                         sPowerMeterValue = "-";
                         List<string> list = AutoGetCOM();
-                        for (int j = 0; j < list.Count(); j++)
+                        for (int j = 0; list != null && j < list.Count(); j++)
                         {
                             MySerialPort sp = new MySerialPort(list[j], 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 50, false);
                             if (sp != null && sp.isPortOpen)
