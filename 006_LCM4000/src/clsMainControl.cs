@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Management;
@@ -61,7 +62,7 @@ namespace LCM4000
         /// <summary>
         /// Builds an ASCII command as the type name, a space, comma-separated parameters and a
         /// trailing CR. For example, SQCW with 10.5, 1000 and 2.0 gives "SQCW 10.5,1000,2\r".
-        /// Number formatting follows the current culture.
+        /// Number formatting follows the current culture, except SQCW, which uses the invariant culture.
         /// </summary>
         public static byte[] GetShortMsgByts(SHORT_MSG_TYPE msgType)
         {
@@ -87,7 +88,7 @@ namespace LCM4000
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.iProgramID.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SQCW:
-                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRate.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDC:
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "\r";
