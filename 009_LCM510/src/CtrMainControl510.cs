@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -551,7 +552,7 @@ namespace LCM510
             {
                 if (!btnADModule.Checked)
                 {
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 else
                 {
