@@ -8,6 +8,7 @@ using System.Drawing.Imaging;
 using Microsoft.Win32;
 using ThoughtWorks.QRCode.Codec;
 using System.Threading;
+using System.Globalization;
 
 namespace LCM510
 {
@@ -709,7 +710,7 @@ namespace LCM510
                 {
                     // Commas are turned into dots before parsing. Any parse failure in this block
                     // shows the invalid-parameter message and sends nothing.
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)(Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.')));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)(Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture));
                 }
                 // Frequency goes through Convert.ToInt32, so a decimal such as "12.5" is rejected
                 // here, while power and pulse width accept fractions. These boxes are parsed even
