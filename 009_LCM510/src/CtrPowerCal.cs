@@ -100,6 +100,8 @@ namespace LCM510
 
         private bool bAutoRun = false;
 
+        private readonly object stepLock = new object();
+
         private IContainer components = null;
 
         /// <summary>
@@ -197,6 +199,10 @@ namespace LCM510
             {
                 powerList.RemoveAt(0);
             }
+            if (g_Bmp != null)
+            {
+                g_Bmp.Dispose();
+            }
             bmp = new Bitmap(bmpWidth, bmpHeight);
             g_Bmp = Graphics.FromImage(bmp);
             // Guards the divisions below when rated power is 0.
@@ -271,7 +277,12 @@ namespace LCM510
             {
             }
             g_Bmp.DrawImage(bmp, 0, 0);
+            Image oldImage = m_pic_tempCruve.BackgroundImage;
             m_pic_tempCruve.BackgroundImage = bmp;
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
         }
 
         private void CtrPowerCal_Load(object sender, EventArgs e)
@@ -292,12 +303,13 @@ namespace LCM510
             // thread. While bAutoRun is false it only sleeps 5 ms per pass.
             while (true)
             {
+                lock (stepLock)
                 if (bAutoRun)
                 {
                     // Step 0 checks readiness and saves the modes. Steps 1 to 3 switch off
                     // external enable, external emission and AD mode, and steps 4 and 5 set the
                     // output parameters and start emission. Steps 6 and 7 correct and count, steps
-                    // 8 to 10 restore the modes, and step 11 reports success.
+                    // 8 to 10 restore the modes, and step 11 reports the result.
                     switch (iStepPowerCal)
                     {
                         case 0:
@@ -419,9 +431,7 @@ namespace LCM510
                             if (Math.Abs(num) > (float)clsMainControl.iMaxPower * 0.2f)
                             {
                                 LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>校准失败，功率偏离值大于20%");
-                                bAutoRun = false;
-                                iStepPowerCal = 0;
-                                bPowerCalComplete = true;
+                                iStepPowerCal = 8;
                                 bPowerCalSuccess = false;
                                 sPowerCalAlarmMsg = "功率偏离值大于20%";
                                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
@@ -450,16 +460,14 @@ namespace LCM510
                                     if (num2 > result3)
                                     {
                                         LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>已经达到最大功率修正值");
-                                        bAutoRun = false;
-                                        iStepPowerCal = 0;
-                                        bPowerCalComplete = true;
+                                        iStepPowerCal = 8;
                                         bPowerCalSuccess = false;
                                         sPowerCalAlarmMsg = "已经达到最大功率修正值";
                                         clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
                                         clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
                                         clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
                                         // This leaves the switch before the step increment at the
-                                        // end of this case, so the step stays at the 0 set above.
+                                        // end of this case, so the step stays at the 8 set above.
                                         break;
                                     }
                                     // The flag is set before the value is queued and is read after
@@ -491,16 +499,14 @@ namespace LCM510
                                         if (!clsMainControl.bSetNoPasswordParaResultSuccess)
                                         {
                                             LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>写入功率修正值失败");
-                                            bAutoRun = false;
-                                            iStepPowerCal = 0;
-                                            bPowerCalComplete = true;
+                                            iStepPowerCal = 8;
                                             bPowerCalSuccess = false;
                                             sPowerCalAlarmMsg = "写入功率修正值失败";
                                             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
                                             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
                                             clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
                                             // This leaves the switch, so the step is not advanced
-                                            // past the 0 set above.
+                                            // past the 8 set above.
                                             break;
                                         }
                                     }
@@ -533,9 +539,7 @@ namespace LCM510
                                         if (!clsMainControl.bSetNoPasswordParaResultSuccess)
                                         {
                                             LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>写入功率修正值失败");
-                                            bAutoRun = false;
-                                            iStepPowerCal = 0;
-                                            bPowerCalComplete = true;
+                                            iStepPowerCal = 8;
                                             bPowerCalSuccess = false;
                                             sPowerCalAlarmMsg = "写入功率修正值失败";
                                             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
@@ -662,8 +666,9 @@ namespace LCM510
                             bAutoRun = false;
                             iStepPowerCal = 0;
                             bPowerCalComplete = true;
-                            bPowerCalSuccess = true;
-                            sPowerCalAlarmMsg = "";
+                            // A run that was aborted after step 0 keeps its message and reports
+                            // failure here.
+                            bPowerCalSuccess = sPowerCalAlarmMsg == "";
                             break;
                     }
                 }
@@ -693,17 +698,23 @@ namespace LCM510
 
         private void btnStop_Click(object sender, EventArgs e)
         {
-            bAutoRun = false;
-            bPowerCalComplete = true;
-            bPowerCalSuccess = false;
-            sPowerCalAlarmMsg = "已手动结束校准";
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
-            clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
-            // Blocks the UI thread for up to about 1 s while waiting for the emission-off reply. A
-            // msgType of 0 suppresses the success box.
-            CheckShortMsgResult(0);
-            iStepPowerCal = 0;
+            lock (stepLock)
+            {
+                // Once step 0 has saved the modes, the worker goes on through steps 8 to 10 to
+                // restore them and reports the failure at step 11. A stop during that restore
+                // ends the run at once.
+                bAutoRun = iStepPowerCal > 0 && iStepPowerCal < 8;
+                bPowerCalComplete = !bAutoRun;
+                bPowerCalSuccess = false;
+                sPowerCalAlarmMsg = "已手动结束校准";
+                clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
+                clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                // Blocks the UI thread for up to about 1 s while waiting for the emission-off reply. A
+                // msgType of 0 suppresses the success box.
+                CheckShortMsgResult(0);
+                iStepPowerCal = bAutoRun ? 8 : 0;
+            }
         }
 
         /// <summary>
