@@ -64,7 +64,7 @@ namespace LCM800
             ICryptoTransform cTransform = rm.CreateDecryptor();
             Byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
 
-            return Encoding.UTF8.GetString(resultArray);
+            return Encoding.UTF8.GetString(resultArray).TrimEnd('\0');
         }
 
 
@@ -111,7 +111,7 @@ namespace LCM800
                     byte[] byt = Convert.FromBase64String(source);
                     byte[] outbyt = ct.TransformFinalBlock(byt, 0, byt.Length);
                     sa.Clear();
-                    return Encoding.UTF8.GetString(outbyt);
+                    return Encoding.UTF8.GetString(outbyt).TrimEnd('\0');
                 }
             }
         }
