@@ -153,72 +153,72 @@ namespace LCM800
             {
                 // Each module is cleared and resized before any rows are added. This keeps rows
                 // from a previous refresh from piling up on top of the new ones.
-                pAlarmContentMaster.Controls.Clear();
+                ClearAlarmRows(pAlarmContentMaster);
                 // Height is 40 per alarm, matching the 40-pixel row AddAlarmInfo builds. Example:
                 // 3 alarms give a height of 120. With 0 alarms the height is 0, and the visibility
                 // pass below hides the panel anyway.
                 pAlarmMaster.Height = 40 * GetAlarmCount((int)MODULE_ID.MasterControl);
 
-                pAlarmContentBeamCombination.Controls.Clear();
+                ClearAlarmRows(pAlarmContentBeamCombination);
                 pAlarmBeamCombination.Height = 40 * GetAlarmCount((int)MODULE_ID.BeamCombination);
 
-                pAlarmContentDehumidity.Controls.Clear();
+                ClearAlarmRows(pAlarmContentDehumidity);
                 pAlarmDehumidity.Height = 40 * GetAlarmCount((int)MODULE_ID.Dehumidity);
 
-                pAlarmContentQDMonitor.Controls.Clear();
+                ClearAlarmRows(pAlarmContentQDMonitor);
                 pAlarmQDMonitor.Height = 40 * GetAlarmCount((int)MODULE_ID.QDMonitor);
 
-                pAlarmContentBeamSwitch.Controls.Clear();
+                ClearAlarmRows(pAlarmContentBeamSwitch);
                 pAlarmBeamSwitch.Height = 40 * GetAlarmCount((int)MODULE_ID.BeamSwitchControl);
 
-                pAlarmContentOptical1.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical1);
                 pAlarmOptical1.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule1);
-                pAlarmContentOptical2.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical2);
                 pAlarmOptical2.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule2);
-                pAlarmContentOptical3.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical3);
                 pAlarmOptical3.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule3);
-                pAlarmContentOptical4.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical4);
                 pAlarmOptical4.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule4);
-                pAlarmContentOptical5.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical5);
                 pAlarmOptical5.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule5);
-                pAlarmContentOptical6.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical6);
                 pAlarmOptical6.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule6);
-                pAlarmContentOptical7.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical7);
                 pAlarmOptical7.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule7);
-                pAlarmContentOptical8.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical8);
                 pAlarmOptical8.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule8);
-                pAlarmContentOptical9.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical9);
                 pAlarmOptical9.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule9);
-                pAlarmContentOptical10.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical10);
                 pAlarmOptical10.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule10);
-                pAlarmContentOptical11.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical11);
                 pAlarmOptical11.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule11);
-                pAlarmContentOptical12.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical12);
                 pAlarmOptical12.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule12);
-                pAlarmContentOptical13.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical13);
                 pAlarmOptical13.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule13);
-                pAlarmContentOptical14.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical14);
                 pAlarmOptical14.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule14);
-                pAlarmContentOptical15.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical15);
                 pAlarmOptical15.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule15);
-                pAlarmContentOptical16.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical16);
                 pAlarmOptical16.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule16);
-                pAlarmContentOptical17.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical17);
                 pAlarmOptical17.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule17);
-                pAlarmContentOptical18.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical18);
                 pAlarmOptical18.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule18);
-                pAlarmContentOptical19.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical19);
                 pAlarmOptical19.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule19);
-                pAlarmContentOptical20.Controls.Clear();
+                ClearAlarmRows(pAlarmContentOptical20);
                 pAlarmOptical20.Height = 40 * GetAlarmCount((int)MODULE_ID.OpticalModule20);
                 
 
                 // These two modules sit after the twenty optical modules in this list, but they
                 // are handled the same way.
-                pAlarmContentSingleOptocoupler.Controls.Clear();
+                ClearAlarmRows(pAlarmContentSingleOptocoupler);
                 pAlarmSingleOptocoupler.Height = 40 * GetAlarmCount((int)MODULE_ID.SingleOptocoupler);
 
-                pAlarmContentWaterMonitor.Controls.Clear();
+                ClearAlarmRows(pAlarmContentWaterMonitor);
                 pAlarmWaterMonitor.Height = 40 * GetAlarmCount((int)MODULE_ID.WaterMonitor);
 
                 // Any exception here is swallowed. When that happens the refresh flag stays set,
@@ -669,6 +669,25 @@ namespace LCM800
             panel.Size = new Size(840, 40);
 
             parentPanel.Controls.Add(panel);
+        }
+
+        private static void ClearAlarmRows(Panel parentPanel)
+        {
+            while (parentPanel.Controls.Count > 0)
+            {
+                Control row = parentPanel.Controls[0];
+                foreach (Control child in row.Controls)
+                {
+                    PictureBox pic = child as PictureBox;
+                    if (pic != null && pic.Image != null)
+                    {
+                        Image img = pic.Image;
+                        pic.Image = null;
+                        img.Dispose();
+                    }
+                }
+                row.Dispose();
+            }
         }
 
         protected override void Dispose(bool disposing)
