@@ -287,15 +287,16 @@ namespace LCM800
                 Int32.TryParse(tbPowerOnTime_Second.Text, out iPowerOnSecond) &&
                 Int32.TryParse(tbEmissionOnTime_Hours.Text, out iEmissionOnHours) &&
                 Int32.TryParse(tbEmissionOnTime_Minute.Text, out iEmissionOnMinute) &&
-                Int32.TryParse(tbEmissionOnTime_Second.Text, out iEmissionOnSecond)))
+                Int32.TryParse(tbEmissionOnTime_Second.Text, out iEmissionOnSecond)) ||
+                iPowerOnHours < 0 || iPowerOnMinute < 0 || iPowerOnSecond < 0 ||
+                iEmissionOnHours < 0 || iEmissionOnMinute < 0 || iEmissionOnSecond < 0)
             {
                 MessageBox.Show("无效时间");
             }
             else
             {
-                // Totals are in seconds, e.g. 2 h 3 min 4 s = 7384. A negative total makes
-                // Convert.ToUInt32 throw OverflowException. Hours above about 596,523 overflow
-                // Int32 before the conversion.
+                // Totals are in seconds, e.g. 2 h 3 min 4 s = 7384. Hours above about 596,523
+                // overflow Int32 before the conversion.
                 Int32 NET_TYPE = iPowerOnHours * 3600 + iPowerOnMinute * 60 + iPowerOnSecond;
                 Int32 OUT_TYPE = iEmissionOnHours * 3600 + iEmissionOnMinute * 60 + iEmissionOnSecond;
                 byte[] btSend = new byte[8];
