@@ -28,6 +28,7 @@ namespace LCM800
             //----------读取当前参数------------
             int iWriteCount = 0;
             int iFailCount = 0;
+            bool bSaved = false;
             // Clears the previous result before starting a new read.
             clsMainControl.bReadParaResultSuccess = true;
             clsMainControl.InitReadAllPara();
@@ -84,6 +85,7 @@ namespace LCM800
                             }
                         }
                         writer.Close();
+                        bSaved = true;
                         // The timeout goes back to 1000 on every exit, so the widened value does
                         // not outlast this read.
                         clsMainControl.iManualReadParaTimeOut = 1000;
@@ -119,9 +121,13 @@ namespace LCM800
                 }
                 Thread.Sleep(100);
             }
-            // If the read never completes, nothing is written, and the upload uses whatever file
-            // already exists at sPara. A missing file makes FileInfo.Length throw into the catch.
+            // If the read never completes, nothing is written, and the upload is skipped.
             clsMainControl.iManualReadParaTimeOut = 1000;
+            if (!bSaved)
+            {
+                MessageBox.Show("读取并保存参数失败");
+                return;
+            }
             //-------上传文件到ftp--------
             try
             {
