@@ -27,6 +27,7 @@ namespace LCM800
                 }
                 int successCount = 0;
                 int failCount = 0;
+                bool laserParaSaved = false;
                 clsMainControl.bReadParaResultSuccess = true;
                 clsMainControl.InitReadAllPara();
                 clsMainControl.ReadPara();
@@ -87,6 +88,7 @@ namespace LCM800
                                 }
                             }
                             writer.Close();
+                            laserParaSaved = true;
                             // The manual window is set back to 1000 ms on every exit from the read
                             // phase: here, in the catch, after the try and after the loop.
                             clsMainControl.iManualReadParaTimeOut = 0x3e8;
@@ -124,6 +126,11 @@ namespace LCM800
                     Thread.Sleep(100);
                 }
                 clsMainControl.iManualReadParaTimeOut = 0x3e8;
+                if (!laserParaSaved)
+                {
+                    MessageBox.Show("读取并保存当前激光器参数失败");
+                    return;
+                }
                 string partNumber = "";
                 struct_LaserParaConfig item = new struct_LaserParaConfig();
                 string requestUriString = "";
@@ -437,6 +444,7 @@ namespace LCM800
             }
             int successCount = 0;
             int failCount = 0;
+            bool laserParaSaved = false;
             clsMainControl.bReadParaResultSuccess = true;
             clsMainControl.InitReadAllPara();
             clsMainControl.ReadPara();
@@ -473,6 +481,7 @@ namespace LCM800
                             }
                         }
                         writer.Close();
+                        laserParaSaved = true;
                         clsMainControl.iManualReadParaTimeOut = 0x3e8;
                         if (failCount != 0)
                         {
@@ -499,6 +508,11 @@ namespace LCM800
                 Thread.Sleep(100);
             }
             clsMainControl.iManualReadParaTimeOut = 0x3e8;
+            if (!laserParaSaved)
+            {
+                MessageBox.Show("读取并保存当前激光器参数失败");
+                return;
+            }
             // The dialog opens in Parameter_LCM800 under the program folder and offers only
             // .rlp800 files.
             OpenFileDialog dialog = new OpenFileDialog {
@@ -510,6 +524,10 @@ namespace LCM800
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 this.sLocalParaFileName = dialog.FileName;
+            }
+            else
+            {
+                return;
             }
             try
             {
