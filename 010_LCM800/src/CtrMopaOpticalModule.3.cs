@@ -23,6 +23,18 @@ namespace LCM800
             readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_MIN_INTERVAL_TIME));
             readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LASER_VALUE1_MO));
             readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LASER_VALUE1_PA));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER0_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER1_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER2_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER3_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER4_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER5_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER6_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER7_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER8_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER9_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT16_LINEAR_CORRECT_POWER10_SET));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)mopaOpticalModuleID, (int)READ_ADDRESS.UINT32_LASER_BIT_STATUS));
             return readParaList;
         }
 
