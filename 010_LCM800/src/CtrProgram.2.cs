@@ -86,9 +86,9 @@ namespace LCM800
                             strTimeLatter = selectedProgramInfo.orderList[iOrderCount].iPara1.ToString();
                         }
                         strPowerLatter = selectedProgramInfo.orderList[iOrderCount].iPara2.ToString();
-                        // The text is compared, not the number, so the FBUS label appears only
-                        // when the formatted time reads exactly 65535.
-                        if ((strTimeLatter == "65535") && (clsMainControl.bIsLaserLine == true))
+                        // The stored value is compared, not the text, so the FBUS label appears
+                        // only when the raw time is exactly 65535.
+                        if ((selectedProgramInfo.orderList[iOrderCount].iPara1 == 65535) && (clsMainControl.bIsLaserLine == true))
                         {
                             strTimeLatter = "FBUS";
                             strTimeFormer = "";
@@ -122,7 +122,7 @@ namespace LCM800
                         strPowerLatterL = selectedProgramInfo.orderList[iOrderCount].iPara2.ToString();
                         // As for SPT, 65535 marks an FBUS value and is relabelled only on
                         // laser-line units.
-                        if ((strSpeedLatter == "65535") && (clsMainControl.bIsLaserLine == true))
+                        if ((selectedProgramInfo.orderList[iOrderCount].iPara1 == 65535) && (clsMainControl.bIsLaserLine == true))
                         {
                             strSpeedLatter = "FBUS";
                             strSpeedFormer = "";
