@@ -369,7 +369,9 @@ namespace LCM800
             clsMainControl.bReadParaResultSuccess = true;
             List<byte[]> readParaList = new List<byte[]>();
             // Which points are fetched follows the current combo selection, not the count stored
-            // in the device. The mode is switched only afterwards, in ShowReadPowerLinearResult.
+            // in the device. If the device turns out to hold 32 points while 11 were fetched, the
+            // mode is switched and the read repeated below; otherwise ShowReadPowerLinearResult
+            // switches it.
             readParaList = InitReadPowerLinearParaList();
 
             clsMainControl.InitReadParaList(readParaList);
@@ -383,6 +385,13 @@ namespace LCM800
             {
                 if (clsMainControl.CheckReadParaResult() == true)
                 {
+                    if (cbxPowerLinearMode.SelectedIndex == 0 && clsMainControl.GetNumParaValue(55, 262677) == 32)
+                    {
+                        // Only points 0–10 were fetched; fetch all 32 points again.
+                        cbxPowerLinearMode.SelectedIndex = 1;
+                        ReadPowerLinearPara(bShowMsg);
+                        return;
+                    }
                     // On success the boxes are filled. The read-success message appears only when
                     // bShowMsg is true; callers passing false get a silent read.
                     if (clsMainControl.bReadParaResultSuccess == true)
