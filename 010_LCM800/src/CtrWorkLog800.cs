@@ -58,7 +58,7 @@ namespace LCM800
             try
             {
                 string baseRemoteFilePath = "";
-                baseRemoteFilePath = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text;
+                baseRemoteFilePath = "ftp://" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text;
                 reqCpuFTP = (FtpWebRequest)WebRequest.Create(new Uri(baseRemoteFilePath));
                 reqCpuFTP.UseBinary = true;   // 指定数据传输类型  
                 reqCpuFTP.Credentials = new NetworkCredential("ftpuser", "FTP_PASSWORD");
@@ -108,7 +108,7 @@ namespace LCM800
             try
             {
                 string baseRemoteFilePath = "";
-                baseRemoteFilePath = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text;
+                baseRemoteFilePath = "ftp://" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text;
                 reqCpuFTP = (FtpWebRequest)WebRequest.Create(new Uri(baseRemoteFilePath));
                 reqCpuFTP.UseBinary = true;   // 指定数据传输类型  
                 reqCpuFTP.Credentials = new NetworkCredential("ftpuser", "FTP_PASSWORD");
@@ -194,11 +194,11 @@ namespace LCM800
                     // btnSearch_Click.
                     if (selectLogList[i].Contains("run"))
                     {
-                        baseRemoteFilePath = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + selectLogList[i];
+                        baseRemoteFilePath = "ftp://" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + selectLogList[i];
                     }
                     else
                     {
-                        baseRemoteFilePath = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + selectLogList[i];
+                        baseRemoteFilePath = "ftp://" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + selectLogList[i];
                     }
 
                     // Method is left unset, and FtpWebRequest defaults to DownloadFile.
@@ -279,7 +279,7 @@ namespace LCM800
                 Stream stream = null;
                 // The fault record is one fixed file at the FTP root. It is saved at the root of
                 // Log_LCM800, replacing any earlier copy.
-                string baseRemoteFilePath = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event_alarm.txt";
+                string baseRemoteFilePath = "ftp://" + clsMainControl.sLaserIP + "/event_alarm.txt";
 
                 FtpWebRequest ftpWebRequest = (FtpWebRequest)FtpWebRequest.Create(baseRemoteFilePath);
                 ftpWebRequest.Method = WebRequestMethods.Ftp.DownloadFile;
