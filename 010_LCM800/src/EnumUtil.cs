@@ -34,7 +34,8 @@ namespace LCM800
         {
             Type enumType = typeof(T);
             FieldInfo field = enumType.GetField(myEnum.ToString());
-            DescriptionAttribute da = field.GetCustomAttributes(typeof(DescriptionAttribute), true)[0] as DescriptionAttribute;
+            object[] attrs = field.GetCustomAttributes(typeof(DescriptionAttribute), true);
+            DescriptionAttribute da = attrs.Length > 0 ? attrs[0] as DescriptionAttribute : null;
             if (da != null) return da.Description;
             else return enumType.ToString();
         }
