@@ -107,7 +107,7 @@ namespace LCM800
             DirectoryInfo theFolder = new DirectoryInfo(fileDirect);
             DirectoryInfo[] dirInfo = theFolder.GetDirectories();
             FileAttributes attr = File.GetAttributes(fileDirect);
-            if (attr == FileAttributes.Directory)
+            if ((attr & FileAttributes.Directory) == FileAttributes.Directory)
             {
 
                 foreach (DirectoryInfo _dir in dirInfo)
