@@ -63,8 +63,8 @@ namespace LCM800
 
             // The work-log tab is only built while it is hidden, so a laser-type change while it
             // is shown keeps the current log control. CS801 and CS901 outside Monitor mode get the
-            // 901 log. Unknown or CS900 outside Monitor mode, and Demo mode with any other type,
-            // get the 800 log. CS800 outside Demo mode matches neither branch.
+            // 901 log. CS800 or CS900 outside Monitor mode, and Demo mode with any other type,
+            // get the 800 log. Unknown outside Demo mode matches neither branch.
             if (clsMainControl.mode != MODE.Monitor_Mode && tabItemWorkLog.Visible == false && (clsMainControl.laserType == LASER_TYPE.CS801 || clsMainControl.laserType == LASER_TYPE.CS901))
             {           
                 if(tabCtrWorkLog.Controls.Count>0)
@@ -81,7 +81,7 @@ namespace LCM800
                 tabCtrWorkLog.Controls.Add(clsMainControl.ctrWorkLog901);
             }
 
-            else  if ((clsMainControl.mode != MODE.Monitor_Mode && (clsMainControl.laserType == LASER_TYPE.Unknow || clsMainControl.laserType == LASER_TYPE.CS900 ) || clsMainControl.mode == MODE.Demo_Mode)&& tabItemWorkLog.Visible == false)
+            else  if ((clsMainControl.mode != MODE.Monitor_Mode && (clsMainControl.laserType == LASER_TYPE.CS800 || clsMainControl.laserType == LASER_TYPE.CS900 ) || clsMainControl.mode == MODE.Demo_Mode)&& tabItemWorkLog.Visible == false)
 			{
 				if(tabCtrWorkLog.Controls.Count>0)
                 {
@@ -405,8 +405,8 @@ namespace LCM800
 			// The power button stays disabled until iMainPowerOffWaitTime milliseconds have passed
 			// since the last stamp; a value of 5000 keeps it greyed for five seconds after power
 			// drops. This overrides the Enabled value set for it in the mode switch above,
-			// including the false set in Monitor mode.
-			if ((DateTime.Now - dtMainPowerOff).TotalMilliseconds > iMainPowerOffWaitTime)
+			// except in Monitor mode, where it stays disabled.
+			if ((DateTime.Now - dtMainPowerOff).TotalMilliseconds > iMainPowerOffWaitTime && clsMainControl.mode != MODE.Monitor_Mode)
 			{
 				myBtnMainPowerOn.Enabled = true;
 			}
