@@ -343,11 +343,19 @@ namespace LCM800
                 }
             }
 
-            // This path always builds CtrOpticalModule. Only the tree handler checks for the MOPA
-            // type.
-            clsMainControl.ctrOpticalModule = new CtrOpticalModule((MODULE_ID)iIndex);
-            clsMainControl.ctrOpticalModule.Dock = DockStyle.Fill;
-            Container.Controls.Add(clsMainControl.ctrOpticalModule);
+            // This path checks for the MOPA type the same way the tree handler does.
+            if (clsMainControl.GetStringParaValue(iIndex, 0x40387) == "MOPA")
+            {
+                clsMainControl.ctrMopaOpticalModule = new CtrMopaOpticalModule((MODULE_ID)iIndex);
+                clsMainControl.ctrMopaOpticalModule.Dock = DockStyle.Fill;
+                Container.Controls.Add(clsMainControl.ctrMopaOpticalModule);
+            }
+            else
+            {
+                clsMainControl.ctrOpticalModule = new CtrOpticalModule((MODULE_ID)iIndex);
+                clsMainControl.ctrOpticalModule.Dock = DockStyle.Fill;
+                Container.Controls.Add(clsMainControl.ctrOpticalModule);
+            }
             clsMainControl.autoReadModuleID = (MODULE_ID)iIndex;
             tabControl.SelectedTab = tabItemModulePara;
         }
