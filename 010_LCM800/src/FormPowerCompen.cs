@@ -110,8 +110,8 @@ namespace LCM800
         //展示读取结果
         public void ShowReadResult()
         {
-            // All seven branches share this one try, so an exception in one branch leaves the
-            // labels and sliders of every later branch as they were. Branches hidden by
+            // Each branch has its own try, so an exception in one branch leaves only that
+            // branch's labels and slider as they were. Branches hidden by
             // InitReadParaList are still processed here.
             try
             {
@@ -130,7 +130,13 @@ namespace LCM800
                 // the TrackBar setter throw. A maximum equal to base gives NaN or infinity, which
                 // makes Convert.ToInt32 throw.
                 trackBarPowerCompenFactor1.Value = Convert.ToInt32((dPower1 - dBase1) * 100 / (dMaximum1 - dBase1));
+            }
+            catch
+            {
 
+            }
+            try
+            {
                 double dBase2 = Convert.ToDouble(clsMainControl.GetParaValue(2, 0x0060100));
                 double dPower2 = Convert.ToDouble(clsMainControl.GetParaValue(2, 0x0060000));
                 double dMaximum2 = Convert.ToDouble(clsMainControl.GetParaValue(2, 0x0060200));
@@ -138,7 +144,13 @@ namespace LCM800
                 lblPowerCompenFactor2.Text = (dPower2 * 100 / dBase2).ToString("f0") + "%";
                 lblMaxCompenValue2.Text = (dMaximum2 * 100 / dBase2).ToString("f0") + "%";
                 trackBarPowerCompenFactor2.Value = Convert.ToInt32((dPower2 - dBase2) * 100 / (dMaximum2 - dBase2));
+            }
+            catch
+            {
 
+            }
+            try
+            {
                 double dBase3 = Convert.ToDouble(clsMainControl.GetParaValue(3, 0x0060100));
                 double dPower3 = Convert.ToDouble(clsMainControl.GetParaValue(3, 0x0060000));
                 double dMaximum3 = Convert.ToDouble(clsMainControl.GetParaValue(3, 0x0060200));
@@ -146,7 +158,13 @@ namespace LCM800
                 lblPowerCompenFactor3.Text = (dPower3 * 100 / dBase3).ToString("f0") + "%";
                 lblMaxCompenValue3.Text = (dMaximum3 * 100 / dBase3).ToString("f0") + "%";
                 trackBarPowerCompenFactor3.Value = Convert.ToInt32((dPower3 - dBase3) * 100 / (dMaximum3 - dBase3));
+            }
+            catch
+            {
 
+            }
+            try
+            {
                 double dBase4 = Convert.ToDouble(clsMainControl.GetParaValue(4, 0x0060100));
                 double dPower4 = Convert.ToDouble(clsMainControl.GetParaValue(4, 0x0060000));
                 double dMaximum4 = Convert.ToDouble(clsMainControl.GetParaValue(4, 0x0060200));
@@ -154,7 +172,13 @@ namespace LCM800
                 lblPowerCompenFactor4.Text = (dPower4 * 100 / dBase4).ToString("f0") + "%";
                 lblMaxCompenValue4.Text = (dMaximum4 * 100 / dBase4).ToString("f0") + "%";
                 trackBarPowerCompenFactor4.Value = Convert.ToInt32((dPower4 - dBase4) * 100 / (dMaximum4 - dBase4));
+            }
+            catch
+            {
 
+            }
+            try
+            {
                 double dBase5 = Convert.ToDouble(clsMainControl.GetParaValue(5, 0x0060100));
                 double dPower5 = Convert.ToDouble(clsMainControl.GetParaValue(5, 0x0060000));
                 double dMaximum5 = Convert.ToDouble(clsMainControl.GetParaValue(5, 0x0060200));
@@ -162,7 +186,13 @@ namespace LCM800
                 lblPowerCompenFactor5.Text = (dPower5 * 100 / dBase5).ToString("f0") + "%";
                 lblMaxCompenValue5.Text = (dMaximum5 * 100 / dBase5).ToString("f0") + "%";
                 trackBarPowerCompenFactor5.Value = Convert.ToInt32((dPower5 - dBase5) * 100 / (dMaximum5 - dBase5));
+            }
+            catch
+            {
 
+            }
+            try
+            {
                 double dBase6 = Convert.ToDouble(clsMainControl.GetParaValue(6, 0x0060100));
                 double dPower6 = Convert.ToDouble(clsMainControl.GetParaValue(6, 0x0060000));
                 double dMaximum6 = Convert.ToDouble(clsMainControl.GetParaValue(6, 0x0060200));
@@ -170,7 +200,13 @@ namespace LCM800
                 lblPowerCompenFactor6.Text = (dPower6 * 100 / dBase6).ToString("f0") + "%";
                 lblMaxCompenValue6.Text = (dMaximum6 * 100 / dBase6).ToString("f0") + "%";
                 trackBarPowerCompenFactor6.Value = Convert.ToInt32((dPower6 - dBase6) * 100 / (dMaximum6 - dBase6));
+            }
+            catch
+            {
 
+            }
+            try
+            {
                 double dBase7 = Convert.ToDouble(clsMainControl.GetParaValue(7, 0x0060100));
                 double dPower7 = Convert.ToDouble(clsMainControl.GetParaValue(7, 0x0060000));
                 double dMaximum7 = Convert.ToDouble(clsMainControl.GetParaValue(7, 0x0060200));
