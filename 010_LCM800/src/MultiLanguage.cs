@@ -65,9 +65,9 @@ namespace LCM800
                 MenuStrip menuStrip = control as MenuStrip;
                 if (menuStrip.Items.Count > 0)
                 {
-                    foreach (ToolStripMenuItem item in menuStrip.Items)
+                    foreach (ToolStripItem item in menuStrip.Items)
                     {
-                        Loading(item, resources);
+                        Loading(item as ToolStripMenuItem, resources);
                     }
                 }
             }
@@ -98,10 +98,10 @@ namespace LCM800
 
         private static void LoadingUserControl(UserControl control, ComponentResourceManager resources)
         {
-            foreach (System.Windows.Forms.UserControl c in control.Controls)
+            foreach (Control c in control.Controls)
             {
                 resources.ApplyResources(c, c.Name);              
-                LoadingUserControl(c, resources);
+                Loading(c, resources);
             }
         }
 
@@ -118,9 +118,9 @@ namespace LCM800
                 ToolStripMenuItem subItem = item;
                 if (subItem.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem c in subItem.DropDownItems)
+                    foreach (ToolStripItem c in subItem.DropDownItems)
                     {
-                        Loading(c, resources);
+                        Loading(c as ToolStripMenuItem, resources);
                     }
                 }
             }
