@@ -256,12 +256,15 @@ namespace LCM800
         {
             try
             {
-                for (int i = sendDataList.Count() - 1; i >= 0; i--)
+                lock (sendDataList)
                 {
-                    sp.Write(sendDataList[i].sendByts, 0, sendDataList[i].sendByts.Count());
-                    sendByteCount += sendDataList[i].sendByts.Count();
+                    while (sendDataList.Count() > 0)
+                    {
+                        sp.Write(sendDataList[0].sendByts, 0, sendDataList[0].sendByts.Count());
+                        sendByteCount += sendDataList[0].sendByts.Count();
 
-                    sendDataList.RemoveAt(i);
+                        sendDataList.RemoveAt(0);
+                    }
                 }
             }
             catch
@@ -280,7 +283,10 @@ namespace LCM800
             {
                 SendData sendData;
                 sendData.sendByts = sendByts;
-                sendDataList.Add(sendData);
+                lock (sendDataList)
+                {
+                    sendDataList.Add(sendData);
+                }
             }
         }
 
