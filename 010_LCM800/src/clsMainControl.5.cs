@@ -380,7 +380,7 @@ namespace LCM800
                                                              frameByts[25 + 64 * j].ToString().PadLeft(2, '0') + ":" +
                                                              frameByts[26 + 64 * j].ToString().PadLeft(2, '0') + ":" +
                                                              frameByts[27 + 64 * j].ToString().PadLeft(2, '0');
-                                        thisFault.faulttype = frameByts[28 + 64 * j] * 0xff + frameByts[29 + 64 * j];
+                                        thisFault.faulttype = frameByts[28 + 64 * j] * 256 + frameByts[29 + 64 * j];
                                         byte[] faultInfoBuff = new byte[56];
                                         for (int k = 0; k < 56; k++)
                                         {
