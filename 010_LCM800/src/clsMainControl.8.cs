@@ -582,7 +582,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumLowerTB);
                     break;
                 case 3:
                     short shortNumAndLowerTB;
@@ -598,7 +598,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumAndLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumAndLowerTB);
                     break;
                 case 4:
                     uint uintNumLowerTB;
@@ -728,7 +728,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumLowerTB);
                     break;
                 case 3:
                     short shortNumAndLowerTB;
@@ -742,7 +742,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumAndLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumAndLowerTB);
                     break;
                 case 4:
                     uint uintNumLowerTB;
@@ -869,7 +869,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumLowerTB);
                     break;
                 case 3:
                     short shortNumAndLowerTB;
@@ -885,7 +885,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumAndLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumAndLowerTB);
                     break;
                 case 4:
                     uint uintNumLowerTB;
@@ -1011,7 +1011,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumLowerTB);
                     break;
                 case 3:
                     short shortNumAndLowerTB;
@@ -1025,7 +1025,7 @@ namespace LCM800
                         bSetParaCondition = false;
                         return;
                     }
-                    paraValueByts = BitConverter.GetBytes(shortNumAndLowerTB);
+                    paraValueByts = BitConverter.GetBytes((int)shortNumAndLowerTB);
                     break;
                 case 4:
                     uint uintNumLowerTB;
