@@ -382,8 +382,13 @@ namespace LCM800
                             // Bytes 1..8 hold the reading; the leading '*' is dropped and a comma
                             // decimal separator becomes a dot before parsing, so "*1234,56 \r\n"
                             // gives 1235 after rounding to whole units with "f0". A malformed
-                            // reading throws out of this loop and ends the thread.
-                            sPowerMeterValue = Convert.ToDouble(sValue.Substring(1).Trim().Replace(',', '.')).ToString("f0");
+                            // reading is shown as "-" and polling continues.
+                            try
+                            {
+                                sPowerMeterValue = Convert.ToDouble(sValue.Substring(1).Trim().Replace(',', '.')).ToString("f0");
+                            }
+                            catch (FormatException) { sPowerMeterValue = "-"; }
+                            catch (OverflowException) { sPowerMeterValue = "-"; }
                             spMeter.recByteList.Clear();
                             bPowerMeterConnected = true;
                         }
