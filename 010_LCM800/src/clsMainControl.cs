@@ -566,7 +566,7 @@ namespace LCM800
             // This is the GetCompleteID layout shifted up one byte, with bitIndex in the lowest
             // byte. The top three bytes are always zero. For example, moduleID 0x05, controlID
             // 0x012345 and bit 7 give 0x0105234507.
-            result = bytsID[0] * 256L * 256 * 256 * 256 * 256 * 256 * 256 + bytsID[1] * 256L * 256 * 256 * 256 * 256 + bytsID[2] * 256L * 256 * 256 * 256 + bytsID[3] * 256L * 256 * 256 * 256 + bytsID[4] * 256 * 256 * 256 + bytsID[5] * 256 * 256 + bytsID[6] * 256 + bytsID[7];
+            result = bytsID[0] * 256L * 256 * 256 * 256 * 256 * 256 * 256 + bytsID[1] * 256L * 256 * 256 * 256 * 256 + bytsID[2] * 256L * 256 * 256 * 256 + bytsID[3] * 256L * 256 * 256 * 256 + bytsID[4] * 256L * 256 * 256 + bytsID[5] * 256 * 256 + bytsID[6] * 256 + bytsID[7];
 
             return result;
         }
