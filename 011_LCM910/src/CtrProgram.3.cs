@@ -237,7 +237,7 @@ namespace LCM910
             else
             {
                 selectedProgramInfo.iOrderCount = tempProgramInfo.iOrderCount;
-                selectedProgramInfo.orderList = tempProgramInfo.orderList;
+                selectedProgramInfo.orderList = tempProgramInfo.orderList == null ? null : new List<ORDER_INFO>(tempProgramInfo.orderList);
 
                 ClearOrderPara();
                 UpdateOrderList();
