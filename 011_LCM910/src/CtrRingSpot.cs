@@ -130,6 +130,14 @@ namespace LCM910
             try
             {
                 #region Draw the bitmap,这里是核心代码。
+                if (g_Bmp1 != null)
+                {
+                    g_Bmp1.Dispose();
+                }
+                if (g_Bmp2 != null)
+                {
+                    g_Bmp2.Dispose();
+                }
                 bmp1 = new Bitmap(pb1.Width, pb1.Height);
                 g_Bmp1 = Graphics.FromImage(bmp1);
                 bmp2 = new Bitmap(pb2.Width, pb2.Height);
@@ -250,10 +258,20 @@ namespace LCM910
                 Color cl1 = Color.FromArgb(242, 72, 55);
                 Brush br1 = new SolidBrush(cl1);
                 g_Bmp1.DrawImage(bmp1, 0, 0);
+                Image oldImage1 = pb1.BackgroundImage;
                 pb1.BackgroundImage = bmp1;
+                if (oldImage1 != null && oldImage1 != bmp1)
+                {
+                    oldImage1.Dispose();
+                }
 
                 g_Bmp2.DrawImage(bmp2, 0, 0);
+                Image oldImage2 = pb2.BackgroundImage;
                 pb2.BackgroundImage = bmp2;
+                if (oldImage2 != null && oldImage2 != bmp2)
+                {
+                    oldImage2.Dispose();
+                }
                 #endregion
                
             }
