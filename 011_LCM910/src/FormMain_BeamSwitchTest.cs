@@ -306,6 +306,9 @@ namespace LCM910
             }
 
 
+            Bitmap oldBmp = bmp;
+            if (g_Bmp != null)
+                g_Bmp.Dispose();
             bmp = new Bitmap(bmpWidth, bmpHeight);
             g_Bmp = Graphics.FromImage(bmp);
             // Equal limits would make the vertical scale divide by zero below. In that case the
@@ -392,6 +395,8 @@ namespace LCM910
             g_Bmp.DrawImage(bmp, 0, 0); // 显示
             // Assigning the bitmap as the background is what puts this tick's chart on screen.
             m_pic_tempCruve.BackgroundImage = bmp;  //显示在窗体上  
+            if (oldBmp != null && oldBmp != bmp)
+                oldBmp.Dispose();
         }
     }
 }
