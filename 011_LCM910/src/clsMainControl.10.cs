@@ -181,7 +181,11 @@ namespace LCM910
                             // A decimal comma from the meter becomes a dot before parsing, and
                             // "f0" rounds to a whole number. For example, "*001234,6\r\n" becomes
                             // "001234,6", which parses as 1234.6 and is shown as "1235".
-                            sPowerMeterValue = Convert.ToDouble(recValue.Substring(1).Trim().Replace(',', '.')).ToString("f0");
+                            double dValue;
+                            if (double.TryParse(recValue.Substring(1).Trim().Replace(',', '.'), out dValue))
+                            {
+                                sPowerMeterValue = dValue.ToString("f0");
+                            }
 
                             // The receive buffer must be emptied after each reading, because the
                             // next frame is checked from index 0.
@@ -217,7 +221,7 @@ namespace LCM910
                         sPowerMeterValue = "-";
                         // This list comes from the WMI query and is null if that query fails.
                         List<string> listCom = AutoGetCOM();
-                        for (int i = 0; i < listCom.Count(); i++)
+                        for (int i = 0; listCom != null && i < listCom.Count(); i++)
                         {
                             // Every listed port is probed with the same fixed settings: 9600 baud,
                             // 8 data bits, no parity, one stop bit. A port that cannot be opened
