@@ -468,8 +468,8 @@ namespace LCM910
             // faults in the optical and combiner modules.
             id = MASTER_ID.SensorAlarm; AddParaInDictionary(id.ToString(), "传感器异常","SensorAlarm", 62, 0x70282, 0f, 0, 0, 0, 0);
 
-            // Precision here is 30, far above every other entry, which uses 0–3.
-            id = MASTER_ID.SystemPowerSupplyVoltage; AddParaInDictionary(id.ToString(),"系统供电电压",  "SystemPowerSupplyVoltage", 62, 0x60083, 0f, 0, 0, 0, 30);
+            // Precision here is 3, within the 0–3 range every other entry uses.
+            id = MASTER_ID.SystemPowerSupplyVoltage; AddParaInDictionary(id.ToString(),"系统供电电压",  "SystemPowerSupplyVoltage", 62, 0x60083, 0f, 0, 0, 0, 3);
             // Temperatures in this table use one decimal place.
             id = MASTER_ID.ChipTemperature; AddParaInDictionary(id.ToString(),"单片机芯片温度",  "ChipTemperature", 62, 0x60084, 0f, 0, 0, 0, 1);
             id = MASTER_ID.AnalogVoltageValue; AddParaInDictionary(id.ToString(),"外部模拟量电压值",  "AnalogVoltageValue", 62, 0x60085, 0f, 0, 0, 0, 3);
