@@ -429,7 +429,7 @@ namespace LCM910
                                         FAULT_INFO info = new FAULT_INFO();
                                         info.datetime = "20" + recByts[22 + (64 * i)].ToString().PadLeft(2, '0') + "-" + recByts[23 + (64 * i)].ToString().PadLeft(2, '0') + "-" + recByts[24 + (64 * i)].ToString().PadLeft(2, '0') + " "
                                             + recByts[25 + (64 * i)].ToString().PadLeft(2, '0') + ":" + recByts[26 + (64 * i)].ToString().PadLeft(2, '0') + ":" + recByts[27 + (64 * i)].ToString().PadLeft(2, '0');
-                                        info.faulttype = recByts[28 + (64 * i)] * 255 + recByts[29 + (64 * i)];
+                                        info.faulttype = recByts[28 + (64 * i)] * 256 + recByts[29 + (64 * i)];
                                         byte[] byt = new byte[56];
                                         for (int i5 = 0; i5 < 56; i5++)
                                         {
