@@ -315,7 +315,7 @@ namespace LCM910
                                 {
                                     FAULT_INFO fi = new FAULT_INFO();
                                     fi.datetime = "20" + (messageByts[22 + i * 64]).ToString().PadLeft(2, '0') + "-" + messageByts[23 + i * 64].ToString().PadLeft(2, '0') + "-" + messageByts[24 + i * 64].ToString().PadLeft(2, '0') + " " + messageByts[25 + i * 64].ToString().PadLeft(2, '0') + ":" + messageByts[26 + i * 64].ToString().PadLeft(2, '0') + ":" + messageByts[27 + i * 64].ToString().PadLeft(2, '0');//报错日期
-                                    fi.faulttype = messageByts[28 + i * 64] * 255 + messageByts[29 + i * 64];
+                                    fi.faulttype = messageByts[28 + i * 64] * 256 + messageByts[29 + i * 64];
                                     byte[] errorByts = new byte[56];
                                     for (int j = 0; j < 56; j++)
                                     {
