@@ -255,7 +255,8 @@ namespace LCM910
                 // than the timeout after it. Example: with a 500 ms timeout, a reply 300 ms after
                 // setTime is taken and one 700 ms after becomes TimeOut. A difference of -1 ms or
                 // less, such as recSetTime still at its default DateTime, or one of exactly the
-                // timeout matches neither branch. In those cases the entry stays "-".
+                // timeout matches neither branch. In those cases the entry stays "-" until the
+                // timeout has passed since setTime, and then becomes TimeOut.
                 if ((paraInfo.recSetTime - paraInfo.setTime).TotalMilliseconds > -1 
                     && (paraInfo.recSetTime - paraInfo.setTime).TotalMilliseconds < control)
                 {
@@ -300,7 +301,8 @@ namespace LCM910
                             break;
                     }
                 }
-                else if ((paraInfo.recSetTime - paraInfo.setTime).TotalMilliseconds > control)
+                else if ((paraInfo.recSetTime - paraInfo.setTime).TotalMilliseconds > control
+                    || (DateTime.Now - paraInfo.setTime).TotalMilliseconds > control)
                 {
                     paraResult.result = "TimeOut";
                     bSetParaResultSuccess = false;
@@ -552,8 +554,8 @@ namespace LCM910
                     value = BitConverter.GetBytes(u16Value);
                     break;
                 case (byte)DATA_TYPE.S32:
-                    short iS32Value = 0;
-                    if (!Int16.TryParse(tb.Text.Replace(',', '.'), out iS32Value))
+                    int iS32Value = 0;
+                    if (!int.TryParse(tb.Text.Replace(',', '.'), out iS32Value))
                     {
                         tb.ForeColor = Color.Red;
                         clsMainControl.bSetParaCondition = false;
@@ -701,8 +703,8 @@ namespace LCM910
                     para = BitConverter.GetBytes(u16Value);
                     break;
                 case (byte)DATA_TYPE.S32:
-                    short iS32Value = 0;
-                    if (!short.TryParse(value, out iS32Value))
+                    int iS32Value = 0;
+                    if (!int.TryParse(value, out iS32Value))
                     {
                         clsMainControl.bSetParaCondition = false;
                         return;
@@ -845,8 +847,8 @@ namespace LCM910
                     value = BitConverter.GetBytes(u16Value);
                     break;
                 case (byte)DATA_TYPE.S32:
-                    short iS32Value = 0;
-                    if (!Int16.TryParse(lbl.Text, out iS32Value))
+                    int iS32Value = 0;
+                    if (!int.TryParse(lbl.Text, out iS32Value))
                     {
                         lbl.ForeColor = Color.Red;
                         clsMainControl.bSetParaCondition = false;
@@ -992,8 +994,8 @@ namespace LCM910
                     para = BitConverter.GetBytes(u16Value);
                     break;
                 case (byte)DATA_TYPE.S32:
-                    short iS32Value = 0;
-                    if (!Int16.TryParse(value.ToString(), out iS32Value))
+                    int iS32Value = 0;
+                    if (!int.TryParse(value.ToString(), out iS32Value))
                     {
                         clsMainControl.bSetParaCondition = false;
                         return;
