@@ -292,8 +292,13 @@ namespace GalmeBex
                 // TryParse accepts negative numbers and minutes or seconds above 59, and they are
                 // summed as typed, so 0 h 90 min gives 5400 s. The total has to be 0 or more for
                 // the UInt32 conversion below.
-                int powerOnTotal = powerOnHours * 3600 + powerOnMinutes * 60 + powerOnSeconds;
-                int emissionTotal = emissionOnHours * 3600 + emissionOnMinutes * 60 + emissionOnSeconds;
+                long powerOnTotal = (long)powerOnHours * 3600 + (long)powerOnMinutes * 60 + powerOnSeconds;
+                long emissionTotal = (long)emissionOnHours * 3600 + (long)emissionOnMinutes * 60 + emissionOnSeconds;
+                if (powerOnTotal < 0 || powerOnTotal > uint.MaxValue || emissionTotal < 0 || emissionTotal > uint.MaxValue)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.title_174)); //输入值不在参数范围内，请检查！
+                    return;
+                }
                 byte[] powerOnList = new byte[4];
                 byte[] emissionList = new byte[4];
                 powerOnList = BitConverter.GetBytes(Convert.ToUInt32(powerOnTotal));
