@@ -57,7 +57,7 @@ namespace GalmeBex
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.mMessageIpAddrValidate));
                 return;
             }
-            CommonThread.IP = this.tbLaserIP.Text;
+            CommonThread.IP = this.tbLaserIP.Text.Trim();
             // InitComm runs before the form closes, using the address just stored.
             thread.InitComm(CommonThread.IP);
             this.Close();
