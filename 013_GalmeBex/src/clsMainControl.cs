@@ -14,7 +14,8 @@ namespace GalmeBex
 {
     /// <summary>
     /// All state here is static and shared by every caller, including the worker threads started
-    /// below. There is no locking: lists, flags and SendStr are written from those threads too.
+    /// below. Only the manual read sequence (ManualReadParaList, SendStr and the read results) is
+    /// serialized by readParaLock; other lists and flags are written from those threads unlocked.
     /// </summary>
     public static class clsMainControl
     {
@@ -110,6 +111,7 @@ namespace GalmeBex
         public static Thread readInfoThread;//读取信息线程
         public static Thread readLockDateThread;//读取锁定日期线程
         public static Thread readMaster;
+        private static readonly object readParaLock = new object();//手动读参数互斥锁
 
         /// <summary>
         /// Filled from the parameter XML. It drives the dictionary, the auto-read lists and the
@@ -2622,33 +2624,36 @@ namespace GalmeBex
         /// </summary>
         public static void ReadPara()
         {
-            // Results are reset once, before the first packet, so replies to every packet are
-            // measured from the same start.
-            InitReadParaDataBuffer();
-            // Splits the reads into packets of at most iMaxDataSize entries. With 120 entries and
-            // a limit of 50, ceil(2.4) gives 3 packets of 50, 50 and 20. An empty list sends
-            // nothing, but the result list has still been cleared above.
-            for (int i = 0; i < Math.Ceiling((double)ManualReadParaList.Count() / (double)iMaxDataSize); i++)
+            lock (readParaLock)
             {
-                // The pause falls only between packets, not before the first. With 3 packets the
-                // calling thread blocks for 2 × 200 = 400 ms in total.
-                if (i > 0)
+                // Results are reset once, before the first packet, so replies to every packet are
+                // measured from the same start.
+                InitReadParaDataBuffer();
+                // Splits the reads into packets of at most iMaxDataSize entries. With 120 entries and
+                // a limit of 50, ceil(2.4) gives 3 packets of 50, 50 and 20. An empty list sends
+                // nothing, but the result list has still been cleared above.
+                for (int i = 0; i < Math.Ceiling((double)ManualReadParaList.Count() / (double)iMaxDataSize); i++)
                 {
-                    Thread.Sleep(iReadParaTimeDelay);
+                    // The pause falls only between packets, not before the first. With 3 packets the
+                    // calling thread blocks for 2 × 200 = 400 ms in total.
+                    if (i > 0)
+                    {
+                        Thread.Sleep(iReadParaTimeDelay);
+                    }
+                    List<byte[]> packetList = new List<byte[]>();
+                    // Packet i holds the smaller of the limit and the entries left. For i = 2 with 120
+                    // entries that is min(50, 120 - 100) = 20, starting at index 100.
+                    for (int j = 0; j < Math.Min(iMaxDataSize, ManualReadParaList.Count() - iMaxDataSize * i); j++)
+                    {
+                        packetList.Add(ManualReadParaList[j + iMaxDataSize * i]);
+                    }
+                    byte[] sendBuffer = DataHelper.GetMultiReadBuffer(packetList);
+                    string sendStr = DataHelper.GetSendComm((ushort)iCommAddress, (byte)CMD_TYPE.READ, sendBuffer, sendBuffer.Length);
+                    // GetSendComm output is sent as UTF-7 here and as ASCII in the worker threads. The
+                    // two give the same bytes for letters, digits and a few punctuation marks. UTF-7
+                    // turns characters such as '+' into several bytes.
+                    UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
                 }
-                List<byte[]> packetList = new List<byte[]>();
-                // Packet i holds the smaller of the limit and the entries left. For i = 2 with 120
-                // entries that is min(50, 120 - 100) = 20, starting at index 100.
-                for (int j = 0; j < Math.Min(iMaxDataSize, ManualReadParaList.Count() - iMaxDataSize * i); j++)
-                {
-                    packetList.Add(ManualReadParaList[j + iMaxDataSize * i]);
-                }
-                byte[] sendBuffer = DataHelper.GetMultiReadBuffer(packetList);
-                string sendStr = DataHelper.GetSendComm((ushort)iCommAddress, (byte)CMD_TYPE.READ, sendBuffer, sendBuffer.Length);
-                // GetSendComm output is sent as UTF-7 here and as ASCII in the worker threads. The
-                // two give the same bytes for letters, digits and a few punctuation marks. UTF-7
-                // turns characters such as '+' into several bytes.
-                UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
             }
         }
 
@@ -2820,18 +2825,21 @@ namespace GalmeBex
                 // that result.
                 if (ParamList != null)
                 {
-                    // Set to true before the read; this thread never clears it.
-                    bReadParaResultSuccess = true;
-                    // Replaces the shared manual read list with this single register. Whatever
-                    // list was there before is gone for later ReadPara or GetCmd(false) calls.
-                    ManualReadParaList = new List<byte[]>();
-                    ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 262159));
-                    // Order matters here. GetCmd builds SendStr from the new one-entry list,
-                    // InitReadParaDataBuffer then stamps readTime, and only after that is the
-                    // request sent.
-                    GetCmd(false);
-                    InitReadParaDataBuffer();
-                    UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    lock (readParaLock)
+                    {
+                        // Set to true before the read; this thread never clears it.
+                        bReadParaResultSuccess = true;
+                        // Replaces the shared manual read list with this single register. Whatever
+                        // list was there before is gone for later ReadPara or GetCmd(false) calls.
+                        ManualReadParaList = new List<byte[]>();
+                        ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 262159));
+                        // Order matters here. GetCmd builds SendStr from the new one-entry list,
+                        // InitReadParaDataBuffer then stamps readTime, and only after that is the
+                        // request sent.
+                        GetCmd(false);
+                        InitReadParaDataBuffer();
+                        UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    }
                 }
                 Thread.Sleep(100);
             }
@@ -2857,14 +2865,17 @@ namespace GalmeBex
             {
                 if (ParamList != null)
                 {
-                    // Same one-register read as in ReadInfoWorkThread, with the same order: build
-                    // the command, reset the results, then send.
-                    bReadParaResultSuccess = true;
-                    ManualReadParaList = new List<byte[]>();
-                    ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 262159));
-                    GetCmd(false);
-                    InitReadParaDataBuffer();
-                    UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    lock (readParaLock)
+                    {
+                        // Same one-register read as in ReadInfoWorkThread, with the same order: build
+                        // the command, reset the results, then send.
+                        bReadParaResultSuccess = true;
+                        ManualReadParaList = new List<byte[]>();
+                        ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 262159));
+                        GetCmd(false);
+                        InitReadParaDataBuffer();
+                        UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    }
                 }
                 // The parameter read gets 100 ms before the two date requests go out.
                 Thread.Sleep(100);
@@ -2901,14 +2912,17 @@ namespace GalmeBex
             {
                 if (ParamList != null)
                 {
-                    bReadParaResultSuccess = true;
-                    ManualReadParaList = new List<byte[]>();
-                    // Reads a single register from master 0x30. Like the other workers, it
-                    // replaces ManualReadParaList.
-                    ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 458758));
-                    GetCmd(false);
-                    InitReadParaDataBuffer();
-                    UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    lock (readParaLock)
+                    {
+                        bReadParaResultSuccess = true;
+                        ManualReadParaList = new List<byte[]>();
+                        // Reads a single register from master 0x30. Like the other workers, it
+                        // replaces ManualReadParaList.
+                        ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 458758));
+                        GetCmd(false);
+                        InitReadParaDataBuffer();
+                        UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    }
                 }
                 Thread.Sleep(200);
             }
