@@ -170,8 +170,9 @@ namespace UI
             txtTempStyle.Text = UIHelper.GetParaValue(0x32, 48);
             int itmp;
             // The device value is used directly as the combo index and must lie within the item
-            // count. A non-numeric value clears the selection.
-            if (int.TryParse(UIHelper.GetParaValue(0x33, 48), out itmp))
+            // count. A non-numeric or out-of-range value clears the selection.
+            if (int.TryParse(UIHelper.GetParaValue(0x33, 48), out itmp)
+                && itmp >= -1 && itmp < cmbPowerType.Items.Count)
                 cmbPowerType.SelectedIndex = itmp;
             else
                 cmbPowerType.SelectedIndex = -1;
