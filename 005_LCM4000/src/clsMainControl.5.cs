@@ -20,6 +20,7 @@ namespace LCM4000 {
             // Rebuilds the per-tab polling lists from scratch. The constant list goes into every
             // tab. The analysis list is added only if bAnalysisEnable is set at this moment, so
             // the lists must be rebuilt after that flag changes.
+            lock (autoReadParaList) {
             autoReadParaList.Clear();
             //添加数据
             struct_AutoReadPara readState = new struct_AutoReadPara();
@@ -190,6 +191,7 @@ namespace LCM4000 {
             }
             readState.paraList = paraList;
             autoReadParaList.Add(readState);
+            }
         }
         #endregion
 
@@ -263,6 +265,7 @@ namespace LCM4000 {
                 }
                 // Only the list whose autoReadType matches the shown tab is sent. If none matches,
                 // the cycle sends nothing.
+                lock (autoReadParaList) {
                 for (int paraNum = 0; paraNum < autoReadParaList.Count(); paraNum++) {
                     if (autoReadType == autoReadParaList[paraNum].autoReadType) {
                         // readTime is stamped on every entry of the active tab before sending, so
@@ -295,6 +298,7 @@ namespace LCM4000 {
                             SendDataByClient(System.Text.Encoding.UTF7.GetBytes(str));
                         }
                     }
+                }
                 }
                 // 200 ms pause between full cycles. The thread never exits.
                 System.Threading.Thread.Sleep(200);
