@@ -3,6 +3,7 @@ using LCM4000.Properties;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
@@ -789,7 +790,15 @@ namespace LCM4000
                             string temp = Encoding.Default.GetString(data);
                             // Substring(1) drops the '*', Trim drops CR LF, and "f0" rounds to a
                             // whole number, e.g. "*  1234.6\r\n" gives "1235".
-                            sPowerMeterValue = Convert.ToDouble(temp.Substring(1).Trim()).ToString("f0");
+                            double dPower;
+                            if (double.TryParse(temp.Substring(1).Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out dPower))
+                            {
+                                sPowerMeterValue = dPower.ToString("f0");
+                            }
+                            else
+                            {
+                                sPowerMeterValue = "-";
+                            }
                             spMeter.recByteList.Clear();
                             bPowerMeterConnected = true;
                         }
