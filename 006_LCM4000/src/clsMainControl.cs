@@ -62,7 +62,7 @@ namespace LCM4000
         /// <summary>
         /// Builds an ASCII command as the type name, a space, comma-separated parameters and a
         /// trailing CR. For example, SQCW with 10.5, 1000 and 2.0 gives "SQCW 10.5,1000,2\r".
-        /// Number formatting follows the current culture, except SQCW, which uses the invariant culture.
+        /// Numbers are formatted in the invariant culture.
         /// </summary>
         public static byte[] GetShortMsgByts(SHORT_MSG_TYPE msgType)
         {
@@ -70,10 +70,10 @@ namespace LCM4000
             switch (msgType)
             {
                 case SHORT_MSG_TYPE.SUT:
-                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString() + "\r";
+                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDT:
-                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString() + "\r";
+                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.PSRT:
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.iProgramID.ToString() + "\r";
@@ -91,13 +91,13 @@ namespace LCM4000
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRate.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDC:
-                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "\r";
+                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPRR:
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.iRate.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPW:
-                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sMsg = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SABP:
                     sMsg = msgType.ToString() + " " + SendShortMsgPara.iCenterPower.ToString()+","+ SendShortMsgPara.iRingPower.ToString() + "\r";
@@ -133,10 +133,10 @@ namespace LCM4000
                         case SHORT_MSG_TYPE.RUT:
                             // Substring(4) skips a three-letter name plus its space. The
                             // four-letter names RBSC and RPRR skip 5.
-                            RecShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RDT:
-                            RecShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RMT:
                             RecShortMsgPara.iModuleTable = Convert.ToInt32(recMsg.Substring(4));
@@ -154,13 +154,13 @@ namespace LCM4000
                             RecShortMsgPara.iRingPower = Convert.ToInt32(recMsg.Substring(4).Split(new char[] { ',' })[1]);
                             break;
                         case SHORT_MSG_TYPE.RCS:
-                            RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RPRR:
                             RecShortMsgPara.iRate = Convert.ToInt32(recMsg.Substring(5));
                             break;
                         case SHORT_MSG_TYPE.RPW:
-                            RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
 
                     }
