@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Net.Sockets;
@@ -62,10 +63,10 @@ namespace LCM4000
                 case SHORT_MSG_TYPE.SUT:
                     // Each command is the enum name, a space, the values from SendShortMsgPara
                     // joined by commas, then a carriage return, e.g. "SPRR 100\r".
-                    sData = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString() + "\r";
+                    sData = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDT:
-                    sData = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString() + "\r";
+                    sData = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.PSRT:
                     sData = msgType.ToString() + " " + SendShortMsgPara.iProgramID.ToString() + "\r";
@@ -80,17 +81,17 @@ namespace LCM4000
                     sData = msgType.ToString() + " " + SendShortMsgPara.iProgramID.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SQCW:
-                    sData = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + ","
-                            + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sData = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + ","
+                            + SendShortMsgPara.iRate.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDC:
-                    sData = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "\r";
+                    sData = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPRR:
                     sData = msgType.ToString() + " " + SendShortMsgPara.iRate.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPW:
-                    sData = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sData = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SABP:
                     sData = msgType.ToString() + " " + SendShortMsgPara.iCenterPower.ToString() + ","
@@ -133,10 +134,10 @@ namespace LCM4000
                         case SHORT_MSG_TYPE.RUT:
                             // Substring(4) skips a three-letter name and its space, so "RUT 1.5"
                             // yields 1.5. The four-letter RBSC and RPRR skip 5.
-                            RecShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RDT:
-                            RecShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RMT:
                             RecShortMsgPara.iModuleTable = Convert.ToInt32(recMsg.Substring(4));
@@ -154,13 +155,13 @@ namespace LCM4000
                             RecShortMsgPara.iRingPower = Convert.ToInt32(recMsg.Substring(4).Split(',')[1]);
                             break;
                         case SHORT_MSG_TYPE.RCS:
-                            RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RPRR:
                             RecShortMsgPara.iRate = Convert.ToInt32(recMsg.Substring(5));
                             break;
                         case SHORT_MSG_TYPE.RPW:
-                            RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                     }
                     ShortMsgRecResult = SHORT_MSG_REC_RESULT.Success;
