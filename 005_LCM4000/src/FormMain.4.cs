@@ -540,7 +540,7 @@ namespace LCM4000
                 // Paste takes the order count and order list from the copied program but keeps the
                 // current iProgramID, so the orders apply to whichever program is selected now.
                 selectedProgramInfo.iOrderCount = tempProgramInfo.iOrderCount;   //拷贝选择program内容
-                selectedProgramInfo.orderList = tempProgramInfo.orderList;
+                selectedProgramInfo.orderList = tempProgramInfo.orderList?.ToList();
                 ClearOrderPara();
                 UpdateOrderList();
             }
@@ -643,9 +643,9 @@ namespace LCM4000
                     // Encoding.UTF7 sends letters, digits and a few punctuation marks as one byte
                     // each. Any other character in the frame string is expanded into a '+'…'-'
                     // sequence, so the string must stay within that set to go out byte for byte.
-                    clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sSend));
                     //置空标志
                     clsMainControl.bMasterRecSetProgram = false;
+                    clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sSend));
                     //等待接收成功
                     for (int i2 = 0; i2 < 100; i2++)
                     {
@@ -792,9 +792,9 @@ namespace LCM4000
 
             // 发送命令
             string sSend = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 119, sendBytes, sendBytes.Count());
-            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sSend));
             //置空标志
             clsMainControl.bMasterRecSetProgram = false;
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sSend));
             //等待接收成功
             for (int i = 0; i < 100; i++)
             {
