@@ -412,6 +412,11 @@ namespace LCM4000
             if (clsMainControl.bRefreshAlarm)
             {
                 #region 按模块ID分区
+                this.DisposeAlarmRows(this.pAlarmMainControlContent, this.pAlarmSlaveControlContent,
+                    this.pAlarmACDCContent1, this.pAlarmACDCContent2, this.pAlarmACDCContent3, this.pAlarmACDCContent4,
+                    this.pAlarmDCDCContent1, this.pAlarmDCDCContent2, this.pAlarmDCDCContent3, this.pAlarmDCDCContent4,
+                    this.pAlarmDCDCContent5, this.pAlarmDCDCContent6, this.pAlarmDCDCContent7, this.pAlarmDCDCContent8,
+                    this.pAlarmDCDCContent9, this.pAlarmDCDCContent10, this.pAlarmDCDCContent11, this.pAlarmDCDCContent12);
                 this.pAlarmMainControlContent.Controls.Clear();
                 // Each row added by AddAlarmInfo is 40 px high, so the outer panel is sized to
                 // hold exactly that module's rows. The count goes by Value.moduleID, while rows
@@ -847,6 +852,17 @@ namespace LCM4000
 
             sPanel.Size = new Size(865, 40);
              parentPanel.Controls.Add(sPanel);
+        }
+
+        private void DisposeAlarmRows(params Panel[] panels)
+        {
+            foreach (Panel panel in panels)
+            {
+                for (int i = panel.Controls.Count - 1; i >= 0; i--)
+                {
+                    panel.Controls[i].Dispose();
+                }
+            }
         }
 
         #region Tab页选中更改事件
