@@ -556,10 +556,10 @@ namespace LCM510
                 }
                 else
                 {
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(62, 134).Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(62, 134).Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionPara.Checked;
 
             }
@@ -586,9 +586,9 @@ namespace LCM510
             bool bDutyRead = false;
             bool bPulseWidthRead = false;
 
-            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out dblFreq);
-            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dblDuty);
-            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dblPulseWidth);
+            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblFreq);
+            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblDuty);
+            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblPulseWidth);
 
             // Duty in percent = 100 × pulse width (ms) × frequency (Hz) / 1000. For example, 2 ms
             // at 100 Hz gives 20.00. Duty is left alone while the duty or frequency box has focus,
@@ -611,9 +611,9 @@ namespace LCM510
             bool bDutyRead = false;
             bool bPulseWidthRead = false;
 
-            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out dblFreq);
-            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dblDuty);
-            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dblPulseWidth);
+            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblFreq);
+            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblDuty);
+            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblPulseWidth);
 
             // This is the inverse, pulse width (ms) = 1000 × duty / (100 × frequency); 20 % at 100
             // Hz gives 2.000. A zero frequency leaves the pulse width unchanged. The focus test
@@ -636,9 +636,9 @@ namespace LCM510
             bool bDutyRead = false;
             bool bPulseWidthRead = false;
 
-            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out dblFreq);
-            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dblDuty);
-            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dblPulseWidth);
+            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblFreq);
+            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblDuty);
+            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblPulseWidth);
 
             // A frequency change recalculates the pulse width from the current duty without a
             // focus test. The pulse width handler then sees the frequency box focused and keeps
@@ -831,8 +831,8 @@ namespace LCM510
         {
             try
             {
-                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(tbSlowDownTime.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(tbSlowUpTime.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(tbSlowDownTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(tbSlowUpTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -994,7 +994,7 @@ namespace LCM510
             try
             {
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -1236,7 +1236,7 @@ namespace LCM510
                 if (tbControlPowerPercent.Focused)
                 {
                     float fValue = 0f;
-                    if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), out fValue))
+                    if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fValue))
                     {
                         return;
                     }
@@ -1372,7 +1372,7 @@ namespace LCM510
         {
             try
             {
-                clsMainControl.SendShortMsgPara.fPowerFactor = (float)Convert.ToDouble(tbPowerFactor.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPowerFactor = (float)Convert.ToDouble(tbPowerFactor.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
