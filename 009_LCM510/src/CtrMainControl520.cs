@@ -716,7 +716,7 @@ namespace LCM510
                 // here, while power and pulse width accept fractions. These boxes are parsed even
                 // when Load has hidden them.
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = (float)(Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.')));
+                clsMainControl.SendShortMsgPara.fPulseWidth = (float)(Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture));
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = this.cbxSaveEmissionPara.Checked;
             }
             catch
@@ -744,9 +744,9 @@ namespace LCM510
             bool bfrequency1 = false;
             bool bdut1 = false;
             bool bPulse1 = false;
-            bfrequency1 = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency1);
-            bdut1 = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dut1);
-            bPulse1 = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out Pulse1);
+            bfrequency1 = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency1);
+            bdut1 = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dut1);
+            bPulse1 = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out Pulse1);
 
             if (bfrequency1 & bPulse1)
             {
