@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Text;
 using System.Linq;
+using System.Globalization;
 using System.IO.Ports;
 using System.Threading;
 using System.Management;
@@ -17,9 +18,9 @@ namespace LCM510
         {
             double dFrequency = 0, dDutyCycle = 0, dPulseWidth = 0;
             bool bConvertResult = false, bConvertResult1 = false, bConvertResult2 = false;
-            bConvertResult = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out dFrequency);
-            bConvertResult1 = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dDutyCycle);
-            bConvertResult2 = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dPulseWidth);
+            bConvertResult = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFrequency);
+            bConvertResult1 = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycle);
+            bConvertResult2 = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidth);
             if (bConvertResult && bConvertResult1 && dFrequency != 0)
             {
                 // Pulse width = 1000 * duty / (100 * frequency). Example: duty 50 at frequency
@@ -34,9 +35,9 @@ namespace LCM510
         {
             double dFrequency = 0, dDutyCycle = 0, dPulseWidth = 0;
             bool bConvertResult = false, bConvertResult1 = false, bConvertResult2 = false;
-            bConvertResult = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out dFrequency);
-            bConvertResult1 = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dDutyCycle);
-            bConvertResult2 = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dPulseWidth);
+            bConvertResult = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFrequency);
+            bConvertResult1 = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycle);
+            bConvertResult2 = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidth);
             if (bConvertResult && bConvertResult1 && dFrequency != 0)
             {
                 // Same formula as the duty handler, but with no focus check, so a frequency change
@@ -221,8 +222,8 @@ namespace LCM510
             {
                 // Both values are parsed before anything is sent, so an invalid box sends neither
                 // command.
-                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(tbSlowDownTime.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(tbSlowUpTime.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(tbSlowDownTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(tbSlowUpTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -600,7 +601,7 @@ namespace LCM510
             if (lblTitlePowerPercent.Checked && tbControlPowerPercent.Focused)
             {
                 float fTemp = 0;
-                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), out fTemp)) return;
+                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fTemp)) return;
                 if (fTemp < 0 || fTemp > 100) return;
                 pPowerPercentValue.Width = (int)(fTemp * pPowerPercentMax.Width / 100);
                 tbControlPowerValue.Text = (int)(fTemp * clsMainControl.iMaxPower / 100) + "";
@@ -612,7 +613,7 @@ namespace LCM510
             if (lblTitlePowerValue.Checked && tbControlPowerValue.Focused)
             {
                 float fTemp1 = 0, fTemp = 0;
-                if (!float.TryParse(tbControlPowerValue.Text.Replace(',', '.'), out fTemp1)) return;
+                if (!float.TryParse(tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fTemp1)) return;
                 if (fTemp1 < 0 || fTemp1 > clsMainControl.iMaxPower) return;
                 // Example: 750 with iMaxPower 2000 gives 37.5, shown as "37.5", with the bar at
                 // 37.5% of its maximum width.
