@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 namespace LCM510 {
     public partial class CtrMainControl520 : UserControl {
         #region Comment
@@ -9,12 +10,12 @@ namespace LCM510 {
                 if (btnADModule.Checked) {
                     clsMainControl.SendShortMsgPara.fCurrentRing = (float)Convert.ToDouble(clsMainControl.GetParaValue(62, 32902));
                 } else {
-                    clsMainControl.SendShortMsgPara.fCurrentRing = (float)Convert.ToDouble(tbControlPowerPercentRing.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrentRing = (float)Convert.ToDouble(tbControlPowerPercentRing.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 // Convert.ToInt32 throws on a fractional entry, which lands in the catch and shows
                 // the invalid parameter message.
                 clsMainControl.SendShortMsgPara.iRateRing = Convert.ToInt32(tbControlFrequencyRing.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidthRing = (float)Convert.ToDouble(tbControlPulseWidthRing.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidthRing = (float)Convert.ToDouble(tbControlPulseWidthRing.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionParaRing.Checked;
             } catch {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ParaInvalid));
@@ -31,9 +32,9 @@ namespace LCM510 {
         private void tbControlFrequencyRing_TextChanged(object sender, EventArgs e) {
             double dFreqValue = 0, dDutyCycleValue = 0, dPulseWidthValue = 0;
             bool bFreqRes = false, bDutyCycleRes = false, bPulseWidthRes = false;
-            bFreqRes = double.TryParse(tbControlFrequencyRing.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyCycleRes = double.TryParse(tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), out dDutyCycleValue);
-            bPulseWidthRes = double.TryParse(tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqRes = double.TryParse(tbControlFrequencyRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyCycleRes = double.TryParse(tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycleValue);
+            bPulseWidthRes = double.TryParse(tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidthValue);
             if (bFreqRes && bDutyCycleRes && dFreqValue != 0) {
                 // Pulse width is duty / 100 / frequency * 1000; a duty of 50 at a frequency of
                 // 1000 gives 0.500. A zero frequency is skipped so no Infinity or NaN text is
@@ -45,9 +46,9 @@ namespace LCM510 {
         private void tbControlDutyCycleRing_TextChanged(object sender, EventArgs e) {
             double dFreqValue = 0, dDutyCycleValue = 0, dPulseWidthValue = 0;
             bool bFreqRes = false, bDutyCycleRes = false, bPulseWidthRes = false;
-            bFreqRes = double.TryParse(tbControlFrequencyRing.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyCycleRes = double.TryParse(tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), out dDutyCycleValue);
-            bPulseWidthRes = double.TryParse(tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqRes = double.TryParse(tbControlFrequencyRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyCycleRes = double.TryParse(tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycleValue);
+            bPulseWidthRes = double.TryParse(tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidthValue);
             if (bFreqRes && bDutyCycleRes && dFreqValue != 0) {
                 // Writing the pulse width here fires its own handler, which writes the duty cycle
                 // back. Skipping the write while the pulse width box has focus keeps the user's
@@ -61,9 +62,9 @@ namespace LCM510 {
         private void tbControlPulseWidthRing_TextChanged(object sender, EventArgs e) {
             double dFreqValue = 0, dDutyCycleValue = 0, dPulseWidthValue = 0;
             bool bFreqRes = false, bDutyCycleRes = false, bPulseWidthRes = false;
-            bFreqRes = double.TryParse(tbControlFrequencyRing.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyCycleRes = double.TryParse(tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), out dDutyCycleValue);
-            bPulseWidthRes = double.TryParse(tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqRes = double.TryParse(tbControlFrequencyRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyCycleRes = double.TryParse(tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycleValue);
+            bPulseWidthRes = double.TryParse(tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidthValue);
             if (bFreqRes && bPulseWidthRes) {
                 if (!this.tbControlDutyCycleRing.Focused && !this.tbControlFrequencyRing.Focused) {
                     // Inverse of the pulse width formula: 0.5 at 1000 gives 50.00. The focus check
@@ -79,7 +80,7 @@ namespace LCM510 {
             // power value box does not start another round.
             if (this.lblTitlePowerPercentRing.Checked && this.tbControlPowerPercentRing.Focused) {//overview 使用百分比
                 float fPowerRatio = 0;
-                if (!float.TryParse(tbControlPowerPercentRing.Text.Replace(',', '.'), out fPowerRatio)) return;
+                if (!float.TryParse(tbControlPowerPercentRing.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fPowerRatio)) return;
                 if (fPowerRatio < 0) return;
                 // Negative entries are ignored and entries above 100 are clamped. The power value
                 // is truncated, so 50 percent of a maximum of 200 gives 100.
@@ -96,7 +97,7 @@ namespace LCM510 {
             if (this.lblTitlePowerValueRing.Checked && this.tbControlPowerValueRing.Focused) {
                 float fPowerValue = 0;
                 float fPowerRatio = 0;
-                if (!float.TryParse(tbControlPowerValueRing.Text.Replace(',', '.'), out fPowerValue)) return;
+                if (!float.TryParse(tbControlPowerValueRing.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fPowerValue)) return;
                 if (fPowerValue < 0) return;
                 // The typed value is clamped to iMaxPowerRing before the percent is derived, so
                 // 150 of 200 shows 75.
@@ -124,7 +125,7 @@ namespace LCM510 {
             try {
                 // The parsed factor is stored before the range check, so a rejected entry still
                 // stays in SendShortMsgPara.
-                clsMainControl.SendShortMsgPara.fPowerFactor = (float)Convert.ToDouble(tbPowerFactor.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPowerFactor = (float)Convert.ToDouble(tbPowerFactor.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             } catch {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_ParaInvalid));
                 return;
