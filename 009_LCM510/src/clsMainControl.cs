@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
@@ -507,10 +508,10 @@ namespace LCM510
             switch (msgType)
             {
                 case SHORT_MSG_TYPE.SUT:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDT:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.PSRT:
                     sendStr = msgType.ToString() + " " + SendShortMsgPara.iProgramID.ToString() + "\r";
@@ -521,40 +522,40 @@ namespace LCM510
                 case SHORT_MSG_TYPE.SQCW:
                     if (SendShortMsgPara.bSaveEmissionPara)
                     {
-                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString() + ",S" + "\r";
+                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + ",S" + "\r";
                     }
                     else
                     {
-                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     }
                     break;
                 case SHORT_MSG_TYPE.SRQCW:
                     if (SendShortMsgPara.bSaveEmissionPara)
                     {
-                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrentRing.ToString() + "," + SendShortMsgPara.iRateRing.ToString() + "," + SendShortMsgPara.fPulseWidthRing.ToString() + ",S" + "\r";
+                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrentRing.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRateRing.ToString() + "," + SendShortMsgPara.fPulseWidthRing.ToString(CultureInfo.InvariantCulture) + ",S" + "\r";
                     }
                     else
                     {
-                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrentRing.ToString() + "," + SendShortMsgPara.iRateRing.ToString() + "," + SendShortMsgPara.fPulseWidthRing.ToString() + "\r";
+                        sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrentRing.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRateRing.ToString() + "," + SendShortMsgPara.fPulseWidthRing.ToString(CultureInfo.InvariantCulture) + "\r";
                     }
                     break;
                 case SHORT_MSG_TYPE.SDC:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPRR:
                     sendStr = msgType.ToString() + " " + SendShortMsgPara.iRate.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPW:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SRDC:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrentRing.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fCurrentRing.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SRPRR:
                     sendStr = msgType.ToString() + " " + SendShortMsgPara.iRateRing.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SRPW:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fPulseWidthRing.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fPulseWidthRing.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SABP:
                     sendStr = msgType.ToString() + " " + SendShortMsgPara.iCenterPower.ToString() + "," + SendShortMsgPara.iRingPower.ToString() + "\r";
@@ -571,7 +572,7 @@ namespace LCM510
                     }
                     break;
                 case SHORT_MSG_TYPE.SVRC:
-                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fPowerFactor.ToString() + "\r";
+                    sendStr = msgType.ToString() + " " + SendShortMsgPara.fPowerFactor.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 default:
                     sendStr = msgType.ToString() + "\r";
@@ -597,11 +598,11 @@ namespace LCM510
                 {
                     if (ShortMsgType == SHORT_MSG_TYPE.RUT)
                     {
-                        RecShortMsgPara.fSlowUpTime = (float)(Convert.ToDouble(recMsg.Substring(4)));
+                        RecShortMsgPara.fSlowUpTime = (float)(Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture));
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RDT)
                     {
-                        RecShortMsgPara.fSlowDownTime = (float)(Convert.ToDouble(recMsg.Substring(4)));
+                        RecShortMsgPara.fSlowDownTime = (float)(Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture));
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RPN)
                     {
@@ -614,7 +615,7 @@ namespace LCM510
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RCS)
                     {
-                        RecShortMsgPara.fCurrent = (float)(Convert.ToDouble(recMsg.Substring(4)));
+                        RecShortMsgPara.fCurrent = (float)(Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture));
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RPRR)
                     {
@@ -622,11 +623,11 @@ namespace LCM510
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RPW)
                     {
-                        RecShortMsgPara.fPulseWidth = (float)(Convert.ToDouble(recMsg.Substring(4)));
+                        RecShortMsgPara.fPulseWidth = (float)(Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture));
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RRCS)
                     {
-                        RecShortMsgPara.fCurrentRing = (float)(Convert.ToDouble(recMsg.Substring(5)));
+                        RecShortMsgPara.fCurrentRing = (float)(Convert.ToDouble(recMsg.Substring(5), CultureInfo.InvariantCulture));
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RRPRR)
                     {
@@ -634,11 +635,11 @@ namespace LCM510
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RRPW)
                     {
-                        RecShortMsgPara.fPulseWidthRing = (float)(Convert.ToDouble(recMsg.Substring(5)));
+                        RecShortMsgPara.fPulseWidthRing = (float)(Convert.ToDouble(recMsg.Substring(5), CultureInfo.InvariantCulture));
                     }
                     else if (ShortMsgType == SHORT_MSG_TYPE.RVRC)
                     {
-                        RecShortMsgPara.fPowerFactor = (float)(Convert.ToDouble(recMsg.Substring(5)));
+                        RecShortMsgPara.fPowerFactor = (float)(Convert.ToDouble(recMsg.Substring(5), CultureInfo.InvariantCulture));
                     }
                     ShortMsgRecResult = SHORT_MSG_REC_RESULT.Success;
                 }
