@@ -19,6 +19,7 @@ namespace LCM510
         volatile bool bPowerCalComplete = false;
         bool bPowerCalSuccess = false;
         string sPowerCalAlarmMsg = "";
+        readonly object stepLock = new object();
 
         /// <summary>PA current percent of each 10% point (tbPowerCorrectionCurrentPA0..10)</summary>
         static int CurrentParaID(int index) { return 0x060019 + (index << 8); }
@@ -52,15 +53,18 @@ namespace LCM510
 
         private void btnStop_Click(object sender, EventArgs e)
         {
-            bAutoRun = false;
-            bPowerCalComplete = true;
-            bPowerCalSuccess = false;
-            sPowerCalAlarmMsg = "已手动结束校准";
-            LaserOff();
+            lock (stepLock)
+            {
+                bAutoRun = false;
+                bPowerCalComplete = true;
+                bPowerCalSuccess = false;
+                sPowerCalAlarmMsg = "已手动结束校准";
+                LaserOff();
 
-            iStepPowerCal = 0;
-            iCalPowerIndex = 0;
-            dPowerCorrectionCurrentPAValue = 0;
+                iStepPowerCal = 0;
+                iCalPowerIndex = 0;
+                dPowerCorrectionCurrentPAValue = 0;
+            }
         }
 
         static void LaserOff()
@@ -128,6 +132,7 @@ namespace LCM510
         {
             while (true)
             {
+                lock (stepLock)
                 if (bAutoRun == true)
                 {
                     switch (iStepPowerCal)
