@@ -18,6 +18,9 @@ namespace DLL
         #region 设置语言
         private static void SetDefaultCulture(CultureInfo culture)
         {
+            // the default of every thread (the reflection below finds no such fields under Mono)
+            CultureInfo.DefaultThreadCurrentCulture = culture;
+            CultureInfo.DefaultThreadCurrentUICulture = culture;
             Type type = typeof(CultureInfo);
             try
             {
