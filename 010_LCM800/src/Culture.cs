@@ -14,6 +14,9 @@ namespace LCM800
 
         static private void SetDefaultCulture(CultureInfo culture)
         {
+            // the default of every thread (the reflection below finds no such fields under Mono)
+            CultureInfo.DefaultThreadCurrentCulture = culture;
+            CultureInfo.DefaultThreadCurrentUICulture = culture;
             Type ct = typeof(CultureInfo);
             try
             {
