@@ -15,6 +15,9 @@ namespace LCM910
 
         static private void SetDefaultCulture(CultureInfo culture)
         {
+            // the default of every thread (the reflection below finds no such fields under Mono)
+            CultureInfo.DefaultThreadCurrentCulture = culture;
+            CultureInfo.DefaultThreadCurrentUICulture = culture;
             Type ct = typeof(CultureInfo);
             try
             {
