@@ -88,6 +88,25 @@ namespace LCM399.Tests
         }
 
         [Fact]
+        public void BasicRead_PowerTypeOutsideTheList_ClearsTheSelection()
+        {
+            Page("tabItem_Basic");
+            try
+            {
+                SimSetRegister(0x00300033, 1);
+                Assert.Equal(new[] { "读取参数成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnReadParam_Click")));
+                Assert.Equal(1, app.Host.Invoke(() => C<ComboBox>("cmbPowerType").SelectedIndex));
+                SimSetRegister(0x00300033, 7);
+                Assert.Equal(new[] { "读取参数成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnReadParam_Click")));
+                Assert.Equal(-1, app.Host.Invoke(() => C<ComboBox>("cmbPowerType").SelectedIndex));
+            }
+            finally
+            {
+                SimSetRegister(0x00300033, 0);
+            }
+        }
+
+        [Fact]
         public void DeviceFunctions_EnergyModelClockUseTimeSnIpFibreAlarmPassword()
         {
             Assert.Equal(new[] { "保存成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnReadEle_Click")));
@@ -119,6 +138,9 @@ namespace LCM399.Tests
             });
             Assert.Equal(new[] { "设置成功" }, app.RunWithMessageBoxes(() => Click(C<Button>("btnSetLaserUseTime"))));
             Assert.True(app.Host.WaitUntil(() => UI.UIHelper.GetNumParaValue(262300, 48) == 3723));
+            // A negative total is refused as a parameter error.
+            app.Host.Invoke(() => C<TextBox>("tbPowerOnHours").Text = "-1");
+            Assert.Equal(new[] { "参数错误" }, app.RunWithMessageBoxes(() => Click(C<Button>("btnSetLaserUseTime"))));
             app.RunWithMessageBoxes(() => Handler(master, "btnReadTime_Click"));
             Assert.Equal(new[] { "01", "02", "03" }, app.Host.Invoke(() => new[] { C<TextBox>("tbPowerOnHours").Text, C<TextBox>("tbPowerOnMinutes").Text, C<TextBox>("tbPowerOnSeconds").Text }));
             Assert.Equal(new[] { "清除使用时间成功" }, app.RunWithMessageBoxes(() => Handler(master, "btnResetLaserUseTime_Click")));
