@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -268,6 +269,40 @@ namespace LCM4000.Tests
             Assert.Equal("60", Text(percent));
             Assert.Equal("2000", Text(freq));
             Assert.Equal(0.8, double.Parse(Text(width)));
+            SetMode(MODE.Monitor_Mode);
+        }
+
+        [Fact]
+        public void PowerIsSentWithADecimalPointUnderACommaCulture()
+        {
+            SetMode(MODE.Control_Mode);
+            TextBox percent = F<TextBox>("tbControlPowerPercent");
+            TextBox freq = F<TextBox>("tbControlFrequency");
+            TextBox width = F<TextBox>("tbControlPulseWidth");
+            CultureInfo de = new CultureInfo("de-DE");
+            CultureInfo before = CultureInfo.CurrentCulture;
+            // a fresh stand-in afterwards: its seeded values back
+            Action restore = fx.RestartSim(seed => seed);
+            // what the test posts runs on the UI thread in the test thread's culture
+            System.Threading.Thread.CurrentThread.CurrentCulture = de;
+            try
+            {
+                // SQCW: the user types decimal commas, the device gets "SQCW 10.5,1000,0.8"
+                Assert.False(fx.Ui.Invoke(() => F<myButtonCheck>("btnADModule").Checked || F<myButtonCheck>("btnModulationMode").Checked));
+                fx.Ui.Invoke(() => { percent.Text = "10,5"; freq.Text = "1000"; width.Text = "0,8"; });
+                Assert.Equal(Title(TITLE_NAME.Main_Msg_SetSuccess), ClickAndMessage("btnSetPara_Click"));
+                fx.Ui.Invoke(() => { percent.Text = ""; freq.Text = ""; width.Text = ""; });
+                Assert.Null(ClickAndMessage("btnReadPara_Click"));
+                Assert.Equal("10,5", Text(percent));
+                Assert.Equal("1000", Text(freq));
+                Assert.Equal(0.8, double.Parse(Text(width), de));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = before;
+                restore();
+            }
+            Assert.True(fx.Ui.WaitUntil(() => clsMainControl.bCommState));
             SetMode(MODE.Monitor_Mode);
         }
 

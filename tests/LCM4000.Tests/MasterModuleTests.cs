@@ -203,6 +203,15 @@ namespace LCM4000.Tests
         }
 
         [Fact]
+        public void ANegativeWorkTimeIsRefused()
+        {
+            foreach (string tb in new[] { "tbPowerOnHours", "tbPowerOnMinutes", "tbPowerOnSeconds", "tbEmissionOnHours", "tbEmissionOnMinutes", "tbEmissionOnSeconds" })
+                Set(tb, "0");
+            Set("tbPowerOnHours", "-1");
+            Assert.Equal(Title(TITLE_NAME.MasterModule_Msg_InvalidTime), Click("btnSetLaserUseTime_Click"));
+        }
+
+        [Fact]
         public void PowerMeterAutoReadShowsTheSerialMetersPower()
         {
             // ptyserial.so (stubs/PowerMeter) lets SerialPort open the stand-in's pseudo-terminal and refuses

@@ -112,6 +112,41 @@ namespace LCM4000.Tests
         }
 
         [Fact]
+        public void UpdateAfterDeletingTheLastOrderAsksForAPosition()
+        {
+            Assert.Null(Click("btnReadProcessList_Click"));
+            Assert.Equal(Title(TITLE_NAME.Main_Msg_ReadSuccess), OpenProgram(7));
+            Set("tbWAIT_Time", "100");
+            Assert.Null(Click("btnAdd_WAIT_Click"));
+            Assert.Null(Click("btnAdd_STOP_Click"));
+            int count = Rows().Length;
+            SelectOrder(count - 1);
+            Assert.Null(Click("btnProcessDelete_Click"));
+            Set("tbWAIT_Time", "200");
+            Assert.Equal(Title(TITLE_NAME.Main_Msg_SelectUpdatePos), Click("btnUpdate_WAIT_Click"));
+            Assert.Equal(count - 1, Rows().Length);
+        }
+
+        [Fact]
+        public void APastedProgramIsEditedApartFromTheCopiedOne()
+        {
+            Assert.Null(Click("btnReadProcessList_Click"));
+            Assert.Equal(Title(TITLE_NAME.Main_Msg_ReadSuccess), OpenProgram(8));
+            Set("tbWAIT_Time", "100");
+            Assert.Null(Click("btnAdd_WAIT_Click"));
+            string[] copied = Rows();
+            Assert.Null(Click("btnProcessCopy_Click"));
+            Assert.Equal(Title(TITLE_NAME.Main_Msg_ReadSuccess), OpenProgram(9));
+            Assert.Null(Click("btnProcessPaste_Click"));
+            Assert.Null(Click("btnAdd_STOP_Click"));
+            Assert.Equal(copied.Length + 1, Rows().Length);
+            // pasted again elsewhere: still the copied orders alone
+            Assert.Equal(Title(TITLE_NAME.Main_Msg_ReadSuccess), OpenProgram(10));
+            Assert.Null(Click("btnProcessPaste_Click"));
+            Assert.Equal(copied, Rows());
+        }
+
+        [Fact]
         public void ActiveProgramIsReadSetAndClosed()
         {
             Assert.Null(Click("btnReadProcessList_Click"));
@@ -149,6 +184,23 @@ namespace LCM4000.Tests
 
             Assert.Equal(Title(TITLE_NAME.Main_Msg_ClearSuccess), Click("btnClearFault_Click"));
             Assert.Equal(Title(TITLE_NAME.Main_Msg_FaultCountZero), Click("btnReadFault_Click"));
+        }
+
+        [Fact]
+        public void AFaultTypeAbove255IsShownWhole()
+        {
+            Action restore = fx.RestartSim(seed => seed.Replace("10:20:30 2 LaserSim", "10:20:30 300 LaserSim"));
+            try
+            {
+                Assert.Equal(Title(TITLE_NAME.Main_Msg_ReadSuccess), Click("btnReadFault_Click"));
+                string[] types = fx.Ui.Invoke(() => F<ListView>("lvFault").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToArray());
+                Assert.Equal(new[] { "E001", "E300" }, types);
+            }
+            finally
+            {
+                restore();
+            }
+            Assert.True(fx.Ui.WaitUntil(() => clsMainControl.bCommState));
         }
     }
 }
