@@ -106,5 +106,32 @@ namespace LCM510.Tests
                 Assert.True(host.WaitUntil(() => percent.Text == "37.5"), host.Invoke(() => percent.Text));
             }
         }
+
+        [Fact]
+        public void Power_typed_with_a_decimal_point_is_sent_as_typed_under_a_comma_decimal_culture()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS510))
+            {
+                var panel = ((FormMain)host.Form).ctrMainControl510;
+                var percent = Ui.Find<TextBox>(panel, "tbControlPowerPercent");
+                Assert.True(host.WaitUntil(() => clsMainControl.bCommState));
+                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    host.Invoke(() => { percent.Text = "37.5"; Ui.Find<TextBox>(panel, "tbControlFrequency").Text = "1000"; Ui.Find<TextBox>(panel, "tbControlPulseWidth").Text = "1"; });
+                    Act.Handler(host, panel, "btnSetPara_Click");
+                    Assert.Equal(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SetSuccess), Act.MessageBox(host));
+                    Assert.Equal(37.5f, clsMainControl.SendShortMsgPara.fCurrent);
+                    // SQCW carried 37.5: RCS answers it, shown with the culture's decimal comma
+                    host.Invoke(() => percent.Text = "");
+                    Act.Handler(host, panel, "btnReadPara_Click");
+                    Assert.True(host.WaitUntil(() => percent.Text == "37,5"), host.Invoke(() => percent.Text));
+                }
+                finally
+                {
+                    System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+                }
+            }
+        }
     }
 }

@@ -44,5 +44,38 @@ namespace LCM510.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Stopping_power_calibration_switches_external_enable_back_on()
+        {
+            using (var host = Ui.Start(LASER_TYPE.CS510))
+            {
+                var form = (FormMain)host.Form;
+                var cal = form.ctrPowerCal;
+                Assert.True(host.WaitUntil(() => clsMainControl.GetBitState(0x070081, 62, 9)));   // polled: ready
+                if (!clsMainControl.GetBitState(0x070081, 62, 18))
+                    Act.Handler(host, form.ctrMainControl510, "btnExternalControlEnable_Click");
+                Assert.True(host.WaitUntil(() => clsMainControl.GetBitState(0x070081, 62, 18)));
+                Act.EnterMode(host, MODE.Debug_Mode);
+                try
+                {
+                    Assert.True(host.WaitUntil(() => { Ui.SelectTab(form, "tabItemPowerCal"); return cal.Visible; }));
+                    // step 1 switches external enable off, step 5 turns emission on
+                    Act.Handler(host, cal, "btnStart_Click");
+                    var confirm = host.WaitForForm<FormPowerCalAlarm>();
+                    host.Post(() => confirm.btnOK.PerformClick());
+                    Assert.True(host.WaitUntil(() => clsMainControl.GetBitState(0x070081, 62, 15), 30));
+                    Assert.False(clsMainControl.GetBitState(0x070081, 62, 18));
+
+                    Act.Handler(host, cal, "btnStop_Click");
+                    Assert.StartsWith(clsMainControl.GetTitleName(TITLE_NAME.Title_CalibrationFail), Act.MessageBox(host));
+                    Assert.True(clsMainControl.GetBitState(0x070081, 62, 18));   // restored before the result shows
+                }
+                finally
+                {
+                    clsMainControl.mode = MODE.Monitor_Mode;
+                }
+            }
+        }
     }
 }
