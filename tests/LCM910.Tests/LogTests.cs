@@ -52,5 +52,23 @@ namespace LCM910.Tests
             ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(log, "btnReadFault")));
             Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_FaultCountZero), Lcm910.TakeMessageBox(ui));
         }
+
+        [Fact]
+        public void Fault_record_type_with_a_high_byte_is_read_whole()
+        {
+            // a 0x71 reply (sent back as 0xF1) on either port: total 1, start 0, one record of type 0x0102
+            byte[] data = new byte[12 + 64];
+            data[3] = 1;
+            data[11] = 1;
+            Array.Copy(new byte[] { 24, 1, 3, 10, 20, 30, 0x01, 0x02 }, 0, data, 12, 8);
+            byte[] frame = System.Text.Encoding.ASCII.GetBytes(clsMainControl.GetSendComm(0xFFFF, 0xF1, data, data.Length));
+            foreach (string parser in new[] { "ReadData", "ReadStateData" })
+            {
+                clsMainControl.faultList.Clear();
+                typeof(clsMainControl).GetMethod(parser, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { frame });
+                Assert.Equal(258, clsMainControl.faultList.Single().faulttype);
+            }
+        }
     }
 }

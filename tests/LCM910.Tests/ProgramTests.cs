@@ -41,5 +41,32 @@ namespace LCM910.Tests
             Assert.Equal(1, ui.Invoke(() => orders.Items.Count));
             Assert.Equal(ORDER_TYPE.ORDER_STOP, clsMainControl.programList[6].orderList[0].orderType);
         }
+
+        [Fact]
+        public void Pasted_orders_stay_apart_from_the_copied_ones()
+        {
+            var ui = Ui;
+            Lcm910.EnterMode(ui, MODE.Debug_Mode);
+            Lcm910.ShowTab(ui, "tabItemProgram");
+            Control page = clsMainControl.ctrProgram;
+            ListView orders = Lcm910.Find<ListView>(page, "lvProcessDetail");
+            void Open(int id)
+            {
+                ui.Post(() => Lcm910.Click(Lcm910.Find<Panel>(page, "pProcess" + id)));
+                Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess), Lcm910.TakeMessageBox(ui));
+            }
+            ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnReadProcessList")));
+            Assert.True(ui.WaitUntil(() => Lcm910.Find<Panel>(page, "pProcess10").Enabled, 5), "program list read: " + Lcm910.TakeMessageBox(ui, 1));
+            Open(8);
+            ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnAdd_STOP")));
+            ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnProcessCopy")));
+            Open(9);
+            ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnProcessPaste")));
+            ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnAdd_STOP")));
+            Assert.Equal(2, ui.Invoke(() => orders.Items.Count));
+            Open(10);
+            ui.Invoke(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnProcessPaste")));
+            Assert.Equal(1, ui.Invoke(() => orders.Items.Count));
+        }
     }
 }
