@@ -30,6 +30,17 @@ namespace GalmeBex.Tests
         }
 
         [Fact]
+        public void SelectLaserStoresAPastedAddressWithoutItsSpaces()
+        {
+            w.Click("pbSelectLaser");
+            var frm = w.Dialog<FrmSelectLaser>();
+            w.On(frm, () => w.Find<TextBox>("tbLaserIP", frm).Text = " 127.0.0.1 ");
+            w.Click("btnOk", frm);
+            Assert.True(w.Host.WaitUntil(() => !frm.Visible));
+            Assert.Equal("127.0.0.1", CommonThread.IP);
+        }
+
+        [Fact]
         public void ModeDialogRefusesAWrongPasswordShowsTheQrCodeAndGatesTheTabs()
         {
             var master = w.Field<TabItem>("tabItemMaster");

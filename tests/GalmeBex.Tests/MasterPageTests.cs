@@ -153,6 +153,16 @@ namespace GalmeBex.Tests
         }
 
         [Fact]
+        public void UseTimeWithANegativeTotalIsRefused()
+        {
+            foreach (var b in new[] { "tbPowerOnMinutes", "tbPowerOnSeconds", "tbEmissionOnHours", "tbEmissionOnMinutes", "tbEmissionOnSeconds" })
+                Type(b, "0");
+            Type("tbPowerOnHours", "-1");
+            Press("btnSetLaserUseTime");
+            Assert.Equal("无效时间", w.Message());
+        }
+
+        [Fact]
         public void LaserIpAndMaskAreReadAndSetWhileTheProgramKeepsTo127001()
         {
             Press("btnReadIP");
