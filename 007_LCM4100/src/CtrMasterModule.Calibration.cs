@@ -1,5 +1,5 @@
 // CtrMasterModule's power linearity calibration (功率校正页 开始校准/停止校准, tmrShowMsg): copied from
-// 009_LCM510/src/CtrMasterModule.Calibration.cs (adapted there from 002_UI/src/CtrMasterModule.5.cs); 4100 has the
+// 009_LCM510/src/CtrMasterModule.Calibration.cs (adapted there from 002_UI/src/CtrMasterModule.PowerCal.cs); 4100 has the
 // same registers (MASTER_ID.CurrentLaserPowerPower 0x0600A6, PowerCorrectionCurrentPA0 0x060019) and link: SQCW/EMON/EMOFF short messages as CtrPowerCal.cs sends them, the ready bit 62/0x070081 bit 9,
 // the measured power 62/0x0600A6 and the PA current table 62/0x06n19 (tbPowerCorrectionCurrentPA0..10).
 using System;

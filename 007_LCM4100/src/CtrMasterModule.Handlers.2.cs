@@ -260,7 +260,7 @@ namespace LCM4100
         }
 
         /// <summary>
-        /// Shared toggle handler (002_UI/src/CtrMasterModule.3.cs): the check button does not toggle itself.
+        /// Shared toggle handler (002_UI/src/CtrMasterModule.ShowState.cs): the check button does not toggle itself.
         /// </summary>
         private void myBtn_Click(object sender, EventArgs e)
         {

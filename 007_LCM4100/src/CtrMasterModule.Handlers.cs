@@ -13,7 +13,7 @@ namespace LCM4100
     // 002_UI/src/CtrMasterModule.2-5.cs and 010_LCM800/src/CtrMasterControl*.cs (same control names).
     public partial class CtrMasterModule
     {
-        // from 002_UI/src/CtrMasterModule.4.cs
+        // from 002_UI/src/CtrMasterModule.SystemPara.cs
 
         // from 005_LCM4000/src/CtrMasterModule.3.cs
         /// <summary>
@@ -356,7 +356,7 @@ namespace LCM4100
             }
         }
 
-        // from 002_UI/src/CtrMasterModule.2.cs
+        // from 002_UI/src/CtrMasterModule.ReadSetPara.cs
 
         // from 010_LCM800/src/CtrMasterControl.2.cs
 
@@ -417,7 +417,7 @@ namespace LCM4100
             }  
         }
 
-        // from 002_UI/src/CtrMasterModule.3.cs
+        // from 002_UI/src/CtrMasterModule.ShowState.cs
 
         // from 010_LCM800/src/CtrMasterControl.6.cs
 
@@ -499,7 +499,7 @@ namespace LCM4100
 
         // from 005_LCM4000/src/CtrMasterModule.2.cs
 
-        // from 002_UI/src/CtrMasterModule.5.cs
+        // from 002_UI/src/CtrMasterModule.PowerCal.cs
 
         // from 010_LCM800/src/CtrMasterControl.8.cs
 

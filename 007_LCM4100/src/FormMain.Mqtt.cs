@@ -1,5 +1,5 @@
-// The MQTT remote panel of FormMain (panel42), from 002_UI/src/FrmMain.4.cs:323-525 and its layout in
-// 002_UI/src/FrmMain.5.cs:2982-3157 (4100 names: gbLock -> groupBox2, btnLock/btnUnlock -> button2/button3,
+// The MQTT remote panel of FormMain (panel42), from 002_UI/src/FrmMain.Mqtt.cs:323-525 and its layout in
+// 002_UI/src/FrmMain.InitializeComponent.cs:2982-3157 (4100 names: gbLock -> groupBox2, btnLock/btnUnlock -> button2/button3,
 // label1 -> label9, as 010_LCM800/src/FormMain.Mqtt.cs); the broker is the MqttServer appSetting.
 using System;
 using System.Windows.Forms;

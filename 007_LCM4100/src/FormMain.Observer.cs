@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LCM4100
 {
-    // UI.IObserver of FormMain: the water alert / water alarm pop-ups (model 002_UI/src/FrmMain.4.cs:588-633,
+    // UI.IObserver of FormMain: the water alert / water alarm pop-ups (model 002_UI/src/FrmMain.Mqtt.cs:588-633,
     // shown modeless here so the state timer keeps running).
     public partial class FormMain
     {

@@ -1,5 +1,5 @@
 // CtrMasterModule's power linearity calibration (功率校正页 开始校准/停止校准, tmrShowMsg): adapted from
-// 002_UI/src/CtrMasterModule.5.cs (btnStart_Click, btnStop_Click, PowerCalWorkThread, tmrShowMsg_Tick) to
+// 002_UI/src/CtrMasterModule.PowerCal.cs (btnStart_Click, btnStop_Click, PowerCalWorkThread, tmrShowMsg_Tick) to
 // LCM510's link: SQCW/EMON/EMOFF short messages as CtrPowerCal.cs sends them, the ready bit 62/0x070081 bit 9,
 // the measured power 62/0x0600A6 and the PA current table 62/0x06n19 (tbPowerCorrectionCurrentPA0..10).
 using System;

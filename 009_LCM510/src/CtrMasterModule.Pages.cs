@@ -205,7 +205,7 @@ namespace LCM510
         }
 
         /// <summary>
-        /// Shared toggle handler (002_UI/src/CtrMasterModule.3.cs): the check button does not toggle itself.
+        /// Shared toggle handler (002_UI/src/CtrMasterModule.ShowState.cs): the check button does not toggle itself.
         /// </summary>
         private void myBtn_Click(object sender, EventArgs e)
         {

@@ -1,4 +1,4 @@
-// MQTT remote control of FormMain, from 002_UI/src/FrmMain.4.cs:323-530 (same family) for the
+// MQTT remote control of FormMain, from 002_UI/src/FrmMain.Mqtt.cs:323-530 (same family) for the
 // fields LCM800's FormMain declares (FormMain.cs: btnMQTT, pbMQTT, textBox5, comboBox1,
 // richTextBox1, lbLog, button1-3, groupBox5): connect, choose the local laser (client) or the
 // remote control station (server), set the session title, and remote lock/unlock (button2/button3).

@@ -148,7 +148,7 @@ namespace LaserSim
             Frames[0x7B] = f => Text(Server);
             Frames[0x7C] = f => Text(Wifi);
             Frames[0x7D] = f => { Wifi = Text(f.Data); return A(OK); };
-            Frames[0x7E] = f => A(OK);   // clear energy counters (002_UI CtrMasterModule.5.cs:634)
+            Frames[0x7E] = f => A(OK);   // clear energy counters (002_UI CtrMasterModule.PowerCal.cs:634)
             RegisterShorts();
             // These callers clear their flag just after sending (e.g. 010_LCM800/src/CtrProgram.3.cs:437-438,
             // 011_LCM910/src/CtrMasterControl.5.cs:75-77, 009_LCM510/src/FormMode.cs:231-233): answer a little later.
@@ -176,7 +176,7 @@ namespace LaserSim
             return hex.Length > 0 && hex.Length <= 16 && (hex.PadLeft(16, 'F') == padded || hex[0] == '0' && hex.Substring(1).PadLeft(16, 'F') == padded);
         }
 
-        // Wave programs of LCM399/GalmeBex (002_UI/src/FrmMain.3.cs btnSet_Click/btnRead_Click): the working wave in the
+        // Wave programs of LCM399/GalmeBex (002_UI/src/FrmMain.WaveProgram.cs btnSet_Click/btnRead_Click): the working wave in the
         // master's registers, header 0x04300010 total, 0x04300011 current wave, 0x04300012 repeat, 0x04300013 interval,
         // 0x04300014 step count, steps 0x04300200 + i.
         const uint WaveHeader = 0x04300010, WaveCurrent = 0x04300011, WaveSteps = 0x04300200;
