@@ -1,5 +1,5 @@
 // CtrMasterModule: parameter sets to a .rlp4100 file and back, write all, and the ex-factory lock date;
-// adapted from 005_LCM4000/src/CtrMasterModule.4.cs and 009_LCM510/src/CtrMasterModule.Handlers.cs.
+// adapted from 005_LCM4000/src/CtrMasterModule.Language.cs and 009_LCM510/src/CtrMasterModule.Handlers.cs.
 using System;
 using System.IO;
 using System.Linq;

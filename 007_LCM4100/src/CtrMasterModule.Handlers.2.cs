@@ -83,7 +83,7 @@ namespace LCM4100
         }
 
         /// <summary>
-        /// Shows the values just read on the pages (005_LCM4000/src/CtrMasterModule.2.cs): the boxes and the switches.
+        /// Shows the values just read on the pages (005_LCM4000/src/CtrMasterModule.SetPara.cs): the boxes and the switches.
         /// </summary>
         private void ShowReadResult()
         {

@@ -15,7 +15,7 @@ namespace LCM4100
     {
         // from 002_UI/src/CtrMasterModule.SystemPara.cs
 
-        // from 005_LCM4000/src/CtrMasterModule.3.cs
+        // from 005_LCM4000/src/CtrMasterModule.SystemPara.cs
         /// <summary>
         /// 清除和纤熔断报警
         /// </summary>
@@ -423,7 +423,7 @@ namespace LCM4100
 
         // from 010_LCM800/src/CtrMasterControl.3.cs
 
-        // from 005_LCM4000/src/CtrMasterModule.4.cs
+        // from 005_LCM4000/src/CtrMasterModule.Language.cs
         private void btnSetWifiPara_Click(object sender, EventArgs e)
         {
             // One of the two modes must be chosen before anything is sent.
@@ -497,13 +497,13 @@ namespace LCM4100
             }
         }
 
-        // from 005_LCM4000/src/CtrMasterModule.2.cs
+        // from 005_LCM4000/src/CtrMasterModule.SetPara.cs
 
         // from 002_UI/src/CtrMasterModule.PowerCal.cs
 
         // from 010_LCM800/src/CtrMasterControl.8.cs
 
-        // from 005_LCM4000/src/CtrMasterModule.4.cs
+        // from 005_LCM4000/src/CtrMasterModule.Language.cs
 
         private void myBtnSaveCommData_Click(object sender, EventArgs e)
         {            
@@ -521,7 +521,7 @@ namespace LCM4100
             clsMainControl.bAutoReadPower = myBtnAutoReadPower.Checked;          
         }
 
-        // from 005_LCM4000/src/CtrMasterModule.3.cs
+        // from 005_LCM4000/src/CtrMasterModule.SystemPara.cs
         /// <summary>
         /// 读取mqtt密钥参数
         /// </summary>
@@ -593,7 +593,7 @@ namespace LCM4100
             }
         }
 
-        // from 005_LCM4000/src/CtrMasterModule.2.cs
+        // from 005_LCM4000/src/CtrMasterModule.SetPara.cs
 
         /// <summary>
         /// 设置口令

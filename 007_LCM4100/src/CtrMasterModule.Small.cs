@@ -1,6 +1,6 @@
 // CtrMasterModule: the language titles, the serial-number scan, the double-click fill of the correction table's
 // voltage column and the guide-light ratio box. tbLaserSN_KeyPress/GetMonthStr from 009_LCM510's
-// CtrMasterModule.Handlers.cs, the double-click from 005_LCM4000/src/CtrMasterModule.4.cs (4100 shows the
+// CtrMasterModule.Handlers.cs, the double-click from 005_LCM4000/src/CtrMasterModule.Language.cs (4100 shows the
 // monitor voltage in lblPowerMonitorVoltagePA, as 009 does), LoadLanguage after 005's: each "lblTitle" + MASTER_ID
 // label takes that parameter's name. tbGuideLaserRatio_TextChanged is found nowhere: written from its box, it marks
 // an edit not yet set in red as the double-click fills do (ShowReadResult turns the box black again).

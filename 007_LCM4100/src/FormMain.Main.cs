@@ -22,7 +22,7 @@ namespace LCM4100
         private void FormMain_Load(object sender, EventArgs e)
         {
             // Dictionaries are built first, then the program list and communication. State reading
-            // starts only after InitComm. (model 005_LCM4000/src/FormMain.cs:34)
+            // starts only after InitComm. (model 005_LCM4000/src/FormMain.Control.copy.cs:34)
             clsMainControl.InitParaDictionary();
             clsMainControl.InitBitParaDictionarcy();
             clsMainControl.InitModuleDictionarcy();
@@ -498,7 +498,7 @@ namespace LCM4100
             bPowerValueInW = !bPowerValueInW;
         }
 
-        // from 006_LCM4000/src/FormMain.3.cs
+        // from 006_LCM4000/src/FormMain.ShowState.cs
         /// <summary>
         /// Runs on every timer tick and rebuilds the whole display from clsMainControl. It also
         /// changes the mode when the connection state rules out the current one, and can send EMOFF

@@ -15,7 +15,7 @@ namespace LCM4100 {
 
         /// <summary>
         /// 初始化读取状态列表: one list per tab of 4100 (written for 4100's modules; model
-        /// 005_LCM4000/src/clsMainControl.5.cs). The constant list goes into every tab, the
+        /// 005_LCM4000/src/clsMainControl.ReadPara.cs). The constant list goes into every tab, the
         /// analysis list only while analysis logging is on.
         /// </summary>
         public static void InitReadStateList() {

@@ -2,7 +2,7 @@ using System;
 
 namespace LCM4100
 {
-    // Language table of 4100: the texts of 005_LCM4000/src/clsMainControl.7.cs for the keys 4100 shares with it;
+    // Language table of 4100: the texts of 005_LCM4000/src/clsMainControl.LanguageList.cs for the keys 4100 shares with it;
     // the keys without a text anywhere get a plain text made from the key name (same text in CH and EN).
     public partial class clsMainControl
     {

@@ -1,5 +1,5 @@
 // CtrMasterModule's handlers (the first commit of 009 holds only its designer code): the system-page
-// commands adapted from 005_LCM4000/src/CtrMasterModule.3.cs and CtrMasterModule.4.cs; the parameter pages
+// commands adapted from 005_LCM4000/src/CtrMasterModule.SystemPara.cs and CtrMasterModule.4.cs; the parameter pages
 // read and set the registers 005_LCM4000 (CtrMasterModule.2.cs, CtrMasterModule.cs) gives the same-named
 // controls (CtrMasterModule.Paras.cs).
 using System;

@@ -2,7 +2,7 @@
 // panel): each page's Read/Set button reads or sets the registers of the text boxes on its page that
 // CtrMasterModule.Paras.cs maps (as 005_LCM4000/src/CtrMasterModule.cs btnRead_Click and
 // CtrMasterModule.2.cs btnSet_Click do for their page); set buttons only in debug/demo mode (as
-// 005_LCM4000/src/CtrMasterModule.3.cs tmr_ShowState_Tick gates them).
+// 005_LCM4000/src/CtrMasterModule.SystemPara.cs tmr_ShowState_Tick gates them).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -31,7 +31,7 @@ namespace LCM510
             {
                 btn.Enabled = bSet;
             }
-            // 切换工作模式 (005_LCM4000/src/CtrMasterModule.3.cs tmr_ShowState_Tick)
+            // 切换工作模式 (005_LCM4000/src/CtrMasterModule.SystemPara.cs tmr_ShowState_Tick)
             if (clsMainControl.mode == MODE.Debug_Mode || clsMainControl.mode == MODE.Demo_Mode)
             {
                 tabItem_SystemPara.Visible = true;
@@ -63,7 +63,7 @@ namespace LCM510
                 tabItem_SystemPara.Visible = false;
             }
 
-            // 状态与报警 (005_LCM4000/src/CtrMasterModule.3.cs), for the indicators LCM510's page has
+            // 状态与报警 (005_LCM4000/src/CtrMasterModule.SystemPara.cs), for the indicators LCM510's page has
             if (tabControlMaster.SelectedTab == tabItem_Basic || tabControlMaster.SelectedTab == tabItem_Temp)
             {
                 clsMainControl.SetPicBoxState(pbRegistrationCodeExpired, 62, 0x070081, 0, Color.Gray, Color.Red);

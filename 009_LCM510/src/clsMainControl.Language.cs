@@ -1,4 +1,4 @@
-// Texts for LCM510's TITLE_NAME keys: the keys 005_LCM4000/src/clsMainControl.7.cs lists take its CH/EN
+// Texts for LCM510's TITLE_NAME keys: the keys 005_LCM4000/src/clsMainControl.LanguageList.cs lists take its CH/EN
 // texts; the others take the text the designer gives the control the key is shown on (CH) and the
 // key's own words (EN).
 namespace LCM510
