@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace LCM4100
 {
     // InitializeComponentPart6 of FormMain (called at FormMain.cs:1142, defined nowhere): ported from
-    // 009_LCM510/src/FormMain.2.Designer.cs (from pProcess82 on) and 009_LCM510/src/FormMain.3.Designer.cs;
+    // 009_LCM510/src/FormMain.MainTabs.Designer.cs (from pProcess82 on) and 009_LCM510/src/FormMain.ResumeLayout.Designer.cs;
     // 009's FieldBus tab panel (tabControlPanel1) is 4100's tabControlPanel9.
     partial class FormMain
     {

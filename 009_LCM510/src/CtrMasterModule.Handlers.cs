@@ -1,6 +1,6 @@
 // CtrMasterModule's handlers (the first commit of 009 holds only its designer code): the system-page
-// commands adapted from 005_LCM4000/src/CtrMasterModule.SystemPara.cs and CtrMasterModule.4.cs; the parameter pages
-// read and set the registers 005_LCM4000 (CtrMasterModule.2.cs, CtrMasterModule.cs) gives the same-named
+// commands adapted from 005_LCM4000/src/CtrMasterModule.SystemPara.cs and CtrMasterModule.WaterPage.cs; the parameter pages
+// read and set the registers 005_LCM4000 (CtrMasterModule.BasicPage.cs, CtrMasterModule.cs) gives the same-named
 // controls (CtrMasterModule.Paras.cs).
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 // CtrMasterModule's constructor, timers and parameter pages (work in progress, out of the build with the
 // panel): each page's Read/Set button reads or sets the registers of the text boxes on its page that
 // CtrMasterModule.Paras.cs maps (as 005_LCM4000/src/CtrMasterModule.cs btnRead_Click and
-// CtrMasterModule.2.cs btnSet_Click do for their page); set buttons only in debug/demo mode (as
+// CtrMasterModule.BasicPage.cs btnSet_Click do for their page); set buttons only in debug/demo mode (as
 // 005_LCM4000/src/CtrMasterModule.SystemPara.cs tmr_ShowState_Tick gates them).
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // The registers of CtrMasterModule's text boxes: the ids 005_LCM4000's master module gives the same-named
-// controls (its ShowReadResult / btnSet, CtrMasterModule.2.cs), for the controls LCM510's page has.
+// controls (its ShowReadResult / btnSet, CtrMasterModule.BasicPage.cs), for the controls LCM510's page has.
 // Further ids: LCM510's parameter table (clsMainControl.ParaNames.cs) for the same-named parameters.
 using System.Collections.Generic;
 using System.Linq;

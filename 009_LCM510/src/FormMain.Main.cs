@@ -1,5 +1,5 @@
 // FormMain's constructor, fields, Load, state timer and tab handler, which the first commit of 009 lacks:
-// written after 006_LCM4000/src/FormMain.Control.cs:15-160 and FormMain.3.cs:811-870 with LCM510's panels.
+// written after 006_LCM4000/src/FormMain.Control.cs:15-160 and FormMain.Keys.cs:811-870 with LCM510's panels.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
