@@ -358,7 +358,7 @@ namespace LCM4100
 
         // from 002_UI/src/CtrMasterModule.ReadSetPara.cs
 
-        // from 010_LCM800/src/CtrMasterControl.2.cs
+        // from 010_LCM800/src/CtrMasterControl.ShowState.cs
 
         // from 005_LCM4000/src/CtrMasterModule.cs
         /// <summary>
@@ -419,9 +419,9 @@ namespace LCM4100
 
         // from 002_UI/src/CtrMasterModule.ShowState.cs
 
-        // from 010_LCM800/src/CtrMasterControl.6.cs
+        // from 010_LCM800/src/CtrMasterControl.SystemPara.cs
 
-        // from 010_LCM800/src/CtrMasterControl.3.cs
+        // from 010_LCM800/src/CtrMasterControl.PowerDisplay.cs
 
         // from 005_LCM4000/src/CtrMasterModule.Language.cs
         private void btnSetWifiPara_Click(object sender, EventArgs e)
@@ -501,7 +501,7 @@ namespace LCM4100
 
         // from 002_UI/src/CtrMasterModule.PowerCal.cs
 
-        // from 010_LCM800/src/CtrMasterControl.8.cs
+        // from 010_LCM800/src/CtrMasterControl.ComparePara.cs
 
         // from 005_LCM4000/src/CtrMasterModule.Language.cs
 

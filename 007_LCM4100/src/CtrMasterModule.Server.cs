@@ -1,5 +1,5 @@
 // CtrMasterModule's 保存配置参数到服务器 / 从服务器加载配置参数: copied from 009_LCM510/src/CtrMasterModule.Server.cs (.rlp4100),
-// adapted there from 010_LCM800/src/CtrMasterControl.7.cs
+// adapted there from 010_LCM800/src/CtrMasterControl.ServerPara.cs
 // (FTP upload/download of the "0xID=VALUE" parameter file that btnSaveToFile/btnLoadFromFile write and read).
 // LCM510 (and 4100) has no parameter configuration table, so the file on the server is named after the part number
 // (tbPartNumber). Server, directory and login come from the program's .exe.config (FtpServerIP, LaserParaDir,

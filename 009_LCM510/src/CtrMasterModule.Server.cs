@@ -1,4 +1,4 @@
-// CtrMasterModule's 保存配置参数到服务器 / 从服务器加载配置参数: adapted from 010_LCM800/src/CtrMasterControl.7.cs
+// CtrMasterModule's 保存配置参数到服务器 / 从服务器加载配置参数: adapted from 010_LCM800/src/CtrMasterControl.ServerPara.cs
 // (FTP upload/download of the "0xID=VALUE" parameter file that btnSaveToFile/btnLoadFromFile write and read).
 // LCM510 has no parameter configuration table, so the file on the server is named after the part number
 // (tbPartNumber). Server, directory and login come from the program's .exe.config (FtpServerIP, LaserParaDir,

@@ -1,5 +1,5 @@
 // Replies to the master-module page's commands (part of LCM510's missing clsMainControl), as
-// 010_LCM800/src/clsMainControl.5.cs ReadData parses them, and the members the page uses.
+// 010_LCM800/src/clsMainControl.ReadData.cs ReadData parses them, and the members the page uses.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
 // Written for LCM800: the lamp list that its three status screens (CtrCircuitStatus800/901,
 // CtrXP1Status) show: one lamp per bit of the polled state words, named from the program's bit table
-// (clsMainControl.BitDataBuffer, clsMainControl.3.cs), green while the bit is set.
+// (clsMainControl.BitDataBuffer, clsMainControl.BitParaDictionary.cs), green while the bit is set.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Written for LCM800 from its callers (FormMain.4.cs:44, shown while UseSafeCircuit is off): the
+// Written for LCM800 from its callers (FormMain.ShowState.cs:44, shown while UseSafeCircuit is off): the
 // circuit states of master word 62/0x70181 without the safety-circuit parts (relays K6/K7 and the
 // safety doors, bits 2-5).
 namespace LCM800

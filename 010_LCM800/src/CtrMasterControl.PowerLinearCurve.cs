@@ -1,4 +1,4 @@
-// Written for LCM800 from its caller (CtrMasterControl.3.cs btnShowPowerLinearCruve_Click, whose
+// Written for LCM800 from its caller (CtrMasterControl.PowerDisplay.cs btnShowPowerLinearCruve_Click, whose
 // body the tree does not hold): the power-linearity curve drawn from the page's own point boxes,
 // the set-power points (tbPowerLinearSetPower0-31) blue and the eleven target points
 // (tbPowerLinearTargetPower0-10) red, each against its point number (Common.PointCurve).

@@ -1,6 +1,6 @@
-// Written for LCM800 from its callers (FormMain.5.cs:399/501, clsMainControl.9.cs:908) and the
-// water-monitor module's tables (module 0x30: WATER_FLOW_MONITOR_ID in clsMainControl.2.cs, its
-// bits in clsMainControl.3.cs): state and alarm lamps, the measured flows and temperatures, and
+// Written for LCM800 from its callers (FormMain.Modules.cs:399/501, clsMainControl.Languages.cs:908) and the
+// water-monitor module's tables (module 0x30: WATER_FLOW_MONITOR_ID in clsMainControl.ParaDictionary.cs, its
+// bits in clsMainControl.BitParaDictionary.cs): state and alarm lamps, the measured flows and temperatures, and
 // the module's settings with read and set, in the pattern of the other module pages (CtrDeHumidity):
 // set goes through FormSetParaDetail and is offered in debug and demo mode only.
 using System;

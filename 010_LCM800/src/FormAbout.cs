@@ -1,4 +1,4 @@
-// Written for LCM800 from its caller (FormMain.3.cs pbAbout_Click): the program's name and
+// Written for LCM800 from its caller (FormMain.Emission.cs pbAbout_Click): the program's name and
 // version, and the controller's system information and serial number as last read.
 using System;
 using System.Drawing;

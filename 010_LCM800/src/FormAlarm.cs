@@ -1,4 +1,4 @@
-// Written for LCM800 from its caller (FormMain.3.cs btnEmissionOn_Click): the laser-safety
+// Written for LCM800 from its caller (FormMain.Emission.cs btnEmissionOn_Click): the laser-safety
 // confirmation shown before emission. Only its OK button sets clsMainControl.bEnableEmission,
 // which the caller checks before it sends EMON.
 using System;

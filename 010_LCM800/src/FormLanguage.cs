@@ -1,4 +1,4 @@
-// Written for LCM800 from its caller (FormMain.3.cs pbSelectLanguage_Click) and the language
+// Written for LCM800 from its caller (FormMain.Emission.cs pbSelectLanguage_Click) and the language
 // setting it drives (Settings.DefaultLanguage "zh"/"en", clsMainControl.language, LoadLanguage).
 using System;
 using System.Drawing;

@@ -1,7 +1,7 @@
 // The beam-switch endurance test of FormMain's test page, from 011_LCM910/src/FormMain_BeamSwitchTest.cs
 // (same family) for LCM800's fields and test parameters (per channel: enable, set power, emission
 // time, wait time, cycle count, final wait; LCM800.exe.config appSettings). The test itself runs
-// in DoBeamSwtichTest (FormMain.6.cs) while the state is StateRun.
+// in DoBeamSwtichTest (FormMain.DoBeamSwitchTest.cs) while the state is StateRun.
 using System;
 using System.Collections.Generic;
 using System.Configuration;

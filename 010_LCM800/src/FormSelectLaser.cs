@@ -1,4 +1,4 @@
-// Written for LCM800 from its caller (FormMain.3.cs pbSelectLaser_Click) in the pattern of
+// Written for LCM800 from its caller (FormMain.Emission.cs pbSelectLaser_Click) in the pattern of
 // 013_GalmeBex/src/FrmSelectLaser.cs: the laser's IP address and model. A malformed address is
 // refused; on OK the link is opened again to that address and the laser's information is read
 // (clsMainControl.ReadInfo).

@@ -1,4 +1,4 @@
-// Written for LCM800 from its caller (FormMain.3.cs pbSelectMode_Click, when ALDETORUserSystem is
+// Written for LCM800 from its caller (FormMain.Emission.cs pbSelectMode_Click, when ALDETORUserSystem is
 // on) and XmlALDETORUserInfo: a user logs in with the job number. The administrator number
 // (ALDETORUserAdministrator) or a user of ALDETORUserInfo.xml sets clsMainControl.strALDETORUserInfo
 // and the mode of that user type (ALDETORSoftMode1-5); anything else is refused. Logging out goes

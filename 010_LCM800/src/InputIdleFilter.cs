@@ -1,4 +1,4 @@
-// Mono stand-in for user32 GetLastInputInfo (FormMain.3.cs GetLastInputTime): a message filter
+// Mono stand-in for user32 GetLastInputInfo (FormMain.Emission.cs GetLastInputTime): a message filter
 // notes the tick of the last keyboard or mouse message the application received.
 using System;
 using System.Windows.Forms;
