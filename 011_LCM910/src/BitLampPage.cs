@@ -1,5 +1,5 @@
 // Stand-in page for the status screens that exist nowhere in the tree (CtrXP1Status, CtrCircuitStatus800/901): one lamp
-// per named bit (clsMainControl.InitBitParaDictionary) of the status words their poll lists read (clsMainControl.7.cs),
+// per named bit (clsMainControl.InitBitParaDictionary) of the status words their poll lists read (clsMainControl.ReadStateList.cs),
 // refreshed from the poll like the other screens' lamps.
 using System;
 using System.Collections.Generic;

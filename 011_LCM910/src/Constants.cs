@@ -1,6 +1,6 @@
 // Constants the code names but the first commit does not declare; values derived from their callers
 // (module 62 is the master, 0 the beam combiner; command bytes from the protocol; bit numbers of the
-// module-enable words as FormMain.4.cs tests them).
+// module-enable words as FormMain.Modules.cs tests them).
 namespace LCM910
 {
     public static class ADDR

@@ -1,4 +1,4 @@
-// Stand-in: CtrCircuitStatus901 (FormMain.3.cs:132) exists nowhere in the tree; its status words' lamps (BitLampPage): beam combiner state 0x70081 (poll list Type_CircuitStatus).
+// Stand-in: CtrCircuitStatus901 (FormMain.ShowState.cs:132) exists nowhere in the tree; its status words' lamps (BitLampPage): beam combiner state 0x70081 (poll list Type_CircuitStatus).
 namespace LCM910
 {
     public partial class CtrCircuitStatus901 : BitLampPage

@@ -1,4 +1,4 @@
-// Stand-in: CtrDataAnalysis (FormMain.2.cs:258, the health-management screen) exists nowhere in the tree. It fills what
+// Stand-in: CtrDataAnalysis (FormMain.Load.cs:258, the health-management screen) exists nowhere in the tree. It fills what
 // the program reads for it: pick state registers into clsMainControl.DataAnalysisList, and Enable turns bAnalysisEnable
 // on so that the poll lists take them (InitReadAnalysisStateList) and SaveDataWorkThread logs them (LogDataAnalysis).
 using System;

@@ -1,4 +1,4 @@
-// Stand-in: CtrPowerFeedback (FormMain.4.cs) exists nowhere in the tree; the module's register page (ModuleRegisterPage) for MODULE_ID.PowerFeedback.
+// Stand-in: CtrPowerFeedback (FormMain.Modules.cs) exists nowhere in the tree; the module's register page (ModuleRegisterPage) for MODULE_ID.PowerFeedback.
 namespace LCM910
 {
     public partial class CtrPowerFeedback : ModuleRegisterPage

@@ -1,5 +1,5 @@
-// Stand-in: the top status panel CtrTopPanel920 (created by FormMain.2.cs:146 / FormMain.3.cs) exists nowhere in the tree.
-// Written from the main poll lists (clsMainControl.7.cs, InitReadConstStateList) and MASTER_ID: the laser's
+// Stand-in: the top status panel CtrTopPanel920 (created by FormMain.Load.cs:146 / FormMain.ShowState.cs) exists nowhere in the tree.
+// Written from the main poll lists (clsMainControl.ReadStateList.cs, InitReadConstStateList) and MASTER_ID: the laser's
 // serial number and rated power, its output power (centre and ring) and the state word 0x70081 lamps.
 using System;
 using System.Drawing;

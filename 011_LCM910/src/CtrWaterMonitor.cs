@@ -1,4 +1,4 @@
-// Stand-in: CtrWaterMonitor (FormMain.4.cs) exists nowhere in the tree; the module's register page (ModuleRegisterPage) for MODULE_ID.WaterMonitor.
+// Stand-in: CtrWaterMonitor (FormMain.Modules.cs) exists nowhere in the tree; the module's register page (ModuleRegisterPage) for MODULE_ID.WaterMonitor.
 namespace LCM910
 {
     public partial class CtrWaterMonitor : ModuleRegisterPage

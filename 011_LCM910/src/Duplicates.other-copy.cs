@@ -1,4 +1,4 @@
-// Second copies of two members that are also declared elsewhere (FormMain.4.cs:506, ClsMainControl.cs:114); kept out of the build.
+// Second copies of two members that are also declared elsewhere (FormMain.Modules.cs:506, ClsMainControl.cs:114); kept out of the build.
 using System;
 
 namespace LCM910

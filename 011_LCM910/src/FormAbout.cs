@@ -1,4 +1,4 @@
-// Stand-in: FormAbout (FormMain.2.cs:375) exists nowhere in the tree: the program's name and version and the
+// Stand-in: FormAbout (FormMain.Load.cs:375) exists nowhere in the tree: the program's name and version and the
 // connected laser's serial number and controller version.
 using System;
 using System.Drawing;

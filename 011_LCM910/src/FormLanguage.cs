@@ -1,4 +1,4 @@
-// Stand-in: FormLanguage (FormMain.2.cs:369, FormMain.6.cs:29) exists nowhere in the tree. Chinese or English:
+// Stand-in: FormLanguage (FormMain.Load.cs:369, FormMain.Dispose.cs:29) exists nowhere in the tree. Chinese or English:
 // sets clsMainControl.language and the DefaultLanguage setting, then reloads the texts (clsMainControl.LoadLanguage).
 using System;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stand-in: FormSelectLaser (FormMain.2.cs:363) exists nowhere in the tree. Pick a laser found by the search
+// Stand-in: FormSelectLaser (FormMain.Load.cs:363) exists nowhere in the tree. Pick a laser found by the search
 // (clsSearchLaser.laserList) or type its IP; a malformed address is refused (SelectLaser_Msg_FormatError),
 // a good one becomes sLaserIP and the link is opened to it (InitComm).
 using System;

@@ -1,5 +1,5 @@
 // Stand-in: the program's check button under the two names its files use (fields LCM910.myButtonCheck,
-// FormMain.7.cs creates Common.myButtonCheck); both are the product's Common.CheckButton.
+// FormMain.InitializeComponent.cs creates Common.myButtonCheck); both are the product's Common.CheckButton.
 namespace LCM910
 {
     public class myButtonCheck : Common.CheckButton { }

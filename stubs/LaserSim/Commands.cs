@@ -1,6 +1,6 @@
 // LaserSim (stand-in for the laser unit, not its firmware): the frame commands other than
 // register read/write, each answered from the stand-in's state in the layout the programs parse
-// (e.g. 010_LCM800/src/clsMainControl.ReadData.cs ReadData, 011_LCM910/src/clsMainControl.6.cs ReadData,
+// (e.g. 010_LCM800/src/clsMainControl.ReadData.cs ReadData, 011_LCM910/src/clsMainControl.ReadData.cs ReadData,
 // 013_GalmeBex/src/CommonThread.cs AnalyseData). Acknowledge byte: 0xAA ok, 0x55 refused.
 using System;
 using System.Collections.Generic;
@@ -151,7 +151,7 @@ namespace LaserSim
             Frames[0x7E] = f => A(OK);   // clear energy counters (002_UI CtrMasterModule.PowerCal.cs:634)
             RegisterShorts();
             // These callers clear their flag just after sending (e.g. 010_LCM800/src/CtrProgram.ProcessEdit.cs:437-438,
-            // 011_LCM910/src/CtrMasterControl.5.cs:75-77, 009_LCM510/src/FormMode.cs:231-233): answer a little later.
+            // 011_LCM910/src/CtrMasterControl.SystemPara.cs:75-77, 009_LCM510/src/FormMode.cs:231-233): answer a little later.
             ReplyDelays[0x3F] = 50;
             ReplyDelays[0x41] = 50;
             ReplyDelays[0x77] = 50;
