@@ -1,4 +1,4 @@
-// Stand-in: the language dialog (frmMain.4.cs:275), which the first commit lacks. Texts TITLE42-45; the choice
+// Stand-in: the language dialog (FrmMain.WaveEdit.cs:275), which the first commit lacks. Texts TITLE42-45; the choice
 // (CH/EN) is kept in the program's Language setting and applied with clsMainControl.LoadLanguage.
 using System;
 using System.Configuration;

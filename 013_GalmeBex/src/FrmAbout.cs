@@ -1,4 +1,4 @@
-// Stand-in: the About dialog (FrmMain.2.cs:922), ported from 002_UI/src/FrmAbout.cs to this program's names:
+// Stand-in: the About dialog (FrmMain.Control.cs:922), ported from 002_UI/src/FrmAbout.cs to this program's names:
 // it calls ReadInfo and shows the laser date, model, serial numbers, key and system info (texts TITLE0-8, 11).
 using System;
 using System.Drawing;

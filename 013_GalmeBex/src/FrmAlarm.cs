@@ -1,4 +1,4 @@
-// Stand-in: the emission confirmation (FrmMain.2.cs:739), which the first commit lacks. Texts TITLE29-31;
+// Stand-in: the emission confirmation (FrmMain.Control.cs:739), which the first commit lacks. Texts TITLE29-31;
 // "Yes" sets clsMainControl.bEnableEmission, anything else clears it.
 using System;
 using System.Drawing;
