@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace LCM4100
 {
-    // Program tab of FormMain: adapted from 006_LCM4000/src/FormMain.ProcessList.cs/.5.cs and
+    // Program tab of FormMain: adapted from 006_LCM4000/src/FormMain.ProcessList.cs/.ProcessEdit.cs and
     // 009_LCM510/src/FormMain.cs (export/import), same control names.
     public partial class FormMain
     {

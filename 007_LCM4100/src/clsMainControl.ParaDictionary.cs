@@ -5,7 +5,7 @@ using System.Linq;
 namespace LCM4100
 {
     // The parameter, bit and module tables of 4100, built from its own register enums (Global.cs);
-    // written for 4100 after 005_LCM4000/src/clsMainControl.ParaDictionary.copy.cs/.3.cs/.4.cs, whose tables list
+    // written for 4100 after 005_LCM4000/src/clsMainControl.ParaDictionary.copy.cs/.BitParaDictionary.cs/.Comm.cs, whose tables list
     // LCM4000's registers one by one.
     public partial class clsMainControl
     {

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace LCM4100
 {
-    // SetBitPara, InitReadParaList and GetReadStateResultByts as in 010_LCM800/src/clsMainControl.SetPara.cs/.7.cs (4100's module
+    // SetBitPara, InitReadParaList and GetReadStateResultByts as in 010_LCM800/src/clsMainControl.SetPara.cs/.ReadPara.cs (4100's module
     // pages call them); GetCompleteID takes the control ID first here.
     public partial class clsMainControl
     {

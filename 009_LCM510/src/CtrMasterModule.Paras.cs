@@ -204,9 +204,9 @@ namespace LCM510
 
         /// <summary>check button name -> { module, control id, bit }. The detection-enable word 0x070005 and the power
         /// module's enable words as 005_LCM4000 lays them out (Common.cs MASTER_DETECT_ENABLE1, SLAVE_ID, SLAVE_ACDC_ENABLE,
-        /// SLAVE_DCDC_ENABLE; clsMainControl.3.cs), its slave module being LCM510's power module 0x20 (MODULE_ID.MasterPower,
+        /// SLAVE_DCDC_ENABLE; clsMainControl.BitParaDictionary.cs), its slave module being LCM510's power module 0x20 (MODULE_ID.MasterPower,
         /// the twelve DC/DCs of CtrDCDCModule); bits 005_LCM4000 leaves unnamed from LCM510's bit table
-        /// (clsMainControl.ParaNames.cs), as 010_LCM800/src/CtrMasterControl.ShowState.cs/.6.cs read and set them.</summary>
+        /// (clsMainControl.ParaNames.cs), as 010_LCM800/src/CtrMasterControl.ShowState.cs/.SystemPara.cs read and set them.</summary>
         public static readonly Dictionary<string, int[]> bitMap = new Dictionary<string, int[]>
         {
             { "myBtnEmissionDetect1", new[] { 62, 0x070005, 0 } },

@@ -1,5 +1,5 @@
 // FormMain's handlers and program-editor helpers that the first commit of 009 wires but lacks:
-// adapted from 006_LCM4000/src/FormMain.Control.cs, FormMain.Keys.cs, FormMain.4.cs and FormMain.5.cs.
+// adapted from 006_LCM4000/src/FormMain.Control.cs, FormMain.Keys.cs, FormMain.ProcessList.cs and FormMain.ProcessEdit.cs.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,5 +1,5 @@
 // LCM510's parameter buffer, polling and the UI helpers over it (part of the missing clsMainControl),
-// written after 010_LCM800/src/clsMainControl.7/.8/.9/.10.cs with LCM510's argument orders:
+// written after 010_LCM800/src/clsMainControl.ReadPara/.SetPara/.Languages/.Common.cs with LCM510's argument orders:
 // (control, module) for GetBitState, SetPanelState, SetBtnEnable, GetParaName, GetBitParaName;
 // (module, control) for the rest.
 using System;

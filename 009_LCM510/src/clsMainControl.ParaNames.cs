@@ -1,7 +1,7 @@
 // Parameter and bit names of the master (62), QD monitor (0x36) and dehumidifier (0x3A) registers, taken from
-// the siblings' parameter tables (010_LCM800/src/clsMainControl.ParaDictionary.cs/.3.cs, 011_LCM910/src/clsMainControl.ParaDictionary.cs/.3.cs);
-// the DCDC units of the master power box (32) from 005_LCM4000's DCDC table (clsMainControl.2.cs/.3.cs, DCDC_ID and
-// DCDC_STATE) and 010_LCM800's (clsMainControl.2.cs:417-440).
+// the siblings' parameter tables (010_LCM800/src/clsMainControl.ParaDictionary.cs/.BitParaDictionary.cs, 011_LCM910/src/clsMainControl.ParaDictionary.cs/.BitParaDictionary.cs);
+// the DCDC units of the master power box (32) from 005_LCM4000's DCDC table (clsMainControl.ParaDictionary.copy.cs/.BitParaDictionary.cs, DCDC_ID and
+// DCDC_STATE) and 010_LCM800's (clsMainControl.ParaDictionary.cs:417-440).
 namespace LCM510
 {
     public partial class clsMainControl

@@ -1,5 +1,5 @@
 // LCM510's communication class (the first commit has none): written after the siblings
-// 011_LCM910/src/ClsMainControl.cs (short messages, frames, CRC), 010_LCM800/src/clsMainControl.4/.5/.7/.8/.9.cs
+// 011_LCM910/src/ClsMainControl.cs (short messages, frames, CRC), 010_LCM800/src/clsMainControl.Comm/.ReadData/.ReadPara/.SetPara/.Languages.cs
 // (link, receive, parsing, polling, parameter buffer) and 006_LCM4000/src/clsMainControl.Common.cs (titles, config),
 // with the members and argument orders LCM510's callers use.
 using System;

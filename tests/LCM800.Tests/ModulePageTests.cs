@@ -137,7 +137,7 @@ namespace LCM800.Tests
                 var page = OpenOpticalModule1();
                 Label Caption(Control control, string name) => ui.Invoke(() => control.Parent.Controls.OfType<Label>().FirstOrDefault(l => l.Text == name));
 
-                // the lamp lit from 1/0x70081 bit 2 (CtrOpticalModule.3.cs): its bit's name to its right on its row
+                // the lamp lit from 1/0x70081 bit 2 (CtrOpticalModule.ShowState.cs): its bit's name to its right on its row
                 var lamp = Lcm.Get<PictureBox>(page, "pbStateACDC1Input");
                 string bitName = clsMainControl.BitDataBuffer[clsMainControl.GetBitCompleteID(1, 0x70081, 2)].bitParaName_CH;
                 Assert.Equal("AC/DC1输入", bitName);
@@ -149,7 +149,7 @@ namespace LCM800.Tests
                     Assert.InRange(lampCaption.Top + lampCaption.Height / 2, lamp.Top, lamp.Bottom);
                 });
 
-                // the box filled from and set to 1/0x6010A (CtrOpticalModule.4.cs): its register's name to its left
+                // the box filled from and set to 1/0x6010A (CtrOpticalModule.ReadSetPara.cs): its register's name to its left
                 var box = Lcm.Get<TextBox>(page, "tbEmissionCurrentMO");
                 Label boxCaption = Caption(box, clsMainControl.DataBuffer[clsMainControl.GetCompleteID(1, 0x6010A)].paraName_CH);
                 Assert.NotNull(boxCaption);
