@@ -1,7 +1,7 @@
 // LaserSim (stand-in for the laser unit, not its firmware): the frame commands other than
 // register read/write, each answered from the stand-in's state in the layout the programs parse
-// (e.g. 010_LCM800/src/clsMainControl.ReadData.cs ReadData, 011_LCM910/src/clsMainControl.ReadData.cs ReadData,
-// 013_GalmeBex/src/CommonThread.cs AnalyseData). Acknowledge byte: 0xAA ok, 0x55 refused.
+// (e.g. LCM800/src/clsMainControl.ReadData.cs ReadData, LCM910/src/clsMainControl.ReadData.cs ReadData,
+// GalmeBex/src/CommonThread.cs AnalyseData). Acknowledge byte: 0xAA ok, 0x55 refused.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -148,10 +148,10 @@ namespace LaserSim
             Frames[0x7B] = f => Text(Server);
             Frames[0x7C] = f => Text(Wifi);
             Frames[0x7D] = f => { Wifi = Text(f.Data); return A(OK); };
-            Frames[0x7E] = f => A(OK);   // clear energy counters (002_UI CtrMasterModule.PowerCal.cs:634)
+            Frames[0x7E] = f => A(OK);   // clear energy counters (UI CtrMasterModule.PowerCal.cs:634)
             RegisterShorts();
-            // These callers clear their flag just after sending (e.g. 010_LCM800/src/CtrProgram.ProcessEdit.cs:437-438,
-            // 011_LCM910/src/CtrMasterControl.SystemPara.cs:75-77, 009_LCM510/src/FormMode.cs:231-233): answer a little later.
+            // These callers clear their flag just after sending (e.g. LCM800/src/CtrProgram.ProcessEdit.cs:437-438,
+            // LCM910/src/CtrMasterControl.SystemPara.cs:75-77, LCM510/src/FormMode.cs:231-233): answer a little later.
             ReplyDelays[0x3F] = 50;
             ReplyDelays[0x41] = 50;
             ReplyDelays[0x77] = 50;
@@ -176,7 +176,7 @@ namespace LaserSim
             return hex.Length > 0 && hex.Length <= 16 && (hex.PadLeft(16, 'F') == padded || hex[0] == '0' && hex.Substring(1).PadLeft(16, 'F') == padded);
         }
 
-        // Wave programs of LCM399/GalmeBex (002_UI/src/FrmMain.WaveProgram.cs btnSet_Click/btnRead_Click): the working wave in the
+        // Wave programs of LCM399/GalmeBex (UI/src/FrmMain.WaveProgram.cs btnSet_Click/btnRead_Click): the working wave in the
         // master's registers, header 0x04300010 total, 0x04300011 current wave, 0x04300012 repeat, 0x04300013 interval,
         // 0x04300014 step count, steps 0x04300200 + i.
         const uint WaveHeader = 0x04300010, WaveCurrent = 0x04300011, WaveSteps = 0x04300200;

@@ -2,7 +2,7 @@
 // stand-in's own state:
 // - the output power the master reports (0x60017, watts) is the set current percentage (short value RCS)
 //   of the rated power (0x40016) while emission (0x70081 bit 21) is on, else 0; the automatic power
-//   calibration of 002_UI/src/CtrMasterModule.PowerCal.cs reads it;
+//   calibration of UI/src/CtrMasterModule.PowerCal.cs reads it;
 // - the power-on and emission seconds it reports (0x4009C/0x4009D) are the work times 0x69 sets and 0x70 clears;
 // - clearing the energy counters (0x7E) zeroes the energy registers 0x60075/0x60076 it reads back.
 using System;

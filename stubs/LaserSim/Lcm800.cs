@@ -1,6 +1,6 @@
 // LaserSim handlers for LCM800 (seed "program": "LCM800"): the shutter (beam switch) module 0x3B
 // reports the channel it stands on in its state word 59/0x70081 bits 6-9, as LCM800's beam-switch
-// test reads it back after SBSC (010_LCM800/src/FormMain.DoBeamSwitchTest.cs, step 3); so does LCM910's (011_LCM910/src/FormMain.DoBeamSwitchTest.cs,
+// test reads it back after SBSC (LCM800/src/FormMain.DoBeamSwitchTest.cs, step 3); so does LCM910's (LCM910/src/FormMain.DoBeamSwitchTest.cs,
 // seed "program": "LCM910").
 namespace LaserSim
 {

@@ -1,7 +1,7 @@
 // LaserSim (stand-in for the laser unit, not its firmware): LCM510's own handlers, active with the seed's
-// "program": "LCM510". The ring-spot panel (009_LCM510/src/CtrRingSpot.cs) sets the centre/ring power with
+// "program": "LCM510". The ring-spot panel (LCM510/src/CtrRingSpot.cs) sets the centre/ring power with
 // SABP and reads them back as registers 62/0x048004 and 62/0x048104, so SABP stores its two values there too.
-// LCM910's ring-spot page (011_LCM910/src/CtrRingSpot.cs, seed "program": "LCM910") reads back the same two registers.
+// LCM910's ring-spot page (LCM910/src/CtrRingSpot.cs, seed "program": "LCM910") reads back the same two registers.
 using System.Globalization;
 
 namespace LaserSim

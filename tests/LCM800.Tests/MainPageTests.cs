@@ -178,7 +178,7 @@ namespace LCM800.Tests
                     Rectangle rc = c.RectangleToScreen(c.ClientRectangle), rv = v.RectangleToScreen(v.ClientRectangle);
                     Assert.True(rc.Top == rv.Top && rc.Right <= rv.Left && rv.Left - rc.Right < 10, caption + " " + rc + " beside " + value + " " + rv);
                 }
-                // captions the first commit gives the same-named controls of 009_LCM510's main control, each beside its box
+                // captions the first commit gives the same-named controls of LCM510's main control, each beside its box
                 foreach (var (caption, value, text) in new[] { ("lblTitleFrequency", "tbControlFrequency", "频率[Hz]"), ("lblTitleDuty", "tbControlDutyCycle", "占空比[%]"), ("lblTitlePulseWidth", "tbControlPulseWidth", "脉宽[ms]") })
                 {
                     Control c = Lcm.Get<Control>(ui.Form, caption), v = Lcm.Get<Control>(ui.Form, value);

@@ -67,7 +67,7 @@ namespace LCM910.Tests
                 try
                 {
                     form = OpenMode(ui, (int)MODE.Control_Mode);
-                    // captions of 009_LCM510's FormMode (issue 33)
+                    // captions of LCM510's FormMode (issue 33)
                     Assert.Equal("修改密码", ui.Invoke(() => Lcm910.Find<Label>(form, "lblChangePassword").Text));
                     Assert.Equal("取消", ui.Invoke(() => Lcm910.Find<Button>(form, "btnCancel").Text));
                     ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));

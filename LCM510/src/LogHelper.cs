@@ -1,0 +1,50 @@
+// Log helper as LCM800/src/LogHelper.cs has it (loggers LogData, LogAlarm; appender AlarmAppender
+// from log4net.config); LCM510's files reach it as LogHelper and as Util.LogHelper.
+using log4net;
+using log4net.Appender;
+using log4net.Repository;
+
+namespace LCM510.Util
+{
+    public class LogHelper
+    {
+        public static ILog logAlarm = LogManager.GetLogger("LogAlarm");
+        public static ILog logData = LogManager.GetLogger("LogData");
+
+        public static void WriteAlarmLog(string msg)
+        {
+            logAlarm.Info(msg);
+        }
+
+        public static void WriteDataLog(string msg)
+        {
+            logData.Info(msg);
+        }
+
+        /// <summary>
+        /// AlarmStatus
+        /// </summary>
+        public static void UpdateAlarmFolder(string folder)
+        {
+            ILoggerRepository repo;
+            repo = LogManager.GetRepository();
+            var ss = repo.GetAppenders();
+            if (ss == null)
+                return;
+            foreach (var s in ss)
+            {
+                if (s.Name.Equals("AlarmAppender"))
+                {
+                    RollingFileAppender t = s as RollingFileAppender;
+                    t.File = folder;
+                    t.ActivateOptions();
+                }
+            }
+        }
+    }
+}
+
+namespace LCM510
+{
+    public class LogHelper : Util.LogHelper { }
+}
