@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GalmeBex.Tests
 {
-    /// <summary>Issue 10 job 4: the exit picture ends the program (Application.Exit closes the main window).</summary>
+    /// <summary>The exit picture ends the program (Application.Exit closes the main window).</summary>
     [Collection("GalmeBex")]
     public class ExitTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GalmeBex.Tests
 {
-    /// <summary>Issue 10: the main page, its top-bar dialogs and the control page's commands, against the stand-in.</summary>
+    /// <summary>The main page, its top-bar dialogs and the control page's commands, against the stand-in.</summary>
     [Collection("GalmeBex")]
     public class MainPageTests
     {

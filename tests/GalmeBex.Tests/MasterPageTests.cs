@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GalmeBex.Tests
 {
-    /// <summary>Issue 11: the master module page, parameter files and the DCDC/ACDC pages, against the stand-in.</summary>
+    /// <summary>The master module page, parameter files and the DCDC/ACDC pages, against the stand-in.</summary>
     [Collection("GalmeBex")]
     public class MasterPageTests
     {

@@ -6,7 +6,7 @@ using static LCM399.Tests.Lcm399App;
 
 namespace LCM399.Tests
 {
-    /// <summary>Issue 13: programs, user mode, licence and the top-bar dialogs, through FrmMain.</summary>
+    /// <summary>Programs, user mode, licence and the top-bar dialogs, through FrmMain.</summary>
     [Collection("LCM399")]
     public class DialogTests
     {

@@ -5,7 +5,7 @@ using static LCM399.Tests.Lcm399App;
 
 namespace LCM399.Tests
 {
-    /// <summary>Issue 13: the main page's jobs, through FrmMain against the stand-in.</summary>
+    /// <summary>The main page's jobs, through FrmMain against the stand-in.</summary>
     [Collection("LCM399")]
     public class MainPageTests
     {

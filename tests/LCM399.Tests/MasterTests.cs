@@ -8,7 +8,7 @@ using static LCM399.Tests.Lcm399App;
 
 namespace LCM399.Tests
 {
-    /// <summary>Issue 14: the master module page (CtrMasterModule), through the program's window.</summary>
+    /// <summary>The master module page (CtrMasterModule), through the program's window.</summary>
     [Collection("LCM399")]
     public class MasterTests : IDisposable
     {

@@ -8,7 +8,7 @@ using static LCM399.Tests.Lcm399App;
 
 namespace LCM399.Tests
 {
-    /// <summary>Issue 14: the DCDC, ACDC, AC and chiller pages and the chiller pop-ups.</summary>
+    /// <summary>The DCDC, ACDC, AC and chiller pages and the chiller pop-ups.</summary>
     [Collection("LCM399")]
     public class ModuleTests : IDisposable
     {

@@ -14,7 +14,7 @@ using static LCM399.Tests.Lcm399App;
 namespace LCM399.Tests
 {
     /// <summary>
-    /// Issue 14: MQTT remote control through mosquitto on 127.0.0.1 (the exe.config's MqttServer). The program's
+    /// MQTT remote control through mosquitto on 127.0.0.1 (the exe.config's MqttServer). The program's
     /// window is one station; the other station is played by the test with DLL's own message encryption.
     /// </summary>
     [Collection("LCM399")]

@@ -10,7 +10,7 @@ namespace LCM399.Tests
         public StartTests(Lcm399App app) { this.app = app; }
 
         /// <summary>
-        /// Issue 12: the window opens with Main's IP and model, connects to the stand-in and shows its
+        /// The window opens with Main's IP and model, connects to the stand-in and shows its
         /// values and lamps; the CS399 model selects the LCM399 layout.
         /// </summary>
         [Fact]

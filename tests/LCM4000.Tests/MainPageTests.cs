@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LCM4000.Tests
 {
-    /// <summary>Issue 7: the main page, the top bar and their dialogs, run from FormMain against the stand-in.</summary>
+    /// <summary>The main page, the top bar and their dialogs, run from FormMain against the stand-in.</summary>
     [Collection("laser")]
     public class MainPageTests
     {

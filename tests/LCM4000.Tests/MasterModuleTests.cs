@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM4000.Tests
 {
-    /// <summary>Issue 8 jobs 4-7: the master module page (parameters, parameter file, system tab, comm log).</summary>
+    /// <summary>The master module page (parameters, parameter file, system tab, comm log).</summary>
     [Collection("laser")]
     public class MasterModuleTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM4000.Tests
 {
-    /// <summary>Issue 8 jobs 8-10: slave, dehumidifier, DCDC and ACDC pages, data analysis.</summary>
+    /// <summary>Slave, dehumidifier, DCDC and ACDC pages, data analysis.</summary>
     [Collection("laser")]
     public class ModulePageTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM4000.Tests
 {
-    /// <summary>Issue 8 jobs 1-3: programs (waveforms), the active program and the fault log, from FormMain.</summary>
+    /// <summary>Programs (waveforms), the active program and the fault log, from FormMain.</summary>
     [Collection("laser")]
     public class ProgramTests
     {

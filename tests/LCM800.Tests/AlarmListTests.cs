@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 6: the alarm list per module.</summary>
+    /// <summary>The alarm list per module.</summary>
     [Collection("main")]
     public class AlarmListTests
     {
@@ -27,7 +27,7 @@ namespace LCM800.Tests
             Assert.True(ui.WaitUntil(() => !master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "alarm gone");
             Sim.Command("EWPM");
             Assert.True(ui.WaitUntil(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == highTemp)), "master alarm listed: " + highTemp);
-            // issue 32: the row shows inside the page, not below it
+            // the row shows inside the page, not below it
             Assert.True(ui.Invoke(() => Lcm.InView(master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).First(l => l.Text == highTemp))), "alarm row in view");
             Assert.False(ui.Invoke(() => master.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Label>()).Any(l => l.Text == clsMainControl.GetBitParaName(62, 0x70081, 3))));
         }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 21 job 2: the beam-switch endurance test of the test page.</summary>
+    /// <summary>The beam-switch endurance test of the test page.</summary>
     [Collection("main")]
     public class BeamSwitchTestTests
     {
@@ -21,7 +21,7 @@ namespace LCM800.Tests
         [Fact]
         public void Test_page_lays_its_channel_rows_log_curve_and_buttons_within_the_tab()
         {
-            // issue 39 job 4: channel check boxes 光闸通道一…四, nothing off the page or overlapping
+            // channel check boxes 光闸通道一…四, nothing off the page or overlapping
             var page = ui.Invoke(() => Lcm.Get<Control>(ui.Form, "tabControlPanel2"));
             Assert.Equal(new[] { "光闸通道一", "光闸通道二", "光闸通道三", "光闸通道四" },
                 ui.Invoke(() => new[] { 1, 2, 3, 4 }.Select(i => Lcm.Get<CheckBox>(ui.Form, "cbxBeamSwitchTest_Channel" + i).Text).ToArray()));

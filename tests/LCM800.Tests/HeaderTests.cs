@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 19 jobs 7-8: the header buttons, their dialogs and the licence dialog.</summary>
+    /// <summary>The header buttons, their dialogs and the licence dialog.</summary>
     [Collection("main")]
     public class HeaderTests
     {
@@ -34,7 +34,7 @@ namespace LCM800.Tests
                 // control mode: the program's password (LCM800.exe.config "Password")
                 Lcm.Click(ui, "pbSelectMode_Click");
                 var mode = ui.WaitForForm<FormMode>();
-                // issue 39 jobs 2-3: the title bar and the mode dialog show 002's and 009's captions, not control names
+                // the title bar and the mode dialog show UI's and LCM510's captions, not control names
                 Assert.Equal("选择激光器|模式|选择语言|授权|关于|最小化|退出", string.Join("|", new[] { "lblSelectLaser", "lblSelectMode", "lblSelectLanguage", "lblLicense", "lblAbout", "lblMinSize", "lblExit" }.Select(n => Lcm.Text(ui, n))));
                 Assert.Equal("确定|取消|修改密码", ui.Invoke(() => string.Join("|", new[] { "btnSet", "btnCancel", "lblChangePassword" }.Select(n => Lcm.Get<Control>(mode, n).Text))));
                 ChooseMode(mode, MODE.Control_Mode, "000000");
@@ -149,7 +149,7 @@ namespace LCM800.Tests
             ui.Invoke(() => licence.Close());
         }
 
-        /// <summary>Issue 32: the password dialog's messages have their texts.</summary>
+        /// <summary>The password dialog's messages have their texts.</summary>
         [Fact]
         public void Change_password_with_two_different_new_ones_says_so()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 19 jobs 1-6: the main page against the stand-in, through FormMain's own handlers.</summary>
+    /// <summary>The main page against the stand-in, through FormMain's own handlers.</summary>
     [Collection("main")]
     public class MainPageTests
     {
@@ -165,7 +165,7 @@ namespace LCM800.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        /// <summary>Issue 33: captions name their values from the parameter table, stand beside them, and none shows a control's name.</summary>
+        /// <summary>Captions name their values from the parameter table, stand beside them, and none shows a control's name.</summary>
         [Fact]
         public void Main_page_captions_stand_beside_the_values_they_name()
         {

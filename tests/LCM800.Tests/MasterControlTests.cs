@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 3: the master control page: laser model (0x3F/0x40), time (0x39), device password (0x37).</summary>
+    /// <summary>The master control page: laser model (0x3F/0x40), time (0x39), device password (0x37).</summary>
     [Collection("main")]
     public class MasterControlTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 1: the module tree and a module page: values read, settings set in debug mode.</summary>
+    /// <summary>The module tree and a module page: values read, settings set in debug mode.</summary>
     [Collection("main")]
     public class ModulePageTests
     {
@@ -107,7 +107,7 @@ namespace LCM800.Tests
             return clsMainControl.ctrOpticalModule;
         }
 
-        /// <summary>Issue 32: an optical module page opened from the tree brings up no message box and shows its values in the tab.</summary>
+        /// <summary>An optical module page opened from the tree brings up no message box and shows its values in the tab.</summary>
         [Fact]
         public void Optical_module_page_opens_from_the_tree_quietly_and_in_view()
         {
@@ -128,7 +128,7 @@ namespace LCM800.Tests
             }
         }
 
-        /// <summary>Issue 39 item 1: a lamp and a box of optical module 1's page carry their register's (bit's) dictionary name beside them; the lamp follows its bit.</summary>
+        /// <summary>A lamp and a box of optical module 1's page carry their register's (bit's) dictionary name beside them; the lamp follows its bit.</summary>
         [Fact]
         public void Optical_module_lamp_and_box_show_their_dictionary_names_and_the_lamp_follows_its_bit()
         {

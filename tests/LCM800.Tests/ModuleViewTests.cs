@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 jobs 2, 6 and 7: module enable table, fault log, shutter channel and ring spot.</summary>
+    /// <summary>Module enable table, fault log, shutter channel and ring spot.</summary>
     [Collection("main")]
     public class ModuleViewTests
     {
@@ -39,7 +39,7 @@ namespace LCM800.Tests
         [Fact]
         public void Module_state_rows_and_status_boxes_carry_their_register_names()
         {
-            // issue 39 job 1 (FormMain's pages): names from the parameter/bit tables beside the values and lamps
+            // names from the parameter/bit tables beside the values and lamps
             ui.Invoke(() =>
             {
                 string Left(string name)

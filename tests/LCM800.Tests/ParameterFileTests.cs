@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 4 (file part): the laser's parameters saved to a .rlp800 file and loaded back.</summary>
+    /// <summary>The laser's parameters saved to a .rlp800 file and loaded back.</summary>
     [Collection("main")]
     public class ParameterFileTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 4 (server part): parameters saved to the FTP server (LCM800.exe.config: ftp://127.0.0.1:2121/,
+    /// <summary>Parameters saved to the FTP server (LCM800.exe.config: ftp://127.0.0.1:2121/,
     /// ftpuser/ftpuser), loaded back by part number through the server's parameter table, and compared with it.</summary>
     [Collection("main")]
     public class ParameterServerTests

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 2 (second part): power compensation of the online optical modules.</summary>
+    /// <summary>Power compensation of the online optical modules.</summary>
     [Collection("main")]
     public class PowerCompensationTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 5: the program editor: a program read (0x75/0x76), edited and written (0x77); exported to a .prm file and imported.</summary>
+    /// <summary>The program editor: a program read (0x75/0x76), edited and written (0x77); exported to a .prm file and imported.</summary>
     [Collection("main")]
     public class ProgramEditorTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 21 job 1: MQTT remote control through the broker (mosquitto on 127.0.0.1:1883).</summary>
+    /// <summary>MQTT remote control through the broker (mosquitto on 127.0.0.1:1883).</summary>
     [Collection("main")]
     public class RemoteControlTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 1: a set the laser refuses (0x55, a laser that takes no writes) is shown as refused.</summary>
+    /// <summary>A set the laser refuses (0x55, a laser that takes no writes) is shown as refused.</summary>
     public class SetRefusalTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 21 job 3: circuit status, XP1 status and the data analysis page with its log.</summary>
+    /// <summary>Circuit status, XP1 status and the data analysis page with its log.</summary>
     [Collection("main")]
     public class StatusScreenTests
     {

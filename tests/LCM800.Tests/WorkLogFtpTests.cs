@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 20 job 6 (FTP part): a CS900's run and event logs and its fault record from the laser's FTP
+    /// <summary>A CS900's run and event logs and its fault record from the laser's FTP
     /// (CtrWorkLog800: ftp://ftpuser:FTP_PASSWORD@laser-address, port 21).</summary>
     public class WorkLogFtpTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 9, issue 34 job 2: the beam-switch endurance test of the test tab (ShowTestFun).</summary>
+    /// <summary>The beam-switch endurance test of the test tab (ShowTestFun).</summary>
     [Collection("LCM910")]
     public class BeamSwitchTestTests
     {

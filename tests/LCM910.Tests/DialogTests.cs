@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 16 jobs 1 and 7: select laser, licence and lock dates, language, about, window.</summary>
+    /// <summary>Select laser, licence and lock dates, language, about, window.</summary>
     [Collection("LCM910")]
     public class DialogTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 16 jobs 5 and 6: emission parameters, slow up/down time, program id, clear alarm.</summary>
+    /// <summary>Emission parameters, slow up/down time, program id, clear alarm.</summary>
     [Collection("LCM910")]
     public class EmissionParaTests
     {
@@ -54,7 +54,7 @@ namespace LCM910.Tests
             {
                 Lcm910.EnterMode(ui, MODE.Control_Mode);
                 Control page = Lcm910.Page(LASER_TYPE.CS920);
-                // issue 33: the centre pulse width's caption stands just left of the centre value, the ring value after it
+                // the centre pulse width's caption stands just left of the centre value, the ring value after it
                 Control caption = Lcm910.Find<Label>(page, "lbl_063E00AC"), centre = Lcm910.Find<TextBox>(page, "tbCurrentInternalControlPulseWidth"),
                         ring = Lcm910.Find<TextBox>(page, "tbCurrentInternalControlPulseWidthRing");
                 Assert.True(ui.Invoke(() => caption.Top == centre.Top && centre.Left - caption.Right >= 0 && centre.Left - caption.Right < 10

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 6: fault log read, save and clear (0x71/0x72).</summary>
+    /// <summary>Fault log read, save and clear (0x71/0x72).</summary>
     [Collection("LCM910")]
     public class LogTests
     {

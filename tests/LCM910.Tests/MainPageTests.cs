@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 16 jobs on the CS910 main page, against the stand-in (seed-lcm910.json).</summary>
+    /// <summary>Jobs on the CS910 main page, against the stand-in (seed-lcm910.json).</summary>
     [Collection("LCM910")]
     public class MainPageTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 jobs 2, 3 and 5, issue 34 job 1 on the master page (module tree: 主控模块).</summary>
+    /// <summary>Jobs on the master page (module tree: 主控模块).</summary>
     [Collection("LCM910")]
     public class MasterTests
     {
@@ -71,7 +71,7 @@ namespace LCM910.Tests
                 Lcm910.EnterMode(ui, MODE.Debug_Mode);
                 Control page = Lcm910.OpenModule(ui, MODULE_ID.MasterControl);
                 TextBox target5 = Lcm910.Find<TextBox>(page, "tbPowerLinearTargetPower5"), set5 = Lcm910.Find<TextBox>(page, "tbPowerLinearSetPower5");
-                // issue 34 job 1: an 8-band value (U8 register 62/0x507) is written and reads back (before the 11-band count is set)
+                // an 8-band value (U8 register 62/0x507) is written and reads back (before the 11-band count is set)
                 ui.Invoke(() => { Lcm910.Find<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex = 0; set5.Text = "55"; });
                 ui.Post(() => Lcm910.Click(Lcm910.Find<Button>(page, "btnSetPowerLinearPara")));
                 Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), Lcm910.ConfirmSet(ui));
@@ -95,7 +95,7 @@ namespace LCM910.Tests
             }
         }
 
-        /// <summary>Issue 40 job 4: the show-curve button draws the points set on the page (set power blue, target red).</summary>
+        /// <summary>The show-curve button draws the points set on the page (set power blue, target red).</summary>
         [Fact]
         public void Power_linearity_curve_shows_the_points_on_the_page()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 16 job 7: user mode and passwords (configured and device), laser code and QR code, change password, reset.</summary>
+    /// <summary>User mode and passwords (configured and device), laser code and QR code, change password, reset.</summary>
     [Collection("LCM910")]
     public class ModeTests
     {
@@ -67,7 +67,7 @@ namespace LCM910.Tests
                 try
                 {
                     form = OpenMode(ui, (int)MODE.Control_Mode);
-                    // captions of LCM510's FormMode (issue 33)
+                    // captions of LCM510's FormMode
                     Assert.Equal("修改密码", ui.Invoke(() => Lcm910.Find<Label>(form, "lblChangePassword").Text));
                     Assert.Equal("取消", ui.Invoke(() => Lcm910.Find<Button>(form, "btnCancel").Text));
                     ui.Post(() => Lcm910.Click(Lcm910.Find<Label>(form, "lblChangePassword")));

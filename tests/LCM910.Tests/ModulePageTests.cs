@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 1: the module tree opens each module's page; an optical module, the dehumidifier and the ring spot board are read and set.</summary>
+    /// <summary>The module tree opens each module's page; an optical module, the dehumidifier and the ring spot board are read and set.</summary>
     [Collection("LCM910")]
     public class ModulePageTests
     {
@@ -101,7 +101,7 @@ namespace LCM910.Tests
             Assert.Equal("1.5", ReadValues(ui, page, "btnRead", k));
         }
 
-        /// <summary>Runs one of FormMain's module-page handlers (no control of 011 is wired to them) and returns the page it opened.</summary>
+        /// <summary>Runs one of FormMain's module-page handlers (no control of LCM910 is wired to them) and returns the page it opened.</summary>
         private static Control OpenByHandler(UiHost ui, string handler)
         {
             ui.Invoke(() => typeof(FormMain).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ui.Form, new object[] { null, EventArgs.Empty }));

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 8, issue 34 job 3: ring spot power (CS920), field-bus and beam-switch control monitors.</summary>
+    /// <summary>Ring spot power (CS920), field-bus and beam-switch control monitors.</summary>
     [Collection("LCM910")]
     public class MonitorTests
     {
@@ -34,7 +34,7 @@ namespace LCM910.Tests
                 Control ring = clsMainControl.ctrRingSpot;
                 Assert.Equal("3000 2000 1500 800", ui.Invoke(() => string.Join(" ", new[] { "tbRingParaCenterMaxPower", "tbRingParaRingMaxPower", "tbRingParaCenterCurPower", "tbRingParaRingCurPower" }
                     .Select(n => Lcm910.Find<TextBox>(ring, n).Text))));
-                // issue 34 job 3: the new powers are stored (SABP) and read back
+                // the new powers are stored (SABP) and read back
                 TextBox center = Lcm910.Find<TextBox>(ring, "tbRingParaCenterCurPower"), edge = Lcm910.Find<TextBox>(ring, "tbRingParaRingCurPower");
                 foreach (var powers in new[] { new[] { "1700", "650" }, new[] { "1500", "800" } })
                 {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 7: a waveform program is edited, written (0x77) and read back (0x75/0x76).</summary>
+    /// <summary>A waveform program is edited, written (0x77) and read back (0x75/0x76).</summary>
     [Collection("LCM910")]
     public class ProgramTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 40 job 3: a lamp of the master module's state page has its bit's dictionary name beside it and follows the bit; the module state tab names its rows and its header cells.</summary>
+    /// <summary>A lamp of the master module's state page has its bit's dictionary name beside it and follows the bit; the module state tab names its rows and its header cells.</summary>
     [Collection("LCM910")]
     public class StatePageCaptionTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LCM910.Tests
 {
-    /// <summary>Issue 17 job 8: XP1 and circuit status screens, data analysis and its background logging.</summary>
+    /// <summary>XP1 and circuit status screens, data analysis and its background logging.</summary>
     [Collection("LCM910")]
     public class StatusScreenTests
     {

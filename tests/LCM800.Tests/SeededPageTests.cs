@@ -13,12 +13,12 @@ namespace LCM800.Tests
     /// at 25, the ring-spot board (55) with a 32-point table (target point 20 at 777), and program times in 100 µs
     /// units (62/0x70005 bit 27).
     /// </summary>
-    public class MendFixtureA : IDisposable
+    public class SeededPageFixture : IDisposable
     {
         public Sim Sim { get; }
         public UiHost Ui { get; }
 
-        public MendFixtureA()
+        public SeededPageFixture()
         {
             string seed = Sim.Seed(("073E0001", "\"0x00000007\""), ("04020387", "1297043521"), ("0602000F", "25"),
                 ("073E0005", "\"0x08008000\""), ("04370115", "32"), ("04370215", "32"), ("04371418", "777"));
@@ -37,12 +37,12 @@ namespace LCM800.Tests
         }
     }
 
-    /// <summary>Issue 53: the mended master-control, MOPA, ring-spot and program-list jobs.</summary>
-    public class MendTestsA : IClassFixture<MendFixtureA>
+    /// <summary>Master-control, MOPA, ring-spot and program-list jobs, on a window and stand-in of their own.</summary>
+    public class SeededPageTests : IClassFixture<SeededPageFixture>
     {
         private readonly UiHost ui;
 
-        public MendTestsA(MendFixtureA fixture)
+        public SeededPageTests(SeededPageFixture fixture)
         {
             ui = fixture.Ui;
         }

@@ -6,13 +6,13 @@ using Xunit;
 
 namespace LCM800.Tests
 {
-    /// <summary>Issue 53: main page, work log and module picture of the shared CS800 window.</summary>
+    /// <summary>Main page, work log and module picture of the shared CS800 window.</summary>
     [Collection("main")]
-    public class MendTestsB
+    public class MainWindowRuleTests
     {
         private readonly UiHost ui;
 
-        public MendTestsB(MainFixture fixture)
+        public MainWindowRuleTests(MainFixture fixture)
         {
             ui = fixture.Ui;
         }
@@ -80,12 +80,12 @@ namespace LCM800.Tests
     }
 
     /// <summary>A CS800 window on a stand-in of its own: optical module 1's compensation out of its range, a fault code above 255.</summary>
-    public class MendBFixture : IDisposable
+    public class OutOfRangeFixture : IDisposable
     {
         public Sim Sim { get; }
         public UiHost Ui { get; }
 
-        public MendBFixture()
+        public OutOfRangeFixture()
         {
             // modules 1 and 2 online; module 1: base 200, current 350 above its maximum 300; module 2: base 100, current 150, maximum 200
             string seed = Sim.Seed(("073E0001", "\"0x00000007\""), ("06010100", "200"), ("06010000", "350"), ("06010200", "300"),
@@ -105,11 +105,11 @@ namespace LCM800.Tests
         }
     }
 
-    public class MendTestsBOwnLaser : IClassFixture<MendBFixture>
+    public class OutOfRangeTests : IClassFixture<OutOfRangeFixture>
     {
         private readonly UiHost ui;
 
-        public MendTestsBOwnLaser(MendBFixture fixture)
+        public OutOfRangeTests(OutOfRangeFixture fixture)
         {
             ui = fixture.Ui;
         }
