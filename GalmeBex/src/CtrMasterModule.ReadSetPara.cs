@@ -547,7 +547,7 @@ namespace GalmeBex
         private void myBtn_Click(object sender, EventArgs e)
         {
             // Shared click handler for the toggle buttons. myButton flips its on-screen state itself, so
-            // the flip this handler made for 002's button (which does not) is left out. Nothing reaches
+            // the flip this handler made for UI's button (which does not) is left out. Nothing reaches
             // the board until the group's set button is pressed.
         }
 

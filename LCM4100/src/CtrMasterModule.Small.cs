@@ -1,7 +1,7 @@
 // CtrMasterModule: the language titles, the serial-number scan, the double-click fill of the correction table's
 // voltage column and the guide-light ratio box. tbLaserSN_KeyPress/GetMonthStr from LCM510's
 // CtrMasterModule.Handlers.cs, the double-click from LCM4000/src/CtrMasterModule.Language.cs (4100 shows the
-// monitor voltage in lblPowerMonitorVoltagePA, as 009 does), LoadLanguage after 005's: each "lblTitle" + MASTER_ID
+// monitor voltage in lblPowerMonitorVoltagePA, as LCM510 does), LoadLanguage after LCM4000's: each "lblTitle" + MASTER_ID
 // label takes that parameter's name. tbGuideLaserRatio_TextChanged is found nowhere: written from its box, it marks
 // an edit not yet set in red as the double-click fills do (ShowReadResult turns the box black again).
 using System;

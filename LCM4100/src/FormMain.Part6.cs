@@ -6,7 +6,7 @@ namespace LCM4100
 {
     // InitializeComponentPart6 of FormMain (called at FormMain.cs:1142, defined nowhere): ported from
     // LCM510/src/FormMain.MainTabs.Designer.cs (from pProcess82 on) and LCM510/src/FormMain.ResumeLayout.Designer.cs;
-    // 009's FieldBus tab panel (tabControlPanel1) is 4100's tabControlPanel9.
+    // LCM510's FieldBus tab panel (tabControlPanel1) is 4100's tabControlPanel9.
     partial class FormMain
     {
         private void InitializeComponentPart6()

@@ -1357,7 +1357,7 @@ namespace LCM4100
 
         }
 
-        // Program file of the export/import (written for 4100; 009 calls them and defines them nowhere):
+        // Program file of the export/import (written for 4100; LCM510 calls them and defines them nowhere):
         // the selected program's orders as JSON.
         private string sSelectProgramPath = "";
 

@@ -1,4 +1,4 @@
-// CtrMasterModule's handlers (the first commit of 009 holds only its designer code): the system-page
+// CtrMasterModule's handlers (the first commit of LCM510 holds only its designer code): the system-page
 // commands adapted from LCM4000/src/CtrMasterModule.SystemPara.cs and CtrMasterModule.WaterPage.cs; the parameter pages
 // read and set the registers LCM4000 (CtrMasterModule.BasicPage.cs, CtrMasterModule.cs) gives the same-named
 // controls (CtrMasterModule.Paras.cs).

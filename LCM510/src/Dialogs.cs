@@ -1,4 +1,4 @@
-// Dialogs LCM510's files open but the first commit of 009 lacks, in their plainest working form (laid out
+// Dialogs LCM510's files open but the first commit of LCM510 lacks, in their plainest working form (laid out
 // in code, no designer): FormSetParaDetail/FormSetParaResult (after LCM800/src/FormSetParaDetail.cs,
 // FormSetParaResult.cs), FormAlarm, FormPowerCalAlarm, FormSelectLaser (after GalmeBex/src/FrmSelectLaser.cs),
 // FormLanguage, FormReset (after UI/src/FormReset.cs), FormChangePassword, FormAbout (after UI/src/FrmAbout.cs).

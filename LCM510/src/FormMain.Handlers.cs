@@ -1,4 +1,4 @@
-// FormMain's handlers and program-editor helpers that the first commit of 009 wires but lacks:
+// FormMain's handlers and program-editor helpers that the first commit of LCM510 wires but lacks:
 // adapted from LCM4000/src/FormMain.Control.cs, FormMain.Keys.cs, FormMain.ProcessList.cs and FormMain.ProcessEdit.cs.
 using System;
 using System.Collections.Generic;

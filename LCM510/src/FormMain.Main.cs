@@ -1,4 +1,4 @@
-// FormMain's constructor, fields, Load, state timer and tab handler, which the first commit of 009 lacks:
+// FormMain's constructor, fields, Load, state timer and tab handler, which the first commit of LCM510 lacks:
 // written after LCM4000/src/FormMain.Control.cs:15-160 and FormMain.Keys.cs:811-870 with LCM510's panels.
 using System;
 using System.Collections.Generic;

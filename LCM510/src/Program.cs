@@ -1,4 +1,4 @@
-// Entry point (the first commit of 009 has none): after LCM800/src/Program.cs, args "IP MODEL"
+// Entry point (the first commit of LCM510 has none): after LCM800/src/Program.cs, args "IP MODEL"
 // with MODEL CS510 or CS520; log4net is set up from log4net.config beside the program.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// Enums and structs that LCM510's files use but no file of 009 defines; adapted from the sibling
+// Enums and structs that LCM510's files use but no file of LCM510 defines; adapted from the sibling
 // programs (LCM4000/src/Common.cs, LCM800/src/main.cs, LCM910/src/ComTool.cs) with the
 // members LCM510's callers use.
 using System;

@@ -1,5 +1,5 @@
 // From LCM510/src/CtrQDMonitor.cs (same family): the QD monitor module page (module 0x36).
-// (Its LoadLanguage keeps only the names this program's tables give; the 009 title strings have no LCM800 table.)
+// (Its LoadLanguage keeps only the names this program's tables give; the LCM510 title strings have no LCM800 table.)
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
 // Power-linearity read/init/show of the master page: CtrMasterControl.SystemPage.Designer.cs wires the read and init buttons
 // and CtrMasterControl.SystemPara.cs calls ShowReadPowerLinearResult, none of which exist in the first commit. Adapted from
-// LCM800/src/CtrMasterControl.PowerLinearRead.cs:235-400 to 011's own pieces: the read goes as ReadQCWPowerLinearPara
+// LCM800/src/CtrMasterControl.PowerLinearRead.cs:235-400 to LCM910's own pieces: the read goes as ReadQCWPowerLinearPara
 // (CtrMasterControl.Content.cs) with InitReadPowerLinearParaList, the show uses the registers of
 // btnSetPowerLinearPara_Click, the init is btnInitQCWPowerLinearPara_Click for the non-QCW boxes.
 using System;

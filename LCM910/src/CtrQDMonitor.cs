@@ -1,4 +1,4 @@
-// Brought from LCM510 as LCM910's (texts through GetLang/LANG_NAME, name look-ups in 011's argument order).
+// Brought from LCM510 as LCM910's (texts through GetLang/LANG_NAME, name look-ups in LCM910's argument order).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// FormReset for LCM910, from UI/src/FormReset.cs (texts through GetLang/LANG_NAME, calls mapped to 011's):
+// FormReset for LCM910, from UI/src/FormReset.cs (texts through GetLang/LANG_NAME, calls mapped to LCM910's):
 // sends the 16-hex-digit super password with the reset command (0x3E) and waits for the reply (bRecReset, 0xBE).
 using System;
 using System.Drawing;

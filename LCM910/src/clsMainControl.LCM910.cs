@@ -1,4 +1,4 @@
-// Members that the brought-in FormSetParaDetail (LCM800) calls and that 011 does not declare.
+// Members that the brought-in FormSetParaDetail (LCM800) calls and that LCM910 does not declare.
 namespace LCM910
 {
     public partial class clsMainControl
