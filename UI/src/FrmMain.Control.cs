@@ -17,11 +17,11 @@ namespace UI
 		{
 			if (clsMainControl.McuVersion == "")
 			{
-				float num = 0f;
+				float version = 0f;
 				string str = UIHelper.GetMCUVersionValue(48, 262279);
-				if (float.TryParse(str, out num))
+				if (float.TryParse(str, out version))
 				{
-					clsMainControl.McuVersion = num.ToString();
+					clsMainControl.McuVersion = version.ToString();
 				}
 			}
 		}
@@ -232,8 +232,8 @@ namespace UI
 			// Bit 19, the same bit shown on pbReady. Emission On and Off are enabled only when
 			// this bit is set, the mode is not factory, and external emission control is
 			// unchecked.
-			bool flag = UIHelper.GetBitState(458881, 48, 19, false, true);
-			if (flag)
+			bool ready = UIHelper.GetBitState(458881, 48, 19, false, true);
+			if (ready)
 			{
 				if (clsMainControl.mode == MODE.CHINESE_FACTORY)
 				{
@@ -315,10 +315,10 @@ namespace UI
 		/// </summary>
 		private void DisplyTime()
 		{
-			int numParaValue = UIHelper.GetNumParaValue(262300, 48);
-			int numParaValue2 = UIHelper.GetNumParaValue(262301, 48);
-			this.tbPowerOnTime.Text = (numParaValue / 3600).ToString().PadLeft(2, '0') + ":" + (numParaValue / 60 % 60).ToString().PadLeft(2, '0') + ":" + (numParaValue % 60).ToString().PadLeft(2, '0');
-			this.tbLaserOnTime.Text = (numParaValue2 / 3600).ToString().PadLeft(2, '0') + ":" + (numParaValue2 / 60 % 60).ToString().PadLeft(2, '0') + ":" + (numParaValue2 % 60).ToString().PadLeft(2, '0');
+			int powerOnSeconds = UIHelper.GetNumParaValue(262300, 48);
+			int laserOnSeconds = UIHelper.GetNumParaValue(262301, 48);
+			this.tbPowerOnTime.Text = (powerOnSeconds / 3600).ToString().PadLeft(2, '0') + ":" + (powerOnSeconds / 60 % 60).ToString().PadLeft(2, '0') + ":" + (powerOnSeconds % 60).ToString().PadLeft(2, '0');
+			this.tbLaserOnTime.Text = (laserOnSeconds / 3600).ToString().PadLeft(2, '0') + ":" + (laserOnSeconds / 60 % 60).ToString().PadLeft(2, '0') + ":" + (laserOnSeconds % 60).ToString().PadLeft(2, '0');
 		}
 
 		private void DisplyTxt()
@@ -328,13 +328,13 @@ namespace UI
 			clsMainControl.iMaxPower = UIHelper.GetNumParaValue(262166, 48);
 			this.lblMaxPowerValue.Text = clsMainControl.iMaxPower.ToString() + "W";
 			this.lblPowerPercentVaule.Text = UIHelper.GetParaValue(134, 48);
-			float num = 0f;
+			float powerReading = 0f;
 			string str = UIHelper.GetParaValue(393239, 48);
-			if (float.TryParse(UIHelper.GetParaValue(393239, 48), out num))
+			if (float.TryParse(UIHelper.GetParaValue(393239, 48), out powerReading))
 			{
 				// The raw reading is divided by 1000 and shown to two decimals, e.g. 1500 gives
 				// "1.50". An unparseable reading shows "0".
-				this.lblPowerValue.Text = ((double)num / 1000.0).ToString("f2");
+				this.lblPowerValue.Text = ((double)powerReading / 1000.0).ToString("f2");
 			}
 			else
 			{
@@ -697,21 +697,21 @@ namespace UI
 		/// </summary>
 		private void tbControlDutyCycle_TextChanged(object sender, EventArgs e)
 		{
-			double value = 0.0;
-			double value2 = 0.0;
-			double value3 = 0.0;
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			flag = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out value);
-			flag2 = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out value2);
-			flag3 = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out value3);
-			if (flag && flag2 && value != 0.0 && !this.tbControlPulseWidth.Focused)
+			double frequency = 0.0;
+			double dutyCycle = 0.0;
+			double pulseWidth = 0.0;
+			bool frequencyParsed = false;
+			bool dutyCycleParsed = false;
+			bool pulseWidthParsed = false;
+			frequencyParsed = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency);
+			dutyCycleParsed = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dutyCycle);
+			pulseWidthParsed = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pulseWidth);
+			if (frequencyParsed && dutyCycleParsed && frequency != 0.0 && !this.tbControlPulseWidth.Focused)
 			{
 				// Setting this text fires tbControlPulseWidth_TextChanged. That handler rewrites
 				// duty from the rounded width unless the duty or frequency box has focus, so duty
 				// is re-shown to two decimals.
-				this.tbControlPulseWidth.Text = (1000.0 * value2 / (100.0 * value)).ToString("f2");
+				this.tbControlPulseWidth.Text = (1000.0 * dutyCycle / (100.0 * frequency)).ToString("f2");
 			}
 		}
 
@@ -721,18 +721,18 @@ namespace UI
 		/// </summary>
 		private void tbControlFrequency_TextChanged(object sender, EventArgs e)
 		{
-			double value = 0.0;
-			double value2 = 0.0;
-			double value3 = 0.0;
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			flag = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out value);
-			flag2 = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out value2);
-			flag3 = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out value3);
-			if (flag && flag2 && value != 0.0)
+			double frequency = 0.0;
+			double dutyCycle = 0.0;
+			double pulseWidth = 0.0;
+			bool frequencyParsed = false;
+			bool dutyCycleParsed = false;
+			bool pulseWidthParsed = false;
+			frequencyParsed = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency);
+			dutyCycleParsed = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dutyCycle);
+			pulseWidthParsed = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pulseWidth);
+			if (frequencyParsed && dutyCycleParsed && frequency != 0.0)
 			{
-				this.tbControlPulseWidth.Text = (1000.0 * value2 / (100.0 * value)).ToString("f2");
+				this.tbControlPulseWidth.Text = (1000.0 * dutyCycle / (100.0 * frequency)).ToString("f2");
 			}
 		}
 
@@ -743,18 +743,18 @@ namespace UI
 		/// </summary>
 		private void tbControlPulseWidth_TextChanged(object sender, EventArgs e)
 		{
-			double value = 0.0;
-			double value2 = 0.0;
-			double value3 = 0.0;
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			flag = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out value);
-			flag2 = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out value2);
-			flag3 = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out value3);
-			if (flag && flag3 && !this.tbControlDutyCycle.Focused && !this.tbControlFrequency.Focused)
+			double frequency = 0.0;
+			double dutyCycle = 0.0;
+			double pulseWidth = 0.0;
+			bool frequencyParsed = false;
+			bool dutyCycleParsed = false;
+			bool pulseWidthParsed = false;
+			frequencyParsed = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency);
+			dutyCycleParsed = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dutyCycle);
+			pulseWidthParsed = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pulseWidth);
+			if (frequencyParsed && pulseWidthParsed && !this.tbControlDutyCycle.Focused && !this.tbControlFrequency.Focused)
 			{
-				this.tbControlDutyCycle.Text = (100.0 * value3 * value / 1000.0).ToString("f2");
+				this.tbControlDutyCycle.Text = (100.0 * pulseWidth * frequency / 1000.0).ToString("f2");
 			}
 		}
 
@@ -767,11 +767,11 @@ namespace UI
 		{
 			if (this.lblTitlePowerPercent.Checked)
 			{
-				float num = 0f;
-				num = (float)this.sliderPower.Value / 10f;
-				this.tbControlPowerPercent.Text = num.ToString();
-				this.pPowerPercentValue.Width = (int)(num * (float)this.pPowerPercentMax.Width / 100f);
-				this.tbControlPowerValue.Text = (num * (float)clsMainControl.iMaxPower / 100f).ToString("f0");
+				float percent = 0f;
+				percent = (float)this.sliderPower.Value / 10f;
+				this.tbControlPowerPercent.Text = percent.ToString();
+				this.pPowerPercentValue.Width = (int)(percent * (float)this.pPowerPercentMax.Width / 100f);
+				this.tbControlPowerValue.Text = (percent * (float)clsMainControl.iMaxPower / 100f).ToString("f0");
 			}
 		}
 
@@ -784,20 +784,20 @@ namespace UI
 		{
 			if (this.lblTitlePowerValue.Checked && this.tbControlPowerValue.Focused)
 			{
-				float num = 0f;
-				float num2 = 0f;
-				if (!float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), out num))
+				float power = 0f;
+				float percent = 0f;
+				if (!float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), out power))
 				{
 					return;
 				}
-				if ((double)num < 0.0 || (double)num > (double)clsMainControl.iMaxPower)
+				if ((double)power < 0.0 || (double)power > (double)clsMainControl.iMaxPower)
 				{
 					return;
 				}
-				num2 = num * 100f / (float)clsMainControl.iMaxPower;
-				this.tbControlPowerPercent.Text = num2.ToString("f1");
-				this.sliderPower.Value = (int)(num2 * 10f);
-				this.pPowerPercentValue.Width = (int)(num2 * (float)this.pPowerPercentMax.Width / 100f);
+				percent = power * 100f / (float)clsMainControl.iMaxPower;
+				this.tbControlPowerPercent.Text = percent.ToString("f1");
+				this.sliderPower.Value = (int)(percent * 10f);
+				this.pPowerPercentValue.Width = (int)(percent * (float)this.pPowerPercentMax.Width / 100f);
 			}
 		}
 
@@ -809,18 +809,18 @@ namespace UI
 		{
 			if (this.lblTitlePowerPercent.Checked && this.tbControlPowerPercent.Focused)
 			{
-				float num = 0f;
-				if (!float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), out num))
+				float percent = 0f;
+				if (!float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), out percent))
 				{
 					return;
 				}
-				if ((double)num < 0.0 || (double)num > 100.0)
+				if ((double)percent < 0.0 || (double)percent > 100.0)
 				{
 					return;
 				}
-				this.sliderPower.Value = (int)(num * 10f);
-				this.pPowerPercentValue.Width = (int)(num * (float)this.pPowerPercentMax.Width / 100f);
-				this.tbControlPowerValue.Text = ((int)(num * (float)clsMainControl.iMaxPower / 100f)).ToString();
+				this.sliderPower.Value = (int)(percent * 10f);
+				this.pPowerPercentValue.Width = (int)(percent * (float)this.pPowerPercentMax.Width / 100f);
+				this.tbControlPowerValue.Text = ((int)(percent * (float)clsMainControl.iMaxPower / 100f)).ToString();
 			}
 		}
 
