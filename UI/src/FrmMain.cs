@@ -688,8 +688,8 @@ namespace UI
                                     list.Add(clsMainControl.autoReadParaList[j].paraList[n + clsMainControl.iMaxDataSize * i]);
                                 }
 
-                                var d1 = DataHelper.GetMultiReadBuffer(list);
-                                var data = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x31, d1, (int)d1.Length);
+                                var readBuffer = DataHelper.GetMultiReadBuffer(list);
+                                var data = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x31, readBuffer, (int)readBuffer.Length);
                                 // Each batch becomes one multi-read frame, queued with its
                                 // parameter list and the current time. The comm thread started in
                                 // FrmMain_Load sends it.
