@@ -139,8 +139,8 @@ namespace UI
             this.lblBuckVoltage.Text = UIHelper.GetParaName(426241, 32);
             this.lblUnderVoltage.Text = UIHelper.GetParaName(426242, 32);
 
-            this.btnReadDCDC.Text = clsMainControl.GetTitleName((Model.TITLE_NAME)(Model.TITLE_NAME.INDEX_DCDC_MODULE_READ));
-            this.btnSetDCDC.Text = clsMainControl.GetTitleName((Model.TITLE_NAME)(Model.TITLE_NAME.INDEX_DCDC_MODULE_SET));
+            this.btnReadDCDC.Text = clsMainControl.GetTitleName(Model.TITLE_NAME.INDEX_DCDC_MODULE_READ);
+            this.btnSetDCDC.Text = clsMainControl.GetTitleName(Model.TITLE_NAME.INDEX_DCDC_MODULE_SET);
         }
         private void btnReadDCDC_Click(object sender, EventArgs e)
         {

@@ -605,7 +605,7 @@ namespace UI
                                     // Rebuilds the 32-bit key from the first four address bytes,
                                     // most significant first. For example, 00 07 00 06 gives
                                     // 0x00070006.
-                                    int key = (int)(bufferAdrr[0] * 0x1000000 + bufferAdrr[1] * 0x10000 + bufferAdrr[2] * 0x100 + bufferAdrr[3]);
+                                    int key = bufferAdrr[0] * 0x1000000 + bufferAdrr[1] * 0x10000 + bufferAdrr[2] * 0x100 + bufferAdrr[3];
                                     if (clsMainControl.CurrentValue.ContainsKey(key))
                                     {
                                         // Writes 0x plus 8 uppercase hex digits, so the key passes
@@ -668,7 +668,7 @@ namespace UI
             for (int i = 0; i < clsMainControl.ManualReadParaList.Count(); i++)
             {
                 byte[] bufferAdrr = clsMainControl.ManualReadParaList[i];
-                int key = (int)(bufferAdrr[0] * 0x1000000 + bufferAdrr[1] * 0x10000 + bufferAdrr[2] * 0x100 + bufferAdrr[3]);
+                int key = bufferAdrr[0] * 0x1000000 + bufferAdrr[1] * 0x10000 + bufferAdrr[2] * 0x100 + bufferAdrr[3];
                 if (clsMainControl.CurrentValue.ContainsKey(key))
                 {
                     DataMsg dataMsg = clsMainControl.CurrentValue[key];
