@@ -27,10 +27,10 @@ namespace UI
             // The combo index is the type code itself, so the item order must match the device
             // encoding.
             int iGuideLaserType = cbxGuideLaserType.SelectedIndex; 
-            double d = 0;
+            double redAdjust = 0;
             // The parsed value is used only for the range check. The value actually queued comes
             // from the text box through SetTextBoxPara.
-            if (!double.TryParse(txtRedAdjust.Text, out d))
+            if (!double.TryParse(txtRedAdjust.Text, out redAdjust))
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.ERROR_INPUT_REDADJUST));
                 return;
@@ -39,17 +39,17 @@ namespace UI
             {
                 // Each guide-laser type has its own inclusive range. An index outside 0 to 2 gets
                 // no range check here.
-                if (iGuideLaserType == 0 && (d > clsMainControl.dGuideLaserMaxValue1 || d < clsMainControl.dGuideLaserMinValue1))
+                if (iGuideLaserType == 0 && (redAdjust > clsMainControl.dGuideLaserMaxValue1 || redAdjust < clsMainControl.dGuideLaserMinValue1))
                 {
                     MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.ERROR_SETPARA_RANGE_CON1) + clsMainControl.dGuideLaserMinValue1.ToString() + clsMainControl.GetTitleName(TITLE_NAME.ERROR_SETPARA_RANGE_CON2) + clsMainControl.dGuideLaserMaxValue1.ToString());
                     return;
                 }
-                else if (iGuideLaserType == 1 && (d > clsMainControl.dGuideLaserMaxValue2 || d < clsMainControl.dGuideLaserMinValue2))
+                else if (iGuideLaserType == 1 && (redAdjust > clsMainControl.dGuideLaserMaxValue2 || redAdjust < clsMainControl.dGuideLaserMinValue2))
                 {
                     MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.ERROR_SETPARA_RANGE_CON1) + clsMainControl.dGuideLaserMinValue2.ToString() + clsMainControl.GetTitleName(TITLE_NAME.ERROR_SETPARA_RANGE_CON2) + clsMainControl.dGuideLaserMaxValue2.ToString());
                     return;
                 }
-                else if (iGuideLaserType == 2 && (d > clsMainControl.dGuideLaserMaxValue3 || d < clsMainControl.dGuideLaserMinValue3))
+                else if (iGuideLaserType == 2 && (redAdjust > clsMainControl.dGuideLaserMaxValue3 || redAdjust < clsMainControl.dGuideLaserMinValue3))
                 {
                     MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.ERROR_SETPARA_RANGE_CON1) + clsMainControl.dGuideLaserMinValue3.ToString() + clsMainControl.GetTitleName(TITLE_NAME.ERROR_SETPARA_RANGE_CON2) + clsMainControl.dGuideLaserMaxValue3.ToString());
                     return;
@@ -101,10 +101,10 @@ namespace UI
             // The guide-laser type index is stored as two bits of word 0x70006: bit 26 holds bit 0
             // of the index and bit 27 holds bit 1. For example, index 2 clears bit 26 and sets bit
             // 27, and index 3 sets both.
-            bool bx1 = ((iGuideLaserType & 0x01) == 0x01);
-            bool bx2 = (((iGuideLaserType >> 1) & 0x01) == 0x01);
-            UIHelper.SetBitPara(bx1, 48, 0x70006, 26);
-            UIHelper.SetBitPara(bx2, 48, 0x70006, 27);
+            bool indexBit0 = ((iGuideLaserType & 0x01) == 0x01);
+            bool indexBit1 = (((iGuideLaserType >> 1) & 0x01) == 0x01);
+            UIHelper.SetBitPara(indexBit0, 48, 0x70006, 26);
+            UIHelper.SetBitPara(indexBit1, 48, 0x70006, 27);
 
             if (clsMainControl.bSetParaCondition)
             {
@@ -186,9 +186,9 @@ namespace UI
 
             // This reverses the encoding at the set path: bit 27 is worth 2 and bit 26 is worth 1,
             // so bit 27 alone gives index 2.
-            bool val0 = UIHelper.GetBitState(0x70006, 48, 26, false, true);
-            bool val1 = UIHelper.GetBitState(0x70006, 48, 27, false, true);
-            int iVal = (val1 ? 0x02 : 0x00) + (val0 ? 0x01 : 0x00);
+            bool indexBit0 = UIHelper.GetBitState(0x70006, 48, 26, false, true);
+            bool indexBit1 = UIHelper.GetBitState(0x70006, 48, 27, false, true);
+            int iVal = (indexBit1 ? 0x02 : 0x00) + (indexBit0 ? 0x01 : 0x00);
             // Both bits set gives 3. If the combo has fewer items than that, the selection falls
             // back to index 0 rather than leaving it empty.
             if (iVal < cbxGuideLaserType.Items.Count)
