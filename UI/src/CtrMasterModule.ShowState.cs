@@ -742,21 +742,21 @@ namespace UI
             Int32 EmissionOnTime = (Int32)lEmissionOnTime;
 
             byte[] bBuff = new byte[8];
-            byte[] Btmp = new byte[4];
-            byte[] Ctmp = new byte[4];
-            Btmp = BitConverter.GetBytes(Convert.ToUInt32(PowerOnTime));
-            Ctmp = BitConverter.GetBytes(Convert.ToUInt32(EmissionOnTime));
+            byte[] powerOnBytes = new byte[4];
+            byte[] emissionOnBytes = new byte[4];
+            powerOnBytes = BitConverter.GetBytes(Convert.ToUInt32(PowerOnTime));
+            emissionOnBytes = BitConverter.GetBytes(Convert.ToUInt32(EmissionOnTime));
             // BitConverter gives little-endian bytes on this platform, so they are reversed to
             // send big-endian. Power-on time takes bytes 0–3 and emission time bytes 4–7. For
             // example, 3725 = 0x00000E8D goes as 00 00 0E 8D.
-            bBuff[0] = Btmp[3];
-            bBuff[1] = Btmp[2];
-            bBuff[2] = Btmp[1];
-            bBuff[3] = Btmp[0];
-            bBuff[4] = Ctmp[3];
-            bBuff[5] = Ctmp[2];
-            bBuff[6] = Ctmp[1];
-            bBuff[7] = Ctmp[0];
+            bBuff[0] = powerOnBytes[3];
+            bBuff[1] = powerOnBytes[2];
+            bBuff[2] = powerOnBytes[1];
+            bBuff[3] = powerOnBytes[0];
+            bBuff[4] = emissionOnBytes[3];
+            bBuff[5] = emissionOnBytes[2];
+            bBuff[6] = emissionOnBytes[1];
+            bBuff[7] = emissionOnBytes[0];
 
             string sCom = DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)FUNCTION.工厂模式设置激光器工作时间, bBuff, bBuff.Count());
 
