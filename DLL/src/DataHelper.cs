@@ -42,8 +42,7 @@ namespace DLL
             buf[index++] = (byte)(crc);
             buf[index++] = 0x55;
 
-            string Hexstr = CommHelper.ByteToHexStr(buf, index);
-            return Hexstr;
+            return CommHelper.ByteToHexStr(buf, index);
         }
         /// <summary>
         /// 获取读取多个字节
