@@ -633,7 +633,7 @@ namespace UI
         /// </summary>
         private void btnSetEle_Click(object sender, EventArgs e)
         {
-            string sCmd = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 126, null, 0);
+            string sCmd = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)ORDER.ClearElectricity, null, 0);
             // Cleared before sending, so an acknowledgement left over from an earlier reset cannot
             // count for this one.
             clsMainControl.bRecClearElectricity = false;

@@ -300,7 +300,7 @@ namespace UI
         private void btnClearFiberBrokeAlarm_Click(object sender, EventArgs e)
         {
             // This command has no payload: null data with length 0.
-            string msg = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x76, null, 0);
+            string msg = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)ORDER.ClearFiberBreakAlarm, null, 0);
 
             // Cleared before the send so only a reply to this request ends the wait. The failure
             // message is shown after about 1 s.

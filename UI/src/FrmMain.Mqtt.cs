@@ -121,7 +121,7 @@ namespace UI
 
             // Builds command 116 for the current device address. There is no payload, so the data
             // is null and the length is 0.
-            string res = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)116, null, 0);
+            string res = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)ORDER.SaveWave, null, 0);
             
             {
                 // The flag is cleared before sending, so a flag left over from an earlier store

@@ -689,7 +689,7 @@ namespace UI
                                 }
 
                                 var readBuffer = DataHelper.GetMultiReadBuffer(list);
-                                var data = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x31, readBuffer, readBuffer.Length);
+                                var data = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)ORDER.ReadPara, readBuffer, readBuffer.Length);
                                 // Each batch becomes one multi-read frame, queued with its
                                 // parameter list and the current time. The comm thread started in
                                 // FrmMain_Load sends it.
