@@ -267,8 +267,8 @@ namespace LCM4000
         /// <param name="color1"></param>
         public static void SetPicBoxState(PictureBox pb, int controlID, int moduleID, int index, Color color0, Color color1)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
                 // Color equality also compares the named-colour identity. A colour built with
                 // Color.FromArgb therefore matches none of these branches, even with the same ARGB
@@ -320,8 +320,8 @@ namespace LCM4000
         /// <param name="index"></param>
         public static void SetPanelState(Panel panel, int controlID, int moduleID, int index, Color color0, Color color1)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
                 panel.BackColor = color1;
             }
@@ -342,8 +342,8 @@ namespace LCM4000
         {
             // Both branches overwrite this, so the initial value never reaches the caller.
             bool bTemp = b1;
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
                 bTemp = b1;
             }
@@ -364,8 +364,8 @@ namespace LCM4000
         /// <param name="index"></param>
         public static void SetBtnState(Button btn, int controlID, int moduleID, int index)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
                 
                 // A set bit shows "OFF" in red and a clear bit shows "ON" in green. This text is
@@ -389,8 +389,8 @@ namespace LCM4000
         /// <param name="index"></param>
         public static void SetMyBtnState(myButtonCheck btn, int controlID, int moduleID, int index)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
 
                 btn.Checked = true;
@@ -403,8 +403,8 @@ namespace LCM4000
 
         public static void SetBtnEnable(Button btn, int controlID, int moduleID, int index)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
                 btn.Enabled = true;           
             }
@@ -423,17 +423,17 @@ namespace LCM4000
         /// <returns></returns>
         public static int GetBitParaValue(int controlID, int moduleID, int index)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
             // This expression is returned as int, so the shifted value is no wider than 32 bits.
             // C# uses only the low 5 bits of the shift count, so index 32 reads bit 0. Keep index
             // in 0..31 here and in the other bit helpers.
-            return (GetBitParaValue(longTemp) >> index) & 1;
+            return (GetBitParaValue(completeId) >> index) & 1;
         }
 
         public static void SetCheckBoxState(CheckBox cbx, int controlID, int moduleID, int index)
         {
-            int longTemp = clsMainControl.GetCompleteID(controlID, moduleID);
-            if (((GetBitParaValue(longTemp) >> index) & 1) == 1)
+            int completeId = clsMainControl.GetCompleteID(controlID, moduleID);
+            if (((GetBitParaValue(completeId) >> index) & 1) == 1)
             {
                 cbx.Checked = true;
 
