@@ -188,7 +188,7 @@ namespace LCM4000
         private void btnClearFiberBrokeAlarm_Click(object sender, EventArgs e)
         {
             string strSendComm = "";
-            strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 116, null, 0);
+            strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ClearFiberBreakAlarm, null, 0);
             // The reply flag is cleared before sending, so a true value left over from an earlier
             // reply cannot count as this one's answer.
             clsMainControl.bMasterRecClearFiberAlarm = false;
@@ -466,7 +466,7 @@ namespace LCM4000
                 sendDataArray[6] = iEmissionOnHourArray[1];
                 sendDataArray[7] = iEmissionOnHourArray[0];
                 // 发送数据
-                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 105, sendDataArray, sendDataArray.Count());
+                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetLaserWorkTime, sendDataArray, sendDataArray.Count());
                 clsMainControl.bRecSetLaserWorkTime = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
                 for (int j = 0; j < 100; j++)
@@ -504,7 +504,7 @@ namespace LCM4000
                 // more bytes than characters, and the byte count is what is sent as the length.
                 byte[] modelArray = Encoding.Default.GetBytes(tbLaserModel.Text.Trim());
                 // 发送数据
-                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 64, modelArray, modelArray.Count());
+                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetLaserModel, modelArray, modelArray.Count());
                 clsMainControl.bRecSetModel = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
                 for (int j = 0; j < 100; j++)
@@ -530,7 +530,7 @@ namespace LCM4000
         /// <param name="e">事件对象</param>
         private void btnReadLaserModel_Click(object sender, EventArgs e)
         {
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 63, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadLaserModel, null, 0);
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
 
             clsMainControl.bRecReadLaserModel = false;
@@ -560,8 +560,8 @@ namespace LCM4000
             // once both the server (97) and the password (123) replies have arrived.
             clsMainControl.bRecReadMqttConnectPassword = false;
             clsMainControl.bRecReadMqttServerPara = false;
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 97, null, 0);
-            string strSendComm1 = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 123, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadMQTTConnectPassword, null, 0);
+            string strSendComm1 = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadServerPara, null, 0);
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm1));
 
@@ -611,10 +611,10 @@ namespace LCM4000
                 byte[] bMqttServerPara = Encoding.Default.GetBytes(sMqttServerPara);
                 byte[] bMqttConnectPassword = Encoding.Default.GetBytes(sMqttConnectPassword);
                 // 发送数据
-                string strSendComm1 = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 122, bMqttServerPara, bMqttServerPara.Count());//设置Mqtt服务器地址
+                string strSendComm1 = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetServerPara, bMqttServerPara, bMqttServerPara.Count());//设置Mqtt服务器地址
                 // The server parameters (122) are sent before the password (96). Success needs
                 // both replies within the same one-second wait.
-                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 96, bMqttConnectPassword, bMqttConnectPassword.Count());//设置Mqtt服务器连接密码
+                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetMQTTConnectPassword, bMqttConnectPassword, bMqttConnectPassword.Count());//设置Mqtt服务器连接密码
                 clsMainControl.bRecSetMqttServerPara = false;
                 clsMainControl.bRecSetMqttConnectPassword = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm1));
@@ -645,7 +645,7 @@ namespace LCM4000
         {
             // The flag is cleared before the request, so only a reply to this read counts.
             clsMainControl.bRecReadMqttCommPassword = false;
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 99, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadMQTTCommPassword, null, 0);
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
 
             tbMqttPasswordVersion.Clear();
@@ -687,7 +687,7 @@ namespace LCM4000
                 string sMqttCommPara = tbMqttPasswordVersion.Text.Trim() + "," + tbMqttCommPassword.Text.Trim();
                 byte[] bMqttCommPara = Encoding.Default.GetBytes(sMqttCommPara);
                 // 发送数据
-                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 98, bMqttCommPara, bMqttCommPara.Count());
+                string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.SetMQTTCommPassword, bMqttCommPara, bMqttCommPara.Count());
                 clsMainControl.bRecSetMqttCommPassword = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
                 for (int j = 0; j < 100; j++)
@@ -716,7 +716,7 @@ namespace LCM4000
         {
             // The flag is cleared before the request, so only a reply to this read counts.
             clsMainControl.bRecReadWifiPara = false;
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 124, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadWifiPara, null, 0);
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strSendComm));
 
             // Both mode buttons are unchecked first. A timeout or an unrecognised mode leaves
