@@ -537,7 +537,7 @@ namespace LCM4000
 
                 clsMainControl.bMasterRecSetProgram = false;
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,
-                    119, iProgID, iProgID.Count())));
+                    (byte)SEND_ORDER_ID.DownloadProgramModeOrder, iProgID, iProgID.Count())));
                 // The acknowledgement flag is set elsewhere when the device answers, and the loop
                 // below polls it.
 
@@ -670,7 +670,7 @@ namespace LCM4000
 
             clsMainControl.bMasterRecSetProgram = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,
-                    119, iProgID, iProgID.Count())));
+                    (byte)SEND_ORDER_ID.DownloadProgramModeOrder, iProgID, iProgID.Count())));
 
             // Uses the same one-second acknowledgement wait as the block write. On success the
             // editor is reset and the program list reread.
@@ -705,7 +705,7 @@ namespace LCM4000
         {
             cbxProgramID.Items.Clear();
             clsMainControl.InitProgramList();
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 117, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadProgramModeIsEmpty, null, 0);
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(strSendComm));
 
@@ -769,7 +769,7 @@ namespace LCM4000
         {
             cbxProgramID.Items.Clear();
             clsMainControl.InitProgramList();
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 117, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadProgramModeIsEmpty, null, 0);
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(strSendComm));
 
