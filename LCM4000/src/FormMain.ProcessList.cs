@@ -23,7 +23,7 @@ namespace LCM4000
         private void btnReadFault_Click(object sender, EventArgs e)
         {
             //读取报警数
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x71, clsMainControl.GetReadFaultByts(0, 0), clsMainControl.GetReadFaultByts(0, 0).Count());
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadFaultRecord, clsMainControl.GetReadFaultByts(0, 0), clsMainControl.GetReadFaultByts(0, 0).Count());
             // The flag is cleared before sending so that only a reply arriving after this request
             // can end the wait, not a leftover true from an earlier read.
             clsMainControl.bReadFault = false;
@@ -50,7 +50,7 @@ namespace LCM4000
                             // Each page asks for at most 5 entries starting at 5*j. For 12 faults
                             // there are Ceiling(12/5) = 3 pages, starting at 0, 5 and 10, with
                             // counts 5, 5 and 2.
-                            strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x71, clsMainControl.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)), clsMainControl.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)).Count());
+                            strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadFaultRecord, clsMainControl.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)), clsMainControl.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)).Count());
                             // The flag is reset and faultList is emptied before each page is sent,
                             // so the rows added below hold only that page's entries.
                             clsMainControl.bReadFault = false;
@@ -237,7 +237,7 @@ namespace LCM4000
                 }
             }
             //发送读程序请求
-            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x75, null, 0);
+            string strSendComm = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadProgramModeIsEmpty, null, 0);
             // The flag is cleared before sending so that only a reply to this request ends the
             // wait.
             clsMainControl.bMasterRecReadProgramList = false;
@@ -402,7 +402,7 @@ namespace LCM4000
                             iTempSend[9] = (byte)iTempCount[2];
                             iTempSend[10] = (byte)iTempCount[1];
                             iTempSend[11] = (byte)iTempCount[0];
-                            string strTempSend = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x76, iTempSend, iTempSend.Count());
+                            string strTempSend = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ReadProgramModeOrder, iTempSend, iTempSend.Count());
                             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(strTempSend));
                             // The chunk requests go out 100 ms apart, so four chunks take about
                             // 400 ms before the reply wait starts.
