@@ -870,7 +870,7 @@ namespace LCM4000
         {
             // bClearFault is cleared before sending, so a success left over from an earlier
             // request is not reported.
-            string commClearFualtPower = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 114, null, 0);
+            string commClearFualtPower = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)SEND_ORDER_ID.ClearFaultRecord, null, 0);
             clsMainControl.bClearFault = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(commClearFualtPower));
             // The wait polls 100 times at 10 ms, about one second, on the UI thread. bClearFault
