@@ -560,7 +560,7 @@ namespace LCM4000
                     tempList.Add(setParaList[j + iMaxDataSize * i]);
                 }
                 byte[] header = GetMultiWriteBuff(tempList);
-                string buffer = GetSendComm((ushort)iCommAddress, 50, header, header.Length);
+                string buffer = GetSendComm((ushort)iCommAddress, (byte)SEND_ORDER_ID.SetPara, header, header.Length);
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
             }
         }
@@ -593,7 +593,7 @@ namespace LCM4000
                 Thread.Sleep(50);
 
                 //激光器型号
-                buffer = GetSendComm((ushort)iCommAddress, 63, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, (byte)SEND_ORDER_ID.ReadLaserModel, null, 0);
                 bRecReadLaserModel = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
@@ -605,13 +605,13 @@ namespace LCM4000
                 Thread.Sleep(100);
 
                 //读取驱动板序列号
-                buffer = GetSendComm((ushort)iCommAddress, 53, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, (byte)SEND_ORDER_ID.ReadSN, null, 0);
                 bRecReadMasterSN = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
 
                 //系统信息
-                buffer = GetSendComm((ushort)iCommAddress, 52, null, 0);
+                buffer = GetSendComm((ushort)iCommAddress, (byte)SEND_ORDER_ID.ReadSystemInfo, null, 0);
                 bRecReadSystemInfo = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(buffer));
                 Thread.Sleep(50);
