@@ -148,30 +148,30 @@ namespace LCM4100
             // The Y axis spans 0 to 1.5 times rated power, for example 0 to 1500 W at 1000 W
             // rated.
             fMaxValue = (float)clsMainControl.iMaxPower * 1.5f;
-            float result = 0f;
-            float result2 = 0f;
-            float result3 = 0f;
-            string paraValue = clsMainControl.GetParaValue(62, 393501);
-            string paraValue2 = clsMainControl.GetParaValue(62, 393757);
-            string paraValue3 = clsMainControl.GetParaValue(62, 394013);
-            float result4 = 0f;
-            string paraValue4 = clsMainControl.GetParaValue(62, 393382);
-            float.TryParse(paraValue, out result);
-            float.TryParse(paraValue2, out result2);
-            float.TryParse(paraValue3, out result3);
-            float.TryParse(paraValue4, out result4);
+            float setCoff = 0f;
+            float basicCoff = 0f;
+            float maxCoff = 0f;
+            string setCoffText = clsMainControl.GetParaValue(62, 393501);
+            string basicCoffText = clsMainControl.GetParaValue(62, 393757);
+            string maxCoffText = clsMainControl.GetParaValue(62, 394013);
+            float recPower = 0f;
+            string recPowerText = clsMainControl.GetParaValue(62, 393382);
+            float.TryParse(setCoffText, out setCoff);
+            float.TryParse(basicCoffText, out basicCoff);
+            float.TryParse(maxCoffText, out maxCoff);
+            float.TryParse(recPowerText, out recPower);
             // A sample is stored on every tick, whether or not calibration is running, so the
             // chart keeps plotting when idle.
             struct_PowerInfo item = default(struct_PowerInfo);
             item.dtRecTime = DateTime.Now;
-            item.iRecPower = (int)result4;
+            item.iRecPower = (int)recPower;
             item.iSetPower = clsMainControl.iMaxPower;
             // Uses the same sign as the deviation in step 6: a positive value means measured power
             // is above set power.
             item.iPowerOffset = item.iRecPower - item.iSetPower;
-            item.fSetCoff = result;
-            item.fBasicCoff = result2;
-            item.fMaxCoff = result3;
+            item.fSetCoff = setCoff;
+            item.fBasicCoff = basicCoff;
+            item.fMaxCoff = maxCoff;
             powerList.Add(item);
             if (bAutoRun)
             {
