@@ -395,28 +395,28 @@ namespace LCM4100
                             iStepPowerCal++;
                             break;
                         case 6:
-                            float result = 0f;
-                            float result2 = 0f;
-                            float result3 = 0f;
-                            float result4 = 0f;
-                            string paraValue = clsMainControl.GetParaValue(62, 393501);
-                            string paraValue2 = clsMainControl.GetParaValue(62, 393757);
-                            string paraValue3 = clsMainControl.GetParaValue(62, 394013);
-                            string paraValue4 = clsMainControl.GetParaValue(62, 393382);
-                            float.TryParse(paraValue, out result);
-                            float.TryParse(paraValue2, out result2);
-                            float.TryParse(paraValue3, out result3);
-                            float.TryParse(paraValue4, out result4);
+                            float setCoff = 0f;
+                            float basicCoff = 0f;
+                            float maxCoff = 0f;
+                            float recPower = 0f;
+                            string setCoffText = clsMainControl.GetParaValue(62, 393501);
+                            string basicCoffText = clsMainControl.GetParaValue(62, 393757);
+                            string maxCoffText = clsMainControl.GetParaValue(62, 394013);
+                            string recPowerText = clsMainControl.GetParaValue(62, 393382);
+                            float.TryParse(setCoffText, out setCoff);
+                            float.TryParse(basicCoffText, out basicCoff);
+                            float.TryParse(maxCoffText, out maxCoff);
+                            float.TryParse(recPowerText, out recPower);
                             // Deviation is measured power minus rated power, so a negative value
                             // means under power. The log line below names the four reads above:
                             // the current, base and maximum correction factors and the measured
                             // power.
-                            float num = result4 - (float)clsMainControl.iMaxPower;
-                            LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>当前修正系数=" + paraValue + "基准修正系数=" + paraValue2 + "最大修正系数=" + paraValue3 + "设定功率=" + clsMainControl.iMaxPower + "实时功率=" + paraValue4 + "功率偏差=" + num.ToString("f0"));
+                            float powerOffset = recPower - (float)clsMainControl.iMaxPower;
+                            LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>当前修正系数=" + setCoffText + "基准修正系数=" + basicCoffText + "最大修正系数=" + maxCoffText + "设定功率=" + clsMainControl.iMaxPower + "实时功率=" + recPowerText + "功率偏差=" + powerOffset.ToString("f0"));
                             // This check runs on every pass, not only the first. A deviation
                             // beyond 20% of rated power ends calibration as failed and turns
                             // emission off; at 1000 W rated that means more than 200 W either way.
-                            if (Math.Abs(num) > (float)clsMainControl.iMaxPower * 0.2f)
+                            if (Math.Abs(powerOffset) > (float)clsMainControl.iMaxPower * 0.2f)
                             {
                                 LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>校准失败，功率偏离值大于20%");
                                 bAutoRun = false;
@@ -434,7 +434,7 @@ namespace LCM4100
                                 // Any shortfall raises the factor, and an excess above 1% lowers
                                 // it. At 1000 W rated, 995 W raises the factor, 1012 W lowers it
                                 // and 1005 W counts as steady.
-                                if (num < 0f)
+                                if (powerOffset < 0f)
                                 {
                                     // Any correction resets the counter, so only consecutive
                                     // in-window readings count toward success.
@@ -442,12 +442,12 @@ namespace LCM4100
                                     // Each pass moves the factor by 0.1% of its current value, so
                                     // 1.200 becomes 1.2012. The 0.999 branch below is the matching
                                     // step down.
-                                    float num2 = result * 1.001f;
-                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + num2.ToString());
+                                    float raisedCoff = setCoff * 1.001f;
+                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + raisedCoff.ToString());
                                     // Only an upward move is checked against the maximum factor. A
                                     // raise that would exceed it ends calibration as failed, with
                                     // emission turned off.
-                                    if (num2 > result3)
+                                    if (raisedCoff > maxCoff)
                                     {
                                         LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>已经达到最大功率修正值");
                                         bAutoRun = false;
@@ -467,7 +467,7 @@ namespace LCM4100
                                     // true.
                                     clsMainControl.bSetNoPasswordParaCondition = true;
                                     clsMainControl.setNoPasswordParaList.Clear();
-                                    clsMainControl.SetValueNoPasswordPara(num2, 62, 393501);
+                                    clsMainControl.SetValueNoPasswordPara(raisedCoff, 62, 393501);
                                     if (clsMainControl.bSetNoPasswordParaCondition)
                                     {
                                         clsMainControl.InitSetNoPasswordParaDetailList();
@@ -505,14 +505,14 @@ namespace LCM4100
                                         }
                                     }
                                 }
-                                else if (num > (float)clsMainControl.iMaxPower * 0.01f)
+                                else if (powerOffset > (float)clsMainControl.iMaxPower * 0.01f)
                                 {
                                     iPowerSteadyCount = 0;
-                                    float num3 = result * 0.999f;
-                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + num3.ToString());
+                                    float loweredCoff = setCoff * 0.999f;
+                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + loweredCoff.ToString());
                                     clsMainControl.bSetNoPasswordParaCondition = true;
                                     clsMainControl.setNoPasswordParaList.Clear();
-                                    clsMainControl.SetValueNoPasswordPara(num3, 62, 393501);
+                                    clsMainControl.SetValueNoPasswordPara(loweredCoff, 62, 393501);
                                     if (clsMainControl.bSetNoPasswordParaCondition)
                                     {
                                         clsMainControl.InitSetNoPasswordParaDetailList();
