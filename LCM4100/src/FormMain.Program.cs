@@ -217,18 +217,18 @@ namespace LCM4100
                             // BitConverter gives little-endian bytes on this platform. Copying
                             // them in reverse puts each field most significant byte first, e.g. ID
                             // 3 becomes 00 00 00 03.
-                            iTempSend[0] = (byte)iTempID[3];
-                            iTempSend[1] = (byte)iTempID[2];
-                            iTempSend[2] = (byte)iTempID[1];
-                            iTempSend[3] = (byte)iTempID[0];
-                            iTempSend[4] = (byte)iTempStart[3];
-                            iTempSend[5] = (byte)iTempStart[2];
-                            iTempSend[6] = (byte)iTempStart[1];
-                            iTempSend[7] = (byte)iTempStart[0];
-                            iTempSend[8] = (byte)iTempCount[3];
-                            iTempSend[9] = (byte)iTempCount[2];
-                            iTempSend[10] = (byte)iTempCount[1];
-                            iTempSend[11] = (byte)iTempCount[0];
+                            iTempSend[0] = iTempID[3];
+                            iTempSend[1] = iTempID[2];
+                            iTempSend[2] = iTempID[1];
+                            iTempSend[3] = iTempID[0];
+                            iTempSend[4] = iTempStart[3];
+                            iTempSend[5] = iTempStart[2];
+                            iTempSend[6] = iTempStart[1];
+                            iTempSend[7] = iTempStart[0];
+                            iTempSend[8] = iTempCount[3];
+                            iTempSend[9] = iTempCount[2];
+                            iTempSend[10] = iTempCount[1];
+                            iTempSend[11] = iTempCount[0];
                             string strTempSend = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x76, iTempSend, iTempSend.Count());
                             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(strTempSend));
                             // The chunk requests go out 100 ms apart, so four chunks take about
