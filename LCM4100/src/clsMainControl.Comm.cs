@@ -642,7 +642,7 @@ namespace LCM4100
                                                 if (programList[iProgramIndex].iProgramID == iIndex + 1)
                                                 {
                                                     PROGRAM_INFO program = programList[iProgramIndex];
-                                                    program.iOrderCount = (int)iOrderCount;
+                                                    program.iOrderCount = iOrderCount;
                                                     program.orderList = new List<ORDER_INFO>();
                                                     programList[iProgramIndex] = program;
                                                     break;
