@@ -621,8 +621,7 @@ namespace LCM4100 {
                         case 4:
                             // Type 4 only: readByts[2] is the major and readByts[3] the minor
                             // number, both in decimal, so 00 00 02 0A gives "2.10".
-                            int temp3 = para.readByts[2];
-                            strValue = temp3.ToString()+"."+para.readByts[3];
+                            strValue = para.readByts[2].ToString()+"."+para.readByts[3];
                             break;
                     }
                 }
