@@ -1158,7 +1158,7 @@ namespace LCM4100
                 }
                 // The header fields, in order, are the program number, the total order count, the
                 // index of the first order in this frame, and the number of orders in this frame.
-                byte[] iProgID = new byte[iWriteLength * 8 + 16];
+                byte[] frameByts = new byte[iWriteLength * 8 + 16];
                 byte[] id = new byte[4];
                 byte[] iTotal = new byte[4];
                 byte[] iNum = new byte[4];
@@ -1173,34 +1173,34 @@ namespace LCM4100
                 // BitConverter returns host byte order, which is little-endian on Windows. Copying
                 // bytes 3 down to 0 therefore writes each 32-bit field most significant byte
                 // first.
-                iProgID[0] = id[3];
-                iProgID[1] = id[2];
-                iProgID[2] = id[1];
-                iProgID[3] = id[0];
+                frameByts[0] = id[3];
+                frameByts[1] = id[2];
+                frameByts[2] = id[1];
+                frameByts[3] = id[0];
 
-                iProgID[4] = iTotal[3];
-                iProgID[5] = iTotal[2];
-                iProgID[6] = iTotal[1];
-                iProgID[7] = iTotal[0];
+                frameByts[4] = iTotal[3];
+                frameByts[5] = iTotal[2];
+                frameByts[6] = iTotal[1];
+                frameByts[7] = iTotal[0];
 
-                iProgID[8] = iNum[3];
-                iProgID[9] = iNum[2];
-                iProgID[10] = iNum[1];
-                iProgID[11] = iNum[0];
+                frameByts[8] = iNum[3];
+                frameByts[9] = iNum[2];
+                frameByts[10] = iNum[1];
+                frameByts[11] = iNum[0];
 
-                iProgID[12] = iLength[3];
-                iProgID[13] = iLength[2];
-                iProgID[14] = iLength[1];
-                iProgID[15] = iLength[0];
+                frameByts[12] = iLength[3];
+                frameByts[13] = iLength[2];
+                frameByts[14] = iLength[1];
+                frameByts[15] = iLength[0];
                 for (int k = 0; k < iWriteLength; k++)
                 {
                     // Order 50 * i + k lands at offset 16 + k * 8 of this frame. Array.Copy takes
                     // exactly 8 bytes from GetOrderByts, so a shorter result throws.
-                    Array.Copy(clsMainControl.GetOrderByts(selectedProgramInfo.orderList[50 * i + k]),0, iProgID, 16 + k * 8, 8);
+                    Array.Copy(clsMainControl.GetOrderByts(selectedProgramInfo.orderList[50 * i + k]),0, frameByts, 16 + k * 8, 8);
                 }
 
                 clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress,
-                    119, iProgID, iProgID.Count())));
+                    119, frameByts, frameByts.Count())));
                 // The acknowledgement flag is set elsewhere when the device answers, and the loop
                 // below polls it.
                 clsMainControl.bMasterRecSetProgram = false;
