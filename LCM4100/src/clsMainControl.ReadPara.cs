@@ -176,7 +176,7 @@ namespace LCM4100 {
                                 paraList.Add(autoReadParaList[paraNum].paraList[paraNum1 + iMaxDataSize * k]);
                             }
                             byte[] byts = GetMultiReadBuffer(paraList);
-                            string str = GetSendComm((ushort)iCommAddress, 0x31, byts, byts.Length);
+                            string str = GetSendComm((ushort)iCommAddress, (byte)SEND_ORDER_ID.ReadPara, byts, byts.Length);
                             SendDataByClient(System.Text.Encoding.UTF7.GetBytes(str));
                         }
                     }
@@ -430,7 +430,7 @@ namespace LCM4100 {
                     paraList.Add(readParaList[paraNum + iMaxDataSize * k]);
                 }
                 byte[] byts = GetMultiReadBuffer(paraList);
-                string str = GetSendComm((ushort)iCommAddress, 0x31, byts, byts.Length);
+                string str = GetSendComm((ushort)iCommAddress, (byte)SEND_ORDER_ID.ReadPara, byts, byts.Length);
                 SendDataByClient(System.Text.Encoding.UTF7.GetBytes(str));
             }
         }
