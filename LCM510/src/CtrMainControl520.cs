@@ -589,27 +589,27 @@ namespace LCM510
 
             //使用时间
             ///机器累计开机时间
-            int iTemp2 = clsMainControl.GetNumParaValue(62, 262307);
+            int totalPowerOnTime = clsMainControl.GetNumParaValue(62, 262307);
             ///激光累计开机时间
-            int iTemp3 = clsMainControl.GetNumParaValue(62, 262308);
+            int totalLaserOnTime = clsMainControl.GetNumParaValue(62, 262308);
             ///红光累计开机时间
-            int iTempRing = clsMainControl.GetNumParaValue(62, 295076);
+            int totalRingLaserOnTime = clsMainControl.GetNumParaValue(62, 295076);
             ///机器当天开机时间
-            int iTemp5 = clsMainControl.GetNumParaValue(62, 262563);
+            int todayPowerOnTime = clsMainControl.GetNumParaValue(62, 262563);
             ///激光当天开机时间
-            int iTemp6 = clsMainControl.GetNumParaValue(62, 262564);
+            int todayLaserOnTime = clsMainControl.GetNumParaValue(62, 262564);
             ///红光当天开机时间
-            int iTempRingToday = clsMainControl.GetNumParaValue(62, 295332);
+            int todayRingLaserOnTime = clsMainControl.GetNumParaValue(62, 295332);
 
             // Seconds become H:M:S. For example, 3725 gives 3725 / 3600 = 1, (3725 / 60) % 60 = 2
             // and 3725 % 60 = 5, so "01:02:05". Hours are not wrapped at 24, and PadLeft only sets
             // a minimum width, so 360000 shows "100:00:00".
-            this.tbPowerOnTime.Text = (iTemp2 / 3600).ToString().PadLeft(2, '0') + ":" + ((iTemp2 / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iTemp2 % 60).ToString().PadLeft(2, '0');
-           this.tbLaserOnTime.Text = (iTemp3 / 3600).ToString().PadLeft(2, '0') + ":" + ((iTemp3 / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iTemp3 % 60).ToString().PadLeft(2, '0');
-           this.tbRingLaserOnTime.Text = (iTempRing / 3600).ToString().PadLeft(2, '0') + ":" + ((iTempRing / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iTempRing % 60).ToString().PadLeft(2, '0');           
-           this.tbPowerOnTimeToday.Text = (iTemp5 / 3600).ToString().PadLeft(2, '0') + ":" + ((iTemp5 / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iTemp5 % 60).ToString().PadLeft(2, '0');
-           this.tbLaserOnTimeToday.Text = (iTemp6 / 3600).ToString().PadLeft(2, '0') + ":" + ((iTemp6 / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iTemp6 % 60).ToString().PadLeft(2, '0');
-           this.tbRingLaserOnTimeToday.Text = (iTempRingToday / 3600).ToString().PadLeft(2, '0') + ":" + ((iTempRingToday / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iTempRingToday % 60).ToString().PadLeft(2, '0');
+            this.tbPowerOnTime.Text = (totalPowerOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((totalPowerOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (totalPowerOnTime % 60).ToString().PadLeft(2, '0');
+           this.tbLaserOnTime.Text = (totalLaserOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((totalLaserOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (totalLaserOnTime % 60).ToString().PadLeft(2, '0');
+           this.tbRingLaserOnTime.Text = (totalRingLaserOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((totalRingLaserOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (totalRingLaserOnTime % 60).ToString().PadLeft(2, '0');           
+           this.tbPowerOnTimeToday.Text = (todayPowerOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((todayPowerOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (todayPowerOnTime % 60).ToString().PadLeft(2, '0');
+           this.tbLaserOnTimeToday.Text = (todayLaserOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((todayLaserOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (todayLaserOnTime % 60).ToString().PadLeft(2, '0');
+           this.tbRingLaserOnTimeToday.Text = (todayRingLaserOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((todayRingLaserOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (todayRingLaserOnTime % 60).ToString().PadLeft(2, '0');
 
         }
 
