@@ -221,15 +221,15 @@ namespace LCM510
             {
                 if (clsMainControl.GetBitState(458881, 62, 18, false,true))//激光器单独控制控制开关激光标志位
                 {
-                    bool blFlg = false;
+                    bool bExternalEmission = false;
                     // External emission control counts as on when either bit 16 or bit 12 is set.
                     // The same test drives btnExternalControlEmission further down.
-                    blFlg = clsMainControl.GetBitState(458881, 62, 16, false,true) || clsMainControl.GetBitState(458881, 62, 12, false,true);
+                    bExternalEmission = clsMainControl.GetBitState(458881, 62, 16, false,true) || clsMainControl.GetBitState(458881, 62, 12, false,true);
                     clsMainControl.SetPanelState(this.pEmission, 458881, 62, 15, Color.LimeGreen, Color.Red);
                     this.lblTitleEmission.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_Emission);
                     // Under external emission control the on/off buttons and the emission
                     // indicator are hidden, so emission cannot be switched from this panel.
-                    if (blFlg)//外部模拟量控制开关激光
+                    if (bExternalEmission)//外部模拟量控制开关激光
                     {
                         this.pEmission.Visible = false;
                         this.btnEmissionOn.Visible = false;
@@ -244,9 +244,9 @@ namespace LCM510
                 }
                 else
                 {                    
-                    bool blFlg = false;
-                    blFlg = clsMainControl.GetBitState(458881, 62, 16, false,true) || clsMainControl.GetBitState(458881, 62, 12, false,true);
-                    if (blFlg)//外部模拟量控制开关激光
+                    bool bExternalEmission = false;
+                    bExternalEmission = clsMainControl.GetBitState(458881, 62, 16, false,true) || clsMainControl.GetBitState(458881, 62, 12, false,true);
+                    if (bExternalEmission)//外部模拟量控制开关激光
                     {
                         // Without the standalone flag and under external control, the panel shows
                         // the laser-enable bit (2) instead of the emission bit (15), and the title
