@@ -738,17 +738,17 @@ namespace LCM510
         /// </summary>
         private void tbControlPulseWidth_TextChanged(object sender, EventArgs e)
         {
-            double frequency1 = 0;
-            double dut1 = 0;
-            double Pulse1 = 0;
-            bool bfrequency1 = false;
-            bool bdut1 = false;
-            bool bPulse1 = false;
-            bfrequency1 = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency1);
-            bdut1 = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dut1);
-            bPulse1 = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out Pulse1);
+            double dblFreq = 0;
+            double dblDuty = 0;
+            double dblPulseWidth = 0;
+            bool bFreqRead = false;
+            bool bDutyRead = false;
+            bool bPulseWidthRead = false;
+            bFreqRead = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblFreq);
+            bDutyRead = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblDuty);
+            bPulseWidthRead = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dblPulseWidth);
 
-            if (bfrequency1 & bPulse1)
+            if (bFreqRead & bPulseWidthRead)
             {
                 // Duty is overwritten only while neither the duty box nor the frequency box has
                 // focus, so text the user is typing there is not replaced.
@@ -757,7 +757,7 @@ namespace LCM510
                     // Duty is 100 * pulse * frequency / 1000, shown with two decimals. For
                     // example, pulse 10 and frequency 20 give 100 * 10 * 20 / 1000 = 20.00. It is
                     // recomputed only when both frequency and pulse width parse.
-                    this.tbControlDutyCycle.Text = ((100 * Pulse1 * frequency1) / 1000).ToString("f2");
+                    this.tbControlDutyCycle.Text = ((100 * dblPulseWidth * dblFreq) / 1000).ToString("f2");
                 }
             }
         }
