@@ -280,13 +280,13 @@ namespace LCM510
                     // A point is refused when the current text parses but the text with the point
                     // added does not. Example: "12" becomes "12.", but "1.5" cannot take a second
                     // point. If the current text does not parse, the point is let through.
-                    float fTemp = 0, fTemp1 = 0;
-                    bool tryFloat = false, tryFloat1 = false;
-                    tryFloat = float.TryParse(((TextBox)sender).Text, out fTemp1);
-                    tryFloat1 = float.TryParse((((TextBox)sender).Text) + (e.KeyChar.ToString()), out fTemp);
-                    if (tryFloat1 == false)
+                    float fData = 0, fLastData = 0;
+                    bool bLastSucc = false, bSucc = false;
+                    bLastSucc = float.TryParse(((TextBox)sender).Text, out fLastData);
+                    bSucc = float.TryParse((((TextBox)sender).Text) + (e.KeyChar.ToString()), out fData);
+                    if (bSucc == false)
                     {
-                        if (tryFloat == true)
+                        if (bLastSucc == true)
                         {
                             e.Handled = true;
                         }
