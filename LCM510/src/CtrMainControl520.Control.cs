@@ -600,11 +600,11 @@ namespace LCM510
             // the bar is 40% of pPowerPercentMax wide.
             if (lblTitlePowerPercent.Checked && tbControlPowerPercent.Focused)
             {
-                float fTemp = 0;
-                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fTemp)) return;
-                if (fTemp < 0 || fTemp > 100) return;
-                pPowerPercentValue.Width = (int)(fTemp * pPowerPercentMax.Width / 100);
-                tbControlPowerValue.Text = (int)(fTemp * clsMainControl.iMaxPower / 100) + "";
+                float fPowerRatio = 0;
+                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fPowerRatio)) return;
+                if (fPowerRatio < 0 || fPowerRatio > 100) return;
+                pPowerPercentValue.Width = (int)(fPowerRatio * pPowerPercentMax.Width / 100);
+                tbControlPowerValue.Text = (int)(fPowerRatio * clsMainControl.iMaxPower / 100) + "";
             }
         }
 
@@ -612,14 +612,14 @@ namespace LCM510
         {
             if (lblTitlePowerValue.Checked && tbControlPowerValue.Focused)
             {
-                float fTemp1 = 0, fTemp = 0;
-                if (!float.TryParse(tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fTemp1)) return;
-                if (fTemp1 < 0 || fTemp1 > clsMainControl.iMaxPower) return;
+                float fPowerValue = 0, fPowerRatio = 0;
+                if (!float.TryParse(tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fPowerValue)) return;
+                if (fPowerValue < 0 || fPowerValue > clsMainControl.iMaxPower) return;
                 // Example: 750 with iMaxPower 2000 gives 37.5, shown as "37.5", with the bar at
                 // 37.5% of its maximum width.
-                fTemp = fTemp1 * 100 / clsMainControl.iMaxPower;
-                tbControlPowerPercent.Text = fTemp.ToString("f1");
-                pPowerPercentValue.Width = (int)(fTemp * pPowerPercentMax.Width / 100);
+                fPowerRatio = fPowerValue * 100 / clsMainControl.iMaxPower;
+                tbControlPowerPercent.Text = fPowerRatio.ToString("f1");
+                pPowerPercentValue.Width = (int)(fPowerRatio * pPowerPercentMax.Width / 100);
             }
         }
 
