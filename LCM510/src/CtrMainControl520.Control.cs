@@ -17,11 +17,11 @@ namespace LCM510
         private void tbControlDutyCycle_TextChanged(object sender, EventArgs e)
         {
             double dFrequency = 0, dDutyCycle = 0, dPulseWidth = 0;
-            bool bConvertResult = false, bConvertResult1 = false, bConvertResult2 = false;
-            bConvertResult = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFrequency);
-            bConvertResult1 = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycle);
-            bConvertResult2 = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidth);
-            if (bConvertResult && bConvertResult1 && dFrequency != 0)
+            bool bFreqRead = false, bDutyRead = false, bPulseWidthRead = false;
+            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFrequency);
+            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycle);
+            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidth);
+            if (bFreqRead && bDutyRead && dFrequency != 0)
             {
                 // Pulse width = 1000 * duty / (100 * frequency). Example: duty 50 at frequency
                 // 1000 gives 0.5, shown as "0.500". It is not written while the pulse width box
@@ -34,11 +34,11 @@ namespace LCM510
         private void tbControlFrequency_TextChanged(object sender, EventArgs e)
         {
             double dFrequency = 0, dDutyCycle = 0, dPulseWidth = 0;
-            bool bConvertResult = false, bConvertResult1 = false, bConvertResult2 = false;
-            bConvertResult = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFrequency);
-            bConvertResult1 = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycle);
-            bConvertResult2 = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidth);
-            if (bConvertResult && bConvertResult1 && dFrequency != 0)
+            bool bFreqRead = false, bDutyRead = false, bPulseWidthRead = false;
+            bFreqRead = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dFrequency);
+            bDutyRead = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dDutyCycle);
+            bPulseWidthRead = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPulseWidth);
+            if (bFreqRead && bDutyRead && dFrequency != 0)
             {
                 // Same formula as the duty handler, but with no focus check, so a frequency change
                 // always rewrites the pulse width when both inputs parse and the frequency is
