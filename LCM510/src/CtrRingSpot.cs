@@ -40,13 +40,13 @@ namespace LCM510
 
         public void ShowRingParaPowerValue()
         {
-            int iTemp = 0;
-            int iTemp1 = 0;
-            int iTemp2 = 0;
-            int iTemp3 = 0;
+            int iCenterMaxPower = 0;
+            int iCenterCurPower = 0;
+            int iRingMaxPower = 0;
+            int iRingCurPower = 0;
             // All four boxes must hold integers before any Convert.ToInt32 below runs; otherwise
             // nothing is redrawn.
-            if (int.TryParse(tbRingParaCenterMaxPower.Text, out iTemp) && int.TryParse(tbRingParaCenterCurPower.Text, out iTemp1) && int.TryParse(tbRingParaRingMaxPower.Text, out iTemp2) && int.TryParse(tbRingParaRingCurPower.Text, out iTemp3))
+            if (int.TryParse(tbRingParaCenterMaxPower.Text, out iCenterMaxPower) && int.TryParse(tbRingParaCenterCurPower.Text, out iCenterCurPower) && int.TryParse(tbRingParaRingMaxPower.Text, out iRingMaxPower) && int.TryParse(tbRingParaRingCurPower.Text, out iRingCurPower))
             {
                 // A zero maximum would divide by zero, so that beam's label and bars keep their
                 // previous values.
@@ -93,8 +93,8 @@ namespace LCM510
             int iHeight = pb2.Height;
             int iMin = 0;
             int iMax = 4000;
-            int iii = 0;
-            int iT = 0;
+            int iRingCurPower = 0;
+            int iCenterCurPower = 0;
             // Both maxima are needed for the axis scale; if either box is blank, the axis runs to
             // 4000. Non-blank text must be an integer, since Convert.ToInt32 throws otherwise.
             if (tbRingParaCenterMaxPower.Text.Trim() != "" && tbRingParaRingMaxPower.Text.Trim() != "")
@@ -103,11 +103,11 @@ namespace LCM510
             }
             if (tbRingParaCenterMaxPower.Text.Trim() != "")
             {
-                iT = Convert.ToInt32(tbRingParaCenterMaxPower.Text.Trim()) * sliderCenterPower.Value / 100;
+                iCenterCurPower = Convert.ToInt32(tbRingParaCenterMaxPower.Text.Trim()) * sliderCenterPower.Value / 100;
             }
             if (tbRingParaRingMaxPower.Text.Trim() != "")
             {
-                iii = Convert.ToInt32(tbRingParaRingMaxPower.Text.Trim()) * sliderRingPower.Value / 100;
+                iRingCurPower = Convert.ToInt32(tbRingParaRingMaxPower.Text.Trim()) * sliderRingPower.Value / 100;
             }
             Color MyColor;
 
@@ -363,19 +363,19 @@ namespace LCM510
         private void sliderCenterPower_ValueChanged(object sender, EventArgs e)
         {
             int iCenterMax = 0;
-            int iT1 = 0;
-            // An unparsable maximum leaves iT1 at 0, so a moved slider writes 0. This handler also
-            // runs on slider Click.
+            int iCenterCurPower = 0;
+            // An unparsable maximum leaves iCenterCurPower at 0, so a moved slider writes 0. This
+            // handler also runs on slider Click.
             if (int.TryParse(tbRingParaCenterMaxPower.Text, out iCenterMax))
             {
-                iT1 = iCenterMax * sliderCenterPower.Value / 100;
+                iCenterCurPower = iCenterMax * sliderCenterPower.Value / 100;
             }
             // Only a slider the operator is moving writes back to the current-power box. When
             // ShowReadResult sets the slider, the device value stays as read: max 1000 and current
             // 333 give slider 33, which would otherwise overwrite the box with 330.
             if (sliderCenterPower.Focused == true)
             {
-                tbRingParaCenterCurPower.Text = iT1.ToString();
+                tbRingParaCenterCurPower.Text = iCenterCurPower.ToString();
             }
             ShowRingParaPowerValue();
         }
@@ -383,14 +383,14 @@ namespace LCM510
         private void sliderRingPower_ValueChanged(object sender, EventArgs e)
         {
             int iRingMax = 0;
-            int iT1 = 0;
+            int iRingCurPower = 0;
             if (int.TryParse(tbRingParaRingMaxPower.Text, out iRingMax))
             {
-                iT1 = iRingMax * sliderRingPower.Value / 100;
+                iRingCurPower = iRingMax * sliderRingPower.Value / 100;
             }
             if (sliderRingPower.Focused == true)
             {
-                tbRingParaRingCurPower.Text = iT1.ToString();
+                tbRingParaRingCurPower.Text = iRingCurPower.ToString();
             }
             ShowRingParaPowerValue();
         }
