@@ -308,7 +308,7 @@ namespace LCM510
         /// </summary>
         public bool CheckShortMsgResult(int msgType)
         {
-            bool bTemp = false;
+            bool bSuccess = false;
             for (int i = 0; i < 100; i++)
             {
                 if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Success)
@@ -317,24 +317,24 @@ namespace LCM510
                     {
                         MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SetSuccess));
                     }
-                    bTemp = true;
+                    bSuccess = true;
                     break;
                 }
                 else if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Failure)
                 {
                     MessageBox.Show(clsMainControl.sShortMsgErrCmd);
-                    bTemp = false;
+                    bSuccess = false;
                     break;
                 }
                 Thread.Sleep(10);
                 if (i == 99)
                 {
                     MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_CommTimeout));
-                    bTemp = false;
+                    bSuccess = false;
                     break;
                 }
             }
-            return bTemp;
+            return bSuccess;
         }
 
         private void btnSetRingPara_Click(object sender, EventArgs e)
