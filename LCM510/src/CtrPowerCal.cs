@@ -150,30 +150,30 @@ namespace LCM510
             // The Y axis spans 0 to 1.5 times rated power, for example 0 to 1500 W at 1000 W
             // rated.
             fMaxValue = (float)clsMainControl.iMaxPower * 1.5f;
-            float result = 0f;
-            float result2 = 0f;
-            float result3 = 0f;
-            string paraValue = clsMainControl.GetParaValue(62, 393501);
-            string paraValue2 = clsMainControl.GetParaValue(62, 393757);
-            string paraValue3 = clsMainControl.GetParaValue(62, 394013);
-            float result4 = 0f;
-            string paraValue4 = clsMainControl.GetParaValue(62, 393382);
-            float.TryParse(paraValue, out result);
-            float.TryParse(paraValue2, out result2);
-            float.TryParse(paraValue3, out result3);
-            float.TryParse(paraValue4, out result4);
+            float fSetCoff = 0f;
+            float fBasicCoff = 0f;
+            float fMaxCoff = 0f;
+            string sSetCoff = clsMainControl.GetParaValue(62, 393501);
+            string sBasicCoff = clsMainControl.GetParaValue(62, 393757);
+            string sMaxCoff = clsMainControl.GetParaValue(62, 394013);
+            float fRecPower = 0f;
+            string sRecPower = clsMainControl.GetParaValue(62, 393382);
+            float.TryParse(sSetCoff, out fSetCoff);
+            float.TryParse(sBasicCoff, out fBasicCoff);
+            float.TryParse(sMaxCoff, out fMaxCoff);
+            float.TryParse(sRecPower, out fRecPower);
             // A sample is stored on every tick, whether or not calibration is running, so the
             // chart keeps plotting when idle.
             struct_PowerInfo item = default(struct_PowerInfo);
             item.dtRecTime = DateTime.Now;
-            item.iRecPower = (int)result4;
+            item.iRecPower = (int)fRecPower;
             item.iSetPower = clsMainControl.iMaxPower;
             // Uses the same sign as the deviation in step 6: a positive value means measured power
             // is above set power.
             item.iPowerOffset = item.iRecPower - item.iSetPower;
-            item.fSetCoff = result;
-            item.fBasicCoff = result2;
-            item.fMaxCoff = result3;
+            item.fSetCoff = fSetCoff;
+            item.fBasicCoff = fBasicCoff;
+            item.fMaxCoff = fMaxCoff;
             powerList.Add(item);
             if (bAutoRun)
             {
@@ -407,24 +407,24 @@ namespace LCM510
                             iStepPowerCal++;
                             break;
                         case 6:
-                            float result = 0f;
-                            float result2 = 0f;
-                            float result3 = 0f;
-                            float result4 = 0f;
-                            string paraValue = clsMainControl.GetParaValue(62, 393501);
-                            string paraValue2 = clsMainControl.GetParaValue(62, 393757);
-                            string paraValue3 = clsMainControl.GetParaValue(62, 394013);
-                            string paraValue4 = clsMainControl.GetParaValue(62, 393382);
-                            float.TryParse(paraValue, out result);
-                            float.TryParse(paraValue2, out result2);
-                            float.TryParse(paraValue3, out result3);
-                            float.TryParse(paraValue4, out result4);
+                            float fSetCoff = 0f;
+                            float fBasicCoff = 0f;
+                            float fMaxCoff = 0f;
+                            float fRecPower = 0f;
+                            string sSetCoff = clsMainControl.GetParaValue(62, 393501);
+                            string sBasicCoff = clsMainControl.GetParaValue(62, 393757);
+                            string sMaxCoff = clsMainControl.GetParaValue(62, 394013);
+                            string sRecPower = clsMainControl.GetParaValue(62, 393382);
+                            float.TryParse(sSetCoff, out fSetCoff);
+                            float.TryParse(sBasicCoff, out fBasicCoff);
+                            float.TryParse(sMaxCoff, out fMaxCoff);
+                            float.TryParse(sRecPower, out fRecPower);
                             // Deviation is measured power minus rated power, so a negative value
                             // means under power. The log line below names the four reads above:
                             // the current, base and maximum correction factors and the measured
                             // power.
-                            float num = result4 - (float)clsMainControl.iMaxPower;
-                            LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>当前修正系数=" + paraValue + "基准修正系数=" + paraValue2 + "最大修正系数=" + paraValue3 + "设定功率=" + clsMainControl.iMaxPower + "实时功率=" + paraValue4 + "功率偏差=" + num.ToString("f0"));
+                            float num = fRecPower - (float)clsMainControl.iMaxPower;
+                            LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>当前修正系数=" + sSetCoff + "基准修正系数=" + sBasicCoff + "最大修正系数=" + sMaxCoff + "设定功率=" + clsMainControl.iMaxPower + "实时功率=" + sRecPower + "功率偏差=" + num.ToString("f0"));
                             // This check runs on every pass, not only the first. A deviation
                             // beyond 20% of rated power ends calibration as failed and turns
                             // emission off; at 1000 W rated that means more than 200 W either way.
@@ -452,12 +452,12 @@ namespace LCM510
                                     // Each pass moves the factor by 0.1% of its current value, so
                                     // 1.200 becomes 1.2012. The 0.999 branch below is the matching
                                     // step down.
-                                    float num2 = result * 1.001f;
+                                    float num2 = fSetCoff * 1.001f;
                                     LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + num2.ToString());
                                     // Only an upward move is checked against the maximum factor. A
                                     // raise that would exceed it ends calibration as failed, with
                                     // emission turned off.
-                                    if (num2 > result3)
+                                    if (num2 > fMaxCoff)
                                     {
                                         LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>已经达到最大功率修正值");
                                         iStepPowerCal = 8;
@@ -514,7 +514,7 @@ namespace LCM510
                                 else if (num > (float)clsMainControl.iMaxPower * 0.01f)
                                 {
                                     iPowerSteadyCount = 0;
-                                    float num3 = result * 0.999f;
+                                    float num3 = fSetCoff * 0.999f;
                                     LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + num3.ToString());
                                     clsMainControl.bSetNoPasswordParaCondition = true;
                                     clsMainControl.setNoPasswordParaList.Clear();
