@@ -423,12 +423,12 @@ namespace LCM510
                             // means under power. The log line below names the four reads above:
                             // the current, base and maximum correction factors and the measured
                             // power.
-                            float num = fRecPower - (float)clsMainControl.iMaxPower;
-                            LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>当前修正系数=" + sSetCoff + "基准修正系数=" + sBasicCoff + "最大修正系数=" + sMaxCoff + "设定功率=" + clsMainControl.iMaxPower + "实时功率=" + sRecPower + "功率偏差=" + num.ToString("f0"));
+                            float fPowerOffset = fRecPower - (float)clsMainControl.iMaxPower;
+                            LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>当前修正系数=" + sSetCoff + "基准修正系数=" + sBasicCoff + "最大修正系数=" + sMaxCoff + "设定功率=" + clsMainControl.iMaxPower + "实时功率=" + sRecPower + "功率偏差=" + fPowerOffset.ToString("f0"));
                             // This check runs on every pass, not only the first. A deviation
                             // beyond 20% of rated power ends calibration as failed and turns
                             // emission off; at 1000 W rated that means more than 200 W either way.
-                            if (Math.Abs(num) > (float)clsMainControl.iMaxPower * 0.2f)
+                            if (Math.Abs(fPowerOffset) > (float)clsMainControl.iMaxPower * 0.2f)
                             {
                                 LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>校准失败，功率偏离值大于20%");
                                 iStepPowerCal = 8;
@@ -444,7 +444,7 @@ namespace LCM510
                                 // Any shortfall raises the factor, and an excess above 1% lowers
                                 // it. At 1000 W rated, 995 W raises the factor, 1012 W lowers it
                                 // and 1005 W counts as steady.
-                                if (num < 0f)
+                                if (fPowerOffset < 0f)
                                 {
                                     // Any correction resets the counter, so only consecutive
                                     // in-window readings count toward success.
@@ -452,12 +452,12 @@ namespace LCM510
                                     // Each pass moves the factor by 0.1% of its current value, so
                                     // 1.200 becomes 1.2012. The 0.999 branch below is the matching
                                     // step down.
-                                    float num2 = fSetCoff * 1.001f;
-                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + num2.ToString());
+                                    float fNewSetCoff = fSetCoff * 1.001f;
+                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + fNewSetCoff.ToString());
                                     // Only an upward move is checked against the maximum factor. A
                                     // raise that would exceed it ends calibration as failed, with
                                     // emission turned off.
-                                    if (num2 > fMaxCoff)
+                                    if (fNewSetCoff > fMaxCoff)
                                     {
                                         LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>已经达到最大功率修正值");
                                         iStepPowerCal = 8;
@@ -475,7 +475,7 @@ namespace LCM510
                                     // true.
                                     clsMainControl.bSetNoPasswordParaCondition = true;
                                     clsMainControl.setNoPasswordParaList.Clear();
-                                    clsMainControl.SetValueNoPasswordPara(num2, 62, 393501);
+                                    clsMainControl.SetValueNoPasswordPara(fNewSetCoff, 62, 393501);
                                     if (clsMainControl.bSetNoPasswordParaCondition)
                                     {
                                         clsMainControl.InitSetNoPasswordParaDetailList();
@@ -511,14 +511,14 @@ namespace LCM510
                                         }
                                     }
                                 }
-                                else if (num > (float)clsMainControl.iMaxPower * 0.01f)
+                                else if (fPowerOffset > (float)clsMainControl.iMaxPower * 0.01f)
                                 {
                                     iPowerSteadyCount = 0;
-                                    float num3 = fSetCoff * 0.999f;
-                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + num3.ToString());
+                                    float fNewSetCoff = fSetCoff * 0.999f;
+                                    LogHelper.WriteDataLog("功率校准步骤" + iStepPowerCal + ">>设定当前修正系数=" + fNewSetCoff.ToString());
                                     clsMainControl.bSetNoPasswordParaCondition = true;
                                     clsMainControl.setNoPasswordParaList.Clear();
-                                    clsMainControl.SetValueNoPasswordPara(num3, 62, 393501);
+                                    clsMainControl.SetValueNoPasswordPara(fNewSetCoff, 62, 393501);
                                     if (clsMainControl.bSetNoPasswordParaCondition)
                                     {
                                         clsMainControl.InitSetNoPasswordParaDetailList();
