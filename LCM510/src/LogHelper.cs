@@ -28,16 +28,16 @@ namespace LCM510.Util
         {
             ILoggerRepository repo;
             repo = LogManager.GetRepository();
-            var ss = repo.GetAppenders();
-            if (ss == null)
+            var appenders = repo.GetAppenders();
+            if (appenders == null)
                 return;
-            foreach (var s in ss)
+            foreach (var appender in appenders)
             {
-                if (s.Name.Equals("AlarmAppender"))
+                if (appender.Name.Equals("AlarmAppender"))
                 {
-                    RollingFileAppender t = s as RollingFileAppender;
-                    t.File = folder;
-                    t.ActivateOptions();
+                    RollingFileAppender alarmAppender = appender as RollingFileAppender;
+                    alarmAppender.File = folder;
+                    alarmAppender.ActivateOptions();
                 }
             }
         }
