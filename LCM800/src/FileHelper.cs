@@ -42,8 +42,8 @@ namespace LCM800
                 {
                     FileInfo fileInfo = new FileInfo(file);
                     TimeSpan t = System.DateTime.Now - fileInfo.CreationTime;
-                    int ddd = t.Days;
-                    if (ddd > saveDay)
+                    int days = t.Days;
+                    if (days > saveDay)
                     {
                         if (IsOccupy(fileInfo.FullName))
                         {
@@ -114,8 +114,8 @@ namespace LCM800
                 {
                     //删除指定天其子文件夹和子文件
                     TimeSpan t = daysBefore1 - _dir.CreationTime;
-                    int ddd= t.Days;
-                    if (ddd>saveDay)
+                    int days= t.Days;
+                    if (days>saveDay)
                     {
                         System.IO.Directory.Delete(_dir.FullName, true);
                     }
