@@ -45,7 +45,7 @@ namespace LCM800
                     int days = t.Days;
                     if (days > saveDay)
                     {
-                        if (IsOccupy(fileInfo.FullName))
+                        if (IsNotOccupied(fileInfo.FullName))
                         {
                             File.Delete(fileInfo.FullName);
                         }
@@ -69,7 +69,7 @@ namespace LCM800
             return str;
         }
 
-        private static bool IsOccupy(string file)
+        private static bool IsNotOccupied(string file)
         {
             bool result = true;
             try
