@@ -792,8 +792,7 @@ namespace LCM800
                 return false;
             }
             temp = memStream.ToArray();
-            object why = Serializer.DeserializeFromBinary(null, temp);
-            set = why;
+            set = Serializer.DeserializeFromBinary(null, temp);
             return true;
         }
 
