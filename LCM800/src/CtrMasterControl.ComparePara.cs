@@ -35,12 +35,12 @@ namespace LCM800
                 // ceil(readParaList count / iMaxDataSize). Line 36 then adds 1000. For example,
                 // 250 parameters, iMaxDataSize 100 and a delay of 200 give (3 + 1) × 200 + 1000 =
                 // 1800 ms.
-                clsMainControl.iManualReadParaTimeOut = ((int) (Math.Ceiling((double) (((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize))) + 1.0)) * clsMainControl.iReadParaTimeDelay;
+                clsMainControl.iManualReadParaTimeOut = ((int) (Math.Ceiling(((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize)) + 1.0)) * clsMainControl.iReadParaTimeDelay;
                 clsMainControl.iManualReadParaTimeOut += 0x3e8;
                 // The bound is the same window in 100 ms ticks plus two spare ticks, paced by the
                 // Thread.Sleep(100) below. An 1800 ms window gives 20 passes. Keep this in step
                 // with lines 35–36.
-                for (int i = 0; i < ((((Math.Ceiling((double) (((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize))) + 1.0) * clsMainControl.iReadParaTimeDelay) + 1000.0) / 100.0) + 2.0; i++)
+                for (int i = 0; i < ((((Math.Ceiling(((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize)) + 1.0) * clsMainControl.iReadParaTimeDelay) + 1000.0) / 100.0) + 2.0; i++)
                 {
                     if (clsMainControl.CheckReadParaResult())
                     {
@@ -448,10 +448,10 @@ namespace LCM800
             clsMainControl.bReadParaResultSuccess = true;
             clsMainControl.InitReadAllPara();
             clsMainControl.ReadPara();
-            clsMainControl.iManualReadParaTimeOut = ((int) (Math.Ceiling((double) (((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize))) + 1.0)) * clsMainControl.iReadParaTimeDelay;
+            clsMainControl.iManualReadParaTimeOut = ((int) (Math.Ceiling(((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize)) + 1.0)) * clsMainControl.iReadParaTimeDelay;
             clsMainControl.iManualReadParaTimeOut += 0x3e8;
             // Same window-based bound as the server compare; keep it in step with lines 364–365.
-            for (int i = 0; i < ((((Math.Ceiling((double) (((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize))) + 1.0) * clsMainControl.iReadParaTimeDelay) + 1000.0) / 100.0) + 2.0; i++)
+            for (int i = 0; i < ((((Math.Ceiling(((double) clsMainControl.readParaList.Count()) / ((double) clsMainControl.iMaxDataSize)) + 1.0) * clsMainControl.iReadParaTimeDelay) + 1000.0) / 100.0) + 2.0; i++)
             {
                 if (clsMainControl.CheckReadParaResult())
                 {
