@@ -89,18 +89,18 @@ namespace LCM800
             // 100. Bytes 2 and 3 of this word appear only in the hex dump.
             byte[] bs_bus1RecClimbTime = { bus1RecWord3[1], bus1RecWord3[0] };
             tbBus1RecClimbTime.Text = BitConverter.ToUInt16(bs_bus1RecClimbTime, 0).ToString();
-            string st1 = "";
+            string bus1RecHex = "";
             // The hex dump lists the 16 bytes in raw array order, index 0 to 3 of each word in
             // turn. That order differs from the swapped lamp groups and the reversed 16-bit fields
             // above. For example, a power of 300 shows here as "01 2C" in positions 7 and 8. The
             // "X2" format always gives two upper-case digits per byte, so the string is always 47
             // characters long.
-            st1 = bus1RecWord1[0].ToString("X2") + " " + bus1RecWord1[1].ToString("X2") + " " + bus1RecWord1[2].ToString("X2") + " " + bus1RecWord1[3].ToString("X2") + " "
+            bus1RecHex = bus1RecWord1[0].ToString("X2") + " " + bus1RecWord1[1].ToString("X2") + " " + bus1RecWord1[2].ToString("X2") + " " + bus1RecWord1[3].ToString("X2") + " "
                 + bus1RecWord2[0].ToString("X2") + " " + bus1RecWord2[1].ToString("X2") + " " + bus1RecWord2[2].ToString("X2") + " " + bus1RecWord2[3].ToString("X2") + " "
                 + bus1RecWord3[0].ToString("X2") + " " + bus1RecWord3[1].ToString("X2") + " " + bus1RecWord3[2].ToString("X2") + " " + bus1RecWord3[3].ToString("X2") + " "
                 + bus1RecWord4[0].ToString("X2") + " " + bus1RecWord4[1].ToString("X2") + " " + bus1RecWord4[2].ToString("X2") + " " + bus1RecWord4[3].ToString("X2");
             // The whole dump is assigned in one go, so the box never shows a partial line.
-            tbBus1RecData.Text = st1;
+            tbBus1RecData.Text = bus1RecHex;
 
 
             SetPicBoxState(pbBus2RecByte1Bit1, bus2RecWord1[1], 0, Color.Gray, Color.Green);
@@ -132,12 +132,12 @@ namespace LCM800
             // The ramp time is read as on bus 1: bus2RecWord3[0] is the high byte and bus2RecWord3[1] the low byte.
             byte[] bs_bus2RecClimbTime = { bus2RecWord3[1], bus2RecWord3[0] };
             tbBus2RecClimbTime.Text = BitConverter.ToUInt16(bs_bus2RecClimbTime, 0).ToString();
-            string st2 = "";
-            st2 = bus2RecWord1[0].ToString("X2") + " " + bus2RecWord1[1].ToString("X2") + " " + bus2RecWord1[2].ToString("X2") + " " + bus2RecWord1[3].ToString("X2") + " "
+            string bus2RecHex = "";
+            bus2RecHex = bus2RecWord1[0].ToString("X2") + " " + bus2RecWord1[1].ToString("X2") + " " + bus2RecWord1[2].ToString("X2") + " " + bus2RecWord1[3].ToString("X2") + " "
                 + bus2RecWord2[0].ToString("X2") + " " + bus2RecWord2[1].ToString("X2") + " " + bus2RecWord2[2].ToString("X2") + " " + bus2RecWord2[3].ToString("X2") + " "
                 + bus2RecWord3[0].ToString("X2") + " " + bus2RecWord3[1].ToString("X2") + " " + bus2RecWord3[2].ToString("X2") + " " + bus2RecWord3[3].ToString("X2") + " "
                 + bus2RecWord4[0].ToString("X2") + " " + bus2RecWord4[1].ToString("X2") + " " + bus2RecWord4[2].ToString("X2") + " " + bus2RecWord4[3].ToString("X2");
-            tbBus2RecData.Text = st2;
+            tbBus2RecData.Text = bus2RecHex;
 
 
             SetPicBoxState(pbBus3RecByte1Bit1, bus3RecWord1[1], 0, Color.Gray, Color.Green);
@@ -167,12 +167,12 @@ namespace LCM800
             // The ramp time is read with bus3RecWord3[0] as the high byte and bus3RecWord3[1] as the low byte.
             byte[] bs_bus3RecClimbTime = { bus3RecWord3[1], bus3RecWord3[0] };
             tbBus3RecClimbTime.Text = BitConverter.ToUInt16(bs_bus3RecClimbTime, 0).ToString();
-            string st3 = "";
-            st3 = bus3RecWord1[0].ToString("X2") + " " + bus3RecWord1[1].ToString("X2") + " " + bus3RecWord1[2].ToString("X2") + " " + bus3RecWord1[3].ToString("X2") + " "
+            string bus3RecHex = "";
+            bus3RecHex = bus3RecWord1[0].ToString("X2") + " " + bus3RecWord1[1].ToString("X2") + " " + bus3RecWord1[2].ToString("X2") + " " + bus3RecWord1[3].ToString("X2") + " "
                 + bus3RecWord2[0].ToString("X2") + " " + bus3RecWord2[1].ToString("X2") + " " + bus3RecWord2[2].ToString("X2") + " " + bus3RecWord2[3].ToString("X2") + " "
                 + bus3RecWord3[0].ToString("X2") + " " + bus3RecWord3[1].ToString("X2") + " " + bus3RecWord3[2].ToString("X2") + " " + bus3RecWord3[3].ToString("X2") + " "
                 + bus3RecWord4[0].ToString("X2") + " " + bus3RecWord4[1].ToString("X2") + " " + bus3RecWord4[2].ToString("X2") + " " + bus3RecWord4[3].ToString("X2");
-            tbBus3RecData.Text = st3;
+            tbBus3RecData.Text = bus3RecHex;
 
 
             SetPicBoxState(pbBus4RecByte1Bit1, bus4RecWord1[1], 0, Color.Gray, Color.Green);
@@ -202,12 +202,12 @@ namespace LCM800
             // The ramp time is read with bus4RecWord3[0] as the high byte and bus4RecWord3[1] as the low byte.
             byte[] bs_bus4RecClimbTime = { bus4RecWord3[1], bus4RecWord3[0] };
             tbBus4RecClimbTime.Text = BitConverter.ToUInt16(bs_bus4RecClimbTime, 0).ToString();
-            string st4 = "";
-            st4 = bus4RecWord1[0].ToString("X2") + " " + bus4RecWord1[1].ToString("X2") + " " + bus4RecWord1[2].ToString("X2") + " " + bus4RecWord1[3].ToString("X2") + " "
+            string bus4RecHex = "";
+            bus4RecHex = bus4RecWord1[0].ToString("X2") + " " + bus4RecWord1[1].ToString("X2") + " " + bus4RecWord1[2].ToString("X2") + " " + bus4RecWord1[3].ToString("X2") + " "
                 + bus4RecWord2[0].ToString("X2") + " " + bus4RecWord2[1].ToString("X2") + " " + bus4RecWord2[2].ToString("X2") + " " + bus4RecWord2[3].ToString("X2") + " "
                 + bus4RecWord3[0].ToString("X2") + " " + bus4RecWord3[1].ToString("X2") + " " + bus4RecWord3[2].ToString("X2") + " " + bus4RecWord3[3].ToString("X2") + " "
                 + bus4RecWord4[0].ToString("X2") + " " + bus4RecWord4[1].ToString("X2") + " " + bus4RecWord4[2].ToString("X2") + " " + bus4RecWord4[3].ToString("X2");
-            tbBus4RecData.Text = st4;
+            tbBus4RecData.Text = bus4RecHex;
 
             //电流总线1
             SetPicBoxState(pbBus1SendByte1Bit1, bus1SendWord1[1], 0, Color.Gray, Color.Green);
@@ -241,14 +241,14 @@ namespace LCM800
             // third and fourth sent words (bus1SendWord3, bus1SendWord4) are only shown in the hex dump.
             byte[] bs_Bus1Power = { bus1SendWord2[3], bus1SendWord2[2] };
             tbBus1SendPower.Text = BitConverter.ToUInt16(bs_Bus1Power, 0).ToString();
-            string s1 = "";
+            string bus1SendHex = "";
             // The four sent words are dumped in the same raw order and format as the received
             // dump, so the two boxes line up byte for byte.
-            s1 = bus1SendWord1[0].ToString("X2") + " " + bus1SendWord1[1].ToString("X2") + " " + bus1SendWord1[2].ToString("X2") + " " + bus1SendWord1[3].ToString("X2") + " "
+            bus1SendHex = bus1SendWord1[0].ToString("X2") + " " + bus1SendWord1[1].ToString("X2") + " " + bus1SendWord1[2].ToString("X2") + " " + bus1SendWord1[3].ToString("X2") + " "
                 + bus1SendWord2[0].ToString("X2") + " " + bus1SendWord2[1].ToString("X2") + " " + bus1SendWord2[2].ToString("X2") + " " + bus1SendWord2[3].ToString("X2") + " "
                 + bus1SendWord3[0].ToString("X2") + " " + bus1SendWord3[1].ToString("X2") + " " + bus1SendWord3[2].ToString("X2") + " " + bus1SendWord3[3].ToString("X2") + " "
                 + bus1SendWord4[0].ToString("X2") + " " + bus1SendWord4[1].ToString("X2") + " " + bus1SendWord4[2].ToString("X2") + " " + bus1SendWord4[3].ToString("X2");
-            tbBus1SendData.Text = s1;
+            tbBus1SendData.Text = bus1SendHex;
 
             //电流总线2
             SetPicBoxState(pbBus2SendByte1Bit1, bus2SendWord1[1], 0, Color.Gray, Color.Green);
@@ -275,12 +275,12 @@ namespace LCM800
             // The sent power is read with bus2SendWord2[2] as the high byte and bus2SendWord2[3] as the low byte.
             byte[] bs_Bus2Power = { bus2SendWord2[3], bus2SendWord2[2] };
             tbBus2SendPower.Text = BitConverter.ToUInt16(bs_Bus2Power, 0).ToString();
-            string s2 = "";
-            s2 = bus2SendWord1[0].ToString("X2") + " " + bus2SendWord1[1].ToString("X2") + " " + bus2SendWord1[2].ToString("X2") + " " + bus2SendWord1[3].ToString("X2") + " "
+            string bus2SendHex = "";
+            bus2SendHex = bus2SendWord1[0].ToString("X2") + " " + bus2SendWord1[1].ToString("X2") + " " + bus2SendWord1[2].ToString("X2") + " " + bus2SendWord1[3].ToString("X2") + " "
                 + bus2SendWord2[0].ToString("X2") + " " + bus2SendWord2[1].ToString("X2") + " " + bus2SendWord2[2].ToString("X2") + " " + bus2SendWord2[3].ToString("X2") + " "
                 + bus2SendWord3[0].ToString("X2") + " " + bus2SendWord3[1].ToString("X2") + " " + bus2SendWord3[2].ToString("X2") + " " + bus2SendWord3[3].ToString("X2") + " "
                 + bus2SendWord4[0].ToString("X2") + " " + bus2SendWord4[1].ToString("X2") + " " + bus2SendWord4[2].ToString("X2") + " " + bus2SendWord4[3].ToString("X2");
-            tbBus2SendData.Text = s2;
+            tbBus2SendData.Text = bus2SendHex;
 
             //电流总线3
             SetPicBoxState(pbBus3SendByte1Bit1, bus3SendWord1[1], 0, Color.Gray, Color.Green);
@@ -307,12 +307,12 @@ namespace LCM800
             // The sent power is read with bus3SendWord2[2] as the high byte and bus3SendWord2[3] as the low byte.
             byte[] bs_Bus3Power = { bus3SendWord2[3], bus3SendWord2[2] };
             tbBus3SendPower.Text = BitConverter.ToUInt16(bs_Bus3Power, 0).ToString();
-            string s3 = "";
-            s3 = bus3SendWord1[0].ToString("X2") + " " + bus3SendWord1[1].ToString("X2") + " " + bus3SendWord1[2].ToString("X2") + " " + bus3SendWord1[3].ToString("X2") + " "
+            string bus3SendHex = "";
+            bus3SendHex = bus3SendWord1[0].ToString("X2") + " " + bus3SendWord1[1].ToString("X2") + " " + bus3SendWord1[2].ToString("X2") + " " + bus3SendWord1[3].ToString("X2") + " "
                 + bus3SendWord2[0].ToString("X2") + " " + bus3SendWord2[1].ToString("X2") + " " + bus3SendWord2[2].ToString("X2") + " " + bus3SendWord2[3].ToString("X2") + " "
                 + bus3SendWord3[0].ToString("X2") + " " + bus3SendWord3[1].ToString("X2") + " " + bus3SendWord3[2].ToString("X2") + " " + bus3SendWord3[3].ToString("X2") + " "
                 + bus3SendWord4[0].ToString("X2") + " " + bus3SendWord4[1].ToString("X2") + " " + bus3SendWord4[2].ToString("X2") + " " + bus3SendWord4[3].ToString("X2");
-            tbBus3SendData.Text = s3;
+            tbBus3SendData.Text = bus3SendHex;
 
             //电流总线4
             SetPicBoxState(pbBus4SendByte1Bit1, bus4SendWord1[1], 0, Color.Gray, Color.Green);
@@ -339,12 +339,12 @@ namespace LCM800
             // The sent power is read with bus4SendWord2[2] as the high byte and bus4SendWord2[3] as the low byte.
             byte[] bs_Bus4Power = { bus4SendWord2[3], bus4SendWord2[2] };
             tbBus4SendPower.Text = BitConverter.ToUInt16(bs_Bus4Power, 0).ToString();
-            string s4 = "";
-            s4 = bus4SendWord1[0].ToString("X2") + " " + bus4SendWord1[1].ToString("X2") + " " + bus4SendWord1[2].ToString("X2") + " " + bus4SendWord1[3].ToString("X2") + " "
+            string bus4SendHex = "";
+            bus4SendHex = bus4SendWord1[0].ToString("X2") + " " + bus4SendWord1[1].ToString("X2") + " " + bus4SendWord1[2].ToString("X2") + " " + bus4SendWord1[3].ToString("X2") + " "
                 + bus4SendWord2[0].ToString("X2") + " " + bus4SendWord2[1].ToString("X2") + " " + bus4SendWord2[2].ToString("X2") + " " + bus4SendWord2[3].ToString("X2") + " "
                 + bus4SendWord3[0].ToString("X2") + " " + bus4SendWord3[1].ToString("X2") + " " + bus4SendWord3[2].ToString("X2") + " " + bus4SendWord3[3].ToString("X2") + " "
                 + bus4SendWord4[0].ToString("X2") + " " + bus4SendWord4[1].ToString("X2") + " " + bus4SendWord4[2].ToString("X2") + " " + bus4SendWord4[3].ToString("X2");
-            tbBus4SendData.Text = s4;
+            tbBus4SendData.Text = bus4SendHex;
 
 
         }
