@@ -392,8 +392,7 @@ namespace LCM800
             buf[iBufCount++] = 0x55;
             // The frame leaves as upper-case hex text ending in "\r". For example, id 1, Cmd 0x10
             // and SendLen 0 give "FEFEFE68000110000000", then four CRC digits, then "55\r".
-            string sendStr = ByteToHexStr(buf, iBufCount);
-            return sendStr;
+            return ByteToHexStr(buf, iBufCount);
         }
 
         #endregion
