@@ -138,8 +138,8 @@ namespace LCM910
                         // is channel two, so channel one's check would keep waiting. The value is
                         // read again on every call, so this step polls until it matches or the
                         // time runs out.
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
-                        bool bChannelCompleteSignal = tmp2 == 1;
+                        int iPresentChannel = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
+                        bool bChannelCompleteSignal = iPresentChannel == 1;
                         if (bChannelCompleteSignal)
                         {
                             // The logged switching time is measured from the same send timestamp,
@@ -491,10 +491,10 @@ namespace LCM910
                 case 17:
                     if (strBeamSwitchTestPara.bEnableChannel2)
                     {
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
+                        int iPresentChannel = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         // Channel two matches when bits 6 to 9 read 2. Example: raw 0x080 gives
                         // (0x080 & 0x3C0) >> 6 = 2.
-                        bool bChannelCompleteSignal = tmp2 == 2;
+                        bool bChannelCompleteSignal = iPresentChannel == 2;
                         if (bChannelCompleteSignal)
                         {
                             // Unlike channel one, no switching time is logged here.
@@ -806,10 +806,10 @@ namespace LCM910
                 case 31:
                     if (strBeamSwitchTestPara.bEnableChannel3)
                     {
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
+                        int iPresentChannel = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         // Channel three matches when bits 6 to 9 read 3. Example: raw 0x0C0 gives
                         // (0x0C0 & 0x3C0) >> 6 = 3.
-                        bool bChannelCompleteSignal = tmp2 == 3;
+                        bool bChannelCompleteSignal = iPresentChannel == 3;
                         if (bChannelCompleteSignal)
                         {
                             logList.Add(DateTime.Now.ToString("[yyyy-MM-dd HH:mm:ss.fff]") + "步骤" + iBeamSwitchTestStep.ToString() + "-光闸通道三切换成功，当前实际光闸通道为光闸通道三");
@@ -1118,10 +1118,10 @@ namespace LCM910
                 case 45:
                     if (strBeamSwitchTestPara.bEnableChannel4)
                     {
-                        int tmp2 = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
+                        int iPresentChannel = (clsMainControl.GetBitParaValue(clsMainControl.GetCompleteID(59, 458881)) & 0x3C0) >> 6;
                         // Channel four matches when bits 6 to 9 read 4. Example: raw 0x100 gives
                         // (0x100 & 0x3C0) >> 6 = 4.
-                        bool bChannelCompleteSignal = tmp2 == 4;
+                        bool bChannelCompleteSignal = iPresentChannel == 4;
                         if (bChannelCompleteSignal)
                         {
                             logList.Add(DateTime.Now.ToString("[yyyy-MM-dd HH:mm:ss.fff]") + "步骤" + iBeamSwitchTestStep.ToString() + "-光闸通道四切换成功，当前实际光闸通道为光闸通道四");
