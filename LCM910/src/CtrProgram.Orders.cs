@@ -25,19 +25,19 @@ namespace LCM910
             for (int i = 0; i < this.selectedProgramInfo.orderList.Count<ORDER_INFO>(); i++)
             {
                 ListViewItem lvItem = new ListViewItem();
-                string str1 = "";
+                string strOrderName = "";
                 string str2 = "";
                 string str3 = "";
                 string str4 = "";
-                string str5 = "";
+                string strOrderSummary = "";
                 switch (this.selectedProgramInfo.orderList[i].orderType)
                 {
                     case ORDER_TYPE.ORDER_STOP:
-                        str1 = "STOP";
-                        str5 = "";
+                        strOrderName = "STOP";
+                        strOrderSummary = "";
                         break;
                     case ORDER_TYPE.ORDER_WAIT:
-                        str1 = "WAIT";
+                        strOrderName = "WAIT";
                         // Only wait types 1 to 5 get a summary; any other stored type leaves the
                         // parameter column empty.
                         switch (this.selectedProgramInfo.orderList[i].iPara1)
@@ -53,18 +53,18 @@ namespace LCM910
                                     // "Time:12ms".
                                     if (this.bProgramModeTimeUnit100MicroSecond)
                                     {
-                                        str5 = "Type:" + this.selectedProgramInfo.orderList[i].iPara1.ToString() + " Time:" + (this.selectedProgramInfo.orderList[i].iPara2 / 10).ToString() + "ms";
+                                        strOrderSummary = "Type:" + this.selectedProgramInfo.orderList[i].iPara1.ToString() + " Time:" + (this.selectedProgramInfo.orderList[i].iPara2 / 10).ToString() + "ms";
                                     }
                                     else
                                     {
-                                        str5 = "Type:" + this.selectedProgramInfo.orderList[i].iPara1.ToString() + " Time:" + this.selectedProgramInfo.orderList[i].iPara2.ToString() + "ms";
+                                        strOrderSummary = "Type:" + this.selectedProgramInfo.orderList[i].iPara1.ToString() + " Time:" + this.selectedProgramInfo.orderList[i].iPara2.ToString() + "ms";
                                     }
                                     break;
                                 }
                         }
                         break;
                     case ORDER_TYPE.ORDER_SPT:
-                        str1 = "SPT";
+                        strOrderName = "SPT";
                         // Same unit rule as WAIT: a stored 65000 shows as 6500 ms in the 100 µs
                         // mode and as 65000 ms otherwise.
                         if (this.bProgramModeTimeUnit100MicroSecond)
@@ -77,12 +77,12 @@ namespace LCM910
                         }
                         str3 = this.selectedProgramInfo.orderList[i].iPara2.ToString();
                         str4 = this.selectedProgramInfo.orderList[i].iPara3.ToString();
-                        str5 = "Time:" + str2 + "ms" +
+                        strOrderSummary = "Time:" + str2 + "ms" +
                             "  Power:" + str3 + "W" +
                             " PowerRing:" + str4 + "W";
                         break;
                     case ORDER_TYPE.ORDER_SPR:
-                        str1 = "SPR";
+                        strOrderName = "SPR";
 
                         // Speed is stored per 100 µs in this mode, so it is multiplied back to
                         // W/ms for display: a stored 2 shows as 20 W/ms.
@@ -95,32 +95,32 @@ namespace LCM910
                             str2 = this.selectedProgramInfo.orderList[i].iPara1.ToString();
                         }
                         str3 = this.selectedProgramInfo.orderList[i].iPara2.ToString();
-                        str5 = "Speed:" + str2 + "W/ms" +
+                        strOrderSummary = "Speed:" + str2 + "W/ms" +
                             "  Power:" + str3 + "W";
                         break;
                     case ORDER_TYPE.ORDER_GOTO:
-                        str1 = "GOTO";
+                        strOrderName = "GOTO";
                         str2 = this.selectedProgramInfo.orderList[i].iPara1.ToString();
                         str3 = this.selectedProgramInfo.orderList[i].iPara2.ToString();
                         // A positive iPara2 is a repeat count; the GOTO handlers store -1 and -2
                         // as type codes, and those show as the raw number after "Type:".
                         if (this.selectedProgramInfo.orderList[i].iPara2 > 0)
                         {
-                            str5 = "Lines:" + str2 +
+                            strOrderSummary = "Lines:" + str2 +
                             " Times:" + (str3 ?? "");
                         }
                         else
                         {
-                            str5 = "Lines:" + str2 +
+                            strOrderSummary = "Lines:" + str2 +
                             " Type:" + (str3 ?? "");
                         }
                         break;
                     case ORDER_TYPE.ORDER_OUT:
-                        str1 = "OUT";
-                        str5 = "";
+                        strOrderName = "OUT";
+                        strOrderSummary = "";
                         break;
                     case ORDER_TYPE.ORDER_EXTPOWER:
-                        str1 = "EXTPOWER";
+                        strOrderName = "EXTPOWER";
                         // Only mode 1 has a label; any other mode leaves the summary empty.
                         switch (this.selectedProgramInfo.orderList[i].iPara1)
                         {
@@ -130,14 +130,14 @@ namespace LCM910
                                     break;
                                 }
                         }
-                        str5 = str3;
+                        strOrderSummary = str3;
                         break;
                 }
                 // The row number is one-based and follows the rows already added, so it always
                 // matches the step's position in the list.
                 lvItem.SubItems[0].Text = (this.lvProcessDetail.Items.Count + 1).ToString();
-                lvItem.SubItems.Add(str1);
-                lvItem.SubItems.Add(str5);
+                lvItem.SubItems.Add(strOrderName);
+                lvItem.SubItems.Add(strOrderSummary);
                 this.lvProcessDetail.Items.Add(lvItem);
             }
             // Every handler sets iOrderID to Count + 1, but this loop overwrites it with the
