@@ -118,30 +118,30 @@ namespace LCM910
                 if (clsMainControl.CheckShortMsgResult(bShowMsg?2:0))
                 {
                     // The binary text is most-significant-bit first and padded to 32 characters,
-                    // so str1[31] is bit 0 and str1[30] is bit 1. Module n is therefore read from
+                    // so strModuleBits[31] is bit 0 and strModuleBits[30] is bit 1. Module n is therefore read from
                     // bit n. For example, iModuleTable = 6 (binary 110) enables modules 1 and 2.
                     // Bit 0 and bits 21 to 31 are ignored.
-                    string str1 = Convert.ToString(clsMainControl.RecShortMsgPara.iModuleTable, 2).PadLeft(32, '0');
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule1, str1[30]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule2, str1[29]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule3, str1[28]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule4, str1[27]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule5, str1[26]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule6, str1[25]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule7, str1[24]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule8, str1[23]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule9, str1[22]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule10, str1[21]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule11, str1[20]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule12, str1[19]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule13, str1[18]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule14, str1[17]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule15, str1[16]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule16, str1[15]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule17, str1[14]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule18, str1[13]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule19, str1[12]);
-                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule20, str1[11]);
+                    string strModuleBits = Convert.ToString(clsMainControl.RecShortMsgPara.iModuleTable, 2).PadLeft(32, '0');
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule1, strModuleBits[30]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule2, strModuleBits[29]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule3, strModuleBits[28]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule4, strModuleBits[27]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule5, strModuleBits[26]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule6, strModuleBits[25]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule7, strModuleBits[24]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule8, strModuleBits[23]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule9, strModuleBits[22]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule10, strModuleBits[21]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule11, strModuleBits[20]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule12, strModuleBits[19]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule13, strModuleBits[18]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule14, strModuleBits[17]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule15, strModuleBits[16]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule16, strModuleBits[15]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule17, strModuleBits[14]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule18, strModuleBits[13]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule19, strModuleBits[12]);
+                    clsMainControl.SetMyBtnState(this.myBtnEnableOpticalModule20, strModuleBits[11]);
                 }
                 else
                 {
@@ -157,58 +157,58 @@ namespace LCM910
 
         private void btnSetModuleState_Click(object sender, EventArgs e)
         {
-            string str1 = "";
+            string strModuleBits = "";
             byte[] arr2 = new byte[4];
             for (int i3 = 0; i3 < arr2.Count<byte>(); i3++)
             {
                 // Each byte is prepended, so arr2[0] ends up as the lowest 8 bits. All four bytes
                 // are zero, so this always yields 32 '0' characters, the width the index 30 - i3
                 // below relies on.
-                str1 = Convert.ToString(arr2[i3], 2).PadLeft(8, '0') + str1;
+                strModuleBits = Convert.ToString(arr2[i3], 2).PadLeft(8, '0') + strModuleBits;
             }
-            List<myButtonCheck> list4 = new List<myButtonCheck>();
-            list4.Add(this.myBtnEnableOpticalModule1);
-            list4.Add(this.myBtnEnableOpticalModule2);
-            list4.Add(this.myBtnEnableOpticalModule3);
-            list4.Add(this.myBtnEnableOpticalModule4);
-            list4.Add(this.myBtnEnableOpticalModule5);
-            list4.Add(this.myBtnEnableOpticalModule6);
-            list4.Add(this.myBtnEnableOpticalModule7);
-            list4.Add(this.myBtnEnableOpticalModule8);
-            list4.Add(this.myBtnEnableOpticalModule9);
-            list4.Add(this.myBtnEnableOpticalModule10);
-            list4.Add(this.myBtnEnableOpticalModule11);
-            list4.Add(this.myBtnEnableOpticalModule12);
-            list4.Add(this.myBtnEnableOpticalModule13);
-            list4.Add(this.myBtnEnableOpticalModule14);
-            list4.Add(this.myBtnEnableOpticalModule15);
-            list4.Add(this.myBtnEnableOpticalModule16);
-            list4.Add(this.myBtnEnableOpticalModule17);
-            list4.Add(this.myBtnEnableOpticalModule18);
-            list4.Add(this.myBtnEnableOpticalModule19);
-            list4.Add(this.myBtnEnableOpticalModule20);
-            for (int i3 = 0; i3 < list4.Count<myButtonCheck>(); i3++)
+            List<myButtonCheck> moduleButtons = new List<myButtonCheck>();
+            moduleButtons.Add(this.myBtnEnableOpticalModule1);
+            moduleButtons.Add(this.myBtnEnableOpticalModule2);
+            moduleButtons.Add(this.myBtnEnableOpticalModule3);
+            moduleButtons.Add(this.myBtnEnableOpticalModule4);
+            moduleButtons.Add(this.myBtnEnableOpticalModule5);
+            moduleButtons.Add(this.myBtnEnableOpticalModule6);
+            moduleButtons.Add(this.myBtnEnableOpticalModule7);
+            moduleButtons.Add(this.myBtnEnableOpticalModule8);
+            moduleButtons.Add(this.myBtnEnableOpticalModule9);
+            moduleButtons.Add(this.myBtnEnableOpticalModule10);
+            moduleButtons.Add(this.myBtnEnableOpticalModule11);
+            moduleButtons.Add(this.myBtnEnableOpticalModule12);
+            moduleButtons.Add(this.myBtnEnableOpticalModule13);
+            moduleButtons.Add(this.myBtnEnableOpticalModule14);
+            moduleButtons.Add(this.myBtnEnableOpticalModule15);
+            moduleButtons.Add(this.myBtnEnableOpticalModule16);
+            moduleButtons.Add(this.myBtnEnableOpticalModule17);
+            moduleButtons.Add(this.myBtnEnableOpticalModule18);
+            moduleButtons.Add(this.myBtnEnableOpticalModule19);
+            moduleButtons.Add(this.myBtnEnableOpticalModule20);
+            for (int i3 = 0; i3 < moduleButtons.Count<myButtonCheck>(); i3++)
             {
-                if (list4[i3].Checked)
+                if (moduleButtons[i3].Checked)
                 {
-                    char[] tmpChars = str1.ToCharArray();
+                    char[] tmpChars = strModuleBits.ToCharArray();
                     // Index 30 - i3 puts button i3+1 at bit i3+1, the same mapping ReadModuleState
                     // uses, so module 1 is bit 1 and module 20 is bit 20. For example, with
                     // modules 1 and 3 checked the string ends in "1010" and iModuleTable becomes
                     // 10. Bit 0 and bits 21 to 31 stay '0'. Change this together with the reader.
                     tmpChars[30 - i3] = '1';
-                    str1 = new string(tmpChars);
+                    strModuleBits = new string(tmpChars);
                 }
                 else
                 {
-                    char[] tmpChars = str1.ToCharArray();
+                    char[] tmpChars = strModuleBits.ToCharArray();
                     tmpChars[30 - i3] = '0';
-                    str1 = new string(tmpChars);
+                    strModuleBits = new string(tmpChars);
                 }
             }
             // The string is 32 characters with the top character always '0', so the value fits in
             // Int32 without going negative.
-            clsMainControl.SendShortMsgPara.iModuleTable = Convert.ToInt32(str1, 2);
+            clsMainControl.SendShortMsgPara.iModuleTable = Convert.ToInt32(strModuleBits, 2);
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SMT;
             clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(clsMainControl.ShortMsgType));
