@@ -88,8 +88,8 @@ namespace LCM910
         /// </summary>
         public static List<string> AutoGetCOM()
         {
-            List<string> list1 = new List<string>();
-            List<string> list2 = new List<string>();
+            List<string> deviceNames = new List<string>();
+            List<string> portNames = new List<string>();
             try
             {
                 using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("select * from Win32_PnPEntity"))
@@ -101,7 +101,7 @@ namespace LCM910
                         {
                             if (managementObject.Properties["Name"].Value.ToString().Contains("COM"))
                             {
-                                list1.Add(managementObject.Properties["Name"].Value.ToString());
+                                deviceNames.Add(managementObject.Properties["Name"].Value.ToString());
                             }
                         }
                     }
@@ -115,7 +115,7 @@ namespace LCM910
                 return null;
             }
 
-            string[] strArray = list1.ToArray();
+            string[] strArray = deviceNames.ToArray();
 
             foreach (string s in strArray)
             {
@@ -125,10 +125,10 @@ namespace LCM910
                 {
                     // This keeps the text between the first '(' and the first ')'. For example,
                     // "USB Serial Port (COM3)" gives "COM3".
-                    list2.Add(s.Substring(s.IndexOf('(') + 1, s.IndexOf(')') - s.IndexOf('(') - 1));
+                    portNames.Add(s.Substring(s.IndexOf('(') + 1, s.IndexOf(')') - s.IndexOf('(') - 1));
                 }
             }
-            return list2;
+            return portNames;
         }
 
         public static void StartReadPowerMeterData()
