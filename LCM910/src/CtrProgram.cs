@@ -438,7 +438,7 @@ namespace LCM910
             }
 
             //读取工序列表
-            string sCmd = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (byte)COMMAND.READ_PROGRAM_LIST, null,0);
+            string sCmd = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), COMMAND.READ_PROGRAM_LIST, null,0);
             // The flag must be cleared before sending so that a reply to an earlier request is not
             // taken as this one; this method only ever reads it.
             clsMainControl.bMasterRecReadProgramList = false;
@@ -613,7 +613,7 @@ namespace LCM910
                             msg[9] =byt[2];
                             msg[10] = byt[1];
                             msg[11] = byt[0];
-                            string sCmd = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), (byte)COMMAND.READ_PROGRAM, msg,  msg.Count());
+                            string sCmd = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), COMMAND.READ_PROGRAM, msg,  msg.Count());
                             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sCmd));
                             // Each batch is followed by a 100 ms pause on the UI thread, so 200
                             // commands (5 requests) block the screen for about half a second
