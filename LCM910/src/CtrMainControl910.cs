@@ -849,7 +849,7 @@ namespace LCM910
         {
             cbxProgramID.Items.Clear();//下拉id列表
             clsMainControl.InitProgramList();
-            string sAddr = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 117, null, 0);
+            string sAddr = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), COMMAND.READ_PROGRAM_LIST, null, 0);
 
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sAddr));
@@ -953,7 +953,7 @@ namespace LCM910
         {
             cbxProgramID.Items.Clear();//下拉id列表
             clsMainControl.InitProgramList();
-            string sAddr = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 117, null, 0);
+            string sAddr = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), COMMAND.READ_PROGRAM_LIST, null, 0);
 
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sAddr));

@@ -939,7 +939,7 @@ namespace LCM910
             this.cbxProgramID.Items.Clear();
 
             clsMainControl.InitProgramList();
-            string strAscCodeSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 117, null, 0);
+            string strAscCodeSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), COMMAND.READ_PROGRAM_LIST, null, 0);
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strAscCodeSend));
 
@@ -1061,7 +1061,7 @@ namespace LCM910
             this.cbxProgramID.Items.Clear();
 
             clsMainControl.InitProgramList();
-            string strAscCodeSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 117, null, 0);
+            string strAscCodeSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), COMMAND.READ_PROGRAM_LIST, null, 0);
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strAscCodeSend));
 
