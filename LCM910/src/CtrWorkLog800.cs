@@ -199,11 +199,11 @@ namespace LCM910
                         Directory.CreateDirectory(Application.StartupPath + "\\Log_LCM910\\" + cbxYear.Text + "\\" + cbxMonth.Text);
                     }
 
-                    string str2 = Application.StartupPath + "\\Log_LCM910\\" + cbxYear.Text + "\\" + cbxMonth.Text + "\\" + logselect[i];
+                    string logFilePath = Application.StartupPath + "\\Log_LCM910\\" + cbxYear.Text + "\\" + cbxMonth.Text + "\\" + logselect[i];
                     // Trailing separators are trimmed so that appending exactly one separator
                     // above gives a single, comparable boundary.
                     string logDir = Path.GetFullPath(Application.StartupPath + "\\Log_LCM910\\" + cbxYear.Text + "\\" + cbxMonth.Text).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
-                    string fullPath = Path.GetFullPath(str2);
+                    string fullPath = Path.GetFullPath(logFilePath);
                     // A listed name that resolves outside this month's folder, or to the folder
                     // itself, is skipped and its streams are closed. The separator is appended so
                     // a sibling folder sharing a prefix does not match: folder "…\1" must not
