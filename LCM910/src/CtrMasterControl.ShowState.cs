@@ -318,15 +318,15 @@ namespace LCM910
             tbVoltageCorrect.Text = clsMainControl.GetParaValue(62, 0x6000F);
             tbVoltageCorrectRing.Text = clsMainControl.GetParaValue(62, 0x6800F);
             tbAnalogResolution.Text = clsMainControl.GetParaValue(62, 0x6001E);
-            string temp = clsMainControl.GetParaValue(62, 0x4001D);
-            int cbx_temp = 0;
+            string strNetSpeed = clsMainControl.GetParaValue(62, 0x4001D);
+            int iNetSpeedIndex = 0;
             // Only 0, 1 and 2 select an entry. Text that does not parse, and any other number,
             // clears the selection with -1, so a wrong entry is never shown.
-            if (int.TryParse(temp, out cbx_temp))
+            if (int.TryParse(strNetSpeed, out iNetSpeedIndex))
             {
-                if (cbx_temp <= 2 & cbx_temp >= 0)
+                if (iNetSpeedIndex <= 2 & iNetSpeedIndex >= 0)
                 {
-                    cbxNetSpeed.SelectedIndex = cbx_temp;
+                    cbxNetSpeed.SelectedIndex = iNetSpeedIndex;
                 }
                 else
                 {
