@@ -206,8 +206,7 @@ namespace LCM910
                     sendStr = msgType.ToString() + "\r";
                     break;
             }
-            byte[] Data = Encoding.ASCII.GetBytes(sendStr);
-            return Data;
+            return Encoding.ASCII.GetBytes(sendStr);
         }
 
         public static bool ReadShortMsgRec(string recMsg)
@@ -551,8 +550,7 @@ namespace LCM910
             SendBuff[index++] = 0x55;
 
             // index is always 13 or more here, so the returned text always ends with "\r".
-            string returnStr = ByteToHexStr(SendBuff, index);
-            return returnStr;
+            return ByteToHexStr(SendBuff, index);
         }
 
         /// <summary>
