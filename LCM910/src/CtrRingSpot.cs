@@ -249,11 +249,11 @@ namespace LCM910
                 // Labels go at quarters of the span from min to max. For example, max 4000 gives
                 // 0, 1000, 2000, 3000 and 4000. Moving left 5 px per digit roughly right-aligns
                 // them at x = 25, next to the axis at 40.
-                g_Bmp2.DrawString(min.ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point((int)(25 - min.ToString().Length * 5), (int)(height - 20 - 0 * (height - 60) / 4 - 7)));
-                g_Bmp2.DrawString((min + (max - min) * 1 / 4).ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point((int)(25 - (min + (max - min) * 1 / 4).ToString().Length * 5), (int)(height - 20 - (height - 60) * 1 / 4 - 7)));
-                g_Bmp2.DrawString((min + (max - min) * 2 / 4).ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point((int)(25 - (min + (max - min) * 2 / 4).ToString().Length * 5), (int)(height - 20 - (height - 60) * 2 / 4 - 7)));
-                g_Bmp2.DrawString((min + (max - min) * 3 / 4).ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point((int)(25 - (min + (max - min) * 3 / 4).ToString().Length * 5), (int)(height - 20 - (height - 60) * 3 / 4 - 7)));
-                g_Bmp2.DrawString(max.ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point((int)(25 - max.ToString().Length * 5), (int)(height - 20 - (height - 60) * 4 / 4 - 7)));
+                g_Bmp2.DrawString(min.ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point(25 - min.ToString().Length * 5, height - 20 - 0 * (height - 60) / 4 - 7));
+                g_Bmp2.DrawString((min + (max - min) * 1 / 4).ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point(25 - (min + (max - min) * 1 / 4).ToString().Length * 5, height - 20 - (height - 60) * 1 / 4 - 7));
+                g_Bmp2.DrawString((min + (max - min) * 2 / 4).ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point(25 - (min + (max - min) * 2 / 4).ToString().Length * 5, height - 20 - (height - 60) * 2 / 4 - 7));
+                g_Bmp2.DrawString((min + (max - min) * 3 / 4).ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point(25 - (min + (max - min) * 3 / 4).ToString().Length * 5, height - 20 - (height - 60) * 3 / 4 - 7));
+                g_Bmp2.DrawString(max.ToString(), new System.Drawing.Font("宋体", 10), new SolidBrush(Color.Black), new Point(25 - max.ToString().Length * 5, height - 20 - (height - 60) * 4 / 4 - 7));
 
                 Color cl1 = Color.FromArgb(242, 72, 55);
                 Brush br1 = new SolidBrush(cl1);
