@@ -35,13 +35,13 @@ namespace GalmeBex
                                 writer = new System.IO.StreamWriter(saveFile.FileName, false);
                                 for (int j = 0; j < clsMainControl.ManualReadParaList.Count(); j++)
                                 {
-                                    byte[] aaa = clsMainControl.ManualReadParaList[j];
+                                    byte[] addressBytes = clsMainControl.ManualReadParaList[j];
                                     // Packs the four address bytes big-endian into one key. For
                                     // example, bytes 00 07 00 80 give 0x00070080 = 458880. A first
                                     // byte of 0x80 or more wraps to a negative int in the default
                                     // unchecked context. btnSetAllPara_Click builds its key with
                                     // the same formula.
-                                    int cmdAndIndex = aaa[0] * 16777216 + aaa[1] * 65536 + aaa[2] * 256 + aaa[3];
+                                    int cmdAndIndex = addressBytes[0] * 16777216 + addressBytes[1] * 65536 + addressBytes[2] * 256 + addressBytes[3];
                                     // Addresses with no entry in CurrentValue are skipped, so the
                                     // file can have fewer lines than ManualReadParaList.
                                     if (clsMainControl.CurrentValue.ContainsKey(cmdAndIndex))
