@@ -190,20 +190,20 @@ namespace GalmeBex
                     float s;
                     float s2;
 
-                    bool boo = false;
-                    bool boo2 = false;
+                    bool textParses = false;
+                    bool textWithKeyParses = false;
 
-                    boo = float.TryParse(((TextBox)sender).Text, out s2);
-                    boo2 = float.TryParse(((TextBox)sender).Text +e.KeyChar.ToString(), out s);
+                    textParses = float.TryParse(((TextBox)sender).Text, out s2);
+                    textWithKeyParses = float.TryParse(((TextBox)sender).Text +e.KeyChar.ToString(), out s);
 
                     
 
                     // Rejects the dot when the current text parses but the text with the dot added
                     // does not. For example, "1.5" followed by '.' is refused, while "12" becomes
                     // "12.", which parses.
-                    if (!boo2)
+                    if (!textWithKeyParses)
                     {
-                        if (boo)
+                        if (textParses)
                         {
                             e.Handled = true;
                         }
