@@ -1044,18 +1044,18 @@ namespace GalmeBex
                                         {
                                             selectedProgramInfo.orderList = new List<ORDER_INFO>();
                                             int[] allKeys = clsMainControl.CurrentValue.Keys.ToArray<int>();
-                                            foreach (int a in allKeys)
+                                            foreach (int key in allKeys)
                                             {
                                                 // Only keys from 0x04300200 up to but not including
                                                 // 0x043002FA are point addresses, which is 250
                                                 // slots. The point index is the key minus the base,
                                                 // so 0x04300203 becomes 3.
-                                                if (a >= 0x04300200 && a < 0x043002FA)
+                                                if (key >= 0x04300200 && key < 0x043002FA)
                                                 {
                                                     uint iPara;
-                                                    iPara = Convert.ToUInt32(UIHelper.GetParaValue(a));
+                                                    iPara = Convert.ToUInt32(UIHelper.GetParaValue(key));
                                                     ORDER_INFO order = new ORDER_INFO();
-                                                    order.iOrderID = a - 0x04300200;
+                                                    order.iOrderID = key - 0x04300200;
                                                     // Unpacks the value packed in btnSet_Click: the low
                                                     // byte is the power and the upper 16 bits are the
                                                     // time. 0x04B00032 gives power 50 and time 1200.
