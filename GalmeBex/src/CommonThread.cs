@@ -447,12 +447,12 @@ namespace GalmeBex
                         break;
                     case (byte)CMD.读激光器激光头型号:
                         {
-                            byte[] bytSN = new byte[recByt.Count() - 13];
-                            for (int j = 0; j < bytSN.Count(); j++)
+                            byte[] bytModel = new byte[recByt.Count() - 13];
+                            for (int j = 0; j < bytModel.Count(); j++)
                             {
-                                bytSN[j] = recByt[10 + j];
+                                bytModel[j] = recByt[10 + j];
                             }
-                            clsMainControl.sLaserModel = Encoding.Default.GetString(bytSN);
+                            clsMainControl.sLaserModel = Encoding.Default.GetString(bytModel);
                             clsMainControl.bRecReadLaserModel = true;
 
                         }
