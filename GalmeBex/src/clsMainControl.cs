@@ -373,55 +373,55 @@ namespace GalmeBex
                 // added four times.
                 struct_AutoReadPara autoRead = new struct_AutoReadPara();
                 autoRead.autoReadType = AUTO_READ_TYPE.TYPE1;
-                List<byte[]> list2 = new List<byte[]>();
+                List<byte[]> paraList = new List<byte[]>();
                 byte[] compCommAddress = new byte[4];
                 //主控状态和通信参数信息
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393390));//当前时间（手动下发）
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393390));//当前时间（手动下发）
                 // Register ids in this method are written in decimal, while the XML gives them in
                 // hex. For example, 393390 equals 0x600AE.
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393377));//电压(负载电压)
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393380));//电流(负载电流)
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393378));//CPU温度
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393379));//箱体温度
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 262166));//系统状态
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 262280));//工作状态
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 262279));//激光器使用时间
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393377));//电压(负载电压)
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393380));//电流(负载电流)
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393378));//CPU温度
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393379));//箱体温度
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 262166));//系统状态
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 262280));//工作状态
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 262279));//激光器使用时间
                 // The auto registers from the file follow the fixed ones in every one of the four
                 // groups, so they are polled whichever group is active.
                 for (int i = 0; i < AutoReadConstParaList.Count(); i++)
                 {
-                    list2.Add(AutoReadConstParaList[i]);
+                    paraList.Add(AutoReadConstParaList[i]);
                 }
-                autoRead.paraList = list2;
+                autoRead.paraList = paraList;
                 autoReadParaList.Add(autoRead);
                 // Groups are added in the order TYPE1, TYPE4, TYPE2, TYPE3, which is not numeric
                 // order.
                 autoRead.autoReadType = AUTO_READ_TYPE.TYPE4;
                 // A fresh list, not Clear(), so the group already added keeps its own entries.
-                // Clearing list2 would empty that group as well.
-                list2 = new List<byte[]>();
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393360));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393361));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393362));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393363));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393376));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393264));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393242));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393248));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393249));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393250));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393251));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393381));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393237));
-                list2.Add(DataHelper.GetSingleReadBuffer(0x30, 393243));
+                // Clearing paraList would empty that group as well.
+                paraList = new List<byte[]>();
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393360));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393361));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393362));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393363));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393376));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393264));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393242));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393248));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393249));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393250));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393251));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393381));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393237));
+                paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 393243));
                 for (int i = 0; i < AutoReadConstParaList.Count(); i++)
                 {
-                    list2.Add(AutoReadConstParaList[i]);
+                    paraList.Add(AutoReadConstParaList[i]);
                 }
-                autoRead.paraList = list2;
+                autoRead.paraList = paraList;
                 autoReadParaList.Add(autoRead);
                 autoRead.autoReadType = AUTO_READ_TYPE.TYPE2;
-                list2 = new List<byte[]>();
+                paraList = new List<byte[]>();
                 // Enum.GetValues returns members sorted by numeric value, not by declaration
                 // order. Every POWER_ID whose name starts with "ACDC" (case-sensitive) is read
                 // from master 0x20, so renaming a member moves it between groups.
@@ -429,31 +429,31 @@ namespace GalmeBex
                 {
                     if (power_id_ACDC.ToString().StartsWith("ACDC"))
                     {
-                        list2.Add(DataHelper.GetSingleReadBuffer(0x20, (int)power_id_ACDC));
+                        paraList.Add(DataHelper.GetSingleReadBuffer(0x20, (int)power_id_ACDC));
                     }
                 }              
                 for (int i = 0; i < AutoReadConstParaList.Count(); i++)
                 {
-                    list2.Add(AutoReadConstParaList[i]);
+                    paraList.Add(AutoReadConstParaList[i]);
                 }
-                autoRead.paraList = list2;
+                autoRead.paraList = paraList;
                 autoReadParaList.Add(autoRead);
                 autoRead.autoReadType = AUTO_READ_TYPE.TYPE3;
-                list2 = new List<byte[]>();
+                paraList = new List<byte[]>();
                 // Same rule for names starting with "DCDC". A member whose name has neither prefix
                 // is not polled in either power group.
                 foreach (POWER_ID power_id_DCDC in Enum.GetValues(typeof(POWER_ID)))
                 {
                     if (power_id_DCDC.ToString().StartsWith("DCDC"))
                     {
-                        list2.Add(DataHelper.GetSingleReadBuffer(0x20, (int)power_id_DCDC));
+                        paraList.Add(DataHelper.GetSingleReadBuffer(0x20, (int)power_id_DCDC));
                     }
                 }               
                 for (int i = 0; i < AutoReadConstParaList.Count(); i++)
                 {
-                    list2.Add(AutoReadConstParaList[i]);
+                    paraList.Add(AutoReadConstParaList[i]);
                 }
-                autoRead.paraList = list2;
+                autoRead.paraList = paraList;
                 autoReadParaList.Add(autoRead);
             }
         }
