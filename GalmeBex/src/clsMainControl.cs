@@ -473,12 +473,12 @@ namespace GalmeBex
             // keys must exist.
             password = cfa.AppSettings.Settings["Password"].Value;
 
-            string language2 = cfa.AppSettings.Settings["Language"].Value;//语言
+            string languageSetting = cfa.AppSettings.Settings["Language"].Value;//语言
             try
             {
                 // The match is exact and case-sensitive: "en", "English" or an empty value all
                 // fall back to CH.
-                switch (language2)
+                switch (languageSetting)
                 {
                     case "CH":
                         language = LANGUAGE.CH;
