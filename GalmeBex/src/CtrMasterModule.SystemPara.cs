@@ -148,7 +148,7 @@ namespace GalmeBex
 
         private void btnReadLaserModel_Click(object sender, EventArgs e)
         {
-            string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, 63, null, 0);
+            string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.ReadLaserModel, null, 0);
             UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
             clsMainControl.bRecReadLaserModel = false;
             // This polls for up to about 1 s (100 × 10 ms) on the UI thread. The form does not
@@ -179,7 +179,7 @@ namespace GalmeBex
                 // bytes that depend on the PC's locale. The byte count, not the character count,
                 // is sent as the length.
                 byte[] protocolNewData = Encoding.Default.GetBytes(tbLaserModel.Text.Trim());
-                string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, 64, protocolNewData, protocolNewData.Count());
+                string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.SetLaserModel, protocolNewData, protocolNewData.Count());
                 // The flag is cleared before sending, so a reply that arrives at once is not wiped
                 // out.
                 clsMainControl.bRecSetModel = false;
@@ -253,7 +253,7 @@ namespace GalmeBex
 
         private void btnResetLaserUseTime_Click(object sender, EventArgs e)
         {
-            string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, 112, null, 0);
+            string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.ClearLaserWorkTime, null, 0);
             clsMainControl.bRecClearLaserWorkTime = false;
             UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
 
@@ -317,7 +317,7 @@ namespace GalmeBex
                 data[6] = emissionList[1];
                 data[7] = emissionList[0];
 
-                string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, 105, data, data.Count());
+                string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.SetLaserWorkTime, data, data.Count());
                 clsMainControl.bRecSetLaserWorkTime = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
 
@@ -542,7 +542,7 @@ namespace GalmeBex
 
         private void btnClearFiberBrokeAlarm_Click(object sender, EventArgs e)
         {
-            string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, 118, null, 0);
+            string sendStr = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.ClearFiberBreakAlarm, null, 0);
             clsMainControl.bMasterRecClearFiberAlarm = false;
             UDPHelper.Send(Encoding.UTF7.GetBytes(sendStr));
 

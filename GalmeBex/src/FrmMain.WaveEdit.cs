@@ -222,7 +222,7 @@ namespace GalmeBex
         {
             // Command 116 is sent with no payload, so the laser stores the waveform it already
             // holds.
-            string comm = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 116, null, 0);
+            string comm = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, (byte)ORDER.SaveWave, null, 0);
             clsMainControl.SaveWave = false;
             UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
             // Waits at most 100 × 10 ms, about one second, before reporting failure. The window

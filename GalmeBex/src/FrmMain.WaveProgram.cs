@@ -25,7 +25,7 @@ namespace GalmeBex
             // Reads the fault log in two stages. A first request with (0, 0) makes the device
             // report how many entries it holds in iFaultCount. The entries are then fetched five
             // at a time.
-            string str = DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x71, DataHelper.GetReadFaultByts(0, 0), DataHelper.GetReadFaultByts(0, 0).Count());
+            string str = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.ReadFaultRecord, DataHelper.GetReadFaultByts(0, 0), DataHelper.GetReadFaultByts(0, 0).Count());
             // The flag is cleared before sending so that the wait below reacts only to a reply to
             // this request. Code outside this method sets it once the reply has been parsed.
             clsMainControl.bReadFault = false;
@@ -48,7 +48,7 @@ namespace GalmeBex
                         // and 2.
                         for (int j = 0; j < Math.Ceiling((double)clsMainControl.iFaultCount / (double)5); j++)
                         {
-                            str = DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x71, DataHelper.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)), DataHelper.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)).Count());
+                            str = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.ReadFaultRecord, DataHelper.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)), DataHelper.GetReadFaultByts(5 * j, Math.Min(5, clsMainControl.iFaultCount - 5 * j)).Count());
                             clsMainControl.bReadFault = false;
                             // Cleared for every page so that faultList holds only that page's
                             // entries.
@@ -106,7 +106,7 @@ namespace GalmeBex
         {
             // The clear command carries no payload, and success is signalled through bClearFault
             // within about 1 s.
-            string str = DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x72, null, 0);
+            string str = DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.ClearFaultRecord, null, 0);
             clsMainControl.bClearFault = false;
             UDPHelper.Send(Encoding.UTF7.GetBytes(str));
             for (int i = 0; i < 100; i++)
@@ -904,7 +904,7 @@ namespace GalmeBex
                 clsMainControl.InitSetParaResultList();
                 clsMainControl.InitSetParaList();
 
-                string str = (DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x32, bufferPara, buffCount));
+                string str = (DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.SetPara, bufferPara, buffCount));
                 UDPHelper.Send(Encoding.UTF7.GetBytes(str));
 
                 // Polls 12 times at 100 ms, about 1.2 s, on the UI thread. A refusal is reported
@@ -1104,7 +1104,7 @@ namespace GalmeBex
         {
             // The format command also carries no payload, and the wait is the same 100 × 10 ms as
             // when clearing faults.
-            string str = (DataHelper.GetSendComm(clsMainControl.iCommAddress, 0x73, null, 0));
+            string str = (DataHelper.GetSendComm(clsMainControl.iCommAddress, (byte)ORDER.FormatWave, null, 0));
             clsMainControl.FormatWave = false;
             UDPHelper.Send(Encoding.UTF7.GetBytes(str));
             for (int i = 0; i < 100; i++)
