@@ -324,19 +324,19 @@ namespace GalmeBex
                                         // The result byte of each entry maps to a DATATYPE: 0x80
                                         // to 0x83 name specific ones, and any other value counts
                                         // as the current setting.
-                                        if (recByt[10 + j * 4] == 0x80)
+                                        if (recByt[10 + j * 4] == (byte)DATATYPE.查询与当前设置)
                                         {
                                             dataMsg.recSetDataType = (byte)DATATYPE.查询与当前设置;
                                         }
-                                        else if (recByt[10 + j * 4] == 0x81)
+                                        else if (recByt[10 + j * 4] == (byte)DATATYPE.设为最大值)
                                         {
                                             dataMsg.recSetDataType = (byte)DATATYPE.设为最大值;
                                         }
-                                        else if (recByt[10 + j * 4] == 0x82)
+                                        else if (recByt[10 + j * 4] == (byte)DATATYPE.降低100mA)
                                         {
                                             dataMsg.recSetDataType = (byte)DATATYPE.降低100mA;
                                         }
-                                        else if (recByt[10 + j * 4] == 0x83)
+                                        else if (recByt[10 + j * 4] == (byte)DATATYPE.降低10mA)
                                         {
                                             dataMsg.recSetDataType = (byte)DATATYPE.降低10mA;
                                         }
