@@ -13,7 +13,7 @@ namespace LCM910
         [STAThread]
         static void Main(string[] args)
         {
-            Culture.LoadSetting();
+            DLL.Culture.LoadSetting();
             // Both the address and the model must be given; with only one argument nothing here is
             // applied.
             if(args.Length > 1)

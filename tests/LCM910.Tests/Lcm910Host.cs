@@ -50,7 +50,7 @@ namespace LCM910.Tests
         {
             return new UiHost(() =>
             {
-                Culture.LoadSetting();
+                DLL.Culture.LoadSetting();
                 clsMainControl.bAutoCheckSoftType = false;
                 clsMainControl.sLaserIP = "127.0.0.1";
                 clsMainControl.laserType = model;
