@@ -68,7 +68,7 @@ namespace LCM910
             try
             {
                 string str = "";
-                str = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text;
+                str = "ftp://" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text;
                 reqCpuFTP = (FtpWebRequest)WebRequest.Create(new Uri(str));
                 reqCpuFTP.UseBinary = true;
                 reqCpuFTP.Credentials = new NetworkCredential("ftpuser", "FTP_PASSWORD");
@@ -109,7 +109,7 @@ namespace LCM910
             try
             {
                 string str = "";
-                str = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text;
+                str = "ftp://" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text;
                 reqCpuFTP = (FtpWebRequest)WebRequest.Create(new Uri(str));
                 reqCpuFTP.UseBinary = true;
                 reqCpuFTP.Credentials = new NetworkCredential("ftpuser", "FTP_PASSWORD");
@@ -173,11 +173,11 @@ namespace LCM910
                     //下载RunData数据
                     if (logselect[i].Contains("run"))
                     {
-                        str = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + logselect[i];
+                        str = "ftp://" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + logselect[i];
                     }
                     else//下载Event数据
                     {
-                        str = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + logselect[i];
+                        str = "ftp://" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text + "/" + logselect[i];
                     }
                     // No Method is set, so the request uses the FtpWebRequest default,
                     // DownloadFile.
@@ -269,7 +269,7 @@ namespace LCM910
             try
             {
                 Stream ftpStream = null;
-                string strfault = "ftp://ftpuser:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event_alarm.txt";
+                string strfault = "ftp://" + clsMainControl.sLaserIP + "/event_alarm.txt";
                 FtpWebRequest reqCpuFTP = (FtpWebRequest)WebRequest.Create(strfault);
                 reqCpuFTP.Method = WebRequestMethods.Ftp.DownloadFile; //下载
                 reqCpuFTP.Credentials = new NetworkCredential("ftpuser", "FTP_PASSWORD");
