@@ -312,7 +312,8 @@ namespace LCM4000
         private void OperateRecBuffer(int operateID)
         {
             #region      // 这里增加线程锁，防止数据接收的过程中被处理
-            lock (lockObject)          // lock 确保了这个 块 中的代码，在任一给定的时间，只可由一个线程执行。
+            // Readers take the same lock on recByteList to check, copy and clear it.
+            lock (recByteList)          // lock 确保了这个 块 中的代码，在任一给定的时间，只可由一个线程执行。
             {
                 #endregion 
                 if (operateID == 0)

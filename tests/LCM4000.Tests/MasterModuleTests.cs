@@ -253,6 +253,37 @@ namespace LCM4000.Tests
         }
 
         [Fact]
+        public void TheMetersReplyWaitsWhileAReaderHoldsTheReceiveList()
+        {
+            const string port = "/dev/ttyUSB8";
+            Assert.False(File.Exists(port), port + " exists");
+            var meter = Process.Start(new ProcessStartInfo("bash", "powermeter.sh " + port + " 1234.6")
+                { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+            MySerialPort sp = null;
+            try
+            {
+                Assert.True(fx.Ui.WaitUntil(() => File.Exists(port), 5));
+                sp = new MySerialPort(port, 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 50, false);
+                Assert.True(sp.isPortOpen);
+                // the power thread checks, copies and clears the list under its lock: no byte may come in meanwhile
+                lock (sp.recByteList)
+                {
+                    sp.SendDataByPort(System.Text.Encoding.Default.GetBytes("$SP\r"));
+                    System.Threading.Thread.Sleep(600);
+                    Assert.Empty(sp.recByteList);
+                }
+                Assert.True(fx.Ui.WaitUntil(() => { lock (sp.recByteList) return sp.recByteList.Count == 11; }, 5));
+            }
+            finally
+            {
+                sp?.Close();
+                if (!meter.HasExited)
+                    meter.Kill();
+                File.Delete(port);
+            }
+        }
+
+        [Fact]
         public void CommDataIsSavedToTheDataLogWhileSwitchedOn()
         {
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "LogData");
