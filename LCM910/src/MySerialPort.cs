@@ -318,7 +318,8 @@ namespace LCM910
         /// <param name="operateID">数据字节长度</param>
         private void OperateRecBuffer(int operateID)
         {
-            lock (lockObject)
+            // Readers take the same lock on recByteList to check, copy and clear it.
+            lock (recByteList)
             {
                 if (operateID == 0)
                 {
