@@ -257,6 +257,7 @@ namespace LCM910
         {
             try
             {
+                lock (sendDataList)
                 for (int i = sendDataList.Count() - 1; i >= 0; i--)
                 {
                     sp.Write(sendDataList[i].sendByts, 0, sendDataList[i].sendByts.Count());
@@ -281,6 +282,7 @@ namespace LCM910
             {
                 SendData sendData;
                 sendData.sendByts = sendByts;
+                lock (sendDataList)
                 sendDataList.Add(sendData);
             }
         }
