@@ -1330,10 +1330,10 @@ namespace LCM800
             if (!float.TryParse(corr, out Correct))
                 Correct = 0.00f;
 
-            // Dividing by 100 and multiplying by 100 cancel out. The result is the value plus the
-            // correction, rounded to two decimals through the "f2" string. For example, 10 + 2.5
+            // Multiplying by 100 and then dividing by 100 cancel out. The result is the value plus
+            // the correction, rounded to two decimals through the "f2" string. For example, 10 + 2.5
             // gives 12.5.
-            test = ((RxPower + Correct) / 100) * 100;
+            test = (RxPower + Correct) * 100;
             Rx_Power = test / 100;
             TestDouble = Rx_Power.ToString("f2");
             return (float)Math.Round(Convert.ToDouble(TestDouble), 2);
