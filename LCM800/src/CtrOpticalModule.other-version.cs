@@ -536,13 +536,13 @@ namespace LCM800
                     this.pbAlarmMCP2.Image = Properties.Resources.Grey;
                 }
 
-                // The MCP3 alarm is drawn on the pbAlarmMCP2 lamp, so it overwrites the MCP2
-                // result just computed above.
+                // The MCP3 alarm is drawn on the pbAlarmMCP2 lamp too; a clear MCP3 alarm greys
+                // the lamp only when the MCP2 alarm above is clear as well.
                 if (opticalModuleData.AmplifierAlarm.MCP3Alarm == 0x01) //MCP3告警
                 {
                     this.pbAlarmMCP2.Image = Properties.Resources.Red;
                 }
-                else
+                else if (opticalModuleData.AmplifierAlarm.MCP2Alarm != 0x01)
                 {
                     this.pbAlarmMCP2.Image = Properties.Resources.Grey;
                 }
