@@ -14,7 +14,10 @@ namespace GalmeBex
     public class CommonThread
     {
         Thread SendThread;
-        Thread ReceiveThread;
+        /// <summary>
+        /// Static, so one receive thread serves every instance and every InitComm call.
+        /// </summary>
+        static Thread ReceiveThread;
         Thread AnalyseThread;
         /// <summary>
         /// Static, so every instance and caller shares one outgoing queue.
@@ -172,13 +175,18 @@ namespace GalmeBex
             try
             {
                 // A failure here is swallowed. The sending loop keeps running and retries after
-                // the next timeout.
+                // the next timeout. The client it replaces is closed, which frees the receive
+                // thread blocked on it to read the new one.
+                UdpClient oldClient = UDPHelper.udpClient;
                 UDPHelper.udpClient = new UdpClient(IP, port);
+                if (oldClient != null) oldClient.Close();
             }
             catch
             {
             }
 
+            // The receive thread always reads the current client, so a new one starts only when none is alive.
+            if (ReceiveThread != null && ReceiveThread.IsAlive) return;
 
             ReceiveThread = new Thread(() =>
             {
