@@ -1087,6 +1087,7 @@ namespace GalmeBex
                             }
                             Thread.Sleep(100);
                         }
+                        break;
                     }
                     Thread.Sleep(10);
                 }
