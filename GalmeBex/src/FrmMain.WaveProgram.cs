@@ -1048,9 +1048,11 @@ namespace GalmeBex
                                             {
                                                 // Only keys from 0x04300200 up to but not including
                                                 // 0x043002FA are point addresses, which is 250
-                                                // slots. The point index is the key minus the base,
-                                                // so 0x04300203 becomes 3.
-                                                if (key >= 0x04300200 && key < 0x043002FA)
+                                                // slots, and of those only this program's count;
+                                                // keys left by a longer program are skipped. The
+                                                // point index is the key minus the base, so
+                                                // 0x04300203 becomes 3.
+                                                if (key >= 0x04300200 && key < 0x043002FA && key < 0x04300200 + selectedProgramInfo.iOrderCount)
                                                 {
                                                     uint iPara;
                                                     iPara = Convert.ToUInt32(UIHelper.GetParaValue(key));

@@ -235,6 +235,55 @@ namespace GalmeBex.Tests
             Assert.Equal("存储成功", w.Message());
         }
 
+        /// <summary>Empties the wave editor through its Clear button (the other wave tests start from an empty editor).</summary>
+        private void ClearWave()
+        {
+            var f = (FrmMain)w.Host.Form;
+            w.On(f, () => f.selectedProgramInfo.orderList = new System.Collections.Generic.List<CymeBex.ORDER_INFO>());
+            w.Click("btnProcessClear");
+            Assert.True(w.Host.WaitUntil(() => w.Find<ListView>("lvProcessDetail").Items.Count == 0));
+        }
+
+        /// <summary>Starts an empty wave 7 (saved by no other test) and adds the given time/power points through the editor.</summary>
+        private ListView NewWave(params string[] points)
+        {
+            var f = (FrmMain)w.Host.Form;
+            w.On(f, () => w.Find<TextBox>("txtCurrentWave").Text = "7");
+            ClearWave();
+            w.On(f, () =>
+            {
+                w.Find<TextBox>("txtTotalWave").Text = "1";
+                w.Find<TextBox>("txtWaveRepeat").Text = "1";
+                w.Find<TextBox>("txtWaveInterval").Text = "10";
+            });
+            foreach (var p in points)
+            {
+                w.On(f, () => { w.Find<TextBox>("tbSPT_Time").Text = p.Split('/')[0]; w.Find<TextBox>("tbSPT_Power").Text = p.Split('/')[1]; });
+                w.Click("btnAdd_SPT");
+            }
+            var lv = w.Find<ListView>("lvProcessDetail");
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == points.Length));
+            return lv;
+        }
+
+        [Fact]
+        public void ReadingAShortWaveAfterALongerOneKeepsOnlyItsOwnPoints()
+        {
+            var lv = NewWave("10/50", "20/60", "30/70");
+            w.Click("btnSet");
+            Assert.Equal("下载成功", w.Message());
+            NewWave("5/40");
+            w.Click("btnSet");
+            Assert.Equal("下载成功", w.Message());
+            w.Click("btnRead");
+            Assert.Equal("读取成功", w.Message());
+            // A point after the one read only has to come later than time 5.
+            w.On(w.Host.Form, () => { w.Find<TextBox>("tbSPT_Time").Text = "8"; w.Find<TextBox>("tbSPT_Power").Text = "10"; });
+            w.Click("btnAdd_SPT");
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == 2, 5));
+            ClearWave();
+        }
+
         [Fact]
         public void ModeDialogChangesTheProgramPasswordAndRefusesAWrongSuperPassword()
         {
