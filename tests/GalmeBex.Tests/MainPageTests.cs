@@ -285,6 +285,17 @@ namespace GalmeBex.Tests
         }
 
         [Fact]
+        public void DeletingAPointWithAnEmptyTimeBoxStillUpdatesTheList()
+        {
+            var lv = NewWave("10/50", "20/60");
+            var f = (FrmMain)w.Host.Form;
+            w.On(f, () => { f.iSelectedOrderIndex = 0; w.Find<TextBox>("tbSPT_Time").Text = ""; });
+            w.Click("btnProcessDelete");
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == 1));
+            ClearWave();
+        }
+
+        [Fact]
         public void ModeDialogChangesTheProgramPasswordAndRefusesAWrongSuperPassword()
         {
             w.Click("lblSelectMode");
