@@ -410,6 +410,8 @@ namespace GalmeBex
             }
 
             tempProgramInfo = selectedProgramInfo;
+            // The copy keeps its own points, so a later Clear or edit of this program leaves it.
+            if (selectedProgramInfo.orderList != null) tempProgramInfo.orderList = new List<ORDER_INFO>(selectedProgramInfo.orderList);
         }
 
         /// <summary>
@@ -431,9 +433,9 @@ namespace GalmeBex
             }
 
             selectedProgramInfo.iOrderCount = tempProgramInfo.iOrderCount;
-            // orderList is a List, so after pasting, this program and the copied one share the
-            // same list, and an edit to either shows in both.
-            selectedProgramInfo.orderList = tempProgramInfo.orderList;
+            // The pasted points are a new list, so editing or clearing this program leaves the
+            // copy as it was for the next paste.
+            selectedProgramInfo.orderList = tempProgramInfo.orderList == null ? null : new List<ORDER_INFO>(tempProgramInfo.orderList);
             ClearOrderPara();
             UpdateOrderList();
         }

@@ -296,6 +296,19 @@ namespace GalmeBex.Tests
         }
 
         [Fact]
+        public void PasteAfterClearGivesBackTheCopiedPoints()
+        {
+            var lv = NewWave("10/50", "20/60");
+            w.Click("btnProcessCopy");
+            w.Click("btnProcessClear");
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == 0));
+            w.On(w.Host.Form, () => w.Find<TextBox>("tbSPT_Time").Text = "30");
+            w.Click("btnProcessPaste");
+            Assert.True(w.Host.WaitUntil(() => lv.Items.Count == 2, 5));
+            ClearWave();
+        }
+
+        [Fact]
         public void ModeDialogChangesTheProgramPasswordAndRefusesAWrongSuperPassword()
         {
             w.Click("lblSelectMode");
