@@ -684,9 +684,8 @@ namespace GalmeBex
             try
             {
                 clsMainControl.ManualSetParaList.Clear();
-                // With 40 header bytes and 8 bytes per point, 120 points fill this buffer. A
-                // larger program throws IndexOutOfRangeException, and the outer catch shows it.
-                byte[] bufferPara = new byte[1000];
+                // 40 header bytes and 8 bytes per point.
+                byte[] bufferPara = new byte[40 + 8 * (selectedProgramInfo.orderList == null ? 0 : selectedProgramInfo.orderList.Count)];
                 byte[] bufferVal = new byte[1000];
                 int buffCount = 0;
                 int iValue = 1;

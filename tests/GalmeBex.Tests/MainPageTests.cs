@@ -309,6 +309,18 @@ namespace GalmeBex.Tests
         }
 
         [Fact]
+        public void DownloadsAWaveOfMoreThan120Points()
+        {
+            NewWave();
+            var f = (FrmMain)w.Host.Form;
+            w.On(f, () => f.selectedProgramInfo.orderList = Enumerable.Range(0, 121)
+                .Select(i => new CymeBex.ORDER_INFO { iOrderID = i, iPara1 = 10 * (i + 1), iPara2 = 50 }).ToList());
+            w.Click("btnSet");
+            Assert.Equal("下载成功", w.Message());
+            ClearWave();
+        }
+
+        [Fact]
         public void ModeDialogChangesTheProgramPasswordAndRefusesAWrongSuperPassword()
         {
             w.Click("lblSelectMode");
