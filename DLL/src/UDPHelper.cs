@@ -24,13 +24,13 @@ namespace DLL
         /// </summary>
         public static void Receive()
         {
-            byte[] buffer = new byte[3000];
+            byte[] buffer = new byte[65536];
             try
             {
                 if (udpClient != null && udpClient.Client != null)
                 {
-                    // Blocks until one datagram arrives. On Windows a datagram longer than 3000
-                    // bytes makes Receive throw, and the empty catch drops that message silently.
+                    // Blocks until one datagram arrives. The buffer takes the largest UDP datagram,
+                    // e.g. the reply to a read of a 250-step program (over 4000 characters).
                     int count = udpClient.Client.Receive(buffer);
                     if (count != 0)
                     {
