@@ -16,7 +16,8 @@ namespace DLL
 
         public static string GetSendComm(ushort id, byte Cmd, byte[] sendbuf,int SendLen)
         {
-            byte[] buf = new byte[2000];
+            // 10 header bytes, the payload, 2 CRC bytes and the end byte.
+            byte[] buf = new byte[13 + SendLen];
             int index = 0;
 
             buf[index++] = 0xFE;

@@ -617,10 +617,10 @@ namespace UI
                 //打包数据
                 clsMainControl.ManualSetParaList.Clear();
                 //先将程序名和命令个数打包到数组中
-                byte[] SendBuffer = new byte[1000];
                 // The frame is a run of 8-byte pairs, each a 4-byte ID then a 4-byte value. Five
-                // header pairs take 40 bytes and each step 8 more, so 120 steps fill the 1000-byte
-                // buffer.
+                // header pairs take 40 bytes and each step 8 more, so the buffer is sized to the
+                // program's steps.
+                byte[] SendBuffer = new byte[40 + 8 * (selectedProgramInfo.orderList == null ? 0 : selectedProgramInfo.orderList.Count)];
                 int iLength1 = 0; //命令数据长度
                 int j = 1;
                 int iEsize;

@@ -56,6 +56,49 @@ namespace LCM399.Tests
             Assert.Equal("0", app.Host.Invoke(() => app.Control<TextBox>("txtWaveRepeat").Text));
         }
 
+        /// <summary>Program 1 with the given steps (time, power 50) in the editor; 0 leaves it empty.</summary>
+        private void EditProgram(int steps)
+        {
+            app.RunWithMessageBoxes(() =>
+            {
+                app.Control<TextBox>("txtCurrentWave").Text = "1";
+                app.Control<TextBox>("txtTotalWave").Text = "1";
+                app.Control<TextBox>("txtWaveRepeat").Text = "2";
+                app.Control<TextBox>("txtWaveInterval").Text = "3";
+                Handler(app.Form, "btnProcessClear_Click");
+                for (int i = 1; i <= steps; i++)
+                {
+                    app.Control<TextBox>("tbSPT_Time").Text = (10 * i).ToString();
+                    app.Control<TextBox>("tbSPT_Power").Text = "50";
+                    Handler(app.Form, "btnAdd_SPT_Click");
+                }
+            }, 120);
+        }
+
+        private string[] ProgramSteps()
+        {
+            return app.Host.Invoke(() => app.Form.selectedProgramInfo.orderList.OrderBy(o => o.iOrderID).Select(o => o.iPara1 + "/" + o.iPara2).ToArray());
+        }
+
+        [Fact]
+        public void WaveProgram_DownloadOf250Steps()
+        {
+            try
+            {
+                // 250 steps, as Add makes them (times 10, 20, ... at power 50), the most a read takes.
+                EditProgram(0);
+                app.Host.Invoke(() => app.Form.selectedProgramInfo.orderList = Enumerable.Range(1, 250).Select(i => new Model.ORDER_INFO { iOrderID = i - 1, iPara1 = 10 * i, iPara2 = 50 }).ToList());
+                Assert.Equal(new[] { "下载成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessWriteIn_Click")));
+                Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
+                Assert.Equal(250, ProgramSteps().Length);
+                Assert.Equal("2500/50", ProgramSteps().Last());
+            }
+            finally
+            {
+                EditProgram(0);
+            }
+        }
+
         [Fact]
         public void UserMode_PasswordsGateTheModes_AndTheLayoutFollows()
         {
