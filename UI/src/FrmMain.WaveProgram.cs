@@ -954,7 +954,9 @@ namespace UI
                                         foreach (int iOrder in keysArray)
                                         {
                                             //有效单条命令范围
-                                            if (iOrder >= 70255104 && iOrder < 70255354)
+                                            // Only the steps of this program: entries of longer
+                                            // programs read or downloaded before stay in CurrentValue.
+                                            if (iOrder >= 70255104 && iOrder < 70255354 && iOrder < 70255104 + selectedProgramInfo.iOrderCount)
                                             {
                                                 i2 = Convert.ToUInt32(UIHelper.GetParaValue(iOrder));
                                                 orderInfo = new ORDER_INFO();

@@ -81,6 +81,24 @@ namespace LCM399.Tests
         }
 
         [Fact]
+        public void WaveProgram_ReadAfterALongerOne_HasOnlyItsOwnSteps()
+        {
+            try
+            {
+                EditProgram(3);
+                Assert.Equal(new[] { "下载成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessWriteIn_Click")));
+                EditProgram(1);
+                Assert.Equal(new[] { "下载成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnProcessWriteIn_Click")));
+                Assert.Equal(new[] { "读取故障记录成功" }, app.RunWithMessageBoxes(() => Handler(app.Form, "btnRead_Click")));
+                Assert.Equal(new[] { "10/50" }, ProgramSteps());
+            }
+            finally
+            {
+                EditProgram(0);
+            }
+        }
+
+        [Fact]
         public void WaveProgram_DownloadOf250Steps()
         {
             try
