@@ -350,9 +350,11 @@ namespace UI
                     MessageBox.Show("请选择程序");
                     return;
                 }
-                // Whether this copies the program or refers to it depends on the type of
-                // selectedProgramInfo. On paste, orderList is shared either way.
+                // PROGRAM_INFO is a struct, but orderList is a reference, so the steps are copied
+                // into a list of their own; a later Clear or edit of the program does not reach it.
                 tempProgramInfo = selectedProgramInfo;
+                if (tempProgramInfo.orderList != null)
+                    tempProgramInfo.orderList = new List<ORDER_INFO>(tempProgramInfo.orderList);
             }
 
             /// <summary>
@@ -372,9 +374,9 @@ namespace UI
                 }
 
                 selectedProgramInfo.iOrderCount = tempProgramInfo.iOrderCount;
-                // The List reference is assigned, not its items. After paste, the target program
-                // and tempProgramInfo hold one list, and an edit through either shows in both.
-                selectedProgramInfo.orderList = tempProgramInfo.orderList;
+                // The items are copied, so the target program and tempProgramInfo keep lists of
+                // their own, and the copy can be pasted again after the target is edited or cleared.
+                selectedProgramInfo.orderList = tempProgramInfo.orderList == null ? null : new List<ORDER_INFO>(tempProgramInfo.orderList);
 
                 ClearOrderPara();
                 UpdateOrderList();
@@ -388,7 +390,7 @@ namespace UI
             {
                 // Despite the name, this only adds 1 to the time box. The next Add then starts one
                 // past the previous time, which passes Add's strictly-increasing check. An empty
-                // or non-integer box throws, and the exception is rethrown to the calling handler.
+                // or non-integer box (Paste after Clear) is left as it is.
                 try
                 {
                     //设定时间递增
@@ -396,7 +398,6 @@ namespace UI
                 }
                 catch (Exception)
                 {
-                    throw;
                 }
             }
 

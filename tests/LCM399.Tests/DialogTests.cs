@@ -118,6 +118,22 @@ namespace LCM399.Tests
         }
 
         [Fact]
+        public void WaveProgram_CopyClearPaste_PastesTheCopiedSteps()
+        {
+            try
+            {
+                EditProgram(2);
+                app.RunWithMessageBoxes(() => { Handler(app.Form, "btnProcessCopy_Click"); Handler(app.Form, "btnProcessClear_Click"); Handler(app.Form, "btnProcessPaste_Click"); });
+                Assert.Equal(new[] { "10/50", "20/50" }, ProgramSteps());
+                Assert.Equal(2, app.Host.Invoke(() => app.Control<ListView>("lvProcessDetail").Items.Count));
+            }
+            finally
+            {
+                EditProgram(0);
+            }
+        }
+
+        [Fact]
         public void UserMode_PasswordsGateTheModes_AndTheLayoutFollows()
         {
             try
