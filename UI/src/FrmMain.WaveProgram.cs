@@ -990,6 +990,8 @@ namespace UI
                         }
                         Thread.Sleep(100);
                     }
+                    // No read result within the 1.2 s: reported below instead of asking again.
+                    break;
                 }
                 Thread.Sleep(10);
             }
