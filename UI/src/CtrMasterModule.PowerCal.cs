@@ -198,21 +198,26 @@ namespace UI
         {
             // Clears bAutoRun first so the worker stops advancing steps. Then the laser-off
             // message is sent and the step state is reset for the next start.
-            bAutoRun = false;
-            // Sets bPowerCalComplete with a failure result, so the timer shows the manual-stop
-            // message.
-            bPowerCalComplete = true;
-            bPowerCalSuccess = false;
-            sPowerCalAlarmMsg = "已手动结束校准";
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.BLUE_OFF;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.LASER_SET;
-            UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.LASER_SET));
-            UIHelper.CheckShortMsgResult(0, false);
+            // Taken after the step the worker is in, so that step cannot switch the laser on
+            // again or move the step state on after the stop.
+            lock (stepLock)
+            {
+                bAutoRun = false;
+                // Sets bPowerCalComplete with a failure result, so the timer shows the manual-stop
+                // message.
+                bPowerCalComplete = true;
+                bPowerCalSuccess = false;
+                sPowerCalAlarmMsg = "已手动结束校准";
+                clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.BLUE_OFF;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.LASER_SET;
+                UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.LASER_SET));
+                UIHelper.CheckShortMsgResult(0, false);
 
 
-            iStepPowerCal = 0;
-            iCalPowerIndex = 0;
-            dPowerCorrectionCurrentPAValue = 0;
+                iStepPowerCal = 0;
+                iCalPowerIndex = 0;
+                dPowerCorrectionCurrentPAValue = 0;
+            }
         }
 
         #region 修正方法
@@ -229,6 +234,7 @@ namespace UI
             // later calibration, checking bAutoRun every 5 ms while idle.
             while (true)
             {
+                lock (stepLock)
                 if (bAutoRun == true)
                 {
                     // Step order: 0 checks ready, 1 sets 0% output at 1000 Hz, 2 switches the

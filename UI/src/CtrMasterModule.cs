@@ -36,6 +36,11 @@ namespace UI
 
         private bool bAutoRun = false;
         /// <summary>
+        /// Held by the calibration worker for each step and by btnStop_Click, so a stop is not undone
+        /// by a step still running (its EMON after the stop's EMOFF, or its next step number).
+        /// </summary>
+        private readonly object stepLock = new object();
+        /// <summary>
         /// This value starts at 0 until a calibration step sets it.
         /// </summary>
         public double dPowerCorrectionCurrentPAValue = 0;
