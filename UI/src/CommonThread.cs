@@ -178,8 +178,11 @@ namespace UI
             try
             {
                 // A failure here is swallowed. The sending loop keeps running and retries after
-                // the next timeout.
+                // the next timeout. The client it replaces is closed, which frees the receive
+                // thread blocked on it to read the new one.
+                UdpClient oldClient = UDPHelper.udpClient;
                 UDPHelper.udpClient = new UdpClient(IP, port);
+                if (oldClient != null) oldClient.Close();
             }
             catch
             {

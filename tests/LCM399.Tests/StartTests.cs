@@ -25,5 +25,18 @@ namespace LCM399.Tests
             Assert.True(UI.UIHelper.GetBitState(458881, 48, 19), "ready lamp bit");
             Assert.Equal("LCM399", app.Host.Invoke(() => app.Control<Label>("lblSoftType").Text));
         }
+
+        /// <summary>
+        /// A reconnect replaces the UDP client; replies keep coming in on the new one.
+        /// </summary>
+        [Fact]
+        public void Reconnect_KeepsReceivingOnTheNewClient()
+        {
+            Assert.True(app.Host.WaitUntil(() => UI.CommonThread.isConnect));
+            var comm = Lcm399App.Field<UI.CommonThread>(app.Form, "commonThread");
+            comm.InitComm(UI.CommonThread.IP);
+            var after = System.DateTime.Now.AddSeconds(1);
+            Assert.True(app.Host.WaitUntil(() => comm.dtLastRecTime > after && UI.CommonThread.isConnect));
+        }
     }
 }
