@@ -589,7 +589,7 @@ namespace LCM4100
                                         {
                                             FAULT_INFO faultInfo = new FAULT_INFO();
                                             faultInfo.datetime = "20" + byts[22 + iIndex * 64].ToString().PadLeft(2, '0') + "-" + byts[23 + iIndex * 64].ToString().PadLeft(2, '0') + "-" + byts[24 + iIndex * 64].ToString().PadLeft(2, '0') + " " + byts[25 + iIndex * 64].ToString().PadLeft(2, '0') + ":" + byts[26 + iIndex * 64].ToString().PadLeft(2, '0') + ":" + byts[27 + iIndex * 64].ToString().PadLeft(2, '0');
-                                            faultInfo.faulttype = byts[28 + iIndex * 64] * 255 + byts[29 + iIndex * 64];
+                                            faultInfo.faulttype = byts[28 + iIndex * 64] * 256 + byts[29 + iIndex * 64];
                                             byte[] pByts = new byte[56];
                                             for (int iInfoIndex = 0; iInfoIndex < 56; iInfoIndex++)
                                             {

@@ -23,6 +23,7 @@ namespace LCM4100.Tests
             ListView lv = (ListView)app.Find("lvFault");
             Assert.Equal(1, app.Ui.Invoke(() => lv.Items.Count));
             Assert.Contains("water flow low", app.Ui.Invoke(() => string.Join(" ", lv.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
+            Assert.Contains("E258", app.Ui.Invoke(() => string.Join(" ", lv.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
 
             app.Post("btnClearFault_Click");
             Assert.True(app.CloseMessageBox());
