@@ -39,7 +39,8 @@ namespace LCM4000
         public int recByteCount = 0;
         public int sendByteCount = 0;
 
-        private Object lockObject = new Object();      // 声明一个 用于线程同步的 同步对象 
+        /// <summary>Also taken by readers that check, copy and clear recByteList.</summary>
+        public Object lockObject = new Object();      // 声明一个 用于线程同步的 同步对象 
 
 
         #region 构造函数、析构函数
@@ -312,8 +313,7 @@ namespace LCM4000
         private void OperateRecBuffer(int operateID)
         {
             #region      // 这里增加线程锁，防止数据接收的过程中被处理
-            // Readers take the same lock on recByteList to check, copy and clear it.
-            lock (recByteList)          // lock 确保了这个 块 中的代码，在任一给定的时间，只可由一个线程执行。
+            lock (lockObject)          // lock 确保了这个 块 中的代码，在任一给定的时间，只可由一个线程执行。
             {
                 #endregion 
                 if (operateID == 0)

@@ -855,9 +855,9 @@ namespace LCM4000
                     {
                         spMeter.SendDataByPort(Encoding.Default.GetBytes("$SP\r"));
                         Thread.Sleep(200);
-                        // The check, copy and Clear hold the list's lock, which the receive thread
-                        // also takes to add bytes.
-                        lock (spMeter.recByteList)
+                        // The check, copy and Clear hold the port's lockObject, which the receive
+                        // thread also takes to add bytes.
+                        lock (spMeter.lockObject)
                         if (spMeter.recByteList.Count() >= 11)
                         {
                             // A valid reply is 11 bytes: '*' (0x2A), eight value characters, then

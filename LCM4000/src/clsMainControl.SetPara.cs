@@ -777,9 +777,9 @@ namespace LCM4000
                         spMeter.SendDataByPort(Encoding.Default.GetBytes("$SP\r"));
                         Thread.Sleep(200);
                         // A valid reply is 11 bytes: '*', then eight value characters, then CR LF.
-                        // The check, copy and Clear hold the list's lock, which the receive thread
-                        // also takes to add bytes.
-                        lock (spMeter.recByteList)
+                        // The check, copy and Clear hold the port's lockObject, which the receive
+                        // thread also takes to add bytes.
+                        lock (spMeter.lockObject)
                         if ((spMeter.recByteList.Count() >= 11
                             && spMeter.recByteList[0] == 0x2A
                             && spMeter.recByteList[9] == 0x0D

@@ -365,8 +365,8 @@ namespace LCM800
                         // A valid reply is at least 11 bytes: '*' (0x2A) first, then CR LF at
                         // indexes 9 and 10. Anything else counts as a lost meter, so the port is
                         // closed and the search below runs again. The check, copy and Clear hold the
-                        // list's lock, which the receive thread also takes to add bytes.
-                        lock (spMeter.recByteList)
+                        // port's lockObject, which the receive thread also takes to add bytes.
+                        lock (spMeter.lockObject)
                         if (
                                   spMeter.recByteList.Count() >= 11
                               && spMeter.recByteList[0] == 0x2a

@@ -36,7 +36,8 @@ namespace LCM910
 
         private Thread readDataThread = null;//数据读取
         private byte[] recByteBuffer;
-        object lockObject = new object();
+        /// <summary>Also taken by readers that check, copy and clear recByteList.</summary>
+        public object lockObject = new object();
         public int recByteCount = 0;
         public int sendByteCount = 0;
         /// <summary>
@@ -320,8 +321,7 @@ namespace LCM910
         /// <param name="operateID">数据字节长度</param>
         private void OperateRecBuffer(int operateID)
         {
-            // Readers take the same lock on recByteList to check, copy and clear it.
-            lock (recByteList)
+            lock (lockObject)
             {
                 if (operateID == 0)
                 {

@@ -163,9 +163,9 @@ namespace LCM910
                         // A valid meter reply is at least 11 bytes: byte 0 is 42 ('*') and bytes 9
                         // and 10 are CR and LF. That leaves eight characters of value in bytes 1
                         // to 8. Only the start of the buffer is checked, so a reply is accepted
-                        // only if it begins at index 0. The check, copy and Clear hold the list's lock,
-                        // which the receive thread also takes to add bytes.
-                        lock (spMeter.recByteList)
+                        // only if it begins at index 0. The check, copy and Clear hold the port's
+                        // lockObject, which the receive thread also takes to add bytes.
+                        lock (spMeter.lockObject)
                         if (spMeter.recByteList.Count() >= 11
                              && spMeter.recByteList[0] == 42
                              && spMeter.recByteList[9] == 13

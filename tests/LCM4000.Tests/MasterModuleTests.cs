@@ -266,13 +266,13 @@ namespace LCM4000.Tests
                 sp = new MySerialPort(port, 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 50, false);
                 Assert.True(sp.isPortOpen);
                 // the power thread checks, copies and clears the list under its lock: no byte may come in meanwhile
-                lock (sp.recByteList)
+                lock (sp.lockObject)
                 {
                     sp.SendDataByPort(System.Text.Encoding.Default.GetBytes("$SP\r"));
                     System.Threading.Thread.Sleep(600);
                     Assert.Empty(sp.recByteList);
                 }
-                Assert.True(fx.Ui.WaitUntil(() => { lock (sp.recByteList) return sp.recByteList.Count == 11; }, 5));
+                Assert.True(fx.Ui.WaitUntil(() => { lock (sp.lockObject) return sp.recByteList.Count == 11; }, 5));
             }
             finally
             {
