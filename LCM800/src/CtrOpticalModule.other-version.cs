@@ -404,8 +404,8 @@ namespace LCM800
                         this.lblEmissionMonitorValue2.Text = Get_Tx_Power(opticalModuleData.Val_PA2, tbPowerMonitorMCP2Corr.Text);
                         this.lblEmissionMonitorValue3.Text = Get_Tx_Power(opticalModuleData.Val_PA3, tbPowerMonitorMCP3Corr.Text);
 
-                        // The three switch handlers run in order. The first two both write
-                        // lblEmissionMonitorValue1, so the PA2 result is what stays on screen.
+                        // The three switch handlers run in order. PA1 writes
+                        // lblEmissionMonitorValue1 and PA2 writes lblEmissionMonitorValue2.
                         PA1CorrectSwitch(opticalModuleData);
                         PA2CorrectSwitch(opticalModuleData);
                         PA3CorrectSwitch(opticalModuleData);
@@ -414,7 +414,7 @@ namespace LCM800
 
                     default:
                         // In the default branch PA1 and then PA2 run first, and the Val_Emission2
-                        // reading written afterwards replaces what they put into
+                        // reading written afterwards replaces what PA1 put into
                         // lblEmissionMonitorValue1.
                         PA1CorrectSwitch(opticalModuleData);
                         PA2CorrectSwitch(opticalModuleData);
@@ -972,7 +972,7 @@ namespace LCM800
             // 0x06 test for PA1.
             if (OpticalModuleData.AmplifierState.TxChannel == 0x07)
             { //使用第二通道方法
-                this.lblEmissionMonitorValue1.Text = Get_Tx_Power(OpticalModuleData.Val_Emission2, tbPowerMonitorMCP2Corr.Text);
+                this.lblEmissionMonitorValue2.Text = Get_Tx_Power(OpticalModuleData.Val_Emission2, tbPowerMonitorMCP2Corr.Text);
 
                 if (this.tmr_ShowState.Tag.ToString() != "否")
                 {
@@ -982,7 +982,7 @@ namespace LCM800
             else
             {
                 //使用第一通道
-                this.lblEmissionMonitorValue1.Text = Get_Tx_Power(OpticalModuleData.Val_Emission1, tbPowerMonitorMCP2Corr.Text);
+                this.lblEmissionMonitorValue2.Text = Get_Tx_Power(OpticalModuleData.Val_Emission1, tbPowerMonitorMCP2Corr.Text);
                 if (this.tmr_ShowState.Tag.ToString() != "否")
                 {
                     //展示第一通道读数
