@@ -547,10 +547,10 @@ namespace LCM800
                     this.pbAlarmMCP2.Image = Properties.Resources.Grey;
                 }
 
-                // LaserLeakageAlarm is compared for exact values: 0x02 means MO, 0x01 means PA and
-                // 0x04 means EDFA. Because each check is an exact match, at most one of these
-                // three lamps is red at a time.
-                if (opticalModuleData.AmplifierAlarm.LaserLeakageAlarm == 0x02) //MO漏光告警
+                // LaserLeakageAlarm holds one bit per leak: 0x02 means MO, 0x01 means PA and
+                // 0x04 means EDFA. Each lamp tests its own bit, so leaks reported together all
+                // show red.
+                if ((opticalModuleData.AmplifierAlarm.LaserLeakageAlarm & 0x02) == 0x02) //MO漏光告警
                 {
                     this.pbAlarmMOLaserLeakAlarm.Image = Properties.Resources.Red;
                 }
@@ -567,7 +567,7 @@ namespace LCM800
                     this.pbStateMOLaserLeakDetect.Image = Properties.Resources.Grey;
                 }
 
-                if (opticalModuleData.AmplifierAlarm.LaserLeakageAlarm == 0x01) //PA漏光告警
+                if ((opticalModuleData.AmplifierAlarm.LaserLeakageAlarm & 0x01) == 0x01) //PA漏光告警
                 {
                     this.pbAlarmPALaserLeakAlarm.Image = Properties.Resources.Red;
                 }
@@ -584,7 +584,7 @@ namespace LCM800
                     this.pbStatePALaserLeakDetect.Image = Properties.Resources.Grey;
                 }
 
-                if (opticalModuleData.AmplifierAlarm.LaserLeakageAlarm == 0x04) //EDFA漏光告警
+                if ((opticalModuleData.AmplifierAlarm.LaserLeakageAlarm & 0x04) == 0x04) //EDFA漏光告警
                 {
                     this.pbAlarmEDFALaserLeakAlarm.Image = Properties.Resources.Red;
                 }
