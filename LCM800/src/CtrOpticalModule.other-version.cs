@@ -713,8 +713,7 @@ namespace LCM800
                     this.pbAlarm.Image = Properties.Resources.Grey;
                 }
 
-                // Temperature lamps are refreshed in every work mode except MOD_WORK. While
-                // working, they keep whatever they last showed.
+                // Temperature lamps are refreshed in every work mode.
                 switch (opticalModuleData.InitilizationFieldAck.MODULE_WORK_MODE)
                 {
                     case MODULE_WORK_MODE.MOD_STANDBY:
@@ -723,6 +722,7 @@ namespace LCM800
                         break;
                     case MODULE_WORK_MODE.MOD_WORK:
                         this.pbStateModuleEnable.Image = Properties.Resources.Green;
+                        this.ShowTempInfo(opticalModuleData);
                         break;
                     case MODULE_WORK_MODE.MOD_FAULT:
                         this.pbStateModuleEnable.Image = Properties.Resources.Red;
