@@ -1374,7 +1374,7 @@ namespace LCM800
                      OpticalModuleData.AmplifierAlarm.TempSensor1LowAlarm == 1 || OpticalModuleData.AmplifierAlarm.TempSensor2HighAlarm == 1 ||
                      OpticalModuleData.AmplifierAlarm.TempSensor2LowAlarm == 1) ? 0 : 1,
                                 acdcType = OpticalModuleData.BasicTable.OutputType,
-                                acdcInputPowerStatus = (OpticalModuleData.AmplifierAlarm.ACDC1InputAlarm == 1 || OpticalModuleData.AmplifierState.ACDC1InputField == 1)?0: 1,
+                                acdcInputPowerStatus = (OpticalModuleData.AmplifierAlarm.ACDC1InputAlarm == 1 || OpticalModuleData.AmplifierState.ACDC1InputField == 0)?0: 1,
                                 acdcOutputPowerStatus = (OpticalModuleData.AmplifierAlarm.ACDC1OutputAlarm == 1 || OpticalModuleData.AmplifierState.ACDC1OutputField == 0) ? 0 : 1,
                                 temp = new double[4] {
                         Convert.ToDouble(Get_Rx_Power(OpticalModuleData.Val_Temperaturel1, OpticalModuleData.opticalModuleID)),
