@@ -185,8 +185,8 @@ namespace GalmeBex
             {
             }
 
-            // The receive thread always reads the current client, so a new one starts only when none is alive.
-            if (ReceiveThread != null && ReceiveThread.IsAlive) return;
+            // The receive thread always reads the current client, so only the first call starts one.
+            if (ReceiveThread != null) return;
 
             ReceiveThread = new Thread(() =>
             {

@@ -447,16 +447,11 @@ namespace GalmeBex
                 // Steps the time box up by one after each edit. If the last point was added at
                 // 100, the box shows 101, which already passes the strictly-increasing check when
                 // appending. Non-numeric text is left as it is.
-                int iTime = 0;
-                if (int.TryParse(tbSPT_Time.Text, out iTime))
-                {
-                    tbSPT_Time.Text = (iTime + 1).ToString();
-                }
+                tbSPT_Time.Text = (Convert.ToInt32(tbSPT_Time.Text) + 1).ToString();
             }
             catch (Exception)
             {
 
-                throw;
             }
 
 
